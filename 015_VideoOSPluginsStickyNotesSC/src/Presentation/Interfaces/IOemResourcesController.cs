@@ -1,0 +1,11 @@
+namespace VideoOS.Plugins.StickyNotes.SC.Presentation.Interfaces {
+  using VideoOS.UI.Common.WPF.Annotations;
+
+  /// <summary>
+  /// Supplies branding text used in dialogs.
+  /// </summary>
+  internal interface IOemResourcesController
+  {
+    [NotNull] string COMMON_SMARTCLIENT_APPNAME { get; }
+  }
+}

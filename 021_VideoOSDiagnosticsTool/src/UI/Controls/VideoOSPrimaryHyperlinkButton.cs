@@ -1,0 +1,35 @@
+using System.Diagnostics;
+using System.Windows;
+using System.Windows.Input;
+
+namespace VideoOS.Diagnostics.Tool.UI.Controls
+{
+    public class VideoOSPrimaryHyperlinkButton : VideoOSButtonBase
+    {
+        public static readonly DependencyProperty NavigateUriProperty = DependencyProperty.Register(
+            nameof(NavigateUri), typeof(string), typeof(VideoOSPrimaryHyperlinkButton),
+            new PropertyMetadata());
+
+        static VideoOSPrimaryHyperlinkButton()
+        {
+            DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSPrimaryHyperlinkButton), new FrameworkPropertyMetadata(typeof(VideoOSPrimaryHyperlinkButton)));
+        }
+
+        public string NavigateUri
+        {
+            get => (string)GetValue(NavigateUriProperty);
+            set => SetValue(NavigateUriProperty, value);
+        }
+
+        /// <summary>
+        /// Opens NavigateUri through the shell and does not call the base handler. A null or empty
+        /// NavigateUri makes ProcessStartInfo or Process.Start throw.
+        /// </summary>
+        protected override void OnMouseLeftButtonDown(MouseButtonEventArgs e)
+        {
+            // UseShellExecute must be true on .NET Core and later to open a URL or file with its
+            // default application.
+            Process.Start(new ProcessStartInfo(NavigateUri) { UseShellExecute = true });
+        }
+    }
+}

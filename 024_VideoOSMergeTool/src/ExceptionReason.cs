@@ -1,0 +1,11 @@
+namespace VideoOS.MergeTool
+{
+    /// <summary>
+    /// Whether a failure came from the inputs or the outputs.
+    /// </summary>
+    public enum ExceptionReason
+    {
+        InputError,
+        OutputError
+    }
+}

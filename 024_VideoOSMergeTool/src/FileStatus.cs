@@ -1,0 +1,15 @@
+namespace VideoOS.MergeTool
+{  
+    /// <summary>
+    /// Per-source outcome; NotProcessed is the default.
+    /// </summary>
+    public enum FileStatus
+    {
+        NotProcessed,
+        Success,
+        FileNotFound,
+        FileNotAccessible,
+        ProbeError,
+        Failed
+    }
+}

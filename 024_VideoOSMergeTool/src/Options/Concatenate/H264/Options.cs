@@ -1,0 +1,11 @@
+using VideoOS.MergeTool.Options.H264;
+
+namespace VideoOS.MergeTool.Options.Concatenate.H264
+{
+    /// <summary>
+    /// Gives concatenate jobs their own option type with H.264 settings.
+    /// </summary>
+    internal class Options: MergeTool.Options.H264.Options, IOptions
+    {
+    }
+}

@@ -1,0 +1,71 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+using System.Windows.Media;
+
+namespace VideoOS.RemoteClient.UI.Common.WPF.Behaviors.ListBox
+{
+    // Avoid changing selection via mouse-up/drag behavior (since generally that would only be done by a mouse-down),
+    // use this behavior to select on mouse-up instead (unless the list item is draggable, then use a single-click event).
+    // Else there is some hard to pin down behavior in the ListBox code itself, it only needs window focus and mouse over to create a drag-n-drop operation(!). Weird.
+    public class SelectOnMouseUpBehavior : BehaviorBase<System.Windows.Controls.ListBox>
+    {
+        /// <summary>
+        /// Bubbling MouseUp is used because the preview mouse-down is always marked handled, which
+        /// stops the ListBox from selecting on press.
+        /// </summary>
+        private System.Windows.Controls.ListBox AssociatedObject => GetAssociatedObject() as System.Windows.Controls.ListBox;
+
+        protected override void OnSetup()
+        {
+            var element = AssociatedObject;
+            if (element == null)
+                return;
+
+            element.PreviewMouseDown += Element_OnPreviewMouseDown;
+            element.MouseUp += Element_OnMouseUp;
+        }
+
+        protected override void OnCleanup()
+        {
+            var element = AssociatedObject;
+            if (element == null)
+                return;
+
+            element.PreviewMouseDown -= Element_OnPreviewMouseDown;
+            element.MouseUp -= Element_OnMouseUp;
+        }
+
+        private void Element_OnPreviewMouseDown(object sender, MouseButtonEventArgs e)
+        {
+            // This swallows every button press on the list, including presses that item templates
+            // or inner controls would otherwise get.
+            e.Handled = true; // Prevent normal selection behavior from ListBox
+        }
+
+        private void Element_OnMouseUp(object sender, MouseButtonEventArgs e)
+        {
+            if (e.ChangedButton != MouseButton.Left)
+                return;
+
+            // Resolves the item container that holds the clicked visual; a click on empty space or
+            // a scrollbar gives null and is ignored.
+            var container = AssociatedObject.ContainerFromElement((Visual)e.OriginalSource) as FrameworkElement;
+            if (container == null)
+                return;
+
+            // If item container itself, check is easy, otherwise must dig it out from data
+            if (container is ListBoxItem containerAsItem && AssociatedObject.Items.Contains(containerAsItem))
+            {
+                AssociatedObject.SelectedItem = containerAsItem;
+                return;
+            }
+
+            // With data-bound items the container wraps the data, so selection uses its
+            // DataContext and only when that object is one of the list's items.
+            var dataContext = container.DataContext;
+            if (AssociatedObject.Items.Contains(dataContext))
+                AssociatedObject.SelectedItem = dataContext;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System.Windows;
+using VideoOS.RemoteClient.UI.Common.WPF.Controls.Internal;
+
+namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.Buttons
+{
+    /// <summary>
+    /// Primary button at medium size; the static constructor selects its own theme style.
+    /// </summary>
+    public class VideoOSButtonPrimaryMedium : VideoOSButtonBase
+    {
+        static VideoOSButtonPrimaryMedium() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSButtonPrimaryMedium), (PropertyMetadata)new FrameworkPropertyMetadata((object)typeof(VideoOSButtonPrimaryMedium)));
+    }
+}

@@ -1,0 +1,13 @@
+using System.Windows;
+using VideoOS.RemoteClient.UI.Common.WPF.Controls.Internal;
+
+namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.Buttons
+{
+    /// <summary>
+    /// Secondary button at medium size; the static constructor selects its own theme style.
+    /// </summary>
+    public class VideoOSButtonSecondaryMedium : VideoOSButtonBase
+    {
+        static VideoOSButtonSecondaryMedium() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSButtonSecondaryMedium), (PropertyMetadata)new FrameworkPropertyMetadata((object)typeof(VideoOSButtonSecondaryMedium)));
+    }
+}

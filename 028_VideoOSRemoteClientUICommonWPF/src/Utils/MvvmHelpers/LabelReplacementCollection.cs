@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers
+{
+    public class LabelReplacementCollection : FreezableCollection<LabelReplacement>
+    {
+    }
+}

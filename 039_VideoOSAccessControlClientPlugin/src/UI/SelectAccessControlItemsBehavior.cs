@@ -1,0 +1,3 @@
+namespace VideoOS.AccessControl.ClientPlugin.UI
+{
+}
