@@ -51,7 +51,7 @@ namespace VideoOS.Tools.OemManager
                 }
                 // An empty package leaves ResourceItems empty, so loading is tried again on each
                 // access.
-                if (_instance.ResourceItems.Count == 0)
+                if (_instance.ResourceItems.Count == 0 && _oemPackage != null)
                 {
                     GetResourseItems();
                 }
