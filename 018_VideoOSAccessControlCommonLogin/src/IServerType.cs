@@ -34,7 +34,12 @@ namespace VideoOS.AccessControl.Common.Login
         /// <summary>
         /// Security mode against selected software server using External login mode
         /// </summary>
-        External
+        External,
+
+        /// <summary>
+        /// Token sign-in, the mode the access control login uses
+        /// </summary>
+        Token
     }
 
     /// <summary>
