@@ -27,7 +27,7 @@ namespace VideoOS.EventServer.Util.AlarmPlugin
         /// <summary>
         /// Instance access
         /// </summary>
-        public IPaddressResolve Instance
+        public static IPaddressResolve Instance
         {
             get
             {
