@@ -59,11 +59,27 @@ namespace VideoOS.Installer.Setup
         [System.STAThreadAttribute()]
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
-        public static void Main()
+        public static int Main(string[] args)
         {
-            App app = new App();
+            var options = CommandLineInterpreter.GetOptions(args);
+            if (options == null || options.IsHelp)
+            {
+                (options ?? new InstallerOptions()).GetUsage();
+                return (int)(options == null ? ExitCodes.Errors : ExitCodes.Ok);
+            }
+
+            // Quiet mode shows no window: unpack, start the installer and wait for its exit code.
+            if (options.IsQuiet)
+            {
+                var execute = new Execute(options, new Progress<int>(), new Progress<string>());
+                var error = execute.ValidateAndExtractExternalZipFile();
+                Console.Error.Write(error);
+                return error != null ? (int)ExitCodes.Errors : execute.Installation(execute.StartInstaller(args, false).Result);
+            }
+
+            App app = new App(options, args, new SetupViewModel());
             app.InitializeComponent();
-            app.Run();
+            return app.Run();
         }
     }
 }

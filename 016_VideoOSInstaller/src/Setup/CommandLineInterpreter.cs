@@ -18,7 +18,7 @@ namespace VideoOS.Installer.Setup
             for (int i = 0; i < args.Length; i++)
             {
                 //Add missing '--' to start of arguments while parsing, ex. "ss_registration" to "--ss_registration" 
-                argsNew[i] = Regex.Replace(argsNew[i], @"^([^-].*)", @"--${1}");
+                argsNew[i] = Regex.Replace(argsNew[i], @"^([^-/].*)", @"--${1}");
                 //Remove '"' from text, ex. "--logpath="C:\Temp\XProtect Smart Client 2023 R1 - Installer.log"" to "--logpath=C:\Temp\XProtect Smart Client 2023 R1 - Installer.log" 
                 argsNew[i] = argsNew[i].Replace("\"", "");
             }

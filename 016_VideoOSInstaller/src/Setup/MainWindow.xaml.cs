@@ -26,7 +26,7 @@ namespace VideoOS.Installer.Setup
             // Loads the XAML by pack URI built from the assembly name, so the window still
             // resolves if the assembly is renamed.
             var uri = new Uri("/" + componentName + ";component/mainwindow.xaml", UriKind.Relative);
-            LoadComponent(this, uri);
+            Application.LoadComponent(this, uri);
 
             Loaded += MainWindow_Loaded;
         }
