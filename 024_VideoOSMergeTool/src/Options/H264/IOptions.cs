@@ -79,7 +79,7 @@ namespace VideoOS.MergeTool.Options.H264 {
     /// <summary>
     /// Extends the shared options contract with the H264-specific encoder settings.
     /// </summary>
-    public interface IOptions : Options.IOptions {
+    public interface IOptions : MergeTool.Options.IOptions {
         Profile Profile {
             get;
             set;

@@ -22,10 +22,8 @@ namespace VideoOS.MergeTool.Providers.FFmpeg.Console.CommandBuilders.Transcode
                 .Append($"-c:v libopenh264");
         }
 
-        protected void BuildBitRate(StringBuilder builder, Source source, Options.Adaptive.H264.IOptions options)
+        protected void BuildBitRate(StringBuilder builder, Source source, Options.H264.IOptions options)
         {
-            // The options are cast to the plain H.264 interface here; this compiles only while the
-            // adaptive interface is cast-compatible with it.
             var bitRate = BitrateMapperLibopenH264.CalculateBitrate(source, (Options.H264.IOptions)options);
             var maxBitRate = BitrateMapperLibopenH264.CalculateMaxBitrate(bitRate);
 
@@ -40,7 +38,7 @@ namespace VideoOS.MergeTool.Providers.FFmpeg.Console.CommandBuilders.Transcode
         /// Same as the source-based overload, but the bitrate is sized from an explicit output
         /// resolution.
         /// </summary>
-        protected void BuildBitRate(StringBuilder builder, Resolution resolution, Options.Adaptive.H264.IOptions options)
+        protected void BuildBitRate(StringBuilder builder, Resolution resolution, Options.H264.IOptions options)
         {
             var bitRate = BitrateMapperLibopenH264.CalculateBitrate(resolution, (Options.H264.IOptions)options);
             var maxBitRate = BitrateMapperLibopenH264.CalculateMaxBitrate(bitRate);
@@ -52,9 +50,9 @@ namespace VideoOS.MergeTool.Providers.FFmpeg.Console.CommandBuilders.Transcode
 
         protected override void BuildCommand(StringBuilder builder, Source source, System.IO.FileInfo targetFile, IEnumerable<IOverlay> overlays, IOptions options, TranscodeFlags flags)
         {
-            // Options that are not adaptive H.264 options fall back to defaults, so the profile
+            // Options that are not H.264 options fall back to defaults, so the profile
             // and bitrate steps always get a value.
-            var h264 = options as Options.Adaptive.H264.IOptions ?? new Options.Adaptive.H264.Options();
+            var h264 = options as Options.H264.IOptions ?? new Options.H264.Options();
 
             BuildAlwaysOverwrite(builder);
             BuildLogLevel(builder);

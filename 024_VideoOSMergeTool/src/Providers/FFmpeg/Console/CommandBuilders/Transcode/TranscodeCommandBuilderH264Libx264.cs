@@ -23,8 +23,8 @@ namespace VideoOS.MergeTool.Providers.FFmpeg.Console.CommandBuilders.Transcode
 
         protected override void BuildCommand(StringBuilder builder, Source source, System.IO.FileInfo targetFile, IEnumerable<IOverlay> overlays, IOptions options, TranscodeFlags flags)
         {
-            // Options that are not adaptive H.264 options fall back to defaults.
-            var h264 = options as Options.Adaptive.H264.IOptions ?? new Options.Adaptive.H264.Options();
+            // Options that are not H.264 options fall back to defaults.
+            var h264 = options as Options.H264.IOptions ?? new Options.H264.Options();
 
             BuildAlwaysOverwrite(builder);
             BuildLogLevel(builder);
