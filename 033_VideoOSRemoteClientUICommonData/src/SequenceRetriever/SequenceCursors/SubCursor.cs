@@ -670,7 +670,7 @@ namespace VideoOS.RemoteClient.UI.Common.Data.SequenceRetriever.SequenceCursors
                     LoadLastForwardFound |= (taskInfo.Direction == SequenceDirection.Initial) || (taskInfo.Direction == SequenceDirection.Forward);
                     LoadErrorAfterInit |= taskInfo.Direction == SequenceDirection.Backward || taskInfo.Direction == SequenceDirection.Forward;
                 }
-                OnStateEvent(new EndPointStateEventArgs(taskInfo.JobState.JobId, EndPointId, (taskInfo.Direction == SequenceDirection.Initial) ? EndPointStateEventArgs.StateEnum.NoSequences : EndPointStateEventArgs.StateEnum.ClientError));
+                OnStateEvent(new EndPointStateEventArgs(taskInfo.JobState.JobId, EndPointId, (taskInfo.Direction == SequenceDirection.Initial) ? EndPointStateEventArgs.StateEnum.NoSequences : EndPointStateEventArgs.StateEnum.LoadErrorAfterInit));
             }
         }
         public event EventHandler<EndPointStateEventArgs> StateEvent;

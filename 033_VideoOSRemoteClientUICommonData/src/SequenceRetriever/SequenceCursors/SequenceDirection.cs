@@ -1,0 +1,9 @@
+namespace VideoOS.RemoteClient.UI.Common.Data.SequenceRetriever.SequenceCursors
+{
+    public enum SequenceDirection
+    {
+        Initial,
+        Backward,
+        Forward
+    }
+}
