@@ -8,7 +8,7 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml;
 using VideoOS.RemoteClient.SharedComponent.Options;
-using VideoOS.Utilities.OemResource;
+using VideoOS.Tools.OemBase;
 
 namespace VideoOS.RemoteClient.SharedComponent
 {

@@ -4,7 +4,7 @@ using System.Globalization;
 using System.Drawing;
 using VideoOS.RemoteClient.SharedComponent.Data.ViewLayout;
 
-namespace VideoOS.RemoteClient.SharedComponent.Data
+namespace VideoOS.RemoteClient.SharedComponent
 {
 	/// <summary>
 	/// Known view layouts. Used by Smart client and Public access.

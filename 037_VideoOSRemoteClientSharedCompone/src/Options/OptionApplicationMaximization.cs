@@ -1,0 +1,8 @@
+namespace VideoOS.RemoteClient.SharedComponent.Options
+{
+    public enum OptionApplicationMaximization
+    {
+        FullScreen,
+        NormalWindow
+    }
+}

@@ -1,0 +1,9 @@
+namespace VideoOS.RemoteClient.SharedComponent.Options
+{
+    public enum OptionBookmarkMode
+    {
+        Quick,
+        Detail,
+        Unavailable
+    }
+}

@@ -1,0 +1,6 @@
+namespace VideoOS.RemoteClient.SharedComponent.Options
+{
+    public enum OptionDefaultFrameRate
+    {
+    }
+}

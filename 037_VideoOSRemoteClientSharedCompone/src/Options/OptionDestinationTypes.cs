@@ -1,0 +1,9 @@
+namespace VideoOS.RemoteClient.SharedComponent.Options
+{
+    public enum OptionDestinationTypes
+    {
+        ToDisk,
+        ToMediaBurner,
+        Both
+    }
+}

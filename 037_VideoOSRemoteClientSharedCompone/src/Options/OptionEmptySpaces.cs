@@ -1,0 +1,10 @@
+namespace VideoOS.RemoteClient.SharedComponent.Options
+{
+    public enum OptionEmptySpaces
+    {
+        Nothing,
+        CompanyLogo,
+        CustomLogo,
+        BlackImage
+    }
+}

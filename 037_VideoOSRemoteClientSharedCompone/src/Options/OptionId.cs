@@ -1,0 +1,7 @@
+namespace VideoOS.RemoteClient.SharedComponent.Options
+{
+    public enum OptionId
+    {
+        ComputerKeyboardJoystickPanTilt
+    }
+}

@@ -1,0 +1,8 @@
+namespace VideoOS.RemoteClient.SharedComponent.Options
+{
+    public enum OptionInclude
+    {
+        Include,
+        DoNotInclude
+    }
+}

@@ -1,0 +1,10 @@
+namespace VideoOS.RemoteClient.SharedComponent.Options
+{
+    public enum OptionTimeZone
+    {
+        LocalMachine,
+        MasterServer,
+        UTC,
+        Custom
+    }
+}
