@@ -26,4 +26,7 @@ public class Message
     public object Data { get; set; }
 
     public FQID RelatedFQID { get; set; }
+
+    /// <summary>The end point that transmitted the message through a MessageCommunication.</summary>
+    public FQID ExternalMessageSourceEndPoint { get; set; }
 }
