@@ -143,6 +143,56 @@ namespace VideoOS.EventServer.Alarms.RestApi.Client
         StateName = 20,
         [System.Runtime.Serialization.EnumMember(Value = @"zoneName")]
         ZoneName = 21,
+        [System.Runtime.Serialization.EnumMember(Value = @"creationTime")]
+        CreationTime = 22,
+        [System.Runtime.Serialization.EnumMember(Value = @"endTime")]
+        EndTime = 23,
+        [System.Runtime.Serialization.EnumMember(Value = @"eventHeader")]
+        EventHeader = 24,
+        [System.Runtime.Serialization.EnumMember(Value = @"eventMessage")]
+        EventMessage = 25,
+        [System.Runtime.Serialization.EnumMember(Value = @"eventType")]
+        EventType = 26,
+        [System.Runtime.Serialization.EnumMember(Value = @"externalAlarmId")]
+        ExternalAlarmId = 27,
+        [System.Runtime.Serialization.EnumMember(Value = @"ID")]
+        ID = 28,
+        [System.Runtime.Serialization.EnumMember(Value = @"lastModificationTime")]
+        LastModificationTime = 29,
+        [System.Runtime.Serialization.EnumMember(Value = @"objectType")]
+        ObjectType = 30,
+        [System.Runtime.Serialization.EnumMember(Value = @"priority")]
+        Priority = 31,
+        [System.Runtime.Serialization.EnumMember(Value = @"source")]
+        Source = 32,
+        [System.Runtime.Serialization.EnumMember(Value = @"sourceType")]
+        SourceType = 33,
+        [System.Runtime.Serialization.EnumMember(Value = @"objectRelations")]
+        ObjectRelations = 34,
+        [System.Runtime.Serialization.EnumMember(Value = @"startTime")]
+        StartTime = 35,
+        [System.Runtime.Serialization.EnumMember(Value = @"state")]
+        State = 36,
+        [System.Runtime.Serialization.EnumMember(Value = @"user")]
+        User = 37,
+        [System.Runtime.Serialization.EnumMember(Value = @"missing")]
+        Missing = 38,
+        [System.Runtime.Serialization.EnumMember(Value = @"computedPriority")]
+        ComputedPriority = 39,
+        [System.Runtime.Serialization.EnumMember(Value = @"all")]
+        All = 40,
+        [System.Runtime.Serialization.EnumMember(Value = @"category")]
+        Category = 41,
+        [System.Runtime.Serialization.EnumMember(Value = @"doRalDryRun")]
+        DoRalDryRun = 42,
+        [System.Runtime.Serialization.EnumMember(Value = @"location")]
+        Location = 43,
+        [System.Runtime.Serialization.EnumMember(Value = @"createdTime")]
+        CreatedTime = 44,
+        [System.Runtime.Serialization.EnumMember(Value = @"lastUpdated")]
+        LastUpdated = 45,
+        [System.Runtime.Serialization.EnumMember(Value = @"objectId")]
+        ObjectId = 46,
     }
 
     /// <summary>ComparisonOperatorCriteria</summary>
@@ -167,6 +217,16 @@ namespace VideoOS.EventServer.Alarms.RestApi.Client
         OtherThan = 7,
         [System.Runtime.Serialization.EnumMember(Value = @"containsOneOf")]
         ContainsOneOf = 8,
+        [System.Runtime.Serialization.EnumMember(Value = @"lessThan")]
+        LessThan = 9,
+        [System.Runtime.Serialization.EnumMember(Value = @"lessThanEqualTo")]
+        LessThanEqualTo = 10,
+        [System.Runtime.Serialization.EnumMember(Value = @"greaterThanEqualTo")]
+        GreaterThanEqualTo = 11,
+        [System.Runtime.Serialization.EnumMember(Value = @"before")]
+        Before = 12,
+        [System.Runtime.Serialization.EnumMember(Value = @"after")]
+        After = 13,
     }
 
 	[System.CodeDom.Compiler.GeneratedCode("NSwag", "14.6.0.0 (NJsonSchema v11.5.0.0 (Newtonsoft.Json v13.0.0.0))")]

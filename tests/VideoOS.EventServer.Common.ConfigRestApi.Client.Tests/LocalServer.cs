@@ -18,6 +18,7 @@ namespace VideoOS.EventServer.Tests
         public class Request
         {
             public string Method, Url, Authorization, Body;
+            public System.Collections.Specialized.NameValueCollection Headers;
         }
 
         private readonly HttpListener _listener = new HttpListener();
@@ -48,7 +49,7 @@ namespace VideoOS.EventServer.Tests
             {
                 HttpListenerContext context;
                 try { context = await _listener.GetContextAsync(); } catch (Exception) { return; }
-                var request = new Request { Method = context.Request.HttpMethod, Url = context.Request.Url.PathAndQuery, Authorization = context.Request.Headers["Authorization"] };
+                var request = new Request { Method = context.Request.HttpMethod, Url = context.Request.Url.PathAndQuery, Authorization = context.Request.Headers["Authorization"], Headers = context.Request.Headers };
                 using (var reader = new StreamReader(context.Request.InputStream)) request.Body = reader.ReadToEnd();
                 lock (Requests) Requests.Add(request);
                 var answer = _answers.TryDequeue(out var next) ? next : Tuple.Create(200, "{}");
