@@ -38,6 +38,38 @@ public class OdDoubleArray : IDisposable {
       }
     }
   }
+  public OdDoubleArray(bool bGCMemory_Own = false) : this(TD_RootIntegrated_GlobalsPINVOKE.new_OdDoubleArray(), bGCMemory_Own || MemoryManager.GetMemoryManager().GetCurrentTransaction() == null) {
+    var transaction = MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    if (!bGCMemory_Own && transaction != null)
+    {
+        transaction.AddObject(new OdDoubleArray(swigCPtr.Handle, true));
+    }
+    if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public double this[int index]  {
+    get {
+      return getitem(index);
+    }
+  }
+
+  public int Count {
+    get {
+      return (int)size();
+    }
+  }
+
+  private uint size() {
+    uint ret = TD_RootIntegrated_GlobalsPINVOKE.OdDoubleArray_size(swigCPtr);
+    if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  private double getitem(int index) {
+    double ret = TD_RootIntegrated_GlobalsPINVOKE.OdDoubleArray_getitem(swigCPtr, index);
+    if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
 }
 
 }

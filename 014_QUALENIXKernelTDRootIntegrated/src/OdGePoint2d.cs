@@ -44,9 +44,9 @@ public class OdGePoint2d : IDisposable {
       if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     }
     get {
-        double ret = TD_RootIntegrated_GlobalsPINVOKE.OdGePoint2d_x_get(swigCPtr);
-        if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
-        return ret;
+      double ret = TD_RootIntegrated_GlobalsPINVOKE.OdGePoint2d_x_get(swigCPtr);
+      if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
     }
   }
 
@@ -56,9 +56,9 @@ public class OdGePoint2d : IDisposable {
       if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     }
     get {
-        double ret = TD_RootIntegrated_GlobalsPINVOKE.OdGePoint2d_y_get(swigCPtr);
-        if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
-        return ret;
+      double ret = TD_RootIntegrated_GlobalsPINVOKE.OdGePoint2d_y_get(swigCPtr);
+      if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
     }
   }
   public OdGePoint2d(double xx, double yy) : this(TD_RootIntegrated_GlobalsPINVOKE.new_OdGePoint2d(xx, yy), true) {

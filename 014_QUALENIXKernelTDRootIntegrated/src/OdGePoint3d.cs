@@ -38,6 +38,37 @@ public class OdGePoint3d : IDisposable {
       }
     }
   }
+  public double x {
+    set {
+      TD_RootIntegrated_GlobalsPINVOKE.OdGePoint3d_x_set(swigCPtr, value);
+      if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    }
+    get {
+      double ret = TD_RootIntegrated_GlobalsPINVOKE.OdGePoint3d_x_get(swigCPtr);
+      if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public double y {
+    set {
+      TD_RootIntegrated_GlobalsPINVOKE.OdGePoint3d_y_set(swigCPtr, value);
+      if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    }
+    get {
+      double ret = TD_RootIntegrated_GlobalsPINVOKE.OdGePoint3d_y_get(swigCPtr);
+      if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public OdGePoint3d() : this(TD_RootIntegrated_GlobalsPINVOKE.new_OdGePoint3d__SWIG_0(), true) {
+    if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public OdGePoint3d(double xx, double yy, double zz) : this(TD_RootIntegrated_GlobalsPINVOKE.new_OdGePoint3d__SWIG_1(xx, yy, zz), true) {
+    if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
 }
 
 }

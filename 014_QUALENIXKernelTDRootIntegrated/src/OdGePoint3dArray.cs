@@ -38,6 +38,38 @@ public class OdGePoint3dArray : IDisposable {
       }
     }
   }
+  public OdGePoint3dArray(bool bGCMemory_Own = false) : this(TD_RootIntegrated_GlobalsPINVOKE.new_OdGePoint3dArray(), bGCMemory_Own || MemoryManager.GetMemoryManager().GetCurrentTransaction() == null) {
+    var transaction = MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    if (!bGCMemory_Own && transaction != null)
+    {
+        transaction.AddObject(new OdGePoint3dArray(swigCPtr.Handle, true));
+    }
+    if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public OdGePoint3d this[int index]  {
+    get {
+      return getitem(index);
+    }
+  }
+
+  public int Count {
+    get {
+      return (int)size();
+    }
+  }
+
+  private uint size() {
+    uint ret = TD_RootIntegrated_GlobalsPINVOKE.OdGePoint3dArray_size(swigCPtr);
+    if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  private OdGePoint3d getitem(int index) {
+    OdGePoint3d ret = new OdGePoint3d(TD_RootIntegrated_GlobalsPINVOKE.OdGePoint3dArray_getitem(swigCPtr, index), false);
+    if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
 }
 
 }

@@ -38,6 +38,29 @@ public class OdGeScale3d : IDisposable {
       }
     }
   }
+  public double sx {
+    set {
+      TD_RootIntegrated_GlobalsPINVOKE.OdGeScale3d_sx_set(swigCPtr, value);
+      if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    }
+    get {
+      double ret = TD_RootIntegrated_GlobalsPINVOKE.OdGeScale3d_sx_get(swigCPtr);
+      if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public double sy {
+    set {
+      TD_RootIntegrated_GlobalsPINVOKE.OdGeScale3d_sy_set(swigCPtr, value);
+      if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    }
+    get {
+      double ret = TD_RootIntegrated_GlobalsPINVOKE.OdGeScale3d_sy_get(swigCPtr);
+      if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
 }
 
 }

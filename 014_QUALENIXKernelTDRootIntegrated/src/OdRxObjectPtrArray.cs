@@ -38,6 +38,38 @@ public class OdRxObjectPtrArray : IDisposable {
       }
     }
   }
+  public OdRxObjectPtrArray(bool bGCMemory_Own = false) : this(TD_RootIntegrated_GlobalsPINVOKE.new_OdRxObjectPtrArray(), bGCMemory_Own || MemoryManager.GetMemoryManager().GetCurrentTransaction() == null) {
+    var transaction = MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    if (!bGCMemory_Own && transaction != null)
+    {
+        transaction.AddObject(new OdRxObjectPtrArray(swigCPtr.Handle, true));
+    }
+    if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public OdRxObject this[int index]  {
+    get {
+      return getitem(index);
+    }
+  }
+
+  public int Count {
+    get {
+      return (int)size();
+    }
+  }
+
+  private uint size() {
+    uint ret = TD_RootIntegrated_GlobalsPINVOKE.OdRxObjectPtrArray_size(swigCPtr);
+    if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  private OdRxObject getitem(int index) {
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), TD_RootIntegrated_GlobalsPINVOKE.OdRxObjectPtrArray_getitem(swigCPtr, index), false);
+    if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
 }
 
 }

@@ -28,6 +28,11 @@ public class OdRxOverrule : OdRxObject {
       base.Dispose(disposing);
     }
   }
+  public virtual bool isApplicable(OdRxObject pOverruledSubject) {
+    bool ret = TD_RootIntegrated_GlobalsPINVOKE.OdRxOverrule_isApplicable(swigCPtr, OdRxObject.getCPtr(pOverruledSubject));
+    if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
 }
 
 }

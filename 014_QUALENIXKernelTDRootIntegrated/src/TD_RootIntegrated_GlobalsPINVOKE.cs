@@ -165,6 +165,15 @@ class TD_RootIntegrated_GlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdDoubleArray")]
   public static extern void delete_OdDoubleArray(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="new_OdDoubleArray")]
+  public static extern global::System.IntPtr new_OdDoubleArray();
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdDoubleArray_size")]
+  public static extern uint OdDoubleArray_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdDoubleArray_getitem")]
+  public static extern double OdDoubleArray_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdList_OdGsLightNode__p_std_allocator_OdGsLightNode__p")]
   public static extern void delete_OdList_OdGsLightNode__p_std_allocator_OdGsLightNode__p(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -189,6 +198,18 @@ class TD_RootIntegrated_GlobalsPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdGeScale3d")]
   public static extern void delete_OdGeScale3d(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGeScale3d_sx_set")]
+  public static extern void OdGeScale3d_sx_set(global::System.Runtime.InteropServices.HandleRef jarg1, double jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGeScale3d_sx_get")]
+  public static extern double OdGeScale3d_sx_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGeScale3d_sy_set")]
+  public static extern void OdGeScale3d_sy_set(global::System.Runtime.InteropServices.HandleRef jarg1, double jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGeScale3d_sy_get")]
+  public static extern double OdGeScale3d_sy_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdGsUpdateExtents")]
   public static extern void delete_OdGsUpdateExtents(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -461,6 +482,9 @@ class TD_RootIntegrated_GlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdGsDCRectDouble")]
   public static extern void delete_OdGsDCRectDouble(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdDbStubPtrArray")]
+  public static extern void delete_OdDbStubPtrArray(global::System.Runtime.InteropServices.HandleRef jarg1);
+
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiRectIntersDetector_cast")]
   public static extern global::System.IntPtr OdGiRectIntersDetector_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -585,6 +609,36 @@ class TD_RootIntegrated_GlobalsPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdEdCommandContext")]
   public static extern void delete_OdEdCommandContext(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdEdCommandContext_userIO")]
+  public static extern global::System.IntPtr OdEdCommandContext_userIO(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdEdCommandContext_funcIO")]
+  public static extern global::System.IntPtr OdEdCommandContext_funcIO(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdEdCommandContext_baseDatabase")]
+  public static extern global::System.IntPtr OdEdCommandContext_baseDatabase(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdEdCommandContext_setArbitraryData")]
+  public static extern void OdEdCommandContext_setArbitraryData(global::System.Runtime.InteropServices.HandleRef jarg1, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdEdCommandContext_arbitraryData")]
+  public static extern global::System.IntPtr OdEdCommandContext_arbitraryData(global::System.Runtime.InteropServices.HandleRef jarg1, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdEdCommandContext_reset")]
+  public static extern void OdEdCommandContext_reset(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdEdCommandContext_baseIO")]
+  public static extern global::System.IntPtr OdEdCommandContext_baseIO(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdEdCommandContext_cloneObject")]
+  public static extern global::System.IntPtr OdEdCommandContext_cloneObject(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdEdCommandContext_cloneObject__SWIG_1")]
+  public static extern global::System.IntPtr OdEdCommandContext_cloneObject__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdEdCommandContext_cloneObject__SWIG_2")]
+  public static extern global::System.IntPtr OdEdCommandContext_cloneObject__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdGeCurve3d")]
   public static extern void delete_OdGeCurve3d(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -854,11 +908,215 @@ class TD_RootIntegrated_GlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdRxOverrule")]
   public static extern void delete_OdRxOverrule(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdRxOverrule_isApplicable")]
+  public static extern bool OdRxOverrule_isApplicable(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_SWIGUpcast")]
   public static extern global::System.IntPtr OdAbstractViewPE_SWIGUpcast(global::System.IntPtr jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdAbstractViewPE")]
   public static extern void delete_OdAbstractViewPE(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_lowerLeftCorner")]
+  public static extern global::System.IntPtr OdAbstractViewPE_lowerLeftCorner(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_upperRightCorner")]
+  public static extern global::System.IntPtr OdAbstractViewPE_upperRightCorner(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_setViewport")]
+  public static extern void OdAbstractViewPE_setViewport(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_hasViewport")]
+  public static extern bool OdAbstractViewPE_hasViewport(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_target")]
+  public static extern global::System.IntPtr OdAbstractViewPE_target(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_direction")]
+  public static extern global::System.IntPtr OdAbstractViewPE_direction(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_upVector")]
+  public static extern global::System.IntPtr OdAbstractViewPE_upVector(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_fieldWidth")]
+  public static extern double OdAbstractViewPE_fieldWidth(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_fieldHeight")]
+  public static extern double OdAbstractViewPE_fieldHeight(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_isPerspective")]
+  public static extern bool OdAbstractViewPE_isPerspective(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_viewTwist")]
+  public static extern double OdAbstractViewPE_viewTwist(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_setView")]
+  public static extern void OdAbstractViewPE_setView(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5, double jarg6, double jarg7, bool jarg8, global::System.Runtime.InteropServices.HandleRef jarg9);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_setView__SWIG_1")]
+  public static extern void OdAbstractViewPE_setView__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5, double jarg6, double jarg7, bool jarg8);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_setLensLength")]
+  public static extern void OdAbstractViewPE_setLensLength(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, double jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_lensLength")]
+  public static extern double OdAbstractViewPE_lensLength(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_isFrontClipOn")]
+  public static extern bool OdAbstractViewPE_isFrontClipOn(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_setFrontClipOn")]
+  public static extern void OdAbstractViewPE_setFrontClipOn(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_isBackClipOn")]
+  public static extern bool OdAbstractViewPE_isBackClipOn(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_setBackClipOn")]
+  public static extern void OdAbstractViewPE_setBackClipOn(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_isFrontClipAtEyeOn")]
+  public static extern bool OdAbstractViewPE_isFrontClipAtEyeOn(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_setFrontClipAtEyeOn")]
+  public static extern void OdAbstractViewPE_setFrontClipAtEyeOn(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_frontClipDistance")]
+  public static extern double OdAbstractViewPE_frontClipDistance(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_setFrontClipDistance")]
+  public static extern void OdAbstractViewPE_setFrontClipDistance(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, double jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_backClipDistance")]
+  public static extern double OdAbstractViewPE_backClipDistance(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_setBackClipDistance")]
+  public static extern void OdAbstractViewPE_setBackClipDistance(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, double jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_setRenderMode")]
+  public static extern void OdAbstractViewPE_setRenderMode(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_renderMode")]
+  public static extern int OdAbstractViewPE_renderMode(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_setVisualStyle")]
+  public static extern void OdAbstractViewPE_setVisualStyle(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_visualStyle")]
+  public static extern global::System.IntPtr OdAbstractViewPE_visualStyle(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_setBackground")]
+  public static extern void OdAbstractViewPE_setBackground(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_background")]
+  public static extern global::System.IntPtr OdAbstractViewPE_background(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_viewExtents")]
+  public static extern bool OdAbstractViewPE_viewExtents(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_compatibleCopyObject")]
+  public static extern global::System.IntPtr OdAbstractViewPE_compatibleCopyObject(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_viewOffset")]
+  public static extern global::System.IntPtr OdAbstractViewPE_viewOffset(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_hasViewOffset")]
+  public static extern bool OdAbstractViewPE_hasViewOffset(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_isDefaultLightingOn")]
+  public static extern bool OdAbstractViewPE_isDefaultLightingOn(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_setDefaultLightingOn")]
+  public static extern void OdAbstractViewPE_setDefaultLightingOn(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_defaultLightingType")]
+  public static extern int OdAbstractViewPE_defaultLightingType(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_setDefaultLightingType")]
+  public static extern void OdAbstractViewPE_setDefaultLightingType(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_FrozenLayers")]
+  public static extern void OdAbstractViewPE_FrozenLayers(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_setFrozenLayers")]
+  public static extern void OdAbstractViewPE_setFrozenLayers(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_hasUcs")]
+  public static extern bool OdAbstractViewPE_hasUcs(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_orthoUcs")]
+  public static extern int OdAbstractViewPE_orthoUcs(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_orthoUcs__SWIG_1")]
+  public static extern int OdAbstractViewPE_orthoUcs__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_setUcs")]
+  public static extern bool OdAbstractViewPE_setUcs(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_setUcs__SWIG_1")]
+  public static extern bool OdAbstractViewPE_setUcs__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_ucsName")]
+  public static extern global::System.IntPtr OdAbstractViewPE_ucsName(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_setUcs__SWIG_2")]
+  public static extern bool OdAbstractViewPE_setUcs__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_getUcs")]
+  public static extern void OdAbstractViewPE_getUcs(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_setUcs__SWIG_3")]
+  public static extern void OdAbstractViewPE_setUcs__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_elevation")]
+  public static extern double OdAbstractViewPE_elevation(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_setElevation")]
+  public static extern void OdAbstractViewPE_setElevation(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, double jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_setUcs__SWIG_4")]
+  public static extern void OdAbstractViewPE_setUcs__SWIG_4(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_plotExtents")]
+  public static extern bool OdAbstractViewPE_plotExtents(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, bool jarg4, bool jarg5, global::System.Runtime.InteropServices.HandleRef jarg6);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_plotExtents__SWIG_1")]
+  public static extern bool OdAbstractViewPE_plotExtents__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, bool jarg4, bool jarg5);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_plotExtents__SWIG_2")]
+  public static extern bool OdAbstractViewPE_plotExtents__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, bool jarg4);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_plotExtents__SWIG_3")]
+  public static extern bool OdAbstractViewPE_plotExtents__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_zoomExtents")]
+  public static extern bool OdAbstractViewPE_zoomExtents(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, double jarg4);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_zoomExtents__SWIG_1")]
+  public static extern bool OdAbstractViewPE_zoomExtents__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_zoomExtents__SWIG_2")]
+  public static extern bool OdAbstractViewPE_zoomExtents__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_worldToEye")]
+  public static extern global::System.IntPtr OdAbstractViewPE_worldToEye(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_eyeToWorld")]
+  public static extern global::System.IntPtr OdAbstractViewPE_eyeToWorld(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_isPlotting")]
+  public static extern bool OdAbstractViewPE_isPlotting(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_plotDataObject")]
+  public static extern global::System.IntPtr OdAbstractViewPE_plotDataObject(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_plotDataObject__SWIG_1")]
+  public static extern global::System.IntPtr OdAbstractViewPE_plotDataObject__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_applyPlotSettings")]
+  public static extern bool OdAbstractViewPE_applyPlotSettings(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_annotationScale")]
+  public static extern global::System.IntPtr OdAbstractViewPE_annotationScale(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDrawable_SWIGUpcast")]
   public static extern global::System.IntPtr OdGiDrawable_SWIGUpcast(global::System.IntPtr jarg1);
@@ -938,6 +1196,12 @@ class TD_RootIntegrated_GlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdRxValueType")]
   public static extern void delete_OdRxValueType(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdEdBaseIO_SWIGUpcast")]
+  public static extern global::System.IntPtr OdEdBaseIO_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdEdBaseIO")]
+  public static extern void delete_OdEdBaseIO(global::System.Runtime.InteropServices.HandleRef jarg1);
+
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdGiConveyorOutput_Internal")]
   public static extern void delete_OdGiConveyorOutput_Internal(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -971,6 +1235,24 @@ class TD_RootIntegrated_GlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdGePoint3d")]
   public static extern void delete_OdGePoint3d(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGePoint3d_x_set")]
+  public static extern void OdGePoint3d_x_set(global::System.Runtime.InteropServices.HandleRef jarg1, double jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGePoint3d_x_get")]
+  public static extern double OdGePoint3d_x_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGePoint3d_y_set")]
+  public static extern void OdGePoint3d_y_set(global::System.Runtime.InteropServices.HandleRef jarg1, double jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGePoint3d_y_get")]
+  public static extern double OdGePoint3d_y_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="new_OdGePoint3d__SWIG_0")]
+  public static extern global::System.IntPtr new_OdGePoint3d__SWIG_0();
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="new_OdGePoint3d__SWIG_1")]
+  public static extern global::System.IntPtr new_OdGePoint3d__SWIG_1(double jarg1, double jarg2, double jarg3);
+
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdGiConveyorContext_Internal")]
   public static extern void delete_OdGiConveyorContext_Internal(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -979,6 +1261,15 @@ class TD_RootIntegrated_GlobalsPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdGePoint3dArray")]
   public static extern void delete_OdGePoint3dArray(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="new_OdGePoint3dArray")]
+  public static extern global::System.IntPtr new_OdGePoint3dArray();
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGePoint3dArray_size")]
+  public static extern uint OdGePoint3dArray_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGePoint3dArray_getitem")]
+  public static extern global::System.IntPtr OdGePoint3dArray_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdGiDeviation_Internal")]
   public static extern void delete_OdGiDeviation_Internal(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1004,8 +1295,23 @@ class TD_RootIntegrated_GlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdRxObjectPtrArray")]
   public static extern void delete_OdRxObjectPtrArray(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="new_OdRxObjectPtrArray")]
+  public static extern global::System.IntPtr new_OdRxObjectPtrArray();
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdRxObjectPtrArray_size")]
+  public static extern uint OdRxObjectPtrArray_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdRxObjectPtrArray_getitem")]
+  public static extern global::System.IntPtr OdRxObjectPtrArray_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdTimeStamp")]
   public static extern void delete_OdTimeStamp(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdGiConveyorGeometry_Internal")]
+  public static extern void delete_OdGiConveyorGeometry_Internal(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiConveyorGeometry_Internal_OdGiConveyorGeometry_GetInterfaceCPtr")]
+  public static extern global::System.IntPtr OdGiConveyorGeometry_Internal_OdGiConveyorGeometry_GetInterfaceCPtr(global::System.IntPtr jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdFont_SWIGUpcast")]
   public static extern global::System.IntPtr OdFont_SWIGUpcast(global::System.IntPtr jarg1);
@@ -1161,6 +1467,12 @@ class TD_RootIntegrated_GlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdInt32Array")]
   public static extern void delete_OdInt32Array(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdGiMapper")]
+  public static extern void delete_OdGiMapper(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdGiSelectionStyle")]
+  public static extern void delete_OdGiSelectionStyle(global::System.Runtime.InteropServices.HandleRef jarg1);
+
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdGeKnotVector")]
   public static extern void delete_OdGeKnotVector(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -1178,6 +1490,106 @@ class TD_RootIntegrated_GlobalsPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdDbBaseHostAppServices")]
   public static extern void delete_OdDbBaseHostAppServices(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdDbBaseHostAppServices_getAlternateFontName")]
+  [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]
+  public static extern string OdDbBaseHostAppServices_getAlternateFontName(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdDbBaseHostAppServices_getFontMapFileName")]
+  [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]
+  public static extern string OdDbBaseHostAppServices_getFontMapFileName(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdDbBaseHostAppServices_getPreferableFont")]
+  [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]
+  public static extern string OdDbBaseHostAppServices_getPreferableFont(global::System.Runtime.InteropServices.HandleRef jarg1, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg2, int jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdDbBaseHostAppServices_getSubstituteFont")]
+  [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]
+  public static extern string OdDbBaseHostAppServices_getSubstituteFont(global::System.Runtime.InteropServices.HandleRef jarg1, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg2, int jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdDbBaseHostAppServices_getSubstituteFontByChar")]
+  [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]
+  public static extern string OdDbBaseHostAppServices_getSubstituteFontByChar(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, char jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdDbBaseHostAppServices_getSystemFontFolders")]
+  public static extern bool OdDbBaseHostAppServices_getSystemFontFolders(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdDbBaseHostAppServices_collectFilePathsInDirectory")]
+  public static extern void OdDbBaseHostAppServices_collectFilePathsInDirectory(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg3, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg4);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdDbBaseHostAppServices_collectFilePathsInDirectory__SWIG_1")]
+  public static extern void OdDbBaseHostAppServices_collectFilePathsInDirectory__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdDbBaseHostAppServices_fileDialog")]
+  [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]
+  public static extern string OdDbBaseHostAppServices_fileDialog(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg3, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg4, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg5, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg6);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdDbBaseHostAppServices_fileDialog__SWIG_1")]
+  [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]
+  public static extern string OdDbBaseHostAppServices_fileDialog__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg3, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg4, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg5);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdDbBaseHostAppServices_fileDialog__SWIG_2")]
+  [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]
+  public static extern string OdDbBaseHostAppServices_fileDialog__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg3, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg4);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdDbBaseHostAppServices_fileDialog__SWIG_3")]
+  [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]
+  public static extern string OdDbBaseHostAppServices_fileDialog__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdDbBaseHostAppServices_fileDialog__SWIG_4")]
+  [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]
+  public static extern string OdDbBaseHostAppServices_fileDialog__SWIG_4(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdDbBaseHostAppServices_gsBitmapDevice")]
+  public static extern global::System.IntPtr OdDbBaseHostAppServices_gsBitmapDevice(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, uint jarg4);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdDbBaseHostAppServices_gsBitmapDevice__SWIG_1")]
+  public static extern global::System.IntPtr OdDbBaseHostAppServices_gsBitmapDevice__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdDbBaseHostAppServices_gsBitmapDevice__SWIG_2")]
+  public static extern global::System.IntPtr OdDbBaseHostAppServices_gsBitmapDevice__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdDbBaseHostAppServices_gsBitmapDevice__SWIG_3")]
+  public static extern global::System.IntPtr OdDbBaseHostAppServices_gsBitmapDevice__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdDbBaseHostAppServices_program")]
+  [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]
+  public static extern string OdDbBaseHostAppServices_program(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdDbBaseHostAppServices_product")]
+  [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]
+  public static extern string OdDbBaseHostAppServices_product(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdDbBaseHostAppServices_companyName")]
+  [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]
+  public static extern string OdDbBaseHostAppServices_companyName(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdDbBaseHostAppServices_prodcode")]
+  public static extern int OdDbBaseHostAppServices_prodcode(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdDbBaseHostAppServices_releaseMajorMinorString")]
+  [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]
+  public static extern string OdDbBaseHostAppServices_releaseMajorMinorString(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdDbBaseHostAppServices_releaseMajorVersion")]
+  public static extern int OdDbBaseHostAppServices_releaseMajorVersion(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdDbBaseHostAppServices_releaseMinorVersion")]
+  public static extern int OdDbBaseHostAppServices_releaseMinorVersion(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdDbBaseHostAppServices_versionString")]
+  [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]
+  public static extern string OdDbBaseHostAppServices_versionString(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdDbBaseHostAppServices_getErrorDescription")]
+  [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]
+  public static extern string OdDbBaseHostAppServices_getErrorDescription(global::System.Runtime.InteropServices.HandleRef jarg1, uint jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdDbBaseHostAppServices_newUndoController")]
+  public static extern global::System.IntPtr OdDbBaseHostAppServices_newUndoController(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdDbBaseHostAppServices_auditPrintReport")]
+  public static extern void OdDbBaseHostAppServices_auditPrintReport(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg3, int jarg4);
 
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiCommonDraw_SWIGUpcast")]
   public static extern global::System.IntPtr OdGiCommonDraw_SWIGUpcast(global::System.IntPtr jarg1);
@@ -1857,6 +2269,9 @@ class TD_RootIntegrated_GlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdGiTextStyle")]
   public static extern void delete_OdGiTextStyle(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdGiSectionGeometryManager")]
+  public static extern void delete_OdGiSectionGeometryManager(global::System.Runtime.InteropServices.HandleRef jarg1);
+
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdDoubleValuesArray")]
   public static extern void delete_OdDoubleValuesArray(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -2299,6 +2714,171 @@ class TD_RootIntegrated_GlobalsPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdGiDefaultContext")]
   public static extern void delete_OdGiDefaultContext(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_database")]
+  public static extern global::System.IntPtr OdGiDefaultContext_database(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_openDrawable")]
+  public static extern global::System.IntPtr OdGiDefaultContext_openDrawable(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_numberOfIsolines")]
+  public static extern uint OdGiDefaultContext_numberOfIsolines(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_commonLinetypeScale")]
+  public static extern double OdGiDefaultContext_commonLinetypeScale(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_defaultLineWeight")]
+  public static extern int OdGiDefaultContext_defaultLineWeight(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_lineWeightConfiguration")]
+  public static extern uint OdGiDefaultContext_lineWeightConfiguration(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_fillTtf")]
+  public static extern bool OdGiDefaultContext_fillTtf(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_plotStyleType")]
+  public static extern int OdGiDefaultContext_plotStyleType(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_plotStyle")]
+  public static extern void OdGiDefaultContext_plotStyle(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_plotStyle__SWIG_1")]
+  public static extern void OdGiDefaultContext_plotStyle__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_getStubByMatName")]
+  public static extern global::System.IntPtr OdGiDefaultContext_getStubByMatName(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_getDefaultTextStyle")]
+  public static extern void OdGiDefaultContext_getDefaultTextStyle(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_setPaletteBackground")]
+  public static extern void OdGiDefaultContext_setPaletteBackground(global::System.Runtime.InteropServices.HandleRef jarg1, uint jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_supportVerticalTTFText")]
+  public static extern bool OdGiDefaultContext_supportVerticalTTFText(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_useGsModel")]
+  public static extern bool OdGiDefaultContext_useGsModel(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_enableGsModel")]
+  public static extern void OdGiDefaultContext_enableGsModel(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_isPlotGeneration")]
+  public static extern bool OdGiDefaultContext_isPlotGeneration(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_setPlotGeneration")]
+  public static extern void OdGiDefaultContext_setPlotGeneration(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_hatchAsPolygon")]
+  public static extern int OdGiDefaultContext_hatchAsPolygon(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_setHatchAsPolygon")]
+  public static extern void OdGiDefaultContext_setHatchAsPolygon(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_multiplyByBlockLinetypeScales")]
+  public static extern bool OdGiDefaultContext_multiplyByBlockLinetypeScales(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_isZeroTextNormals")]
+  public static extern bool OdGiDefaultContext_isZeroTextNormals(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_drawShape")]
+  public static extern void OdGiDefaultContext_drawShape(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, int jarg4, global::System.Runtime.InteropServices.HandleRef jarg5);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_drawShape__SWIG_1")]
+  public static extern void OdGiDefaultContext_drawShape__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5, int jarg6, global::System.Runtime.InteropServices.HandleRef jarg7, global::System.Runtime.InteropServices.HandleRef jarg8);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_drawText")]
+  public static extern void OdGiDefaultContext_drawText(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg4, global::System.Runtime.InteropServices.HandleRef jarg5, uint jarg6);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_drawText__SWIG_1")]
+  public static extern void OdGiDefaultContext_drawText__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg4, global::System.Runtime.InteropServices.HandleRef jarg5);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_drawText__SWIG_2")]
+  public static extern void OdGiDefaultContext_drawText__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, double jarg4, double jarg5, double jarg6, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg7);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_drawText__SWIG_3")]
+  public static extern void OdGiDefaultContext_drawText__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg6, bool jarg7, global::System.Runtime.InteropServices.HandleRef jarg8, global::System.Runtime.InteropServices.HandleRef jarg9);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_textExtentsBox")]
+  public static extern void OdGiDefaultContext_textExtentsBox(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg3, uint jarg4, global::System.Runtime.InteropServices.HandleRef jarg5, global::System.Runtime.InteropServices.HandleRef jarg6, global::System.Runtime.InteropServices.HandleRef jarg7);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_textExtentsBox__SWIG_1")]
+  public static extern void OdGiDefaultContext_textExtentsBox__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg3, uint jarg4, global::System.Runtime.InteropServices.HandleRef jarg5, global::System.Runtime.InteropServices.HandleRef jarg6);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_shapeExtentsBox")]
+  public static extern void OdGiDefaultContext_shapeExtentsBox(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_circleZoomPercent")]
+  public static extern uint OdGiDefaultContext_circleZoomPercent(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_fillMode")]
+  public static extern bool OdGiDefaultContext_fillMode(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_quickTextMode")]
+  public static extern bool OdGiDefaultContext_quickTextMode(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_textQuality")]
+  public static extern uint OdGiDefaultContext_textQuality(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_useTtfTriangleCache")]
+  public static extern bool OdGiDefaultContext_useTtfTriangleCache(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_getAnnotationScale")]
+  public static extern double OdGiDefaultContext_getAnnotationScale(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_imageQuality")]
+  public static extern int OdGiDefaultContext_imageQuality(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_imageSelectionBehavior")]
+  public static extern uint OdGiDefaultContext_imageSelectionBehavior(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_fadingIntensityPercentage")]
+  public static extern uint OdGiDefaultContext_fadingIntensityPercentage(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_glyphSize")]
+  public static extern uint OdGiDefaultContext_glyphSize(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_selectionStyle")]
+  public static extern uint OdGiDefaultContext_selectionStyle(global::System.Runtime.InteropServices.HandleRef jarg1, uint jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_customViewportGeometryCS")]
+  public static extern int OdGiDefaultContext_customViewportGeometryCS(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_drawableFilterFunctionId")]
+  public static extern global::System.IntPtr OdGiDefaultContext_drawableFilterFunctionId(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_drawableFilterFunction")]
+  public static extern uint OdGiDefaultContext_drawableFilterFunction(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, uint jarg4);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_ttfPolyDraw")]
+  public static extern bool OdGiDefaultContext_ttfPolyDraw(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_regenAbort")]
+  public static extern bool OdGiDefaultContext_regenAbort(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_getStubByID")]
+  public static extern global::System.IntPtr OdGiDefaultContext_getStubByID(global::System.Runtime.InteropServices.HandleRef jarg1, ulong jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_getDatabaseByStub")]
+  public static extern global::System.IntPtr OdGiDefaultContext_getDatabaseByStub(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_getOwnerIDByStub")]
+  public static extern global::System.IntPtr OdGiDefaultContext_getOwnerIDByStub(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_getStubByMaterialId")]
+  public static extern global::System.IntPtr OdGiDefaultContext_getStubByMaterialId(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, ulong jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_displaySilhouettes")]
+  public static extern uint OdGiDefaultContext_displaySilhouettes(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_getSectionGeometryManager")]
+  public static extern global::System.IntPtr OdGiDefaultContext_getSectionGeometryManager(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_antiAliasingMode")]
+  public static extern uint OdGiDefaultContext_antiAliasingMode(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_xrefPropertiesOverride")]
+  public static extern bool OdGiDefaultContext_xrefPropertiesOverride(global::System.Runtime.InteropServices.HandleRef jarg1);
 
 }
 
