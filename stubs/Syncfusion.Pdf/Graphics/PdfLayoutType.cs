@@ -1,0 +1,9 @@
+// Stand-in for Syncfusion.Pdf.Graphics.PdfLayoutType.
+namespace Syncfusion.Pdf.Graphics
+{
+    public enum PdfLayoutType
+    {
+        Paginate,
+        OnePage
+    }
+}

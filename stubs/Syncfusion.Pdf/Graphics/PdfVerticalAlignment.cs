@@ -1,0 +1,10 @@
+// Stand-in for Syncfusion.Pdf.Graphics.PdfVerticalAlignment.
+namespace Syncfusion.Pdf.Graphics
+{
+    public enum PdfVerticalAlignment
+    {
+        Top,
+        Middle,
+        Bottom
+    }
+}
