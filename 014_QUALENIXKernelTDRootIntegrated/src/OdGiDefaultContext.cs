@@ -3,7 +3,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
 using System;
 using System.Runtime.InteropServices;
 
-public class OdGiDefaultContext : OdRxObject {
+public class OdGiDefaultContext : OdGiContext {
   private HandleRef swigCPtr;
 
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

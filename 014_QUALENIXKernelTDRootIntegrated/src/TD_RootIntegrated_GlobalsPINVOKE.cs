@@ -733,12 +733,6 @@ class TD_RootIntegrated_GlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdArray_std_pair_int_int_OdObjectsAllocator_Remove")]
   public static extern bool OdArray_std_pair_int_int_OdObjectsAllocator_Remove(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiAuxDataForDgDatabase_SWIGUpcast")]
-  public static extern global::System.IntPtr OdGiAuxDataForDgDatabase_SWIGUpcast(global::System.IntPtr jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdGiAuxDataForDgDatabase")]
-  public static extern void delete_OdGiAuxDataForDgDatabase(global::System.Runtime.InteropServices.HandleRef jarg1);
-
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGsMaterialNode_SWIGUpcast")]
   public static extern global::System.IntPtr OdGsMaterialNode_SWIGUpcast(global::System.IntPtr jarg1);
 
@@ -1330,9 +1324,6 @@ class TD_RootIntegrated_GlobalsPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdEdPointDefTracker")]
   public static extern void delete_OdEdPointDefTracker(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdArray_OdTimeStamp_OdObjectsAllocator")]
-  public static extern void delete_OdArray_OdTimeStamp_OdObjectsAllocator(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdSignatureBaseDescription")]
   public static extern void delete_OdSignatureBaseDescription(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -2209,9 +2200,6 @@ class TD_RootIntegrated_GlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdRxObject_copyFrom")]
   public static extern void OdRxObject_copyFrom(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdArray_OdGePoint3d_OdObjectsAllocator")]
-  public static extern void delete_OdArray_OdGePoint3d_OdObjectsAllocator(global::System.Runtime.InteropServices.HandleRef jarg1);
-
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdBinaryData")]
   public static extern void delete_OdBinaryData(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -2241,9 +2229,6 @@ class TD_RootIntegrated_GlobalsPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdGsBaseVectorizer")]
   public static extern void delete_OdGsBaseVectorizer(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdArray_OdBinaryData_OdObjectsAllocator")]
-  public static extern void delete_OdArray_OdBinaryData_OdObjectsAllocator(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdGiConveyorInput_Internal")]
   public static extern void delete_OdGiConveyorInput_Internal(global::System.Runtime.InteropServices.HandleRef jarg1);
