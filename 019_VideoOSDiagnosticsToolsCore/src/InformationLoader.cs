@@ -12,6 +12,7 @@ using VideoOS.Diagnostics.Tools.Core.Resources;
 using VideoOS.Diagnostics.Tools.Core.SystemData;
 using VideoOS.Diagnostics.Tools.Core.SystemData.Elements;
 using Status = VideoOS.Diagnostics.Tools.Core.Resources.Status;
+using ElementCollections = VideoOS.Diagnostics.Tools.Core.SystemData.ElementCollections;
 
 namespace VideoOS.Diagnostics.Tools.Core
 {
@@ -251,9 +252,9 @@ namespace VideoOS.Diagnostics.Tools.Core
                 myWatch.Start();
                 Logger.Logger.LogInfo($"Collecting installed C++ products...");
 
-                // searchExact is true here, unlike the .NET query, so names must match the
-                // VisualCPlusPlusSearchElements entries as given by that option.
-                var visualPlusPlusArray = WMIHelper.GetManagementObjectsWMI("Name", ValueManager.CreateScopeString("root\\CIMV2", siteAddress), "Win32_Product", ElementCollections.MicrosoftProducts.VisualCPlusPlusSearchElements, searchExact: true);
+                // containsAll is true here, unlike the .NET query, so names must contain every
+                // VisualCPlusPlusSearchElements entry.
+                var visualPlusPlusArray = WMIHelper.GetManagementObjectsWMI("Name", ValueManager.CreateScopeString("root\\CIMV2", siteAddress), "Win32_Product", ElementCollections.MicrosoftProducts.VisualCPlusPlusSearchElements, containsAll: true);
                 systemData.MicrosoftProducts.VCPlusPlus = ProductManager.CreateProductListFromManagementObjects(visualPlusPlusArray);
 
                 myWatch.Stop();
@@ -280,7 +281,7 @@ namespace VideoOS.Diagnostics.Tools.Core
 
                 Logger.Logger.LogInfo($"Collecting installed VideoOS products...");
                 // Let's still look at all the regular ones and get those as well
-                List<Product> products = ProductManager.CreateProductListFromManagementObjects(WMIHelper.GetManagementObjectsWMI("Name", ValueManager.CreateScopeString("root\\CIMV2", siteAddress), "Win32_Product", ElementCollections.VideoOSProducts.VideoOSProperties)).ToList();
+                List<Product> products = ProductManager.CreateProductListFromManagementObjects(WMIHelper.GetManagementObjectsWMI("Name", ValueManager.CreateScopeString("root\\CIMV2", siteAddress), "Win32_Product", ElementCollections.VideoOSProducts.VideoOSProperties, false)).ToList();
 
                 // Add the products listed in the registry
                 products.AddRange(RegistryHelper.GetInstalledProductList(ProductDetails.RegistryProductIDs));

@@ -7,10 +7,10 @@ using VideoOS.Diagnostics.Tools.Core.Logger;
 using VideoOS.Diagnostics.Tools.Core.MFASites;
 using VideoOS.Diagnostics.Tools.Core.SystemData;
 using VideoOS.Diagnostics.Tools.Core.Resources;
-using Helpers = VideoOS.Diagnostics.Tools.Core.Helpers.XmlHelper;
 
 namespace VideoOS.Diagnostics.Tools.Core.Configuration
 {
+    using Helpers = VideoOS.Diagnostics.Tools.Core.Helpers.XmlHelper;
     public class ConfigurationWriter
     {
         //Writes all current configuration reports to disk.

@@ -207,7 +207,7 @@ namespace VideoOS.Diagnostics.Tools.Core.Creators
 
             var result = sqlManager.ExportBackups(_backups);
 
-            if (result == GenericStatus.NoSuccess)
+            if (result == GenericStatus.Failed)
             {
                 Logger.Logger.LogError("Failed to export Database");
             }

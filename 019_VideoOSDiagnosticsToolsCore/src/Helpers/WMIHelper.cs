@@ -128,7 +128,7 @@ namespace VideoOS.Diagnostics.Tools.Core.Helpers
                         // 2032127 is 0x1F01FF, which is FILE_ALL_ACCESS.
                         win32Ace["AccessMask"] = 2032127; //This is FullAccess (simalar to XCACL /e /r {user} /G Full)
                         // These flags make the ACE inherited by both child files and subfolders.
-                        win32Ace["AceFlags"] = AceFlags.ObjectInherit | AceFlags.ContainerInherit; 
+                        win32Ace["AceFlags"] = AceFlags.ObjectInheritAce | AceFlags.ContainerInheritAce; 
                         win32Ace["AceType"] = System.Security.AccessControl.AceType.AccessAllowed;
                         win32Ace["Trustee"] = win32Account;
                         return win32Ace;

@@ -1,13 +1,10 @@
 using System.Collections.Concurrent;
 using System.Text;
-using VideoOS.Diagnostics.Tools.Core.Cleaning;
 using VideoOS.Diagnostics.Tools.Core.Enumerations;
 using VideoOS.Diagnostics.Tools.Core.Helpers;
 using VideoOS.Diagnostics.Tools.Core.Logger;
 using VideoOS.Diagnostics.Tools.Core.Managers;
-using VideoOS.Diagnostics.Tools.Core.SecurityIdentifiers;
 using VideoOS.Diagnostics.Tools.Core.SystemData.Elements;
-using VideoOS.Diagnostics.Tools.Core.Users;
 
 namespace VideoOS.Diagnostics.Tools.Core.Tests
 {

@@ -167,7 +167,7 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
 			catch (Exception ex)
 			{
 				SetStatus(TestStatus.FailedToRun);
-				Logger.LogError($"Failed to run test {Name}: {ex}");
+				Logger.Logger.LogError($"Failed to run test {Name}: {ex}");
 			}
 		}
 	}

@@ -49,7 +49,7 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
 			catch (Exception ex)
 			{
 				SetStatus(TestStatus.FailedToRun);
-				Logger.LogError("Failed to run test {0}: {1}", Name, ex);
+				Logger.Logger.LogError("Failed to run test {0}: {1}", Name, ex);
 			}
 		}
 	}

@@ -86,7 +86,7 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
                 {
                     Query = query
                 };
-                SqlDataCollection sqlDataCollection = sqlManager.ExecuteQuery(retryOnConnectionIssue: true);
+                SqlDataCollection sqlDataCollection = sqlManager.ExecuteQuery(true);
                 // There is no null check here, so a null collection throws and the run ends as
                 // FailedToRun.
                 if (sqlDataCollection.Count > 0)

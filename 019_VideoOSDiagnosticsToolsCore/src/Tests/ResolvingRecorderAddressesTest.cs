@@ -88,7 +88,7 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
                 {
                     Query = query
                 };
-                SqlDataCollection sqlDataCollection = sqlManager.ExecuteQuery(retryOnConnectionIssue: true);
+                SqlDataCollection sqlDataCollection = sqlManager.ExecuteQuery(true);
                 // A null collection skips straight to the resolution loop with no host names, so
                 // the test then passes with empty details rather than warning.
                 if (sqlDataCollection != null)

@@ -44,7 +44,7 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
         }
         /// <summary>
         /// One local endpoint: IPv4 address, port, owning process and protocol. UDP rows always
-        /// carry TcpConnectionState.CLOSED as their state.
+        /// carry TcpConnectionState.MIB_TCP_STATE_CLOSED as their state.
         /// </summary>
         public class PortInfo
         {
@@ -114,7 +114,7 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
                     processFileName = process.ProcessName;
                 }
 
-                connections.Add(new PortInfo(localIp, localPort, connection.OwningPid, processFileName, NetworkProtocol.UDP, TcpConnectionState.CLOSED));
+                connections.Add(new PortInfo(localIp, localPort, connection.OwningPid, processFileName, NetworkProtocol.UDP, TcpConnectionState.MIB_TCP_STATE_CLOSED));
             }
             // Keeps only the first entry per port number, so TCP rows win over UDP rows and a
             // later listener on the same port is dropped.

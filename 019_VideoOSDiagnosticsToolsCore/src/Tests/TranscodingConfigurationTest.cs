@@ -45,7 +45,7 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
                 var sqlManager = new SqlManager(Utilities.Database.SqlConnectionServerType.Server) {Query = sqlCommand};
                 // Each returned row is expected to hold one column with the view item definition
                 // XML.
-                var result = sqlManager.ExecuteQuery(expectSingleValue:true, useMasterDatabase:true);
+                var result = sqlManager.ExecuteQuery(true);
                 if (result != null)
                 {
                     // Check if we have any views

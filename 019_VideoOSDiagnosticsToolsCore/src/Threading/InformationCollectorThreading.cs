@@ -15,7 +15,6 @@ using VideoOS.Diagnostics.Tools.Core.Helpers;
 using VideoOS.Diagnostics.Tools.Core.Logger;
 using VideoOS.Diagnostics.Tools.Core.Managers;
 using VideoOS.Diagnostics.Tools.Core.Services;
-using VideoOS.Diagnostics.Tools.Core.SiteInformation;
 using VideoOS.Diagnostics.Tools.Core.SystemData;
 
 namespace VideoOS.Diagnostics.Tools.Core.Threading

@@ -1,6 +1,5 @@
 using System.Collections.Concurrent;
 
-using Microsoft.Web.Administration;
 
 using VideoOS.Diagnostics.Tools.Core.Collections;
 using VideoOS.Diagnostics.Tools.Core.Enumerations;

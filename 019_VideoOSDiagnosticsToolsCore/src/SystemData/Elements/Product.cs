@@ -86,7 +86,7 @@ namespace VideoOS.Diagnostics.Tools.Core.SystemData.Elements
                 }
                 catch(Exception exc)
                 {
-                    Logger.Logger.LogError("Unable to parse version. Exception: {0}", exc);
+                    Logger.LogError("Unable to parse version. Exception: {0}", exc);
                     return string.Empty;
                 }
             }

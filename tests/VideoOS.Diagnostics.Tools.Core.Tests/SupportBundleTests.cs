@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using VideoOS.Diagnostics.Tools.Core.Creators;
+using Xunit;
+
+namespace VideoOS.Diagnostics.Tools.Core.Tests
+{
+    public class SupportBundleTests
+    {
+        [Fact]
+        public void ZipHoldsTheCollectedFilesUnderTheirEntryNames()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(folder);
+            string log = Path.Combine(folder, "server.log");
+            File.WriteAllText(log, "started");
+            try
+            {
+                var creator = ZipArchiveCreator.Instance;
+                creator.ZipFileFolder = folder;
+                creator.ZipFileName = "bundle.zip";
+                creator.FilesToCompress = new Dictionary<string, string> { { log, "Logs/Server/server.log" } };
+
+                creator.Compress(false);
+
+                using (ZipArchive zip = ZipFile.OpenRead(creator.ZipSavePath))
+                {
+                    ZipArchiveEntry entry = zip.Entries.Single();
+                    Assert.Equal("Logs/Server/server.log", entry.FullName);
+                    using (var reader = new StreamReader(entry.Open()))
+                        Assert.Equal("started", reader.ReadToEnd());
+                }
+
+                // Create mode refuses an existing archive, so a second run without retry throws.
+                Assert.ThrowsAny<IOException>(() => creator.Compress(false));
+            }
+            finally
+            {
+                ZipArchiveCreator.Instance.Reset();
+                Directory.Delete(folder, true);
+            }
+        }
+    }
+}
