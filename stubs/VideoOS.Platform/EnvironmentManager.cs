@@ -18,13 +18,21 @@ public class EnvironmentManager
     /// <summary>Set by the host (or a test).</summary>
     public EnvironmentType EnvironmentType { get; set; } = EnvironmentType.Standalone;
 
-    public Item MasterSite { get; set; }
+    /// <summary>The site the host logged in to; set by the host (or a test).</summary>
+    public FQID MasterSite { get; set; }
 
-    public Item CurrentSite { get; set; }
+    public FQID CurrentSite { get; set; }
+
+    /// <summary>Set by the host (or a test) when the client runs without a server.</summary>
+    public bool SmartClientInOfflineMode { get; set; }
 
     public Dictionary<string, string> EnvironmentOptions { get; } = new Dictionary<string, string>();
 
     public List<string> MessageIdList { get; } = new List<string>();
+
+    public SystemLicense SystemLicense { get; } = new SystemLicense();
+
+    public LicenseManager LicenseManager { get; } = new LicenseManager();
 
     public void Log(bool error, string location, string text)
     {

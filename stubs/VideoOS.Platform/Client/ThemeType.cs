@@ -4,5 +4,6 @@ namespace VideoOS.Platform.Client;
 public enum ThemeType
 {
     Dark,
-    Light
+    Light,
+    DarkTheme = Dark
 }

@@ -5,7 +5,11 @@ namespace VideoOS.Platform.Client;
 
 public class ViewItemManager
 {
-    private readonly Dictionary<string, string> _properties = new Dictionary<string, string>();
+    protected readonly Dictionary<string, string> _properties = new Dictionary<string, string>();
+
+    public ViewItemManager()
+    {
+    }
 
     public ViewItemManager(string type)
     {
