@@ -14,7 +14,9 @@ using VideoOS.Platform.Data;
 using VideoOS.Platform.Login;
 using VideoOS.Platform.Proxy.Alarm;
 
-using VideoOS.Central.Util;
+using VideoOS.Central.Util.AlarmPlugin;
+using Alarm = VideoOS.Platform.Data.Alarm;
+using AlarmHistory = VideoOS.Platform.Proxy.Alarm.AlarmHistory;
 
 public class AlarmClientRest: AlarmClient
 {
@@ -81,15 +83,15 @@ public class AlarmClientRest: AlarmClient
 
     public override AlarmLine[] GetAlarmLines(int from, int maxCount, AlarmFilter filter)
     {
-        // Tuple order must match the positional arguments of Alarms_GetAsync below. The strings
-        // are passed through unchanged.
+        // The strings are passed through unchanged, each to the query parameter of its name; the
+        // service has no location parameter.
         var (sortParameter, localId, message, location, createdTime, lastUpdated, priority, priorityName, state,
                 stateName, category, categoryName, assignedTo, objectId) =
             ExtractFilters(filter);
 
-        var getAlarmsResponse = _alarmRestApiClient.Alarms_GetAsync(sortParameter, localId, message, location,
-                createdTime, lastUpdated, priority, priorityName, state, stateName, category, categoryName,
-                assignedTo, objectId, null, null, from, maxCount)
+        var getAlarmsResponse = _alarmRestApiClient.Alarms_GetAsync(sortParameter, localId, message, assignedTo,
+                createdTime, lastUpdated, state, stateName, priority, priorityName, category, categoryName,
+                null, objectId, null, null, from, maxCount)
             .GetAwaiter().GetResult();
         return _alarmRestMapper.ToAlarmLines(getAlarmsResponse.Array);
     }
@@ -106,11 +108,11 @@ public class AlarmClientRest: AlarmClient
                 category, categoryName, assignedTo, objectId, page) =
             ExtractSearchCriteria(filter);
 
-        // No sort parameter is sent here. The page from the "Page" criterion fills the from slot
-        // and "relatedHardware" is requested alongside.
-        var getAlarmsResponse = _alarmRestApiClient.Alarms_GetAsync(null, localId, message, location,
-                createdTime, lastUpdated, priority, priorityName, state, stateName, category, categoryName,
-                assignedTo, objectId, null, "relatedHardware", page, maxCount)
+        // No sort parameter is sent here, nor the location (the service has no such parameter). The
+        // page from the "Page" criterion fills the from slot and "relatedHardware" is requested alongside.
+        var getAlarmsResponse = _alarmRestApiClient.Alarms_GetAsync(null, localId, message, assignedTo,
+                createdTime, lastUpdated, state, stateName, priority, priorityName, category, categoryName,
+                null, objectId, null, "relatedHardware", page, maxCount)
             .GetAwaiter().GetResult();
         return _alarmRestMapper.ToAlarmLines(getAlarmsResponse.Array);
     }

@@ -374,7 +374,7 @@ namespace VideoOS.EventServer.Alarms.Client.Utils
         /// Yields one history per modified field, so an update with no modified fields yields
         /// nothing, even if it has a comment.
         /// </summary>
-        internal static Platform.Proxy.Alarm.AlarmHistory[] FromAlarmUpdatesToProxy(AlarmUpdates[] alarmUpdates)
+        internal static Platform.Proxy.Alarm.AlarmHistory[] FromAlarmUpdatesToProxy(this AlarmUpdates[] alarmUpdates)
         {
             var result = new List<Platform.Proxy.Alarm.AlarmHistory>();
             foreach (var current in alarmUpdates)
@@ -415,7 +415,7 @@ namespace VideoOS.EventServer.Alarms.Client.Utils
         /// Unlike the proxy conversion, an update without modified fields still gives one entry, so
         /// a pure comment is kept.
         /// </summary>
-        internal static AlarmHistory[] FromAlarmUpdatesArrayToDomain(AlarmUpdates[] alarmUpdates)
+        internal static AlarmHistory[] FromAlarmUpdatesArrayToDomain(this AlarmUpdates[] alarmUpdates)
         {
             var alarmHistories = new List<AlarmHistory>();
             // Tracks the last comment written so that an update's comment appears only on its

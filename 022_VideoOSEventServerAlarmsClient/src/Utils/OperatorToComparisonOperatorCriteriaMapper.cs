@@ -16,7 +16,7 @@ namespace VideoOS.EventServer.Alarms.Client.Utils
         /// <param name="argOperator">The <see cref="Operator"/> instance to convert</param>
         /// <returns>The <see cref="ComparisonOperatorCriteria"/> instance equivalent to the passed in <see cref="Operator"/> instance.</returns>
         /// <exception cref="ArgumentException">Thrown when the value has no equivalent.</exception>
-        public static ComparisonOperatorCriteria ConvertToComparisonOperatorCriteria(Operator argOperator)
+        public static ComparisonOperatorCriteria ConvertToComparisonOperatorCriteria(this Operator argOperator)
         {
             // Each operator maps to the criteria value of the same name, so a value added to
             // Operator must be added here too.

@@ -16,7 +16,7 @@ namespace VideoOS.EventServer.Alarms.Client.Utils
         /// <param name="order">The <see cref="Order"/> instance to convert</param>
         /// <returns>The <see cref="OrderOperatorCriteria"/> instance equivalent to the passed in <see cref="Order"/> instance.</returns>
         /// <exception cref="ArgumentException">Thrown when the value has no equivalent.</exception>
-        public static OrderOperatorCriteria ConvertToOrderOperatorCriteria(Order order)
+        public static OrderOperatorCriteria ConvertToOrderOperatorCriteria(this Order order)
         {
             // Only the two sort directions are accepted; the mapping is by name.
             switch (order)

@@ -16,7 +16,7 @@ namespace VideoOS.EventServer.Alarms.Client.Utils
         /// <param name="target">The <see cref="Target"/> instance to convert</param>
         /// <returns>The <see cref="AlarmTargetOperatorCriteria"/> instance equivalent to the passed in <see cref="Target"/> instance.</returns>
         /// <exception cref="ArgumentException">Thrown when the value has no equivalent.</exception>
-        public static AlarmTargetOperatorCriteria ConvertToAlarmTargetOperatorCriteria(Target target)
+        public static AlarmTargetOperatorCriteria ConvertToAlarmTargetOperatorCriteria(this Target target)
         {
             // Every Target maps to the criteria value of the same name; a Target value added
             // without a case here throws at run time.
