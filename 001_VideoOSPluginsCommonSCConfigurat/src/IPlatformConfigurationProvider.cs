@@ -10,6 +10,6 @@ namespace VideoOS.Plugins.Common.SC.Configuration
         /// <summary>
         /// Gets the <see cref="Platform.Configuration"/> object.
         /// </summary>
-        Platform.Configuration Configuration { get; }
+        VideoOS.Platform.Configuration Configuration { get; }
     }
 }

@@ -11,6 +11,6 @@ namespace VideoOS.Plugins.Common.SC.Configuration
         /// Reads the platform singleton on every access instead of caching it, so callers always
         /// get the instance the platform currently holds.
         /// </summary>
-        public Platform.Configuration Configuration => Platform.Configuration.Instance;
+        public VideoOS.Platform.Configuration Configuration => VideoOS.Platform.Configuration.Instance;
     }
 }

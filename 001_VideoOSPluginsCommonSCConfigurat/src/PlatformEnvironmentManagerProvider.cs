@@ -11,6 +11,6 @@ namespace VideoOS.Plugins.Common.SC.Configuration
         /// Fetched from the platform singleton on each access rather than stored, so this provider
         /// holds no state of its own.
         /// </summary>
-        public EnvironmentManager EnvironmentManager => Platform.EnvironmentManager.Instance;
+        public EnvironmentManager EnvironmentManager => VideoOS.Platform.EnvironmentManager.Instance;
     }
 }

@@ -8,6 +8,7 @@ namespace VideoOS.Platform;
 public class Configuration
 {
     private readonly List<Item> _items = new List<Item>();
+    private readonly List<KeyValuePair<Guid, Item>> _pluginItems = new List<KeyValuePair<Guid, Item>>();
 
     public static Configuration Instance { get; } = new Configuration();
 
@@ -39,6 +40,41 @@ public class Configuration
     public List<Item> GetItemsByKind(Guid kind) => AllItems().Where(i => i.FQID != null && i.FQID.Kind == kind).ToList();
 
     public List<Item> GetItemsByKind(Guid kind, ItemHierarchy itemHierarchy) => GetItemsByKind(kind);
+
+    /// <summary>A plug-in's stored items of the kind (under the parent, when one is given), as copies.</summary>
+    public List<Item> GetItemConfigurations(Guid pluginId, Item parentItem, Guid kind)
+    {
+        lock (_pluginItems)
+        {
+            return _pluginItems.Where(p => p.Key == pluginId && p.Value.FQID.Kind == kind && (parentItem == null || p.Value.FQID.ParentId == parentItem.FQID.ObjectId))
+                               .Select(p => CopyOf(p.Value)).ToList();
+        }
+    }
+
+    /// <summary>Stores a copy of the plug-in's item, in place of the one with its id.</summary>
+    public void SaveItemConfiguration(Guid pluginId, Item item)
+    {
+        lock (_pluginItems)
+        {
+            _pluginItems.RemoveAll(p => p.Key == pluginId && p.Value.FQID.ObjectId == item.FQID.ObjectId);
+            _pluginItems.Add(new KeyValuePair<Guid, Item>(pluginId, CopyOf(item)));
+        }
+    }
+
+    public void DeleteItemConfiguration(Guid pluginId, Item item)
+    {
+        lock (_pluginItems)
+        {
+            _pluginItems.RemoveAll(p => p.Key == pluginId && p.Value.FQID.ObjectId == item.FQID.ObjectId);
+        }
+    }
+
+    /// <summary>The items are held here, so a reload finds them as they are.</summary>
+    public void RefreshConfiguration(Guid kind)
+    {
+    }
+
+    private static Item CopyOf(Item item) => new Item(item.FQID, item.Name) { Properties = new Dictionary<string, string>(item.Properties) };
 
     private IEnumerable<Item> AllItems()
     {

@@ -39,6 +39,11 @@ public class EnvironmentManager
         Trace.WriteLine($"{(error ? "Error" : "Info")} {location}: {text}");
     }
 
+    public void Log(string className, bool error, string method, string text, Exception exception)
+    {
+        Log(error, $"{className}.{method}", exception == null ? text : $"{text}: {exception}");
+    }
+
     public object RegisterReceiver(MessageReceiver receiver, MessageIdFilter filter)
     {
         var registration = new Registration(receiver, filter);
