@@ -1,11 +1,26 @@
 // Stand-in for the host SDK: the client program's services to its plug-ins.
+using System;
 using VideoOS.Platform.Client;
+using VideoOS.Platform.Data;
 
 namespace VideoOS.Platform;
 
 public class ClientControl
 {
+    public static readonly Guid LiveBuildInWorkSpaceId = new Guid("2D5F2B5C-5A3A-4C36-9A8B-0F7E1E4C2001");
+
+    public static readonly Guid PlaybackBuildInWorkSpaceId = new Guid("2D5F2B5C-5A3A-4C36-9A8B-0F7E1E4C2002");
+
+    public delegate void NewImageViewerControlHandler(ImageViewerAddOn imageViewerAddOn);
+
     public static ClientControl Instance { get; } = new ClientControl();
+
+    /// <summary>Raised by the host (or a test, through OnNewImageViewerControl) for each camera view it opens.</summary>
+    public event NewImageViewerControlHandler NewImageViewerControlEvent;
+
+    public void OnNewImageViewerControl(ImageViewerAddOn imageViewerAddOn) => NewImageViewerControlEvent?.Invoke(imageViewerAddOn);
+
+    public PcAudioRecorder GeneratePcAudioRecorder() => new PcAudioRecorder();
 
     /// <summary>The client's theme; the host (or a test) sets its type.</summary>
     public ThemeSettings Theme { get; } = new ThemeSettings();

@@ -25,4 +25,9 @@ public class Item
     public List<Item> Children { get; } = new List<Item>();
 
     public virtual List<Item> GetChildren() => Children;
+
+    /// <summary>The related items (a camera's microphone, speaker ...); the host (or a test) adds them.</summary>
+    public List<Item> Related { get; } = new List<Item>();
+
+    public virtual List<Item> GetRelated() => Related;
 }

@@ -5,6 +5,7 @@ using System.Collections.ObjectModel;
 using System.Drawing;
 using VideoOS.Platform.Background;
 using VideoOS.Platform.Client;
+using VideoOS.Platform.Admin;
 using VideoOS.Platform.Client.Hid;
 using VideoOS.Platform.Search;
 
@@ -30,9 +31,13 @@ public abstract class PluginDefinition
 
     public virtual bool UserControlFillEntirePanel => false;
 
-    public abstract void Init();
+    public virtual void Init()
+    {
+    }
 
-    public abstract void Close();
+    public virtual void Close()
+    {
+    }
 
     public virtual ExportManager GenerateExportManager(ExportParameters exportParameters) => null;
 

@@ -1,19 +1,38 @@
 // Stand-in for the host SDK: one view item toolbar button on one view item.
+using System;
 using System.Drawing;
 
 namespace VideoOS.Platform.Client;
 
 public abstract class ViewItemToolbarPluginInstance
 {
-    public string Title { get; set; }
+    private string _title;
+    private string _tooltip;
+    private Image _icon;
+    private bool _enabled = true;
+    private bool _visible = true;
 
-    public string Tooltip { get; set; }
+    /// <summary>Raised when a property the toolbar shows changes.</summary>
+    public event EventHandler ToolbarPropertyChanged;
 
-    public Image Icon { get; set; }
+    public string Title { get => _title; set => Set(ref _title, value); }
 
-    public bool Enabled { get; set; } = true;
+    public string Tooltip { get => _tooltip; set => Set(ref _tooltip, value); }
 
-    public bool Visible { get; set; } = true;
+    public Image Icon { get => _icon; set => Set(ref _icon, value); }
+
+    public bool Enabled { get => _enabled; set => Set(ref _enabled, value); }
+
+    public bool Visible { get => _visible; set => Set(ref _visible, value); }
+
+    private void Set<T>(ref T field, T value)
+    {
+        if (!Equals(field, value))
+        {
+            field = value;
+            ToolbarPropertyChanged?.Invoke(this, EventArgs.Empty);
+        }
+    }
 
     public abstract void Init(Item viewItemInstance, Item window);
 
