@@ -1,6 +1,0 @@
-// Stand-in for the host SDK: a page a plug-in adds to the client's options dialog.
-namespace VideoOS.Platform.Client;
-
-public abstract class ToolsOptionsDialogPlugin
-{
-}
