@@ -10,9 +10,10 @@ namespace VideoOS.EventServer.Alarms.Client.Utils
     using VideoOS.Platform.Data;
 
     /// <summary>
-    /// Class for converting instances of DTOs to their respective platform types.
+    /// Class for converting instances of DTOs to their respective platform types. Internal, as
+    /// VideoOS.EventServer holds a class of the same name for the events DTOs.
     /// </summary>
-    public static class AnalyticsDtoToPlatformConverter
+    internal static class AnalyticsDtoToPlatformConverter
     {
         /// <summary>
         /// Converts a <see cref="AnalyticsPoint"/> instance to a <see cref="TPoint"/> instance.

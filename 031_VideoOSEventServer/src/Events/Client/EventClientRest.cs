@@ -126,9 +126,9 @@ namespace VideoOS.EventServer.Events.Client
             var eventResponse = _eventsRestApiClient?.Events_GetByIdAsync(id, "data").GetAwaiter().GetResult();
             var eventTypesResponse = _configurationClient?.GetAlleventTypesAsync().GetAwaiter().GetResult();
 
-            // If the configuration client is null, eventTypesResponse is null and reading .Array
-            // throws, even though the call itself used ?.
-            return _eventRestMapper?.ToEvent(eventResponse?.Data, eventTypesResponse.Array);
+            // If the configuration client is null there are no event types, and the message stays
+            // empty.
+            return _eventRestMapper?.ToEvent(eventResponse?.Data, eventTypesResponse?.Array);
         }
 
         public override EventLine[] GetEventLines(int from, int maxCount, EventFilter filter)
@@ -171,9 +171,9 @@ namespace VideoOS.EventServer.Events.Client
                     maxCount).GetAwaiter().GetResult();
 
             var eventTypesResponse = _configurationClient?.GetAlleventTypesAsync().GetAwaiter().GetResult();
-            // Both the event list and the event types must be non-null here. A missing
-            // configuration client or REST client throws NullReferenceException.
-            return _eventRestMapper.ToEventLines(eventLineResponse.Array, eventTypesResponse.Array);
+            // The event list must be non-null here; without a configuration client there are no
+            // event types and the messages stay empty.
+            return _eventRestMapper.ToEventLines(eventLineResponse.Array, eventTypesResponse?.Array);
         }
 
         public override AlarmUpdateData GetSessionAlarmLines(int maxCount, Guid sessionId)
@@ -192,7 +192,7 @@ namespace VideoOS.EventServer.Events.Client
             // Removed entries are passed as bare ids and added ones as mapped lines. A null delta
             // or a null removed list throws.
             return new EventFetchDataWrapper(delta.DeletedFromSession.ToArray(),
-                _eventRestMapper.ToEventLines(delta.AddedToSession, eventTypesResponse.Array)).ToEventUpdateData();
+                _eventRestMapper.ToEventLines(delta.AddedToSession, eventTypesResponse?.Array)).ToEventUpdateData();
         }
 
         public override Statistic[] GetStatistics()
@@ -462,6 +462,12 @@ namespace VideoOS.EventServer.Events.Client
                     return "notEquals";
                 case ComparisonOperatorCriteria.StartsWith:
                     return "startsWith";
+                case ComparisonOperatorCriteria.Like:
+                    return "like";
+                case ComparisonOperatorCriteria.In:
+                    return "oneOf";
+                case ComparisonOperatorCriteria.NotIn:
+                    return "otherThan";
                 default:
                     // Operators with no REST name fail here, and this fails the whole query
                     // instead of skipping the condition.

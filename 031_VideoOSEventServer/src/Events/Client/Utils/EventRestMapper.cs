@@ -46,10 +46,9 @@ namespace VideoOS.EventServer.Events.Client.Utils
 
         private EventLine ToEventLine(RestApi.Client.Event restEvent, ICollection<EventTypes> eventTypes)
         {
-            // ToRestResource returns null when the last path segment is not a GUID, and
-            // restResource.Name and Id are then dereferenced, so sources are expected to end in a
-            // GUID.
-            RestResource restResource = ToRestResource(restEvent.Source);
+            // ToRestResource returns null when the last path segment is not a GUID, e.g.
+            // /sources/Motion_Reset; such a source is taken as the site (no type name, empty id).
+            RestResource restResource = ToRestResource(restEvent.Source) ?? new RestResource { Name = string.Empty };
             FQID sourceFqid = _restResourceConverter.GetFqid(restResource);
             var eventLine = new EventLine
             {
@@ -126,7 +125,7 @@ namespace VideoOS.EventServer.Events.Client.Utils
 
         public BaseEvent ToEvent(RestApi.Client.Event restEvent, ICollection<EventTypes> eventTypes)
         {
-            RestResource restResource = ToRestResource(restEvent.Source);
+            RestResource restResource = ToRestResource(restEvent.Source) ?? new RestResource { Name = string.Empty };
             FQID sourceFqid = _restResourceConverter.GetFqid(restResource);
 
             var baseEvent = new BaseEvent

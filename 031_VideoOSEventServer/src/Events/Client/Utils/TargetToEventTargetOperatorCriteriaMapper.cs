@@ -38,6 +38,30 @@ namespace VideoOS.EventServer.Events.Client.Utils
                     return EventTargetOperatorCriteria.AccessRequest;
                 case Target.Device:
                     return EventTargetOperatorCriteria.Device;
+                case Target.SourceId:
+                    return EventTargetOperatorCriteria.SourceId;
+                case Target.SourceType:
+                    return EventTargetOperatorCriteria.SourceType;
+                case Target.Message:
+                    return EventTargetOperatorCriteria.Message;
+                case Target.SourceName:
+                    return EventTargetOperatorCriteria.SourceName;
+                case Target.MessageType:
+                    return EventTargetOperatorCriteria.MessageType;
+                case Target.PriorityName:
+                    return EventTargetOperatorCriteria.PriorityName;
+                case Target.PriorityNumber:
+                    return EventTargetOperatorCriteria.PriorityNumber;
+                case Target.StateName:
+                    return EventTargetOperatorCriteria.StateName;
+                case Target.StateNumber:
+                    return EventTargetOperatorCriteria.StateNumber;
+                case Target.UserName:
+                    return EventTargetOperatorCriteria.UserName;
+                case Target.Reason:
+                    return EventTargetOperatorCriteria.Reason;
+                case Target.Modified:
+                    return EventTargetOperatorCriteria.Modified;
 
                 default:
                     throw new ArgumentException(string.Format("Invalid argument {0}", target));
