@@ -39,7 +39,7 @@ namespace ImageTextViewItem.Utils
 			return FromByteArray(data);
 		}
 
-		public static BitmapImage FromByteArray(byte[] bytes) 
+		public static BitmapImage FromByteArray(this byte[] bytes) 
 		{
 			var image = new BitmapImage();
 			// OnLoad is needed here too, because the stream is closed as soon as EndInit returns.
@@ -53,7 +53,7 @@ namespace ImageTextViewItem.Utils
 			return image;     
 		}   
 
-		public static byte[] ToByteArray(BitmapImage bitmapImage) 
+		public static byte[] ToByteArray(this BitmapImage bitmapImage) 
 		{
 			// Freezes the caller's image in place, so it can't be modified afterwards.
 			bitmapImage.Freeze();
