@@ -22,6 +22,22 @@ public class ClientControl
 
     public PcAudioRecorder GeneratePcAudioRecorder() => new PcAudioRecorder();
 
+    /// <summary>The time zone the client shows times in; the host (or a test) may set it.</summary>
+    public TimeZoneInfo SelectedTimeZoneInfo { get; set; } = TimeZoneInfo.Local;
+
+    /// <summary>The topics asked for; no help viewer is part of the stand-in.</summary>
+    public System.Collections.Generic.List<object> RequestedHelpTopics { get; } = new System.Collections.Generic.List<object>();
+
+    public void ShowHelp(object topic)
+    {
+        RequestedHelpTopics.Add(topic);
+    }
+
+    public enum HelpType
+    {
+        IndependentPlugin
+    }
+
     /// <summary>The client's theme; the host (or a test) sets its type.</summary>
     public ThemeSettings Theme { get; } = new ThemeSettings();
 

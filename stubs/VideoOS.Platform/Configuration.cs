@@ -76,6 +76,8 @@ public class Configuration
 
     private static Item CopyOf(Item item) => new Item(item.FQID, item.Name) { Properties = new Dictionary<string, string>(item.Properties) };
 
+    internal Item FindItem(Guid objectId) => AllItems().FirstOrDefault(i => i.FQID != null && i.FQID.ObjectId == objectId);
+
     private IEnumerable<Item> AllItems()
     {
         var pending = new Stack<Item>(GetItems());

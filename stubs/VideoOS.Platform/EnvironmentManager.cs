@@ -64,6 +64,8 @@ public class EnvironmentManager
 
     public Collection<object> SendMessage(Message message) => SendMessage(message, null, null);
 
+    public Collection<object> SendMessage(Message message, FQID destination) => SendMessage(message, destination, null);
+
     /// <summary>Hands the message to every receiver whose filter matches and collects their answers.</summary>
     public Collection<object> SendMessage(Message message, FQID destination, FQID sender)
     {

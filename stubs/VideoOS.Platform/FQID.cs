@@ -31,6 +31,9 @@ public class FQID
 
     public Guid Kind { get; set; }
 
+    /// <summary>The FQID of the parent item, found in the configuration; null when it is not there.</summary>
+    public FQID GetParent() => Configuration.Instance.FindItem(ParentId)?.FQID;
+
     public override bool Equals(object obj) =>
         obj is FQID other && other.ObjectId == ObjectId && other.Kind == Kind && Equals(other.ServerId, ServerId) && other.ObjectIdString == ObjectIdString;
 

@@ -6,4 +6,8 @@ namespace VideoOS.Platform.Client;
 public abstract class WorkSpaceToolbarPluginGroup
 {
     public abstract Guid Id { get; }
+
+    public string Title { get; set; }
+
+    public string Tooltip { get; set; }
 }

@@ -16,5 +16,14 @@ public class LoginSettings
 
     public IDrarivelTokenCache IdentityTokenCache { get; set; }
 
+    public UserInfo UserInformation { get; set; }
+
     public static LoginSettings GetLoginSettings(ServerId serverId) => LoginSettingsCache.GetLoginSettings(serverId);
+
+    public class UserInfo
+    {
+        public string Domain { get; set; }
+
+        public string Name { get; set; }
+    }
 }

@@ -1,17 +1,8 @@
-// Stand-in for the host SDK: the host's a message shown inline in a form.
-using System.Windows;
+// Stand-in for the host SDK: the host's message shown inline in a form.
 using System.Windows.Controls;
 
 namespace VideoOS.Platform.UI.Controls;
 
-public class VideoOSInlineMessageMedium : Control
+public class VideoOSInlineMessageMedium : ContentControl
 {
-    public static readonly DependencyProperty TextProperty =
-        DependencyProperty.Register(nameof(Text), typeof(string), typeof(VideoOSInlineMessageMedium));
-
-    public string Text
-    {
-        get => (string)GetValue(TextProperty);
-        set => SetValue(TextProperty, value);
-    }
 }
