@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using VideoOS.Diagnostics.Tools.Core.Commandline;
 using VideoOS.Diagnostics.Tools.Core.Creators;
 using Xunit;
 
@@ -35,6 +36,30 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
 
                 // Create mode refuses an existing archive, so a second run without retry throws.
                 Assert.ThrowsAny<IOException>(() => creator.Compress(false));
+            }
+            finally
+            {
+                ZipArchiveCreator.Instance.Reset();
+                Directory.Delete(folder, true);
+            }
+        }
+    
+        [Fact]
+        public void CommandLineCollectionZipsTheFilesOfTheIncludeList()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(folder);
+            string extra = Path.Combine(folder, "extra.txt");
+            File.WriteAllText(extra, "collected");
+            string includeList = Path.Combine(folder, "include.txt");
+            File.WriteAllText(includeList, extra);
+            try
+            {
+                ZipArchiveCreator.Instance.ZipFileFolder = folder;
+                CommandLine.Instance.RunCollection(new Dictionary<string, string> { { "includelist", includeList } });
+
+                using (ZipArchive zip = ZipFile.OpenRead(ZipArchiveCreator.Instance.ZipSavePath))
+                    Assert.Contains(zip.Entries, e => e.Name == "extra.txt");
             }
             finally
             {
