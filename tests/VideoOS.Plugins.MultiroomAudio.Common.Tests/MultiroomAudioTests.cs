@@ -3,6 +3,7 @@ using System.Threading.Tasks;
 using VideoOS.Platform;
 using VideoOS.Plugins.MultiroomAudio.Common.Domain;
 using VideoOS.Plugins.MultiroomAudio.Common.Infrastructure;
+using VideoOS.Plugins.Common.Tests;
 using Xunit;
 
 namespace VideoOS.Plugins.MultiroomAudio.Common.Tests
