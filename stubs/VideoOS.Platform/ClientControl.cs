@@ -2,6 +2,7 @@
 using System;
 using VideoOS.Platform.Client;
 using VideoOS.Platform.Data;
+using VideoOS.Platform.Telemetry;
 
 namespace VideoOS.Platform;
 
@@ -21,6 +22,8 @@ public class ClientControl
     public void OnNewImageViewerControl(ImageViewerAddOn imageViewerAddOn) => NewImageViewerControlEvent?.Invoke(imageViewerAddOn);
 
     public PcAudioRecorder GeneratePcAudioRecorder() => new PcAudioRecorder();
+
+    public TelemetryClient TelemetryClient { get; } = new TelemetryClient();
 
     /// <summary>The time zone the client shows times in; the host (or a test) may set it.</summary>
     public TimeZoneInfo SelectedTimeZoneInfo { get; set; } = TimeZoneInfo.Local;

@@ -65,6 +65,14 @@ public class ImageViewerAddOn
         }
     }
 
+    public void ActiveElementsOverlayUpdate(Guid overlayId, IEnumerable<FrameworkElement> elements, ActiveElementsOverlayRenderParameters parameters)
+    {
+        if (_overlays.ContainsKey(overlayId))
+        {
+            _overlays[overlayId] = new KeyValuePair<List<FrameworkElement>, ActiveElementsOverlayRenderParameters>(elements.ToList(), parameters);
+        }
+    }
+
     public void ActiveElementsOverlayRemove(Guid overlayId)
     {
         _overlays.Remove(overlayId);

@@ -12,15 +12,15 @@ public class HidAxisInput : HidInput
 
     private double _value;
 
-    public HidAxisInput(Guid id, string name, Guid defaultActionId, bool defaultInvert, bool absolute) : base(id, name, defaultActionId)
+    public HidAxisInput(Guid id, string name, Guid defaultActionId, bool defaultInvert, bool defaultAbsolute) : base(id, name, defaultActionId)
     {
         DefaultInvert = defaultInvert;
-        Absolute = absolute;
+        DefaultAbsolute = defaultAbsolute;
     }
 
     public bool DefaultInvert { get; }
 
-    public bool Absolute { get; }
+    public bool DefaultAbsolute { get; }
 
     public double Value
     {

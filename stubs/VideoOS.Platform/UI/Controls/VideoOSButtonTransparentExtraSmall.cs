@@ -3,6 +3,6 @@ using System.Windows.Controls;
 
 namespace VideoOS.Platform.UI.Controls;
 
-public class VideoOSButtonTransparentExtraSmall : Button
+public class VideoOSButtonTransparentExtraSmall : VideoOSButtonTransparentBase
 {
 }

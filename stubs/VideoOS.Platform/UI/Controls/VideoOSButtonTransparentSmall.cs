@@ -3,6 +3,6 @@ using System.Windows.Controls;
 
 namespace VideoOS.Platform.UI.Controls;
 
-public class VideoOSButtonTransparentSmall : Button
+public class VideoOSButtonTransparentSmall : VideoOSButtonTransparentBase
 {
 }
