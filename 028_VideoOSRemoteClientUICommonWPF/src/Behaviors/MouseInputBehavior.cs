@@ -480,7 +480,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Behaviors
                 // The window is read from the system double-click setting on every first press, so
                 // changes in the system settings apply at once.
                 _doubleClickEdgeCaseTimer.Interval =
-                    TimeSpan.FromMilliseconds(WindowExtensions.NativeMethods.GetDoubleClickTime());
+                    TimeSpan.FromMilliseconds(Utils.WindowExtensions.NativeMethods.GetDoubleClickTime());
                 _doubleClickEdgeCaseTimer.Start();
 
                 _mouseLeftButtonClickInProgress = true; // Assume normal click unless otherwise proven
@@ -533,7 +533,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Behaviors
                 if (IsDoubleClickEnabled)
                 {
                     // Using an approximation of system's double-click time to decide if someone double-clicked
-                    int delay = (int)WindowExtensions.NativeMethods.GetDoubleClickTime();
+                    int delay = (int)Utils.WindowExtensions.NativeMethods.GetDoubleClickTime();
                     // Captured here on the UI thread so the delayed continuation runs back on the
                     // dispatcher, where touching Mouse and the element is allowed.
                     var scheduler = TaskScheduler.FromCurrentSynchronizationContext();

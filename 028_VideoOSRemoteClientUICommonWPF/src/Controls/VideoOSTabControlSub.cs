@@ -4,7 +4,7 @@ using System.Windows.Media;
 
 namespace VideoOS.RemoteClient.UI.Common.WPF.Controls
 {
-    public class VideoOSTabControlSub : TabControl
+    public class VideoOSTabControlSub : System.Windows.Controls.TabControl
     {
         /// <summary>
         /// These colours back the default brushes below. Each default brush instance is shared by

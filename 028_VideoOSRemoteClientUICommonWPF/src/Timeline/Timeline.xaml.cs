@@ -4,7 +4,6 @@ using System.Linq;
 using VideoOS.Platform.UI.Controls;
 using VideoOS.RemoteClient.UI.Common.WPF.Timeline.Cache;
 using VideoOS.RemoteClient.UI.Common.WPF.Timeline.Events;
-using VideoOS.RemoteClient.UI.Common.WPF.Timeline.Helpers;
 using VideoOS.RemoteClient.UI.Common.WPF.Timeline.InterfaceData;
 using VideoOS.RemoteClient.UI.Common.WPF.Timeline.SequenceRetriever;
 

@@ -3,7 +3,7 @@ using System.Globalization;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows;
-using VideoOS.RemoteClient.Common.Login;
+using VideoOS.AccessControl.Common.Login;
 using VideoOS.RemoteClient.UI.Common.WPF.Frontpage.EventArgs;
 using VideoOS.RemoteClient.UI.Common.WPF.Utils.Threading;
 
@@ -125,13 +125,13 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Frontpage.Common
                 // A callback that returns normally can still mean cancelled, either through the
                 // token or through its result.
                 if (CancellationToken.IsCancellationRequested ||
-                    _dialogLoginResult.LoginResult == LoginResults.Cancelled)
+                    _dialogLoginResult.LoginResult == LoginResults.Canceled)
                 {
                     OnCancel();
                     return;
                 }
 
-                if (_dialogLoginResult.LoginResult == LoginResults.Successfull)
+                if (_dialogLoginResult.LoginResult == LoginResults.Success)
                 {
                     Application.Current.Dispatcher.InvokeOrCall(new System.Windows.Forms.MethodInvoker(OnConnect));
                 }

@@ -1,6 +1,6 @@
 using System.Reflection;
 using System.Windows.Media;
-using VideoOS.RemoteClient.Common.Login;
+using VideoOS.AccessControl.Common.Login;
 
 namespace VideoOS.RemoteClient.UI.Common.WPF.Frontpage.Common
 {

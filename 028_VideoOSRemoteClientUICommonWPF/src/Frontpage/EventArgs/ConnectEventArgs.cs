@@ -1,5 +1,5 @@
-using VideoOS.RemoteClient.Common.Definition;
-using VideoOS.RemoteClient.Common.Login;
+using VideoOS.AccessControl.Common.Definition;
+using VideoOS.AccessControl.Common.Login;
 
 namespace VideoOS.RemoteClient.UI.Common.WPF.Frontpage.EventArgs
 {

@@ -1,4 +1,4 @@
-using VideoOS.RemoteClient.Common.Login;
+using VideoOS.AccessControl.Common.Login;
 
 namespace VideoOS.RemoteClient.UI.Common.WPF.Frontpage.EventArgs
 {

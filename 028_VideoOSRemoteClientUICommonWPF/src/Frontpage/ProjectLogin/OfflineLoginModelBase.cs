@@ -5,7 +5,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Interop;
 using System.Windows.Input;
-using VideoOS.RemoteClient.Common.Login;
+using VideoOS.AccessControl.Common.Login;
 using VideoOS.RemoteClient.UI.Common.WPF.Frontpage.Common;
 using VideoOS.RemoteClient.UI.Common.WPF.Frontpage.EventArgs;
 using VideoOS.RemoteClient.UI.Common.WPF.Frontpage.ProjectLogin.Misc;

@@ -1,7 +1,7 @@
 using System.Security;
 using System.Windows;
 using System.Windows.Controls;
-using VideoOS.RemoteClient.Common.Login;
+using VideoOS.AccessControl.Common.Login;
 using VideoOS.RemoteClient.UI.Common.WPF.Frontpage.EventArgs;
 using VideoOS.RemoteClient.UI.Common.WPF.Frontpage.ProjectLogin.Misc;
 using VideoOS.Utilities.Security;

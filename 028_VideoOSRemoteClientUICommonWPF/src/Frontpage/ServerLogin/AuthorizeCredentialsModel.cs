@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Security;
-using VideoOS.RemoteClient.Common.Login;
+using VideoOS.AccessControl.Common.Login;
 using VideoOS.RemoteClient.Common;
 
 namespace VideoOS.RemoteClient.UI.Common.WPF.Frontpage.ServerLogin
@@ -51,7 +51,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Frontpage.ServerLogin
                 // it back; a null value throws.
                 _selectedAuthenticationInfo = value;
                 Domain = ServerLoginModelHelper.GetDomainNameInfo(UserName, SelectedAuthenticationInfo.Type);
-                if (value.Type == AuthenticationType.AD)
+                if (value.Type == AuthenticationType.Windows)
                 {
                     UserName = ServerLoginModelHelper.RemoveDomainFromUserName(UserName);
                 }

@@ -3,7 +3,7 @@ using System.Globalization;
 using System.Windows;
 using System.Windows.Data;
 using System.Windows.Markup;
-using VideoOS.RemoteClient.Common.Login;
+using VideoOS.AccessControl.Common.Login;
 
 namespace VideoOS.RemoteClient.UI.Common.WPF.Frontpage.ServerLogin
 {
@@ -21,7 +21,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Frontpage.ServerLogin
             // authentication info, or the casts throw.
             ServerLoginModel.PasswordChangeSupport passwordChangeSupport = (ServerLoginModel.PasswordChangeSupport)values[0];
             AuthenticationInfo authenticationInfo = (AuthenticationInfo)values[1];
-            if (passwordChangeSupport == ServerLoginModel.PasswordChangeSupport.Supported && authenticationInfo.Type == AuthenticationType.AD)
+            if (passwordChangeSupport != ServerLoginModel.PasswordChangeSupport.NotSupported && authenticationInfo.Type == AuthenticationType.Windows)
             {
                 return Visibility.Visible;
             }

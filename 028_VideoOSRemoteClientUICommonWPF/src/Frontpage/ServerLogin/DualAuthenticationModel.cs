@@ -4,13 +4,13 @@ using System.Globalization;
 using System.Security;
 using System.Windows.Controls;
 using System.Windows.Input;
-using VideoOS.RemoteClient.Common.Login;
+using VideoOS.AccessControl.Common.Login;
 using VideoOS.RemoteClient.UI.Common.WPF.Frontpage.Common;
 using VideoOS.RemoteClient.UI.Common.WPF.Frontpage.EventArgs;
 using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
 using StatusEventArgs = VideoOS.RemoteClient.UI.Common.WPF.Frontpage.EventArgs.StatusEventArgs;
 using StatusMessageType = VideoOS.RemoteClient.UI.Common.WPF.Frontpage.Common.StatusMessageType;
-using WpfMessageBoxImage = VideoOS.RemoteClient.Common.Definition.WpfMessageBoxImage;
+using WpfMessageBoxImage = VideoOS.AccessControl.Common.Definition.WpfMessageBoxImage;
 
 namespace VideoOS.RemoteClient.UI.Common.WPF.Frontpage.ServerLogin
 {
@@ -87,14 +87,14 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Frontpage.ServerLogin
             UiConnectionInfo = uiConnectionInfo;
             // Only user name and password sign-in fits a second person confirming, so Basic is
             // forced whatever type the caller had set.
-            UiConnectionInfo.AuthenticationType = AuthenticationType.Basic; // Note this forces Basic auth, as this is only relevant for Basic (u/p) auth and Current Windows Username
+            UiConnectionInfo.AuthenticationType = AuthenticationType.Simple; // Note this forces Basic auth, as this is only relevant for Basic (u/p) auth and Current Windows Username
             UiConnectionInfo.AutoLogin = false;
             UiConnectionInfo.Password = string.Empty;
             UiConnectionInfo.PersistPassword = false;
             UiConnectionInfo.UserName = string.Empty;
             // Must run after the user name is emptied, because the SelectedAuthenticationInfo
             // setter rebuilds UserName and Domain from the current user name.
-            SelectAuthenticationType(AuthenticationType.Basic);
+            SelectAuthenticationType(AuthenticationType.Simple);
 
             RequestingUser = requestingUser;
 
@@ -183,7 +183,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Frontpage.ServerLogin
                     // Switching to a Windows password, remove domain name if provided
                     UserName = ServerLoginModelHelper.RemoveDomainFromUserName(UserName);
                 }
-                else if (value.Type == AuthenticationType.Basic)
+                else if (value.Type == AuthenticationType.Simple)
                 {
                     // Prepends the domain to the name as it stands, so each switch to Basic adds
                     // another prefix, e.g. "dom\\bob" selected twice becomes "dom\\dom\\bob" if
@@ -448,7 +448,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Frontpage.ServerLogin
                 // The password is held as plain text on the connection info from here on.
                 UiConnectionInfo.Password = VideoOS.Utilities.Security.SecureStringUtil.DecryptSecureString(Password);
                 UiConnectionInfo.LoginProviderId = SelectedAuthenticationInfo.LoginProviderId;
-                if ((UiConnectionInfo.AuthenticationType == AuthenticationType.Basic) && !UiConnectionInfo.UserName.Contains(@"\") && !UiConnectionInfo.UserName.Contains(@"@"))
+                if ((UiConnectionInfo.AuthenticationType == AuthenticationType.Simple) && !UiConnectionInfo.UserName.Contains(@"\") && !UiConnectionInfo.UserName.Contains(@"@"))
                 {
                     // Authentication type is Basic, and username contains neither \ nor @, so attempt do prepend our machine's domain name
                     string domainName = ServerLoginModelHelper.TryGetDomainName();
@@ -498,8 +498,8 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Frontpage.ServerLogin
         /// <param name="authenticationType"></param>
         internal void SelectAuthenticationType(AuthenticationType authenticationType)
         {
-            // Default is turned into the server's own default type before the lookup.
-            if (authenticationType == AuthenticationType.Default)
+            // Unknown (the default) is turned into the server's own default type before the lookup.
+            if (authenticationType == AuthenticationType.Unknown)
             {
                 // Replace any current value with the server's default setting
                 authenticationType = UiConnectionInfo.ServerTypeCollection[0].DefaultAuthenticationType;

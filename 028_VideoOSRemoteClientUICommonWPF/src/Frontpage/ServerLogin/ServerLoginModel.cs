@@ -22,8 +22,8 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using VideoOS.IdentityServer.Common;
 using VideoOS.IdentityServer.Common.Model.Responses;
-using VideoOS.RemoteClient.Common.Definition;
-using VideoOS.RemoteClient.Common.Login;
+using VideoOS.AccessControl.Common.Definition;
+using VideoOS.AccessControl.Common.Login;
 using VideoOS.RemoteClient.UI.Common.WPF.Frontpage.Common;
 using VideoOS.RemoteClient.UI.Common.WPF.Frontpage.EventArgs;
 using VideoOS.RemoteClient.UI.Common.WPF.Properties.Annotations;
@@ -322,7 +322,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Frontpage.ServerLogin {
                         // Integrated sign-in uses the current Windows account and never keeps a
                         // password. Auto-login is still allowed, because RememberPassword does not
                         // gate it for this type.
-                        case AuthenticationType.Integrated:
+                        case AuthenticationType.WindowsDefault:
                             UiConnectionInfo.UserName = UserName = WindowsIdentity.GetCurrent().Name;
                             Password = null;
                             RememberPassword = false;
@@ -339,7 +339,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Frontpage.ServerLogin {
                             // have length 0.
                             RememberPassword = Password.Length > 0;
                             break;
-                        case AuthenticationType.Basic:
+                        case AuthenticationType.Simple:
                             Password = SecureStringUtil.EncryptString(UiConnectionInfo.TryFindPassword(UserName, value.Type));
                             RememberPassword = Password.Length > 0;
                             break;
@@ -496,7 +496,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Frontpage.ServerLogin {
             get => _rememberPassword;
             set {
                 _rememberPassword = value;
-                if (SelectedAuthenticationInfo.Type != AuthenticationType.Integrated) {
+                if (SelectedAuthenticationInfo.Type != AuthenticationType.WindowsDefault) {
                     AutoLoginEnabled = RememberPassword;
                     if (!AutoLoginEnabled) {
                         AutoLogin = false;
@@ -594,7 +594,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Frontpage.ServerLogin {
                 // Only applies to Basic sign-in with a bare name. A name that already holds "\" or
                 // "@" is left as the user typed it.
                 if (EnsureDomain &&
-                    UiConnectionInfo.AuthenticationType == AuthenticationType.Basic &&
+                    UiConnectionInfo.AuthenticationType == AuthenticationType.Simple &&
                     !UiConnectionInfo.UserName.Contains("\\") &&
                     !UiConnectionInfo.UserName.Contains("@")) {
                     string windowsDomain = ServerLoginModelHelper.TryGetDomainName();
@@ -848,7 +848,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Frontpage.ServerLogin {
                     case WpfMessageBoxImage.None:
                         statusMessageType = StatusMessageType.None;
                         break;
-                    case WpfMessageBoxImage.StopSign:
+                    case WpfMessageBoxImage.Error:
                         statusMessageType = StatusMessageType.Error;
                         break;
                     case WpfMessageBoxImage.Warning:

@@ -1,6 +1,6 @@
 using System;
 using System.Globalization;
-using VideoOS.RemoteClient.Common.Login;
+using VideoOS.AccessControl.Common.Login;
 
 namespace VideoOS.RemoteClient.UI.Common.WPF.Frontpage.ServerLogin
 {
@@ -15,8 +15,8 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Frontpage.ServerLogin
 		{
 			switch (authType)
 			{
-				case AuthenticationType.WindowsDefaultCredentials:
-				case AuthenticationType.WindowsUsernameAndPassword:
+				case AuthenticationType.WindowsDefault:
+				case AuthenticationType.Windows:
 					string domainName = GetDomainNameFromUsrName(userName);
 					string domainInfo = String.Format(CultureInfo.CurrentUICulture, "{0}: {1}", resources.Strings.DomainInfo, domainName);
 					return domainInfo;

@@ -116,7 +116,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.IO.FolderBrowser
             {
                 List<TreeViewItemData> drives = new List<TreeViewItemData>();
 
-                drives.Add(new TreeViewItemData(null, Strings.LoadingDrives, false));
+                drives.Add(new TreeViewItemData(null, Strings.LoadingDrives, false, null));
                 _lazyTreeFileStructure.ItemsSource = drives;
 
                 ThreadPool.QueueUserWorkItem(LoadDrivesThread, _lazyTreeFileStructure);

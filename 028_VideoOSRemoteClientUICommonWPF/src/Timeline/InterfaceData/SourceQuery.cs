@@ -2,7 +2,6 @@ using System;
 using System.Threading;
 
 using VideoOS.RemoteClient.UI.Common.WPF.Timeline.SequenceRetriever;
-using VideoOS.RemoteClient.UI.Common.WPF.Timeline.SourceEntity;
 
 namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.InterfaceData
 {

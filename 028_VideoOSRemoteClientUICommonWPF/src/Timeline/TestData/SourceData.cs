@@ -173,7 +173,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.TestData
                 // in begin-time order.
                 position = s.EndTime;
 
-                if (visualAppearance == VisualAppearance.Normal)
+                if (visualAppearance == VisualAppearance.FillTopLineLowZOrder)
                     yield return s;
 
                 // The random draws happen whatever the appearance, which keeps the stream of

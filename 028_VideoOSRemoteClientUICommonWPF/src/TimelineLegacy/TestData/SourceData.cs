@@ -140,7 +140,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy.TestData
                 }
                 position = recordingSequence.EndTime;
 
-                if (visualAppearance == VisualAppearance.Line)
+                if (visualAppearance == VisualAppearance.FillTopLineLowZOrder)
                 {
                     yield return recordingSequence;
                 }

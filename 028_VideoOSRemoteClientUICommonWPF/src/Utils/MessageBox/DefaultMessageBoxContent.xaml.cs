@@ -4,7 +4,7 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Interop;
 using System.Windows.Media.Imaging;
-using VideoOS.RemoteClient.Common.Definition;
+using VideoOS.AccessControl.Common.Definition;
 using VideoOS.RemoteClient.UI.Common.WPF.Resources;
 
 namespace VideoOS.RemoteClient.UI.Common.WPF.Utils.MessageBox

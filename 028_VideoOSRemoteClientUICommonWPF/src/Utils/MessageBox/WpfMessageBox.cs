@@ -5,7 +5,7 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Interop;
 using System.Windows.Media;
-using VideoOS.RemoteClient.Common.Definition;
+using VideoOS.AccessControl.Common.Definition;
 
 namespace VideoOS.RemoteClient.UI.Common.WPF.Utils.MessageBox
 {
@@ -119,7 +119,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Utils.MessageBox
 
         public static WpfMessageBoxResult Show(IntPtr formsOwner, string text, string caption, WpfMessageBoxButton button, WpfMessageBoxImage image)
         {
-            return CreateMessageBox(formsOwner, text, string.Empty, caption, button, image: image).ShowDialogEx();
+            return CreateMessageBox(formsOwner, text, string.Empty, caption, button, icon: image).ShowDialogEx();
         }
 
         public static WpfMessageBoxResult Show(IntPtr formsOwner, string text, string caption, WpfMessageBoxButton button, WpfMessageBoxConfiguration configuration, WpfMessageBoxImage image)

@@ -1,6 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Media.Imaging;
-using VideoOS.RemoteClient.Common.Definition;
+using VideoOS.AccessControl.Common.Definition;
 
 namespace VideoOS.RemoteClient.UI.Common.WPF.Utils.MessageBox
 {

@@ -2,8 +2,9 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Input;
-using VideoOS.RemoteClient.Common.Definition;
+using VideoOS.AccessControl.Common.Definition;
 using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
+using DataTemplateSelector = System.Windows.Controls.DataTemplateSelector;
 
 namespace VideoOS.RemoteClient.UI.Common.WPF.Utils.MessageBox
 {

@@ -1,5 +1,5 @@
 using System;
-using VideoOS.RemoteClient.Common.Definition;
+using VideoOS.AccessControl.Common.Definition;
 
 namespace VideoOS.RemoteClient.UI.Common.WPF.Utils.MessageBox
 {

@@ -18,7 +18,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers
 		/// <summary>
 		/// Sets the value of the property and raises the PropertyChanged event if the value has changed.
 		/// </summary>
-		protected bool SetProperty<TProperty>(ref TProperty storageField, TProperty value, Expression<Func<TProperty>> property, string propertyName)
+		protected bool SetProperty<TProperty>(ref TProperty storageField, TProperty value, Expression<Func<TProperty>> property, [CallerMemberName] string propertyName = "")
 		{
 			return SetProperty(ref storageField, value, propertyName);
 		}

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
-using VideoOS.RemoteClient.Common.Definition;
-using VideoOS.RemoteClient.Common.Login;
+using VideoOS.AccessControl.Common.Definition;
+using VideoOS.AccessControl.Common.Login;
 using VideoOS.RemoteClient.UI.Common.WPF.Frontpage.Common;
 
 namespace VideoOS.RemoteClient.UI.Common.WPF.Frontpage.ProjectLogin.Misc
@@ -27,9 +27,9 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Frontpage.ProjectLogin.Misc
                 // Any result other than Success counts as Failed, never Cancelled.
                 if (Result == ResultType.Success)
                 {
-                    return LoginResults.Successfull;
+                    return LoginResults.Success;
                 }
-                return LoginResults.Failed;
+                return LoginResults.Failure;
             }
         }
 
@@ -60,7 +60,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Frontpage.ProjectLogin.Misc
         /// <summary>
         /// Defaults to Successfull, but LoginResult is taken from Result, not from this value.
         /// </summary>
-        public OpenProjectResult() : base(LoginResults.Successfull)
+        public OpenProjectResult() : base(LoginResults.Success)
         {
         }
 

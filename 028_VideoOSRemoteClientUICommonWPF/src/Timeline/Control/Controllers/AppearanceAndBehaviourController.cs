@@ -188,33 +188,33 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.Controllers
         /// </summary>
         public AppearanceAndBehaviourController()
         {
-            _availableTimelineSpans.Add(new TimelineSpan(TimeSpan.FromMinutes(1), Timeline.Control.Controllers.resources.Strings.SpanLabel1Minute));
-            _availableTimelineSpans.Add(new TimelineSpan(TimeSpan.FromMinutes(5), Timeline.Control.Controllers.resources.Strings.SpanLabel5Minutes));
-            _availableTimelineSpans.Add(new TimelineSpan(TimeSpan.FromMinutes(10), Timeline.Control.Controllers.resources.Strings.SpanLabel10Minutes));
-            _availableTimelineSpans.Add(new TimelineSpan(TimeSpan.FromMinutes(30), Timeline.Control.Controllers.resources.Strings.SpanLabel30Minutes));
-            _availableTimelineSpans.Add(new TimelineSpan(TimeSpan.FromHours(1), Timeline.Control.Controllers.resources.Strings.SpanLabel1Hour));
-            _availableTimelineSpans.Add(new TimelineSpan(TimeSpan.FromHours(2), Timeline.Control.Controllers.resources.Strings.SpanLabel2Hours));
-            _availableTimelineSpans.Add(new TimelineSpan(TimeSpan.FromHours(4), Timeline.Control.Controllers.resources.Strings.SpanLabel4Hours));
-            _availableTimelineSpans.Add(new TimelineSpan(TimeSpan.FromHours(8), Timeline.Control.Controllers.resources.Strings.SpanLabel8Hours));
-            _availableTimelineSpans.Add(new TimelineSpan(TimeSpan.FromHours(16), Timeline.Control.Controllers.resources.Strings.SpanLabel16Hours));
-            _availableTimelineSpans.Add(new TimelineSpan(TimeSpan.FromDays(1), Timeline.Control.Controllers.resources.Strings.SpanLabel1Day));
-            _availableTimelineSpans.Add(new TimelineSpan(TimeSpan.FromDays(2), Timeline.Control.Controllers.resources.Strings.SpanLabel2Days));
-            _availableTimelineSpans.Add(new TimelineSpan(TimeSpan.FromDays(7), Timeline.Control.Controllers.resources.Strings.SpanLabel1Week));
+            _availableTimelineSpans.Add(new TimelineSpan(TimeSpan.FromMinutes(1), WPF.Timeline.Control.Controllers.resources.Strings.SpanLabel1Minute));
+            _availableTimelineSpans.Add(new TimelineSpan(TimeSpan.FromMinutes(5), WPF.Timeline.Control.Controllers.resources.Strings.SpanLabel5Minutes));
+            _availableTimelineSpans.Add(new TimelineSpan(TimeSpan.FromMinutes(10), WPF.Timeline.Control.Controllers.resources.Strings.SpanLabel10Minutes));
+            _availableTimelineSpans.Add(new TimelineSpan(TimeSpan.FromMinutes(30), WPF.Timeline.Control.Controllers.resources.Strings.SpanLabel30Minutes));
+            _availableTimelineSpans.Add(new TimelineSpan(TimeSpan.FromHours(1), WPF.Timeline.Control.Controllers.resources.Strings.SpanLabel1Hour));
+            _availableTimelineSpans.Add(new TimelineSpan(TimeSpan.FromHours(2), WPF.Timeline.Control.Controllers.resources.Strings.SpanLabel2Hours));
+            _availableTimelineSpans.Add(new TimelineSpan(TimeSpan.FromHours(4), WPF.Timeline.Control.Controllers.resources.Strings.SpanLabel4Hours));
+            _availableTimelineSpans.Add(new TimelineSpan(TimeSpan.FromHours(8), WPF.Timeline.Control.Controllers.resources.Strings.SpanLabel8Hours));
+            _availableTimelineSpans.Add(new TimelineSpan(TimeSpan.FromHours(16), WPF.Timeline.Control.Controllers.resources.Strings.SpanLabel16Hours));
+            _availableTimelineSpans.Add(new TimelineSpan(TimeSpan.FromDays(1), WPF.Timeline.Control.Controllers.resources.Strings.SpanLabel1Day));
+            _availableTimelineSpans.Add(new TimelineSpan(TimeSpan.FromDays(2), WPF.Timeline.Control.Controllers.resources.Strings.SpanLabel2Days));
+            _availableTimelineSpans.Add(new TimelineSpan(TimeSpan.FromDays(7), WPF.Timeline.Control.Controllers.resources.Strings.SpanLabel1Week));
 
             // Passing the first and last span keeps the whole list, because the filter bounds are
             // inclusive. The setter raises TimelineSpans here, but no handler can be attached yet
             // during construction.
             UpdateTimelineSpans(_availableTimelineSpans[0].TimeSpan, _availableTimelineSpans[_availableTimelineSpans.Count - 1].TimeSpan);
 
-            _availablePlaybackSpeeds.Add(new PlaybackSpeed(0.1, Timeline.Control.Controllers.resources.Strings.SpeedLabelp10));
-            _availablePlaybackSpeeds.Add(new PlaybackSpeed(0.25, Timeline.Control.Controllers.resources.Strings.SpeedLabelp25));
-            _availablePlaybackSpeeds.Add(new PlaybackSpeed(0.5, Timeline.Control.Controllers.resources.Strings.SpeedLabelp50));
-            _availablePlaybackSpeeds.Add(new PlaybackSpeed(1, Timeline.Control.Controllers.resources.Strings.SpeedLabel1));
-            _availablePlaybackSpeeds.Add(new PlaybackSpeed(2, Timeline.Control.Controllers.resources.Strings.SpeedLabel2));
-            _availablePlaybackSpeeds.Add(new PlaybackSpeed(4, Timeline.Control.Controllers.resources.Strings.SpeedLabel4));
-            _availablePlaybackSpeeds.Add(new PlaybackSpeed(8, Timeline.Control.Controllers.resources.Strings.SpeedLabel8));
-            _availablePlaybackSpeeds.Add(new PlaybackSpeed(16, Timeline.Control.Controllers.resources.Strings.SpeedLabel16));
-            _availablePlaybackSpeeds.Add(new PlaybackSpeed(32, Timeline.Control.Controllers.resources.Strings.SpeedLabel32));
+            _availablePlaybackSpeeds.Add(new PlaybackSpeed(0.1, WPF.Timeline.Control.Controllers.resources.Strings.SpeedLabelp10));
+            _availablePlaybackSpeeds.Add(new PlaybackSpeed(0.25, WPF.Timeline.Control.Controllers.resources.Strings.SpeedLabelp25));
+            _availablePlaybackSpeeds.Add(new PlaybackSpeed(0.5, WPF.Timeline.Control.Controllers.resources.Strings.SpeedLabelp50));
+            _availablePlaybackSpeeds.Add(new PlaybackSpeed(1, WPF.Timeline.Control.Controllers.resources.Strings.SpeedLabel1));
+            _availablePlaybackSpeeds.Add(new PlaybackSpeed(2, WPF.Timeline.Control.Controllers.resources.Strings.SpeedLabel2));
+            _availablePlaybackSpeeds.Add(new PlaybackSpeed(4, WPF.Timeline.Control.Controllers.resources.Strings.SpeedLabel4));
+            _availablePlaybackSpeeds.Add(new PlaybackSpeed(8, WPF.Timeline.Control.Controllers.resources.Strings.SpeedLabel8));
+            _availablePlaybackSpeeds.Add(new PlaybackSpeed(16, WPF.Timeline.Control.Controllers.resources.Strings.SpeedLabel16));
+            _availablePlaybackSpeeds.Add(new PlaybackSpeed(32, WPF.Timeline.Control.Controllers.resources.Strings.SpeedLabel32));
 
             // Same full-range pass for speeds. It must run before the default speed is taken from
             // _playbackSpeeds below.
@@ -1025,7 +1025,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.Controllers
 
                 // The cast truncates any fractional part of the static height, so the total can be
                 // smaller than the laid-out height by less than one unit.
-                return (int)Timeline.Control.ControlsAreaUpper.ControlsAreaUpper.ControlsAreaUpperHeight;
+                return (int)WPF.Timeline.Control.ControlsAreaUpper.ControlsAreaUpper.ControlsAreaUpperHeight;
             }
         }
 
@@ -1045,7 +1045,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.Controllers
 
                 // The cast truncates any fractional part of the static height, as for the upper
                 // area.
-                return (int)Timeline.Control.ControlsAreaLower.ControlsAreaLower.ControlsAreaLowerHeight;
+                return (int)WPF.Timeline.Control.ControlsAreaLower.ControlsAreaLower.ControlsAreaLowerHeight;
             }
         }
 

@@ -80,7 +80,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.Controllers
 
                     // BrowseTime follows the timeline only when no marker is active. While a
                     // marker is active, BrowseTime stays on that marker's time.
-                    if (SelectionState == SelectionState.NoSelection || SelectionActiveMarker == Timeline.SelectionMarker.None)
+                    if (SelectionState == SelectionState.Disabled || SelectionActiveMarker == WPF.Timeline.SelectionMarker.None)
                         BrowseTime = _timelineTime;
                 }
             }
@@ -202,7 +202,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.Controllers
 
         private SelectionMode _intervalSelectionMode;
         /// <summary>
-        /// The selection mode. Affects which markers the selection has. Setting the SelectionMode to FromEndTo, will also set an active Center marker to None
+        /// The selection mode. Affects which markers the selection has. Setting the SelectionMode to FromTo, will also set an active Center marker to None
         /// </summary>
         public SelectionMode SelectionMode
         {
@@ -212,9 +212,9 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.Controllers
                 if (_intervalSelectionMode != value)
                 {
                     _intervalSelectionMode = value;
-                    // Only the FromEndTo mode clears an active Center marker. From and To markers
+                    // Only the FromTo mode clears an active Center marker. From and To markers
                     // stay active.
-                    if (_intervalSelectionMode == SelectionMode.FromEndTo)
+                    if (_intervalSelectionMode == SelectionMode.FromTo)
                     {
                         if (SelectionActiveMarker == SelectionMarker.Center)
                             SelectionActiveMarker = SelectionMarker.None;
@@ -235,7 +235,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.Controllers
 
         private SelectionState _intervalSelectionState;
         /// <summary>
-        /// Determines if there is an interval selection. Setting the SelectionState to NoSelection, will also set the SelectionActiveMarker of the Selection to None
+        /// Determines if there is an interval selection. Setting the SelectionState to Disabled, will also set the SelectionActiveMarker of the Selection to None
         /// </summary>
         public SelectionState SelectionState
         {
@@ -247,7 +247,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.Controllers
                     _intervalSelectionState = value;
                     // Clearing the selection also sets the active marker to None, which in turn
                     // sets BrowseTime back to TimelineTime.
-                    if (_intervalSelectionState == SelectionState.NoSelection)
+                    if (_intervalSelectionState == SelectionState.Disabled)
                         SelectionActiveMarker = SelectionMarker.None;
 
                     if (SelectionStateChangedEvent != null)
@@ -264,7 +264,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.Controllers
         #region SelectionActiveMarker
         private SelectionMarker _intervalSelectionActiveMarker;
         /// <summary>
-        /// The ActiveMarker can only be set if there is an IntervalSelection (ie. SelectionState is not NoSelection). If the active marker is set to None at anytime, the BrowseTime
+        /// The ActiveMarker can only be set if there is an IntervalSelection (ie. SelectionState is not Disabled). If the active marker is set to None at anytime, the BrowseTime
         /// will be set to TimelineTime. If set to From, To or Center, the BrowseTime will be set to the value that the markers has at that time. If the selection markers changes, BrowseTime
         /// will follow the ActiveMarkers time changes. Notice that the Center marker can only be set when the SelectionMode is FromCenterTo.
         /// </summary>
@@ -277,7 +277,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.Controllers
                 {
                     // Setting a non-None marker while there is no selection, or setting Center
                     // when the mode is not FromCenterTo, is silently ignored and raises no events.
-                    if (value != SelectionMarker.None && SelectionState == SelectionState.NoSelection)
+                    if (value != SelectionMarker.None && SelectionState == SelectionState.Disabled)
                         return;
 
                     if (value == SelectionMarker.Center && SelectionMode != SelectionMode.FromCenterTo)
@@ -326,7 +326,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.Controllers
         #region SelectionFromTime
         private DateTime _intervalSelectionFromTime;
         /// <summary>
-        /// Readonly. The FromTime of the selection. SetSelectionTimes(...) can be used for setting up the selection. If the SelectionState is set to NoSelection,
+        /// Readonly. The FromTime of the selection. SetSelectionTimes(...) can be used for setting up the selection. If the SelectionState is set to Disabled,
         /// the values of the selection times will be retained, but will be inactive.
         /// </summary>
         public DateTime SelectionFromTime
@@ -344,7 +344,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.Controllers
         #region SelectionCenterTime
         private DateTime _intervalSelectionCenterTime;
         /// <summary>
-        /// Readonly. The CenterTime of the selection. SetSelectionTimes(...) can be used for setting up the selection. If the SelectionState is set to NoSelection,
+        /// Readonly. The CenterTime of the selection. SetSelectionTimes(...) can be used for setting up the selection. If the SelectionState is set to Disabled,
         /// the values of the selection times will be retained, but will be inactive.
         /// </summary>
         public DateTime SelectionCenterTime
@@ -362,7 +362,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.Controllers
         #region SelectionToTime
         private DateTime _intervalSelectionToTime;
         /// <summary>
-        /// Readonly. The ToTime of the selection. SetSelectionTimes(...) can be used for setting up the selection. If the SelectionState is set to NoSelection,
+        /// Readonly. The ToTime of the selection. SetSelectionTimes(...) can be used for setting up the selection. If the SelectionState is set to Disabled,
         /// the values of the selection times will be retained, but will be inactive.
         /// </summary>
         public DateTime SelectionToTime
@@ -739,7 +739,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.Controllers
 
         public void SelectionFitToTimeline(List<TimelineSpan> timelineSpans, bool decreaseTimelineSpan, bool animate)
         {
-            if (SelectionState != SelectionState.NoSelection)
+            if (SelectionState != SelectionState.Disabled)
             {
                 // This centers the timeline on SelectionFromTime, not on the middle of the
                 // selection, so half the span on each side must cover the selection length. That

@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using VideoOS.RemoteClient.UI.Common.WPF.Timeline.Cache;
 using VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.Controllers;
-using VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.Controls;
 using VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.Data;
 using VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.UIControls.SelectTimePopup;
 using VideoOS.RemoteClient.UI.Common.WPF.Timeline.Events;

@@ -147,7 +147,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.TimelineArea
                     _spanMenuItem.Visibility = Visibility.Visible;
                     // Set-selection entries appear at the centre marker only while a selection
                     // exists. The centre entry also needs FromCenterTo mode.
-                    if (_timeAndSpanController.SelectionState != SelectionState.Undefined)
+                    if (_timeAndSpanController.SelectionState != SelectionState.Disabled)
                     {
                         _setSelectionFromMenuItem.Visibility = Visibility.Visible;
                         if (_timeAndSpanController.SelectionMode == SelectionMode.FromCenterTo)
@@ -282,10 +282,10 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.TimelineArea
             }
 
             // Ticked whenever a selection exists, whether it is Enabled or Disabled. Only
-            // Undefined clears the tick.
+            // Disabled clears the tick.
             if (_toggleTimeSelectionStateMenuItem.Visibility == Visibility.Visible)
             {
-                if (_timeAndSpanController.SelectionState == SelectionState.Undefined)
+                if (_timeAndSpanController.SelectionState == SelectionState.Disabled)
                 {
                     _toggleTimeSelectionStateMenuItem.IsChecked = false;
                 }
@@ -366,9 +366,9 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.TimelineArea
             _timeAndSpanController.SetSelectionTimes(_timeAndSpanController.TimelineTime,
                 _timeAndSpanController.SelectionCenterTime,
                 _timeAndSpanController.SelectionToTime,
-                setSelectionFrom: true,
-                setSelectionCenter: false,
-                setSelectionTo: false);
+                adjustToFromTimeIfNessesary: true,
+                adjustToCenterTimeIfNessesary: false,
+                adjustToToTimeIfNessesary: false);
         }
 
         private void setSelectionCenterMenuItem_Click(object sender, RoutedEventArgs e)
@@ -376,9 +376,9 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.TimelineArea
             _timeAndSpanController.SetSelectionTimes(_timeAndSpanController.SelectionFromTime,
                 _timeAndSpanController.TimelineTime,
                 _timeAndSpanController.SelectionToTime,
-                setSelectionFrom: false,
-                setSelectionCenter: true,
-                setSelectionTo: false);
+                adjustToFromTimeIfNessesary: false,
+                adjustToCenterTimeIfNessesary: true,
+                adjustToToTimeIfNessesary: false);
         }
 
         private void setSelectionToMenuItem_Click(object sender, RoutedEventArgs e)
@@ -386,9 +386,9 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.TimelineArea
             _timeAndSpanController.SetSelectionTimes(_timeAndSpanController.SelectionFromTime,
                 _timeAndSpanController.SelectionCenterTime,
                 _timeAndSpanController.TimelineTime,
-                setSelectionFrom: false,
-                setSelectionCenter: false,
-                setSelectionTo: true);
+                adjustToFromTimeIfNessesary: false,
+                adjustToCenterTimeIfNessesary: false,
+                adjustToToTimeIfNessesary: true);
         }
 
         private void toggleTimeSelectionStateMenuItem_Click(object sender, RoutedEventArgs e)
@@ -396,7 +396,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.TimelineArea
             // With no selection yet, a default selection is built first and then enabled. Any
             // other state is switched to Disabled, so the entry never turns an existing Disabled
             // selection back on.
-            if (_timeAndSpanController.SelectionState == SelectionState.Undefined)
+            if (_timeAndSpanController.SelectionState == SelectionState.Disabled)
             {
                 var fromtime = _timeAndSpanController.DefaultSelectionFromTime;
                 var centertime = _timeAndSpanController.DefaultSelectionCenterTime;

@@ -211,7 +211,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.TimelineArea
             var pixelTime = this._timeAndSpanController.GetPixelTime((int)e.GetPosition(this._dragLayer).X);
             // The click time decides which menu opens. The selection bounds are inclusive, so a
             // click exactly on From or To counts as inside.
-            if (this._timeAndSpanController.SelectionState == SelectionState.NoSelection)
+            if (this._timeAndSpanController.SelectionState == SelectionState.Disabled)
             {
                 this._contextMenuManager.ShowContextMenu(ContextMenuMode.TimelineNormal);
             }

@@ -877,7 +877,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy.Control.Controllers
         /// them on TimelineAreaDisplayMode, the four top and bottom line flags and
         /// ShowControlsArea.
         /// </summary>
-        public int TimelineAreaTopSectionHeight => TimelineAreaDisplayMode == TimelineAreaDisplayMode.Expanded ? 26 : 18;
+        public int TimelineAreaTopSectionHeight => TimelineAreaDisplayMode == TimelineAreaDisplayMode.Full ? 26 : 18;
         /// <summary>
         /// This is 36 only when the upper timeline and the lower timeline each show at least one of
         /// their top or bottom lines, otherwise 20. The custom data line flags are not considered.
@@ -885,7 +885,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy.Control.Controllers
         public int TimelineAreaBottomSectionHeight => (ShowUpperTimelineTopLine || ShowUpperTimelineBottomLine) && (ShowLowerTimelineTopLine || ShowLowerTimelineBottomLine) ? 36 : 20;
         public int ControlsAreaHeight => ShowControlsArea ? 43 : 0;
         /// <summary>
-        /// Worked values: Expanded with both timelines lined and controls shown gives 26 + 36 + 43
+        /// Worked values: Full with both timelines lined and controls shown gives 26 + 36 + 43
         /// = 105. Any other display mode with no upper lines and no controls gives 18 + 20 + 0 =
         /// 38.
         /// </summary>

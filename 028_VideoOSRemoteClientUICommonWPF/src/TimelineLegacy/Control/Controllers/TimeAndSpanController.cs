@@ -95,7 +95,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy.Control.Controllers
                     }
 
                     //If not doing selection or marker is none then follow timeline
-                    if (SelectionState == SelectionState.Off || SelectionActiveMarker == SelectionMarker.None) {
+                    if (SelectionState == SelectionState.Disabled || SelectionActiveMarker == SelectionMarker.None) {
                         BrowseTime = _timelineTime;
                     }
                 }
@@ -181,7 +181,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy.Control.Controllers
                 {
                     _intervalSelectionMode = value;
                     //If selection mode chnages to fixed interval (time) and the active selection is center, change active selection to none
-                    if ((_intervalSelectionMode == SelectionMode.Interval) && (SelectionActiveMarker == SelectionMarker.Center))
+                    if ((_intervalSelectionMode == SelectionMode.FromTo) && (SelectionActiveMarker == SelectionMarker.Center))
                     {
                         SelectionActiveMarker = SelectionMarker.None;
                     }
@@ -203,7 +203,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy.Control.Controllers
                 {
                     _intervalSelectionState = value;
                     //If interval (time) selection mode is off, change active selection to none
-                    if (_intervalSelectionState == SelectionState.Off)
+                    if (_intervalSelectionState == SelectionState.Disabled)
                     {
                         SelectionActiveMarker = SelectionMarker.None;
                     }
@@ -224,7 +224,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy.Control.Controllers
                 if (_intervalSelectionActiveMarker != value)
                 {
                     //If wanting to change active marker but selection state is off then not possible to change (always none)
-                    if (value != SelectionMarker.None && SelectionState == SelectionState.Off)
+                    if (value != SelectionMarker.None && SelectionState == SelectionState.Disabled)
                     {
                         return;
                     }
@@ -447,7 +447,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy.Control.Controllers
         /// true flag; only one flag is honored, in the order from, center, to. With no flag set the
         /// times are stored as given, even if out of order.
         /// </summary>
-        public void SetSelectionTimes(DateTime fromTime, DateTime centerTime, DateTime toTime, bool adjustToFromTimeIfNessesary, bool adjustToCenterTimeIfNessesary, bool adjustToToTimeIfNessesary)
+        public void SetSelectionTimes(DateTime fromTime, DateTime centerTime, DateTime toTime, bool adjustToFromTimeIfNessesary = false, bool adjustToCenterTimeIfNessesary = false, bool adjustToToTimeIfNessesary = false)
         {
             if (adjustToFromTimeIfNessesary)
             {
@@ -539,7 +539,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy.Control.Controllers
 
         public void SelectionFitToTimeline(List<TimelineSpan> timelineSpans, bool decreaseTimelineSpan, bool animate)
         {
-            if (SelectionState != SelectionState.Off)
+            if (SelectionState != SelectionState.Disabled)
             {
                 SetTimelineTime(SelectionFromTime, animate);
 

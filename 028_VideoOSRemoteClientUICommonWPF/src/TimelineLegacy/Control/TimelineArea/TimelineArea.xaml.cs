@@ -209,7 +209,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy.Control.TimelineArea
     {
       System.DateTime mouseTime = _timeAndSpanController.GetPixelTime((int) e.GetPosition(_dragLayer).X);
 
-      if (_timeAndSpanController.SelectionState == Controllers.TimeAndSpanController.SelectionStateType.StopState)
+      if (_timeAndSpanController.SelectionState == SelectionState.Disabled)
       {
         _contextMenuManager.ShowContextMenu(ContextMenuMode.TimelineNormal);
       }
@@ -325,7 +325,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy.Control.TimelineArea
     /// and returns the Tag of the closest sequence, or null when no sources are given or nothing
     /// lies in the window.
     /// </summary>
-    private object GetHoveredMarker(System.Collections.Generic.IEnumerable<Timeline.SequenceRetriever.ISequenceSource> sequenceSources, double hoverXPosition)
+    private object GetHoveredMarker(System.Collections.Generic.IEnumerable<WPF.Timeline.SequenceRetriever.ISequenceSource> sequenceSources, double hoverXPosition)
     {
       if (sequenceSources.Any())
       {
@@ -337,7 +337,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy.Control.TimelineArea
         // and halfWidth 16, it starts 16,000,000 ticks, or 1.6 s, earlier.
         System.DateTime startTime = new System.DateTime(mouseTime.Ticks - (_timeAndSpanController.GetTicksPerPixel() * halfMarkerPixelWidth));
 
-        Timeline.SequenceRetriever.ISequenceSource[] timelineData =
+        WPF.Timeline.SequenceRetriever.ISequenceSource[] timelineData =
           _timelineSequenceCache.GetTimelineData(sequenceSources, startTime, new System.TimeSpan(_timeAndSpanController.GetTicksPerPixel()), halfMarkerPixelWidth * 2);
 
         int foundDataIndex = -1;
@@ -359,15 +359,15 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy.Control.TimelineArea
 
         if (foundDataIndex != -1)
         {
-          System.Collections.Generic.IEnumerable<Timeline.InterfaceData.Sequence> sequences =
-            _timelineSequenceCache.GetSequences(new System.Collections.Generic.List<Timeline.SequenceRetriever.ISequenceSource> { timelineData[foundDataIndex] },
+          System.Collections.Generic.IEnumerable<WPF.Timeline.InterfaceData.Sequence> sequences =
+            _timelineSequenceCache.GetSequences(new System.Collections.Generic.List<WPF.Timeline.SequenceRetriever.ISequenceSource> { timelineData[foundDataIndex] },
               startTime, mouseTime + (mouseTime - startTime));
 
-          Timeline.InterfaceData.Sequence closestSequence = null;
+          WPF.Timeline.InterfaceData.Sequence closestSequence = null;
           // Stops as soon as distances stop shrinking. This assumes the sequences arrive ordered
           // by time, so distance to the mouse falls and then rises. A tie keeps the earlier
           // sequence.
-          foreach (Timeline.InterfaceData.Sequence sequence in sequences)
+          foreach (WPF.Timeline.InterfaceData.Sequence sequence in sequences)
           {
             if (closestSequence != null)
             {

@@ -39,7 +39,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy.Control.UIControls.S
             DateTime toTime;
 
             // An undefined selection has no usable times, so the defaults seed the pickers.
-            if (timeAndSpanController.SelectionState == SelectionState.Undefined)
+            if (timeAndSpanController.SelectionState == SelectionState.Disabled)
             {
                 fromTime = timeAndSpanController.DefaultSelectionFromTime;
                 centerTime = timeAndSpanController.DefaultSelectionCenterTime;

@@ -243,12 +243,12 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.TimelineArea.Layer
         #region Update methods
 
         /// <summary>
-        /// Single display mode shows full date and time ("G"); other modes show time only ("T"). A
+        /// Full display mode shows full date and time ("G"); other modes show time only ("T"). A
         /// null from the formatter becomes an empty string so the binding never shows null.
         /// </summary>
         private void UpdateTime()
         {
-            Model.DateTimeText = AppearanceAndBehaviourController.TimelineAreaDisplayMode == TimelineAreaDisplayMode.Single
+            Model.DateTimeText = AppearanceAndBehaviourController.TimelineAreaDisplayMode == TimelineAreaDisplayMode.Full
                                     ? DateTimeFormatter.ConvertAndFormat("G", AppearanceAndBehaviourController.TimeZone, TimeAndSpanController.TimelineTime, true, false) ?? ""
                                     : DateTimeFormatter.ConvertAndFormat("T", AppearanceAndBehaviourController.TimeZone, TimeAndSpanController.TimelineTime, true, false) ?? "";
         }
@@ -259,8 +259,8 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.TimelineArea.Layer
         /// </summary>
         private void UpdateControls()
         {
-            if (TimeAndSpanController.SelectionState == SelectionState.None ||
-                 TimeAndSpanController.SelectionActiveMarker == SelectionActiveMarker.None)
+            if (TimeAndSpanController.SelectionState == SelectionState.Disabled ||
+                 TimeAndSpanController.SelectionActiveMarker == SelectionMarker.None)
             {
                 Model.PlayheadTextAreaVisibility = Visibility.Visible;
                 Model.PlayheadLineMargin = new Thickness(0, 0, 0,AppearanceAndBehaviourController.TimelineAreaTracksMargin);                
@@ -271,9 +271,9 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.TimelineArea.Layer
                 Model.PlayheadLineMargin = new Thickness(0, 0, 0, AppearanceAndBehaviourController.TimelineAreaTracksMargin);                
             }
 
-            // Single mode uses 24 and other modes 20, matching the longer date and time text shown
-            // in single mode.
-            Model.PlayheadTextAreaHeight = AppearanceAndBehaviourController.TimelineAreaDisplayMode == TimelineAreaDisplayMode.Single 
+            // Full mode uses 24 and other modes 20, matching the longer date and time text shown
+            // in full mode.
+            Model.PlayheadTextAreaHeight = AppearanceAndBehaviourController.TimelineAreaDisplayMode == TimelineAreaDisplayMode.Full 
                                             ? 24
                                             : 20;             
         }

@@ -190,7 +190,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.TimelineArea.Layer
 
                 // Adjust for selection markers
 
-                if (TimeAndSpanController.SelectionState != SelectionState.Off)
+                if (TimeAndSpanController.SelectionState != SelectionState.Disabled)
                 {
                     // Snaps to the start, centre or end when within 10 pixels of it; the start is
                     // checked first, so it wins when markers are close together.

@@ -166,11 +166,11 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.TimelineArea.Layer
                     _draggedSelectionMarker.MarkerCaptureMouse();
 
                     if (_draggedSelectionMarker == _fromSelectionMarker)
-                        TimeAndSpanController.SelectionActiveMarker = Timeline.SelectionMarker.From;
+                        TimeAndSpanController.SelectionActiveMarker = WPF.Timeline.SelectionMarker.From;
                     else if (_draggedSelectionMarker == _centerSelectionMarker)
-                        TimeAndSpanController.SelectionActiveMarker = Timeline.SelectionMarker.Center;
+                        TimeAndSpanController.SelectionActiveMarker = WPF.Timeline.SelectionMarker.Center;
                     else
-                        TimeAndSpanController.SelectionActiveMarker = Timeline.SelectionMarker.To;
+                        TimeAndSpanController.SelectionActiveMarker = WPF.Timeline.SelectionMarker.To;
                 }
             }
         }
@@ -348,7 +348,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.TimelineArea.Layer
             // The state is cleared and the scroll timer stopped even if no drag was recorded, so a
             // release never leaves a scroll running.
             _draggedSelectionMarker = null;
-            TimeAndSpanController.SelectionActiveMarker = Timeline.SelectionMarker.None;
+            TimeAndSpanController.SelectionActiveMarker = WPF.Timeline.SelectionMarker.None;
             _selectionMarkerMouseLeftButtonDownPosition = -1;
 
             StopTimelineMoveTimer();
@@ -470,9 +470,9 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.TimelineArea.Layer
                 // When the view changes while no marker is being dragged, any highlighted marker
                 // is cleared. During a drag the highlight is kept, because the edge scroll itself
                 // raises this event.
-                if (TimeAndSpanController.SelectionActiveMarker != Timeline.SelectionMarker.None && _draggedSelectionMarker == null)
+                if (TimeAndSpanController.SelectionActiveMarker != WPF.Timeline.SelectionMarker.None && _draggedSelectionMarker == null)
                 {
-                    TimeAndSpanController.SelectionActiveMarker = Timeline.SelectionMarker.None;
+                    TimeAndSpanController.SelectionActiveMarker = WPF.Timeline.SelectionMarker.None;
                 }
             }
 
@@ -623,7 +623,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.TimelineArea.Layer
                 int toTime = TimeAndSpanController.GetPixelOffset(TimeAndSpanController.SelectionToTime);
 
                 // The info box is shown only while From or To is active, not the centre marker.
-                if (AppearanceAndBehaviourController.SelectionInfoAvailable && (TimeAndSpanController.SelectionActiveMarker == Timeline.SelectionMarker.From || TimeAndSpanController.SelectionActiveMarker == Timeline.SelectionMarker.To))
+                if (AppearanceAndBehaviourController.SelectionInfoAvailable && (TimeAndSpanController.SelectionActiveMarker == WPF.Timeline.SelectionMarker.From || TimeAndSpanController.SelectionActiveMarker == WPF.Timeline.SelectionMarker.To))
                 {
                     _selectionInfo.Visibility = Visibility.Visible;
 
@@ -646,7 +646,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.TimelineArea.Layer
                     _selectionInfo.Visibility = Visibility.Hidden;
                 }
 
-                if (TimeAndSpanController.SelectionActiveMarker == Timeline.SelectionMarker.From)
+                if (TimeAndSpanController.SelectionActiveMarker == WPF.Timeline.SelectionMarker.From)
                 {
                     _fromSelectionMarker.Selected = true;
                     _fromSelectionMarker.Time = DateTimeFormatter.ConvertAndFormat((AppearanceAndBehaviourController.TimelineAreaDisplayMode == TimelineAreaDisplayMode.Narrow) ? "T" : "G", AppearanceAndBehaviourController.TimeZone, TimeAndSpanController.SelectionFromTime, true, false) ?? "";
@@ -656,12 +656,12 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.TimelineArea.Layer
                     _selectionInfo.ClearValue(Canvas.LeftProperty);
                     Canvas.SetRight(_selectionInfo, ActualWidth - fromTime + 15);
                 }
-                else if (TimeAndSpanController.SelectionActiveMarker == Timeline.SelectionMarker.Center)
+                else if (TimeAndSpanController.SelectionActiveMarker == WPF.Timeline.SelectionMarker.Center)
                 {
                     _centerSelectionMarker.Selected = true;
                     _centerSelectionMarker.Time = DateTimeFormatter.ConvertAndFormat((AppearanceAndBehaviourController.TimelineAreaDisplayMode == TimelineAreaDisplayMode.Narrow) ? "T" : "G", AppearanceAndBehaviourController.TimeZone, TimeAndSpanController.SelectionCenterTime, true, false) ?? "";
                 }
-                else if (TimeAndSpanController.SelectionActiveMarker == Timeline.SelectionMarker.To)
+                else if (TimeAndSpanController.SelectionActiveMarker == WPF.Timeline.SelectionMarker.To)
                 {
                     _toSelectionMarker.Selected = true;
                     _toSelectionMarker.Time = DateTimeFormatter.ConvertAndFormat((AppearanceAndBehaviourController.TimelineAreaDisplayMode == TimelineAreaDisplayMode.Narrow) ? "T" : "G", AppearanceAndBehaviourController.TimeZone, TimeAndSpanController.SelectionToTime, true, false) ?? "";

@@ -27,7 +27,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.TimelineArea.Layer
         /// Center is the default, so until a type is set only the centre rectangle and image are
         /// shown.
         /// </summary>
-        private Timeline.SelectionMarker _selectionMarkerType = Timeline.SelectionMarker.Center;
+        private WPF.Timeline.SelectionMarker _selectionMarkerType = WPF.Timeline.SelectionMarker.Center;
         /// <summary>
         /// The label may stick out up to 25 pixels left of the marker origin before clamping stops
         /// it.
@@ -43,7 +43,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.TimelineArea.Layer
             InitializeComponent();
         }
 
-        public Timeline.SelectionMarker SelectionMarkerType
+        public WPF.Timeline.SelectionMarker SelectionMarkerType
         {
             get => _selectionMarkerType;
 
@@ -159,12 +159,12 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.TimelineArea.Layer
             // Update again once loaded.
             if (!this.IsLoaded) return;
 
-            _fromBorder.Visibility = _selectionMarkerType == Timeline.SelectionMarker.From ? Visibility.Visible : Visibility.Hidden;
-            _fromTriangle.Visibility = _selectionMarkerType == Timeline.SelectionMarker.From ? Visibility.Visible : Visibility.Hidden;
-            _centerRectangle.Visibility = _selectionMarkerType == Timeline.SelectionMarker.Center ? Visibility.Visible : Visibility.Hidden;
-            _centerImage.Visibility = _selectionMarkerType == Timeline.SelectionMarker.Center ? Visibility.Visible : Visibility.Hidden;
-            _toBorder.Visibility = _selectionMarkerType == Timeline.SelectionMarker.To ? Visibility.Visible : Visibility.Hidden;
-            _toTriangle.Visibility = _selectionMarkerType == Timeline.SelectionMarker.To ? Visibility.Visible : Visibility.Hidden;
+            _fromBorder.Visibility = _selectionMarkerType == WPF.Timeline.SelectionMarker.From ? Visibility.Visible : Visibility.Hidden;
+            _fromTriangle.Visibility = _selectionMarkerType == WPF.Timeline.SelectionMarker.From ? Visibility.Visible : Visibility.Hidden;
+            _centerRectangle.Visibility = _selectionMarkerType == WPF.Timeline.SelectionMarker.Center ? Visibility.Visible : Visibility.Hidden;
+            _centerImage.Visibility = _selectionMarkerType == WPF.Timeline.SelectionMarker.Center ? Visibility.Visible : Visibility.Hidden;
+            _toBorder.Visibility = _selectionMarkerType == WPF.Timeline.SelectionMarker.To ? Visibility.Visible : Visibility.Hidden;
+            _toTriangle.Visibility = _selectionMarkerType == WPF.Timeline.SelectionMarker.To ? Visibility.Visible : Visibility.Hidden;
 
             // Example: width 80, left bound -25, right bound 30 gives -40, then max -25, then
             // min(30 - 80) = -50. The right bound wins when both cannot hold.

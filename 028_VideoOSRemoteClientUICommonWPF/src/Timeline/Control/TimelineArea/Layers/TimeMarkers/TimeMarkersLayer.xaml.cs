@@ -6,7 +6,6 @@ using System.Windows;
 using System.Windows.Controls;
 using VideoOS.RemoteClient.UI.Common.WPF.Timeline.Cache;
 using VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.Controllers;
-using VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.Model;
 
 namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.TimelineArea.Layers.TimeMarkers
 {

@@ -148,16 +148,16 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.TimelineArea.Layer
                 Model.LowerTimelineLabelVisibility = Visibility.Hidden;
             }
 
-            // Offsets in device-independent pixels, larger in Maximized mode because the tracks
+            // Offsets in device-independent pixels, larger in Full mode because the tracks
             // are taller there.
-            int upperLabelMarginTop = AppearanceAndBehaviourController.TimelineAreaDisplayMode == ETimelineAreaDisplayMode.Maximized ? 35 : 27;
+            int upperLabelMarginTop = AppearanceAndBehaviourController.TimelineAreaDisplayMode == TimelineAreaDisplayMode.Full ? 35 : 27;
             int lowerLabelMarginTop;
 
             // With no upper track, the lower caption takes the upper position: 35 or 27 instead of
             // 55 or 41.
             if (hasUpperLabel)
             {
-                lowerLabelMarginTop = AppearanceAndBehaviourController.TimelineAreaDisplayMode == ETimelineAreaDisplayMode.Maximized ? 55 : 41;
+                lowerLabelMarginTop = AppearanceAndBehaviourController.TimelineAreaDisplayMode == TimelineAreaDisplayMode.Full ? 55 : 41;
             }
             else
             {

@@ -201,7 +201,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.TimelineArea.Layer
         {
             // Any state other than None shows the shading; it is the area outside the selection
             // that is darkened, not the selection itself.
-            if (TimeAndSpanController.SelectionState != SelectionState.None)
+            if (TimeAndSpanController.SelectionState != SelectionState.Disabled)
             {
                 _intervalSelectionLeftGrid.Visibility = Visibility.Visible;
                 _intervalSelectionRightGrid.Visibility = Visibility.Visible;
@@ -252,14 +252,14 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.TimelineArea.Layer
             }
 
             // Set timeline height
-            int timelineHeight = AppearanceAndBehaviourController.TimelineAreaDisplayMode == TimelineAreaDisplayMode.BarsWithBubbles ? 14 : 10;
+            int timelineHeight = AppearanceAndBehaviourController.TimelineAreaDisplayMode == TimelineAreaDisplayMode.Full ? 14 : 10;
 
             // Set common bar gap between upper timeline, lower timeline and tracks section:
-            int commonBarGap = AppearanceAndBehaviourController.TimelineAreaDisplayMode == TimelineAreaDisplayMode.BarsWithBubbles ? 6 : 4;
+            int commonBarGap = AppearanceAndBehaviourController.TimelineAreaDisplayMode == TimelineAreaDisplayMode.Full ? 6 : 4;
 
             // Set timelines positions and sizes
             _upperTimelineBackground.Visibility = upperTimelineShown ? Visibility.Visible : Visibility.Collapsed;
-            // The bar height is 14 in BarsWithBubbles mode and 10 otherwise, and the gap is 6 or 4
+            // The bar height is 14 in Full mode and 10 otherwise, and the gap is 6 or 4
             // to match.
             _upperTimelineBackground.Height = timelineHeight;
             Canvas.SetTop(_upperTimelineBackground, commonBarGap);
@@ -267,7 +267,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.TimelineArea.Layer
             _lowerTimelineBackground.Visibility = lowerTimelineShown ? Visibility.Visible : Visibility.Collapsed;
             _lowerTimelineBackground.Height = timelineHeight;
             // With the upper bar shown the lower bar sits below gap, bar and gap again: in
-            // BarsWithBubbles mode 6*2+14 = 26, otherwise 4*2+10 = 18; without it the lower bar
+            // Full mode 6*2+14 = 26, otherwise 4*2+10 = 18; without it the lower bar
             // moves up to the first gap.
             Canvas.SetTop(_lowerTimelineBackground, upperTimelineShown ? commonBarGap * 2 + timelineHeight : commonBarGap);
 

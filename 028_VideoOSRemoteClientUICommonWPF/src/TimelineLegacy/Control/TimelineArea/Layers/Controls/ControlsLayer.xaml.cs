@@ -5,7 +5,6 @@ using System.Windows.Input;
 using VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy.Control.Controllers;
 using VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy.Control.Data;
 using VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy.Control.UIControls.SelectTimePopup;
-using VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy.Control.UIControls.SpeedPopup;
 using VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy.Events;
 using VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy.Cache;
 using VideoOS.Utilities.DateTimeHelper;
@@ -223,10 +222,10 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy.Control.TimelineArea
         /// </summary>
         private void UpdateControls()
         {
-            if (AppearanceAndBehaviourController.TimelineAreaDisplayMode == TimelineAreaDisplayMode.Normal)
+            if (AppearanceAndBehaviourController.TimelineAreaDisplayMode == TimelineAreaDisplayMode.Full)
             {
-                if (TimeAndSpanController.SelectionState == SelectionState.Off
-                    || TimeAndSpanController.SelectionActiveMarker == SelectionActiveMarker.None)
+                if (TimeAndSpanController.SelectionState == SelectionState.Disabled
+                    || TimeAndSpanController.SelectionActiveMarker == SelectionMarker.None)
                 {
                     Model.NormalDisplayModeVisibility = Visibility.Visible;
                 }
@@ -252,8 +251,8 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy.Control.TimelineArea
             {
                 Model.NormalDisplayModeVisibility = Visibility.Hidden;
 
-                if (TimeAndSpanController.SelectionState == SelectionState.Off
-                    || TimeAndSpanController.SelectionActiveMarker == SelectionActiveMarker.None)
+                if (TimeAndSpanController.SelectionState == SelectionState.Disabled
+                    || TimeAndSpanController.SelectionActiveMarker == SelectionMarker.None)
                 {
                     Model.NarrowDisplayModeVisibility = Visibility.Visible;
                 }

@@ -175,7 +175,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy.Control.TimelineArea
                 DateTime newTimelineTime = _dragStartTimelineTime.AddTicks(deltaInTicks);
 
                 // Adjust new timeline time if selection is active and near
-                if (TimeAndSpanController.SelectionState != SelectionState.Empty)
+                if (TimeAndSpanController.SelectionState != SelectionState.Disabled)
                 {
                     // A 10-pixel snap zone, measured at the current zoom.
                     long selectionSnapMargin = TimeAndSpanController.GetTicksPerPixel() * 10;

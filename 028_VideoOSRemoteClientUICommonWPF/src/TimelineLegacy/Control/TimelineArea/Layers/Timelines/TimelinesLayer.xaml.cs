@@ -107,7 +107,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy.Control.TimelineArea
         /// </summary>
         private void UpdateIntervalSelectionRectangle()
         {
-            if (TimeAndSpanController.SelectionState != Controllers.SelectionState.Hidden)
+            if (TimeAndSpanController.SelectionState != SelectionState.Disabled)
             {
                 _intervalSelectionLeftGrid.Visibility = Visibility.Visible;
                 _intervalSelectionRightGrid.Visibility = Visibility.Visible;

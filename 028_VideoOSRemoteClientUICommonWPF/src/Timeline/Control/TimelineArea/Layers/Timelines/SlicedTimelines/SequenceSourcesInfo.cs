@@ -80,41 +80,41 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.TimelineArea.Layer
                 {
                     // The flag is set only when a source is actually placed in a list, so sources
                     // with an unlisted appearance leave it false.
-                    case Timeline.SequenceRetriever.VisualAppearance.FillTopLineLowZOrder:
+                    case WPF.Timeline.SequenceRetriever.VisualAppearance.FillTopLineLowZOrder:
                         _fillTopLineLowZOrderSequenceSources.Add(sequenceSource);
                         _sequenceSourcesAvailable = true;
                         break;
-                    case Timeline.SequenceRetriever.VisualAppearance.FillTopLineHighZOrder:
+                    case WPF.Timeline.SequenceRetriever.VisualAppearance.FillTopLineHighZOrder:
                         _fillTopLineHighZOrderSequenceSources.Add(sequenceSource);
                         _sequenceSourcesAvailable = true;
                         break;
-                    case Timeline.SequenceRetriever.VisualAppearance.FillBottomLineLowZOrder:
+                    case WPF.Timeline.SequenceRetriever.VisualAppearance.FillBottomLineLowZOrder:
                         _fillBottomLineLowZOrderSequenceSources.Add(sequenceSource);
                         _sequenceSourcesAvailable = true;
                         break;
-                    case Timeline.SequenceRetriever.VisualAppearance.FillBottomLineHighZOrder:
+                    case WPF.Timeline.SequenceRetriever.VisualAppearance.FillBottomLineHighZOrder:
                         _fillBottomLineHighZOrderSequenceSources.Add(sequenceSource);
                         _sequenceSourcesAvailable = true;
                         break;
-                    case Timeline.SequenceRetriever.VisualAppearance.FillCustomDataLine:
+                    case WPF.Timeline.SequenceRetriever.VisualAppearance.FillCustomDataLine:
                         _fillCustomDataLineSequenceSources.Add(sequenceSource);
                         _sequenceSourcesAvailable = true;
                         break;
-                    case Timeline.SequenceRetriever.VisualAppearance.Marker:
+                    case WPF.Timeline.SequenceRetriever.VisualAppearance.Marker:
                         _markerSequenceSources.Add(sequenceSource);
                         _sequenceSourcesAvailable = true;
                         break;
                     // Custom data markers share the marker list with plain markers, so consumers
                     // of MarkerSequenceSources see both kinds.
-                    case Timeline.SequenceRetriever.VisualAppearance.CustomDataMarker:
+                    case WPF.Timeline.SequenceRetriever.VisualAppearance.CustomDataMarker:
                         _markerSequenceSources.Add(sequenceSource);
                         _sequenceSourcesAvailable = true;
                         break;
-                    case Timeline.SequenceRetriever.VisualAppearance.FillExtraZOrder1:
+                    case WPF.Timeline.SequenceRetriever.VisualAppearance.FillExtraZOrder1:
                         _fillExtraZOrder1SequenceSources.Add(sequenceSource);
                         _sequenceSourcesAvailable = true;
                         break;
-                    case Timeline.SequenceRetriever.VisualAppearance.FillExtraZOrder2:
+                    case WPF.Timeline.SequenceRetriever.VisualAppearance.FillExtraZOrder2:
                         _fillExtraZOrder2SequenceSources.Add(sequenceSource);
                         _sequenceSourcesAvailable = true;
                         break;

@@ -1,0 +1,15 @@
+// Replacement for Microsoft.Xaml.Behaviors.Wpf's Behavior<T>: a behaviour whose element is of type T.
+using System.Windows;
+
+namespace Microsoft.Xaml.Behaviors
+{
+    public abstract class Behavior<T> : Behavior where T : DependencyObject
+    {
+        protected Behavior()
+            : base(typeof(T))
+        {
+        }
+
+        protected new T AssociatedObject => (T)base.AssociatedObject;
+    }
+}

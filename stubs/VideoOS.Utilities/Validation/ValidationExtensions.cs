@@ -1,0 +1,12 @@
+// Stand-in for VideoOS.Utilities.Validation's ValidationExtensions: NullCheck called as a static method
+// (the extension form is NullCheckExtensions.NullCheck).
+namespace VideoOS.Utilities.Validation
+{
+    public static class ValidationExtensions
+    {
+        public static void NullCheck<T>(T value, string parameterName = "") where T : class
+        {
+            NullCheckExtensions.NullCheck(value, parameterName);
+        }
+    }
+}
