@@ -1,0 +1,42 @@
+using System.Linq;
+using System.Threading.Tasks;
+using Microsoft.Win32;
+using VideoOS.Diagnostics.Tools.Core.MFASites;
+using VideoOS.Diagnostics.Tools.Core.SystemData;
+using VideoOS.Diagnostics.Tools.Core.Threading;
+using Xunit;
+
+namespace VideoOS.Diagnostics.Tools.Core.Tests
+{
+    public class InventoryTests
+    {
+        private const string PatchKey = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\TestHotfix1";
+
+        [Fact]
+        public void SiteInventoryRunsItsJobsAndKeepsWhatThisMachineGives()
+        {
+            Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Installer\UpgradeCodes").Dispose();
+            using (RegistryKey patch = Registry.LocalMachine.CreateSubKey(PatchKey))
+            {
+                patch.SetValue("DisplayName", "Hotfix 1 for Recording Server");
+                patch.SetValue("ParentDisplayName", "Recording Server");
+                patch.SetValue("DisplayVersion", "23.1.1");
+            }
+            try
+            {
+                Site site = Site.CreateEmptySite();
+                var data = new SystemConfiguration(site.Name);
+                var jobs = SystemConfigurationThreading.CreateSelectedSiteTasksList(site, data);
+                foreach (var job in jobs)
+                    job.Value.Start();
+                Task.WaitAll(jobs.Select(j => j.Value).ToArray());
+
+                Assert.Contains(data.PatchCollection, p => p.Name == "Hotfix 1 for Recording Server" && p.ProductName == "Recording Server");
+            }
+            finally
+            {
+                Registry.LocalMachine.DeleteSubKey(PatchKey);
+            }
+        }
+    }
+}
