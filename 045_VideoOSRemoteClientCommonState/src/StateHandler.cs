@@ -6,8 +6,8 @@ using System.ServiceModel;
 using System.Threading;
 using Microsoft.Extensions.Logging;
 using VideoOS.IdentityServer.Common.Handlers;
-using VideoOS.RemoteClient.Common.Login;
-using VideoOS.RemoteClient.Common.Definition;
+using VideoOS.AccessControl.Common.Login;
+using VideoOS.AccessControl.Common.Definition;
 
 namespace VideoOS.RemoteClient.Common.State
 {
@@ -370,7 +370,7 @@ namespace VideoOS.RemoteClient.Common.State
 				// SingleOrDefault throws if more than one matching entry exists, so the collection
 				// must hold at most one per key.
 				var state = _observableStatesCollection.SingleOrDefault(s =>
-					string.Equals(s.ParentId.ToString(), Common.Definition.RegisteredServiceTypes.ManagementService.ToString(), StringComparison.OrdinalIgnoreCase) && s.StateType == MonitorStateTypes.ServiceAvailable);
+					string.Equals(s.ParentId.ToString(), AccessControl.Common.Definition.RegisteredServiceTypes.ManagementService.ToString(), StringComparison.OrdinalIgnoreCase) && s.StateType == MonitorStateTypes.ServiceAvailable);
 				if (state == null)
 					return;
 

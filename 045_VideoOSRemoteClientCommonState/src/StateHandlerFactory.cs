@@ -2,7 +2,7 @@ using System;
 using System.Net;
 using Microsoft.Extensions.Logging;
 using VideoOS.IdentityServer.Common.Handlers;
-using VideoOS.RemoteClient.Common.Login;
+using VideoOS.AccessControl.Common.Login;
 namespace VideoOS.RemoteClient.Common.State
 {
 	/// <summary>
@@ -44,7 +44,7 @@ namespace VideoOS.RemoteClient.Common.State
 			StateHandler h = null;
 			switch (authType)
 			{
-				case AuthenticationType.Basic:
+				case AuthenticationType.Simple:
 					h = new StateHandler(c.ServerAddress, c.UserName,
 						c.Password, logger);
 					break;
@@ -52,7 +52,7 @@ namespace VideoOS.RemoteClient.Common.State
 					h = new StateHandler(c.ServerAddress, c.UserName,
 						c.Password, c.DomainName, logger);
 					break;
-				case AuthenticationType.Current:
+				case AuthenticationType.WindowsDefault:
 					h = new StateHandler(c.ServerAddress, logger);
 					break;
 				// Any value other than Basic, Windows or Current is rejected before a handler is

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using VideoOS.RemoteClient.Common.Definition;
+using VideoOS.AccessControl.Common.Definition;
 
 namespace VideoOS.RemoteClient.Common.State
 {

@@ -1,6 +1,6 @@
 using System;
 using VideoOS.IdentityServer.Common.Handlers;
-using VideoOS.RemoteClient.Common.Definition;
+using VideoOS.AccessControl.Common.Definition;
 
 namespace VideoOS.RemoteClient.Common.State
 {

@@ -1,0 +1,7 @@
+namespace VideoOS.RemoteClient.Common.State
+{
+	public interface IStateSessionHelperFactory
+	{
+		IStateSessionHelper GetStateSessionHelper();
+	}
+}

@@ -1,0 +1,9 @@
+using System.Threading;
+
+namespace VideoOS.RemoteClient.Common.State
+{
+	public interface IStateThreadFactory
+	{
+		IThread CreateThread(string threadName, ParameterizedThreadStart threadDelegate);
+	}
+}

@@ -1,0 +1,11 @@
+namespace VideoOS.RemoteClient.Common.State
+{
+	public interface IThread
+	{
+		void Start();
+
+		void Interrupt();
+
+		void Join(int timeout);
+	}
+}

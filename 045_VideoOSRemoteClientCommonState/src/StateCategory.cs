@@ -1,0 +1,8 @@
+namespace VideoOS.RemoteClient.Common.State
+{
+	public enum StateCategory
+	{
+		Server,
+		Camera
+	}
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace VideoOS.RemoteClient.Common.State
+{
+	internal class StateSessionHelper : IStateSessionHelper
+	{
+		public int SessionId { get; set; } = -1;
+
+		public List<int> EventIds { get; set; } = new List<int>();
+	}
+}
