@@ -6,7 +6,7 @@ using VideoOS.Platform.Messaging;
 using VideoOS.Plugins.Blurring.Common.Resources;
 using VideoOS.Plugins.Common.Platform;
 using VideoOS.Plugins.Blurring.Common.Infrastructure.Interfaces;
-using VideoOS.UI.Common.WPF.Annotations;
+using VideoOS.RemoteClient.UI.Common.WPF.Properties.Annotations;
 
 #pragma warning disable CS1591
 
