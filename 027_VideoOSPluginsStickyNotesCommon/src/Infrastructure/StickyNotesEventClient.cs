@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using VideoOS.Plugins.Common.Platform;
 using VideoOS.Plugins.StickyNotes.Common.Infrastructure.Interfaces;
-using VideoOS.UI.Common.WPF.Annotations;
+using VideoOS.RemoteClient.UI.Common.WPF.Properties.Annotations;
 using VideoOS.Platform;
 using VideoOS.Platform.Data;
 using VideoOS.Platform.Messaging;
