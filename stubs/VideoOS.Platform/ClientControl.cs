@@ -25,6 +25,18 @@ public class ClientControl
 
     public TelemetryClient TelemetryClient { get; } = new TelemetryClient();
 
+    /// <summary>The workspaces of the client; the host (or a test) adds them.</summary>
+    public System.Collections.Generic.List<Item> WorkSpaces { get; } = new System.Collections.Generic.List<Item>();
+
+    public Item ShownWorkSpace { get; set; }
+
+    public System.Collections.Generic.List<Item> GetWorkSpaceItems() => WorkSpaces;
+
+    public ViewControl GenerateViewControl(System.Collections.Generic.List<ViewControlItem> viewItems, System.Collections.Generic.List<System.Drawing.Rectangle> areas, WindowInformation windowInformation) =>
+        new ViewControl(viewItems, areas, windowInformation);
+
+    public VideoControl GenerateVideoControl() => new VideoControl();
+
     /// <summary>The time zone the client shows times in; the host (or a test) may set it.</summary>
     public TimeZoneInfo SelectedTimeZoneInfo { get; set; } = TimeZoneInfo.Local;
 

@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Xml;
 
 namespace VideoOS.Platform;
 
@@ -75,6 +76,58 @@ public class Configuration
     }
 
     private static Item CopyOf(Item item) => new Item(item.FQID, item.Name) { Properties = new Dictionary<string, string>(item.Properties) };
+
+    private readonly Dictionary<string, XmlNode> _optionsConfigurations = new Dictionary<string, XmlNode>();
+    private readonly List<KeyValuePair<ServerId, ServiceURIInfo>> _services = new List<KeyValuePair<ServerId, ServiceURIInfo>>();
+
+    /// <summary>Options stored in memory, per id and per user or shared.</summary>
+    public XmlNode GetOptionsConfiguration(Guid id, bool userPrivate)
+    {
+        lock (_optionsConfigurations)
+        {
+            return _optionsConfigurations.TryGetValue(id + "/" + userPrivate, out var node) ? node : null;
+        }
+    }
+
+    public void SaveOptionsConfiguration(Guid id, bool userPrivate, XmlNode configuration)
+    {
+        lock (_optionsConfigurations)
+        {
+            _optionsConfigurations[id + "/" + userPrivate] = configuration;
+        }
+    }
+
+    /// <summary>Registers a service of a server (the host, or a test, does this).</summary>
+    public void RegisterService(ServerId serverId, ServiceURIInfo service)
+    {
+        lock (_services)
+        {
+            _services.Add(new KeyValuePair<ServerId, ServiceURIInfo>(serverId, service));
+        }
+    }
+
+    public List<ServiceURIInfo> GetRegisteredServiceUriInfo(string serviceType, ServerId serverId)
+    {
+        lock (_services)
+        {
+            return _services.Where(s => Equals(s.Key, serverId) && s.Value.Type == serviceType).Select(s => s.Value).ToList();
+        }
+    }
+
+    public delegate void ItemsHandler(List<Item> items, object callerReference);
+
+    /// <summary>Hands the top-level items to the handler on a worker thread.</summary>
+    public void GetItemsAsync(ItemsHandler handler, object callerReference, object state)
+    {
+        System.Threading.Tasks.Task.Run(() => handler(GetItems(), callerReference));
+    }
+
+    public struct ServiceURIInfo
+    {
+        public string Type { get; set; }
+
+        public List<string> UriArray { get; set; }
+    }
 
     internal Item FindItem(Guid objectId) => AllItems().FirstOrDefault(i => i.FQID != null && i.FQID.ObjectId == objectId);
 

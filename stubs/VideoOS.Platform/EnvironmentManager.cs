@@ -44,6 +44,17 @@ public class EnvironmentManager
         Log(error, $"{className}.{method}", exception == null ? text : $"{text}: {exception}");
     }
 
+    /// <summary>The sites of the system; the host (or a test) adds them.</summary>
+    public List<Item> Sites { get; } = new List<Item>();
+
+    public Item GetSiteItem(Guid siteId) => Sites.FirstOrDefault(s => s.FQID != null && s.FQID.ObjectId == siteId);
+
+    /// <summary>No dialog is part of the stand-in: the error goes to the log.</summary>
+    public void ExceptionDialog(string caption, ExceptionDialogException exception)
+    {
+        Log(true, caption, exception.Message);
+    }
+
     public object RegisterReceiver(MessageReceiver receiver, MessageIdFilter filter)
     {
         var registration = new Registration(receiver, filter);

@@ -7,5 +7,7 @@ public enum Mode
     ClientPlayback,
     ClientSetup,
     Live,
-    Playback
+    Playback,
+    ActiveOutput,
+    Idle
 }

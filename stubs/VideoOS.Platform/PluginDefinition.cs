@@ -23,7 +23,7 @@ public abstract class PluginDefinition
 
     public virtual Image Icon => null;
 
-    public virtual bool ExcludeFromAboutBox => false;
+    public virtual bool ExcludeFromAboutBox { get; set; }
 
     public virtual bool IncludeInExport => false;
 

@@ -4,6 +4,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using System.Windows.Media.Effects;
+using Bitmap = System.Drawing.Bitmap;
+using DockStyle = System.Windows.Forms.DockStyle;
+using Size = System.Drawing.Size;
 
 namespace VideoOS.Platform.Client;
 
@@ -30,6 +33,22 @@ public class ImageViewerAddOn
     public PlaybackController IndependentPlaybackController { get; } = new PlaybackController();
 
     public Size Size { get; set; }
+
+    public System.Windows.Size SizeWpf { get; set; }
+
+    /// <summary>The bitmap overlays set on the view, by their id.</summary>
+    public Dictionary<int, Bitmap> Overlays { get; } = new Dictionary<int, Bitmap>();
+
+    public void SetOverlay(Bitmap bitmap, int overlayId, bool followDigitalZoom, bool showAlways, bool scaleWithImage, double opacity,
+        DockStyle horizontalDock, DockStyle verticalDock, int horizontalOffset, int verticalOffset)
+    {
+        Overlays[overlayId] = bitmap;
+    }
+
+    public void ClearOverlay(int overlayId)
+    {
+        Overlays.Remove(overlayId);
+    }
 
     public bool ShowMetadataOverlay { get; set; } = true;
 

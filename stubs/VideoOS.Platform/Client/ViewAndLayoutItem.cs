@@ -15,6 +15,18 @@ public class ViewAndLayoutItem
 
     public Rectangle[] Layout { get; set; }
 
+    private readonly Dictionary<int, string> _configurations = new Dictionary<int, string>();
+
+    public void InsertViewItem(int index, string viewItemConfiguration)
+    {
+        _configurations[index] = viewItemConfiguration;
+        _viewItems.Remove(index);
+    }
+
+    public Guid ViewItemId(int index) => _viewItems.TryGetValue(index, out var viewItem) ? viewItem.Key : Guid.Empty;
+
+    public string ViewItemConfigurationString(int index) => _configurations.TryGetValue(index, out var configuration) ? configuration : null;
+
     public void InsertViewItemPlugin(int index, ViewItemPlugin viewItemPlugin, Dictionary<string, string> properties)
     {
         _viewItems[index] = new KeyValuePair<Guid, Dictionary<string, string>>(viewItemPlugin.Id, properties);

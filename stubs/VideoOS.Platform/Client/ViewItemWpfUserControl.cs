@@ -14,6 +14,11 @@ public class ViewItemWpfUserControl : UserControl
 
     public virtual bool ShowToolbar => true;
 
+    /// <summary>The window the view item is shown in; set by the host (or a test).</summary>
+    public WindowInformation WindowInformation { get; set; } = new WindowInformation();
+
+    public event EventHandler SelectRequestEvent;
+
     public event EventHandler ClickEvent;
 
     public event EventHandler DoubleClickEvent;
@@ -29,6 +34,11 @@ public class ViewItemWpfUserControl : UserControl
     protected void FireClickEvent()
     {
         ClickEvent?.Invoke(this, EventArgs.Empty);
+    }
+
+    protected void FireSelectRequestEvent()
+    {
+        SelectRequestEvent?.Invoke(this, EventArgs.Empty);
     }
 
     protected void FireDoubleClickEvent()

@@ -6,4 +6,12 @@ public class CommunicationIdFilter : MessageIdFilter
     public CommunicationIdFilter(string messageId) : base(messageId)
     {
     }
+
+    /// <summary>Also selects by the related object's type named in the message.</summary>
+    public CommunicationIdFilter(string messageId, string relatedObjectType) : base(messageId)
+    {
+        RelatedObjectType = relatedObjectType;
+    }
+
+    public string RelatedObjectType { get; }
 }

@@ -18,4 +18,5 @@ public class EventLine
     public string VendorName { get; set; }
     public string ObjectValue { get; set; }
     public string RuleType { get; set; }
+    public Guid MessageId { get; set; }
 }
