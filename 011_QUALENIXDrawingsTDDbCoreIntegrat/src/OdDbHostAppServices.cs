@@ -1,7 +1,6 @@
 namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
 using System;
 
-using QUALENIX.Drawings.TD_DbCoreIntegratedManaged;
 
 
 public partial class OdDbHostAppServices : QUALENIX.Kernel.TD_RootIntegrated.OdDbBaseHostAppServices {

@@ -519,7 +519,7 @@ public class OdDbRegAppTableRecord : OdDbSymbolTableRecord
   private int SwigDirectorMethoddrawableType() {
     // The enum crosses as its int value. Managed and native numbering must match, or the native
     // side reads a different drawable type.
-    QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable.DrawableType ret = drawableType();
+    QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable_DrawableType ret = drawableType();
     return (int)ret;
   }
 

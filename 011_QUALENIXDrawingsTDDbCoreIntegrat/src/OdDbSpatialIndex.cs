@@ -561,7 +561,7 @@ public class OdDbSpatialIndex : OdDbIndex {
   int SwigDirectorMethoddrawableType() {
     // The enum crosses the boundary as its int value, so its managed and native numbering must
     // stay the same.
-    OdGiDrawable.DrawableType result = drawableType();
+    OdGiDrawable_DrawableType result = drawableType();
     return (int)result;
   }
 

@@ -1026,6 +1026,11 @@ public class OdDbTextStyleTableRecord : OdDbSymbolTableRecord {
   private SwigDelegateOdDbTextStyleTableRecord_60 swigDelegate60;
   private SwigDelegateOdDbTextStyleTableRecord_61 swigDelegate61;
   private object locker = new object();
+
+  public void font(ref string typeface, out bool italic, out bool bold, out int charset, out int pitchAndFamily) {
+    TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbTextStyleTableRecord_font(swigCPtr, ref typeface, out italic, out bold, out charset, out pitchAndFamily);
+    if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
 }
 
 }

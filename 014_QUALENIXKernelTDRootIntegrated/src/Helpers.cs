@@ -23,7 +23,7 @@ public static class Helpers {
   /// named like the object's native class (its isA()) when that class derives from type, otherwise
   /// type itself.
   /// </summary>
-  public static OdRxObject odrxCreateObjectInternalUniversal(Type type, IntPtr cPtr, bool cMemoryOwn) {
+  public static OdRxObject odrxCreateObjectInternalUniversal(Type type, IntPtr cPtr, bool take = true) {
     if (cPtr == IntPtr.Zero) {
       return null;
     }
@@ -38,7 +38,7 @@ public static class Helpers {
         wrapperType = named;
       }
     }
-    return (OdRxObject)Activator.CreateInstance(wrapperType, CtorFlags, null, new object[] { cPtr, cMemoryOwn }, null);
+    return (OdRxObject)Activator.CreateInstance(wrapperType, CtorFlags, null, new object[] { cPtr, take }, null);
   }
 
   /// <summary>

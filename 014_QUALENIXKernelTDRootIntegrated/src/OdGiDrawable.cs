@@ -28,8 +28,8 @@ public class OdGiDrawable : OdRxObject {
       base.Dispose(disposing);
     }
   }
-  public virtual int drawableType() {
-    int ret = TD_RootIntegrated_GlobalsPINVOKE.OdGiDrawable_drawableType(swigCPtr);
+  public virtual OdGiDrawable_DrawableType drawableType() {
+    OdGiDrawable_DrawableType ret = (OdGiDrawable_DrawableType)TD_RootIntegrated_GlobalsPINVOKE.OdGiDrawable_drawableType(swigCPtr);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -1,0 +1,7 @@
+namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
+
+public enum OdDbBlock2PtParameter_ParameterBaseLocation {
+
+}
+
+}

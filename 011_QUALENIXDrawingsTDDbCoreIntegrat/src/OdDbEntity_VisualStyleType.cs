@@ -1,0 +1,7 @@
+namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
+
+public enum OdDbEntity_VisualStyleType {
+
+}
+
+}

@@ -1,0 +1,7 @@
+namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
+
+public enum OdDbHatch_GradientPatternType {
+
+}
+
+}

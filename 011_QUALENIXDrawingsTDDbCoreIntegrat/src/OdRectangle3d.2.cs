@@ -1,0 +1,20 @@
+namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
+
+using System;
+using System.Runtime.InteropServices;
+
+public partial class OdRectangle3d : IDisposable {
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          TD_DbCoreIntegrated_GlobalsPINVOKE.delete_OdRectangle3d(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+}
+
+}

@@ -1,0 +1,7 @@
+namespace QUALENIX.Kernel.TD_RootIntegrated {
+
+public enum OdDb_DragStat {
+
+}
+
+}
