@@ -108,6 +108,11 @@ public class OdAbstractViewPE : OdRxObject {
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 
+  public virtual void setView(OdRxObject pDestinationView, OdRxObject pSourceView) {
+    TD_RootIntegrated_GlobalsPINVOKE.OdAbstractViewPE_setView__SWIG_2(swigCPtr, OdRxObject.getCPtr(pDestinationView), OdRxObject.getCPtr(pSourceView));
+    if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
   public virtual void setLensLength(OdRxObject pViewport, double lensLength) {
     TD_RootIntegrated_GlobalsPINVOKE.OdAbstractViewPE_setLensLength(swigCPtr, OdRxObject.getCPtr(pViewport), lensLength);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();

@@ -2865,6 +2865,155 @@ class TD_RootIntegrated_GlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiDefaultContext_xrefPropertiesOverride")]
   public static extern bool OdGiDefaultContext_xrefPropertiesOverride(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdAbstractViewPE_setView__SWIG_2")]
+  public static extern void OdAbstractViewPE_setView__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_database")]
+  public static extern global::System.IntPtr OdGiContext_database(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_openDrawable")]
+  public static extern global::System.IntPtr OdGiContext_openDrawable(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_defaultLineWeight")]
+  public static extern int OdGiContext_defaultLineWeight(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_commonLinetypeScale")]
+  public static extern double OdGiContext_commonLinetypeScale(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_getDefaultTextStyle")]
+  public static extern void OdGiContext_getDefaultTextStyle(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_drawShape")]
+  public static extern void OdGiContext_drawShape(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, int jarg4, global::System.Runtime.InteropServices.HandleRef jarg5);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_drawShape__SWIG_1")]
+  public static extern void OdGiContext_drawShape__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5, int jarg6, global::System.Runtime.InteropServices.HandleRef jarg7, global::System.Runtime.InteropServices.HandleRef jarg8);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_drawText")]
+  public static extern void OdGiContext_drawText(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg4, global::System.Runtime.InteropServices.HandleRef jarg5, uint jarg6);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_drawText__SWIG_1")]
+  public static extern void OdGiContext_drawText__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg4, global::System.Runtime.InteropServices.HandleRef jarg5);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_drawText__SWIG_2")]
+  public static extern void OdGiContext_drawText__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, double jarg4, double jarg5, double jarg6, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg7);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_drawText__SWIG_3")]
+  public static extern void OdGiContext_drawText__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg6, bool jarg7, global::System.Runtime.InteropServices.HandleRef jarg8, global::System.Runtime.InteropServices.HandleRef jarg9);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_textExtentsBox")]
+  public static extern void OdGiContext_textExtentsBox(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg3, uint jarg4, global::System.Runtime.InteropServices.HandleRef jarg5, global::System.Runtime.InteropServices.HandleRef jarg6, global::System.Runtime.InteropServices.HandleRef jarg7);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_textExtentsBox__SWIG_1")]
+  public static extern void OdGiContext_textExtentsBox__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg3, uint jarg4, global::System.Runtime.InteropServices.HandleRef jarg5, global::System.Runtime.InteropServices.HandleRef jarg6);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_shapeExtentsBox")]
+  public static extern void OdGiContext_shapeExtentsBox(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_circleZoomPercent")]
+  public static extern uint OdGiContext_circleZoomPercent(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_isPlotGeneration")]
+  public static extern bool OdGiContext_isPlotGeneration(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_fillTtf")]
+  public static extern bool OdGiContext_fillTtf(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_numberOfIsolines")]
+  public static extern uint OdGiContext_numberOfIsolines(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_fillMode")]
+  public static extern bool OdGiContext_fillMode(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_quickTextMode")]
+  public static extern bool OdGiContext_quickTextMode(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_textQuality")]
+  public static extern uint OdGiContext_textQuality(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_useTtfTriangleCache")]
+  public static extern bool OdGiContext_useTtfTriangleCache(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_getAnnotationScale")]
+  public static extern double OdGiContext_getAnnotationScale(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_imageQuality")]
+  public static extern int OdGiContext_imageQuality(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_imageSelectionBehavior")]
+  public static extern uint OdGiContext_imageSelectionBehavior(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_fadingIntensityPercentage")]
+  public static extern uint OdGiContext_fadingIntensityPercentage(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_glyphSize")]
+  public static extern uint OdGiContext_glyphSize(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_lineWeightConfiguration")]
+  public static extern uint OdGiContext_lineWeightConfiguration(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_selectionStyle")]
+  public static extern uint OdGiContext_selectionStyle(global::System.Runtime.InteropServices.HandleRef jarg1, uint jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_customViewportGeometryCS")]
+  public static extern int OdGiContext_customViewportGeometryCS(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_drawableFilterFunctionId")]
+  public static extern global::System.IntPtr OdGiContext_drawableFilterFunctionId(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_drawableFilterFunction")]
+  public static extern uint OdGiContext_drawableFilterFunction(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, uint jarg4);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_ttfPolyDraw")]
+  public static extern bool OdGiContext_ttfPolyDraw(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_regenAbort")]
+  public static extern bool OdGiContext_regenAbort(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_plotStyleType")]
+  public static extern int OdGiContext_plotStyleType(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_plotStyle")]
+  public static extern void OdGiContext_plotStyle(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_plotStyle__SWIG_1")]
+  public static extern void OdGiContext_plotStyle__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_getStubByID")]
+  public static extern global::System.IntPtr OdGiContext_getStubByID(global::System.Runtime.InteropServices.HandleRef jarg1, ulong jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_getDatabaseByStub")]
+  public static extern global::System.IntPtr OdGiContext_getDatabaseByStub(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_getOwnerIDByStub")]
+  public static extern global::System.IntPtr OdGiContext_getOwnerIDByStub(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_getStubByMatName")]
+  public static extern global::System.IntPtr OdGiContext_getStubByMatName(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_getStubByMaterialId")]
+  public static extern global::System.IntPtr OdGiContext_getStubByMaterialId(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, ulong jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_displaySilhouettes")]
+  public static extern uint OdGiContext_displaySilhouettes(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_getSectionGeometryManager")]
+  public static extern global::System.IntPtr OdGiContext_getSectionGeometryManager(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_antiAliasingMode")]
+  public static extern uint OdGiContext_antiAliasingMode(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_xrefPropertiesOverride")]
+  public static extern bool OdGiContext_xrefPropertiesOverride(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_multiplyByBlockLinetypeScales")]
+  public static extern bool OdGiContext_multiplyByBlockLinetypeScales(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_drawShape__SWIG_2")]
+  public static extern void OdGiContext_drawShape__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5, int jarg6, global::System.Runtime.InteropServices.HandleRef jarg7, global::System.Runtime.InteropServices.HandleRef jarg8);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="OdGiContext_drawText__SWIG_4")]
+  public static extern void OdGiContext_drawText__SWIG_4(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg6, bool jarg7, global::System.Runtime.InteropServices.HandleRef jarg8, global::System.Runtime.InteropServices.HandleRef jarg9);
 }
 
 }

@@ -3,7 +3,6 @@ namespace QUALENIX.Dgn.TG_Db {
 using System;
 using System.Runtime.InteropServices;
 using QUALENIX.Kernel.TD_RootIntegrated;
-using QUALENIX.Kernel.TD_RootIntegrated.Collections;
 
 
 public class OdDgDefaultTextStyleXAttribute : OdDgXAttribute {

@@ -4,15 +4,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Diagnostics.CodeAnalysis;
 using System.ComponentModel;
-using QUALENIX.Utility;
-using QUALENIX.Runtime;
-using QUALENIX.Kernel.TG_Geometry;
 using QUALENIX.Kernel.TD_RootIntegrated;
-using QUALENIX.Kernel.TG_Db;
-using QUALENIX.Kernel.TD_DatabaseBase;
-using QUALENIX.Shared.Core.Geometry.Curves;
-using QUALENIX.Shared.Core.Geometry;
-using QUALENIX.Shared.Core.Geometry.BrepBuilderFiller;
 
 
 

@@ -92,11 +92,11 @@ IntPtr res = TG_Db_GlobalsPINVOKE.OdDgTerrainOptionsLowPoints_cast(QUALENIX.Kern
     OdDgTerrainOptionsLowPoints ret = null;
     if (memTransaction!=null)
     {
-      memTransaction.AddObject( (OdDgTerrainOptionsLowPoints)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptionsLowPoints), res));
+      memTransaction.AddObject( (OdDgTerrainOptionsLowPoints)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptionsLowPoints), res, true));
       ret = (OdDgTerrainOptionsLowPoints)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptionsLowPoints), res, false);
     }
     else
-      ret = (OdDgTerrainOptionsLowPoints)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptionsLowPoints), res);
+      ret = (OdDgTerrainOptionsLowPoints)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptionsLowPoints), res, true);
 // Native code records managed exceptions raised during the call, for example inside a director
 // callback, and they are rethrown here. Every native call in this class is followed by this check,
 // so errors surface on the calling thread.
@@ -134,11 +134,11 @@ IntPtr res = TG_Db_GlobalsPINVOKE.OdDgTerrainOptionsLowPoints_createObject();
     OdDgTerrainOptionsLowPoints ret = null;
     if (memTransaction!=null)
     {
-      memTransaction.AddObject( (OdDgTerrainOptionsLowPoints)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptionsLowPoints), res));
+      memTransaction.AddObject( (OdDgTerrainOptionsLowPoints)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptionsLowPoints), res, true));
       ret = (OdDgTerrainOptionsLowPoints)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptionsLowPoints), res, false);
     }
     else
-      ret = (OdDgTerrainOptionsLowPoints)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptionsLowPoints), res);
+      ret = (OdDgTerrainOptionsLowPoints)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptionsLowPoints), res, true);
 if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();    return ret;
   }
 
@@ -440,7 +440,7 @@ if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOK
     IntPtr ptr = pOptions;
     if (memTransaction != null)
     {
-      memTransaction.AddObject((OdDgTerrainOptions)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptions), ptr));
+      memTransaction.AddObject((OdDgTerrainOptions)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptions), ptr, true));
       memOwn = false;
     }
     set((OdDgTerrainOptions)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptions), ptr, memOwn));

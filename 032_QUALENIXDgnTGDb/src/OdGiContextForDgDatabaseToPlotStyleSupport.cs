@@ -135,7 +135,7 @@ namespace QUALENIX.Dgn.TG_Db {
 				// This owning wrapper exists only so the transaction releases the native reference
 				// when it ends. The caller's copy, on the next line, must stay non-owning to avoid
 				// a double release.
-				__mem.AddObject((QUALENIX.Kernel.TD_RootIntegrated.RxObject)(OdGiContextForDgDatabaseToPlotStyleSupport) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiContextForDgDatabaseToPlotStyleSupport), cPtr, true)); 
+				__mem.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdGiContextForDgDatabaseToPlotStyleSupport) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiContextForDgDatabaseToPlotStyleSupport), cPtr, true)); 
 				ret = (OdGiContextForDgDatabaseToPlotStyleSupport) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiContextForDgDatabaseToPlotStyleSupport), cPtr, false);
 			}
 			else
@@ -206,7 +206,7 @@ namespace QUALENIX.Dgn.TG_Db {
         	global::System.IntPtr cPtr = TG_Db_GlobalsPINVOKE.OdGiContextForDgDatabaseToPlotStyleSupport_createObject__SWIG_0(OdDgDatabase.getCPtr(dgnDatabase), OdDgView.getCPtr(displayedView));
 			OdGiContextForDgDatabaseToPlotStyleSupport ret = null;
 			if (__mem != null) {
-				__mem.AddObject((QUALENIX.Kernel.TD_RootIntegrated.RxObject)(OdGiContextForDgDatabaseToPlotStyleSupport) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiContextForDgDatabaseToPlotStyleSupport), cPtr, true)); 
+				__mem.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdGiContextForDgDatabaseToPlotStyleSupport) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiContextForDgDatabaseToPlotStyleSupport), cPtr, true)); 
 				ret = (OdGiContextForDgDatabaseToPlotStyleSupport) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiContextForDgDatabaseToPlotStyleSupport), cPtr, false);
 			}
 			else
@@ -315,7 +315,7 @@ namespace QUALENIX.Dgn.TG_Db {
         	global::System.IntPtr cPtr = (SwigDerivedClassHasMethod("getPlotStyle", swigMethodTypes61) ? TG_Db_GlobalsPINVOKE.OdGiContextForDgDatabaseToPlotStyleSupport_getPlotStyleSwigExplicitOdGiContextForDgDatabaseToPlotStyleSupport(swigCPtr) : TG_Db_GlobalsPINVOKE.OdGiContextForDgDatabaseToPlotStyleSupport_getPlotStyle(swigCPtr));
 			OdDgPsPlotStyle ret = null;
 			if (__mem != null) {
-				__mem.AddObject((QUALENIX.Kernel.TD_RootIntegrated.RxObject)(OdDgPsPlotStyle) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgPsPlotStyle), cPtr, true)); 
+				__mem.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdDgPsPlotStyle) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgPsPlotStyle), cPtr, true)); 
 				ret = (OdDgPsPlotStyle) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgPsPlotStyle), cPtr, false);
 			}
 			else
@@ -510,7 +510,7 @@ namespace QUALENIX.Dgn.TG_Db {
         	global::System.IntPtr cPtr = TG_Db_GlobalsPINVOKE.OdGiContextForDgDatabaseToPlotStyleSupport_createObject__SWIG_1();
 			OdGiContextForDgDatabaseToPlotStyleSupport ret = null;
 			if (__mem != null) {
-				__mem.AddObject((QUALENIX.Kernel.TD_RootIntegrated.RxObject)(OdGiContextForDgDatabaseToPlotStyleSupport) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiContextForDgDatabaseToPlotStyleSupport), cPtr, true)); 
+				__mem.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdGiContextForDgDatabaseToPlotStyleSupport) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiContextForDgDatabaseToPlotStyleSupport), cPtr, true)); 
 				ret = (OdGiContextForDgDatabaseToPlotStyleSupport) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiContextForDgDatabaseToPlotStyleSupport), cPtr, false);
 			}
 			else
@@ -988,14 +988,14 @@ namespace QUALENIX.Dgn.TG_Db {
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr0 = level;
 			if (__mem != null) {
-				__mem.AddObject((QUALENIX.Kernel.TD_RootIntegrated.RxObject)(OdDgLevelTableRecord) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, true)); 
+				__mem.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdDgLevelTableRecord) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, true)); 
 				__mem0 = false;
 			}
 			bool __mem1 = true;
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem2 = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr2 = pAuxData;
 			if (__mem2 != null) {
-				__mem2.AddObject((QUALENIX.Kernel.TD_RootIntegrated.RxObject)(OdGiAuxDataForDgDatabase) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, true)); 
+				__mem2.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdGiAuxDataForDgDatabase) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, true)); 
 				__mem1 = false;
 			}
 			// trueColor is wrapped without ownership, so the override writes the resolved colour
@@ -1011,14 +1011,14 @@ namespace QUALENIX.Dgn.TG_Db {
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr0 = level;
 			if (__mem != null) {
-				__mem.AddObject((QUALENIX.Kernel.TD_RootIntegrated.RxObject)(OdDgLevelTableRecord) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, true)); 
+				__mem.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdDgLevelTableRecord) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, true)); 
 				__mem0 = false;
 			}
 			bool __mem1 = true;
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem2 = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr2 = pAuxData;
 			if (__mem2 != null) {
-				__mem2.AddObject((QUALENIX.Kernel.TD_RootIntegrated.RxObject)(OdGiAuxDataForDgDatabase) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, true)); 
+				__mem2.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdGiAuxDataForDgDatabase) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, true)); 
 				__mem1 = false;
 			}
 			return getTrueColor(colorIndex, new OdDgCmEntityColor(trueColor, false), (OdDgLevelTableRecord)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, __mem0), (OdGiAuxDataForDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, __mem1), bAllowForLevelOverrides);
@@ -1032,14 +1032,14 @@ namespace QUALENIX.Dgn.TG_Db {
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr0 = level;
 			if (__mem != null) {
-				__mem.AddObject((QUALENIX.Kernel.TD_RootIntegrated.RxObject)(OdDgLevelTableRecord) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, true)); 
+				__mem.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdDgLevelTableRecord) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, true)); 
 				__mem0 = false;
 			}
 			bool __mem1 = true;
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem2 = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr2 = pAuxData;
 			if (__mem2 != null) {
-				__mem2.AddObject((QUALENIX.Kernel.TD_RootIntegrated.RxObject)(OdGiAuxDataForDgDatabase) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, true)); 
+				__mem2.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdGiAuxDataForDgDatabase) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, true)); 
 				__mem1 = false;
 			}
 			return getTrueColor(colorIndex, new OdDgCmEntityColor(trueColor, false), (OdDgLevelTableRecord)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, __mem0), (OdGiAuxDataForDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, __mem1));
@@ -1053,14 +1053,14 @@ namespace QUALENIX.Dgn.TG_Db {
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr0 = level;
 			if (__mem != null) {
-				__mem.AddObject((QUALENIX.Kernel.TD_RootIntegrated.RxObject)(OdDgLevelTableRecord) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, true)); 
+				__mem.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdDgLevelTableRecord) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, true)); 
 				__mem0 = false;
 			}
 			bool __mem1 = true;
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem2 = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr2 = pAuxData;
 			if (__mem2 != null) {
-				__mem2.AddObject((QUALENIX.Kernel.TD_RootIntegrated.RxObject)(OdGiAuxDataForDgDatabase) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, true)); 
+				__mem2.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdGiAuxDataForDgDatabase) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, true)); 
 				__mem1 = false;
 			}
 			return getWeight(weight, out resultWeight, (OdDgLevelTableRecord)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, __mem0), (OdGiAuxDataForDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, __mem1), bCheckViewFlag, bAllowForLevelOverrides);
@@ -1071,14 +1071,14 @@ namespace QUALENIX.Dgn.TG_Db {
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr0 = level;
 			if (__mem != null) {
-				__mem.AddObject((QUALENIX.Kernel.TD_RootIntegrated.RxObject)(OdDgLevelTableRecord) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, true)); 
+				__mem.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdDgLevelTableRecord) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, true)); 
 				__mem0 = false;
 			}
 			bool __mem1 = true;
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem2 = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr2 = pAuxData;
 			if (__mem2 != null) {
-				__mem2.AddObject((QUALENIX.Kernel.TD_RootIntegrated.RxObject)(OdGiAuxDataForDgDatabase) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, true)); 
+				__mem2.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdGiAuxDataForDgDatabase) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, true)); 
 				__mem1 = false;
 			}
 			return getWeight(weight, out resultWeight, (OdDgLevelTableRecord)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, __mem0), (OdGiAuxDataForDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, __mem1), bCheckViewFlag);
@@ -1089,14 +1089,14 @@ namespace QUALENIX.Dgn.TG_Db {
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr0 = level;
 			if (__mem != null) {
-				__mem.AddObject((QUALENIX.Kernel.TD_RootIntegrated.RxObject)(OdDgLevelTableRecord) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, true)); 
+				__mem.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdDgLevelTableRecord) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, true)); 
 				__mem0 = false;
 			}
 			bool __mem1 = true;
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem2 = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr2 = pAuxData;
 			if (__mem2 != null) {
-				__mem2.AddObject((QUALENIX.Kernel.TD_RootIntegrated.RxObject)(OdGiAuxDataForDgDatabase) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, true)); 
+				__mem2.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdGiAuxDataForDgDatabase) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, true)); 
 				__mem1 = false;
 			}
 			return getWeight(weight, out resultWeight, (OdDgLevelTableRecord)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, __mem0), (OdGiAuxDataForDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, __mem1));
@@ -1111,14 +1111,14 @@ namespace QUALENIX.Dgn.TG_Db {
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr0 = level;
 			if (__mem != null) {
-				__mem.AddObject((QUALENIX.Kernel.TD_RootIntegrated.RxObject)(OdDgLevelTableRecord) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, true)); 
+				__mem.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdDgLevelTableRecord) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, true)); 
 				__mem0 = false;
 			}
 			bool __mem1 = true;
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem2 = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr2 = pAuxData;
 			if (__mem2 != null) {
-				__mem2.AddObject((QUALENIX.Kernel.TD_RootIntegrated.RxObject)(OdGiAuxDataForDgDatabase) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, true)); 
+				__mem2.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdGiAuxDataForDgDatabase) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, true)); 
 				__mem1 = false;
 			}
 			return getStyleEntryId(styleEntryId, out resultStyleEntryId, (OdDgLevelTableRecord)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, __mem0), (OdGiAuxDataForDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, __mem1), bAllowForLevelOverrides);
@@ -1129,14 +1129,14 @@ namespace QUALENIX.Dgn.TG_Db {
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr0 = level;
 			if (__mem != null) {
-				__mem.AddObject((QUALENIX.Kernel.TD_RootIntegrated.RxObject)(OdDgLevelTableRecord) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, true)); 
+				__mem.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdDgLevelTableRecord) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, true)); 
 				__mem0 = false;
 			}
 			bool __mem1 = true;
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem2 = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr2 = pAuxData;
 			if (__mem2 != null) {
-				__mem2.AddObject((QUALENIX.Kernel.TD_RootIntegrated.RxObject)(OdGiAuxDataForDgDatabase) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, true)); 
+				__mem2.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdGiAuxDataForDgDatabase) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, true)); 
 				__mem1 = false;
 			}
 			return getStyleEntryId(styleEntryId, out resultStyleEntryId, (OdDgLevelTableRecord)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, __mem0), (OdGiAuxDataForDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, __mem1));

@@ -86,14 +86,14 @@ namespace QUALENIX.Dgn.TG_Db {
       global::System.IntPtr tempvar = global::QUALENIX.Dgn.TG_Db.TG_Db_GlobalsPINVOKE.OdDgBSplineCurve3dGeometryCacheAction_cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj));
       global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction tempvar0 = null;
       // When a memory transaction is open, two wrappers are made over the same pointer. The one
-      // built with original: true is handed to the transaction, which disposes it. The caller gets
-      // the original: false one. With no transaction, the caller gets the original wrapper
+      // built with ownership true is handed to the transaction, which disposes it. The caller gets
+      // the ownership false one. With no transaction, the caller gets the original wrapper
       // directly.
       QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction odSharedMemoryTransaction_1 = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
       if(odSharedMemoryTransaction_1 != null) {
-        odSharedMemoryTransaction_1.AddObject((global::System.IDisposable) (global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction), tempvar, original: true));
-        tempvar0 = (global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction), tempvar, original: false);
-      } else tempvar0 = (global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction), tempvar, original: true);
+        odSharedMemoryTransaction_1.AddObject((global::System.IDisposable) (global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction), tempvar, true));
+        tempvar0 = (global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction), tempvar, false);
+      } else tempvar0 = (global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction), tempvar, true);
       // A native failure is only recorded during the call. Checking here rethrows it on the
       // managed side before a possibly invalid result is returned.
       if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
@@ -136,9 +136,9 @@ namespace QUALENIX.Dgn.TG_Db {
       global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction tempvar0 = null;
       QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction odSharedMemoryTransaction_1 = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
       if(odSharedMemoryTransaction_1 != null) {
-        odSharedMemoryTransaction_1.AddObject((global::System.IDisposable) (global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction), tempvar, original: true));
-        tempvar0 = (global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction), tempvar, original: false);
-      } else tempvar0 = (global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction), tempvar, original: true);
+        odSharedMemoryTransaction_1.AddObject((global::System.IDisposable) (global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction), tempvar, true));
+        tempvar0 = (global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction), tempvar, false);
+      } else tempvar0 = (global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction), tempvar, true);
       if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return tempvar0;
     }

@@ -1,0 +1,7 @@
+namespace QUALENIX.Dgn.TG_Db {
+
+public enum OdDgGeoDataCoordinateSystemParam_OdDgGeoDataCoordSystemHemisphereValue {
+
+}
+
+}

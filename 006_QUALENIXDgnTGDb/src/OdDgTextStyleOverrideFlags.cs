@@ -1,0 +1,8 @@
+namespace QUALENIX.Dgn.TG_Db {
+
+public interface OdDgTextStyleOverrideFlags {
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  global::System.Runtime.InteropServices.HandleRef GetInterfaceCPtr();
+}
+
+}
