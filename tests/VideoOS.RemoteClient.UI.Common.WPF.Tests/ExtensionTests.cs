@@ -1,0 +1,43 @@
+using System;
+using System.Collections.ObjectModel;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.ExtensionMethods;
+using Xunit;
+
+namespace VideoOS.RemoteClient.UI.Common.WPF.Tests
+{
+    public class ExtensionTests
+    {
+        [Fact]
+        public void UpdateMergesASortedSourceIntoTheCollection()
+        {
+            var collection = new ObservableCollection<int> { 1, 3, 4 };
+            int count = collection.Count;
+
+            collection.Update(new[] { 2, 3 }, System.Collections.Generic.Comparer<int>.Default, 0, ref count);
+
+            Assert.Equal(new[] { 2, 3 }, collection);
+            Assert.Equal(2, count);
+        }
+
+        [Fact]
+        public void SortOrdersTheCollectionInPlace()
+        {
+            var collection = new ObservableCollection<string> { "c", "a", "b" };
+
+            collection.Sort(string.CompareOrdinal);
+
+            Assert.Equal(new[] { "a", "b", "c" }, collection);
+        }
+
+        [Fact]
+        public void RoundingToSecondsGoesDownUpOrToNearest()
+        {
+            var time = new DateTime(2024, 1, 1, 10, 0, 5, 600);
+
+            Assert.Equal(new DateTime(2024, 1, 1, 10, 0, 5), time.RoundToSecond(DateTimeRoundMethod.Down));
+            Assert.Equal(new DateTime(2024, 1, 1, 10, 0, 6), time.RoundToSecond(DateTimeRoundMethod.Up));
+            Assert.Equal(new DateTime(2024, 1, 1, 10, 0, 6), time.RoundToSecond(DateTimeRoundMethod.Nearest));
+            Assert.Equal(TimeSpan.FromSeconds(5), TimeSpan.FromMilliseconds(5400).RoundToSecond(TimeSpanRoundMethod.Nearest));
+        }
+    }
+}
