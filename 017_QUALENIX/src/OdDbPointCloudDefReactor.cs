@@ -582,9 +582,9 @@ public class OdDbPointCloudDefReactor : TD_DbCoreIntegrated.OdDbObject {
   }
 
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
-    // getObjectSaveVersion takes MaintReleaseVer by ref, so a local ref is passed to the override,
+    // getObjectSaveVersion takes MaintReleaseVer as out, so a local is passed to the override,
     // which may change it.
-    return (int)(getObjectSaveVersion((TD_DbCoreIntegrated.OdDbFiler)Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(TD_DbCoreIntegrated.OdDbFiler), pFiler, false), ref pMaintVer));
+    return (int)(getObjectSaveVersion((TD_DbCoreIntegrated.OdDbFiler)Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(TD_DbCoreIntegrated.OdDbFiler), pFiler, false), out pMaintVer));
   }
 
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_1(IntPtr pFiler) {
@@ -592,14 +592,14 @@ public class OdDbPointCloudDefReactor : TD_DbCoreIntegrated.OdDbObject {
   }
 
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
-    // The native int is cast to DwgVersion. exchangeXData is passed by ref to the override as a
+    // The native int is cast to DwgVersion. exchangeXData is passed as out to the override as a
     // local copy of the argument.
-    return TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((Kernel.TD_RootIntegrated.DwgVersion)ver, new TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
+    return TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((Kernel.TD_RootIntegrated.DwgVersion)ver, new TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
     // format and ver arrive as ints and are cast to OdDb_SaveType and DwgVersion in that order.
-    return TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((TD_DbCoreIntegrated.OdDb_SaveType)format, (Kernel.TD_RootIntegrated.DwgVersion)ver, new TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
+    return TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((TD_DbCoreIntegrated.OdDb_SaveType)format, (Kernel.TD_RootIntegrated.DwgVersion)ver, new TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
   private void SwigDirectorMethodcomposeForLoad(int format, int version, IntPtr pAuditInfo) {

@@ -1,0 +1,7 @@
+namespace QUALENIX.Drawings.AcDbPointCloudObj {
+
+public enum OdDbPointCloudDefEx_PropState {
+
+}
+
+}
