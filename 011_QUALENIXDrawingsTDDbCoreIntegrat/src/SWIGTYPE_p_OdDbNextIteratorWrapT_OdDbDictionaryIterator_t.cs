@@ -2,42 +2,19 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
 
 using System;
 using System.Runtime.InteropServices;
-using QUALENIX.Kernel.TD_RootIntegrated;
 
-public class SWIGTYPE_p_OdDbNextIteratorWrapT_OdDbDictionaryIterator_t : IDisposable {
+/// <summary>
+/// Opaque native iterator position: only the pointer is carried, nothing is released through it.
+/// </summary>
+public class SWIGTYPE_p_OdDbNextIteratorWrapT_OdDbDictionaryIterator_t {
   private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
 
-  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-  public SWIGTYPE_p_OdDbNextIteratorWrapT_OdDbDictionaryIterator_t(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
+  internal SWIGTYPE_p_OdDbNextIteratorWrapT_OdDbDictionaryIterator_t(IntPtr cPtr, bool futureUse) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-  public static HandleRef getCPtr(SWIGTYPE_p_OdDbNextIteratorWrapT_OdDbDictionaryIterator_t obj) {
+  internal static HandleRef getCPtr(SWIGTYPE_p_OdDbNextIteratorWrapT_OdDbDictionaryIterator_t obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~SWIGTYPE_p_OdDbNextIteratorWrapT_OdDbDictionaryIterator_t() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          TD_DbCoreIntegrated_GlobalsPINVOKE.delete_SWIGTYPE_p_OdDbNextIteratorWrapT_OdDbDictionaryIterator_t(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
   }
 }
 

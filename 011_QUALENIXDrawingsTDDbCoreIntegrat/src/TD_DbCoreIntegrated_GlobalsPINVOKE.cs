@@ -9575,9 +9575,6 @@ class TD_DbCoreIntegrated_GlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("TD_DbCoreIntegrated", EntryPoint="delete_OdDbIdPair")]
   public static extern void delete_OdDbIdPair(global::System.Runtime.InteropServices.HandleRef jarg1);
 
-  [global::System.Runtime.InteropServices.DllImport("TD_DbCoreIntegrated", EntryPoint="delete_SWIGTYPE_p_OdDbNextIteratorWrapT_OdDbXrecordIterator_t")]
-  public static extern void delete_SWIGTYPE_p_OdDbNextIteratorWrapT_OdDbXrecordIterator_t(global::System.Runtime.InteropServices.HandleRef jarg1);
-
   [global::System.Runtime.InteropServices.DllImport("TD_DbCoreIntegrated", EntryPoint="OdDbBlockBegin_SWIGUpcast")]
   public static extern global::System.IntPtr OdDbBlockBegin_SWIGUpcast(global::System.IntPtr jarg1);
 
@@ -11271,9 +11268,6 @@ class TD_DbCoreIntegrated_GlobalsPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("TD_DbCoreIntegrated", EntryPoint="OdDbObjectContextFcfPE_director_connect")]
   public static extern void OdDbObjectContextFcfPE_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectContextFcfPE.SwigDelegateOdDbObjectContextFcfPE_0 jarg2, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectContextFcfPE.SwigDelegateOdDbObjectContextFcfPE_1 jarg3, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectContextFcfPE.SwigDelegateOdDbObjectContextFcfPE_2 jarg4, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectContextFcfPE.SwigDelegateOdDbObjectContextFcfPE_3 jarg5, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectContextFcfPE.SwigDelegateOdDbObjectContextFcfPE_4 jarg6, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectContextFcfPE.SwigDelegateOdDbObjectContextFcfPE_5 jarg7, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectContextFcfPE.SwigDelegateOdDbObjectContextFcfPE_6 jarg8, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectContextFcfPE.SwigDelegateOdDbObjectContextFcfPE_7 jarg9, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectContextFcfPE.SwigDelegateOdDbObjectContextFcfPE_8 jarg10, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectContextFcfPE.SwigDelegateOdDbObjectContextFcfPE_9 jarg11, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectContextFcfPE.SwigDelegateOdDbObjectContextFcfPE_10 jarg12, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectContextFcfPE.SwigDelegateOdDbObjectContextFcfPE_11 jarg13);
-
-  [global::System.Runtime.InteropServices.DllImport("TD_DbCoreIntegrated", EntryPoint="delete_SWIGTYPE_p_OdDbNextIteratorWrapT_OdDbDictionaryIterator_t")]
-  public static extern void delete_SWIGTYPE_p_OdDbNextIteratorWrapT_OdDbDictionaryIterator_t(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("TD_DbCoreIntegrated", EntryPoint="OdDbHostAppServices_plotSettingsValidatorSwigExplicitOdDbHostAppServices")]
   public static extern global::System.IntPtr OdDbHostAppServices_plotSettingsValidatorSwigExplicitOdDbHostAppServices(global::System.Runtime.InteropServices.HandleRef jarg1);
