@@ -23,6 +23,11 @@ public class ClientControl
 
     public PcAudioRecorder GeneratePcAudioRecorder() => new PcAudioRecorder();
 
+    /// <summary>The settings of the user's client profile; the host (or a test) fills them.</summary>
+    public System.Collections.Generic.Dictionary<string, SmartClientProfileSetting> SmartClientProfileSettings { get; } = new System.Collections.Generic.Dictionary<string, SmartClientProfileSetting>();
+
+    public SmartClientProfileSetting GetSmartClientProfileSetting(string key) => SmartClientProfileSettings.TryGetValue(key, out var setting) ? setting : null;
+
     public TelemetryClient TelemetryClient { get; } = new TelemetryClient();
 
     /// <summary>The workspaces of the client; the host (or a test) adds them.</summary>

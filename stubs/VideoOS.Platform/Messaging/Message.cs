@@ -27,6 +27,9 @@ public class Message
 
     public FQID RelatedFQID { get; set; }
 
+    /// <summary>Why the message was sent ("Created", "Changed" ...).</summary>
+    public string Reason { get; set; }
+
     /// <summary>The end point that transmitted the message through a MessageCommunication.</summary>
     public FQID ExternalMessageSourceEndPoint { get; set; }
 }
