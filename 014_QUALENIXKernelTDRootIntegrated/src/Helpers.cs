@@ -82,7 +82,14 @@ public static class Helpers {
         }
       }
       Type found;
-      return wrapperTypes.TryGetValue(className, out found) ? found : null;
+      if (wrapperTypes.TryGetValue(className, out found)) {
+        return found;
+      }
+      // Native drawing classes are named AcDb..., their wrappers OdDb...
+      if (className.StartsWith("AcDb") && wrapperTypes.TryGetValue("OdDb" + className.Substring(4), out found)) {
+        return found;
+      }
+      return null;
     }
   }
 
