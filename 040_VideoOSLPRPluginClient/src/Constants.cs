@@ -107,5 +107,14 @@ namespace VideoOS.LPR.Plugin.Client
 		internal const int LicensePlateStylesHelpPageId = 10881;
 		internal const int LicensePlateStyleAliasesLearnMorePageId = 10882;
 		internal const int LicensePlateStyleLearnMorePageId = 10883;
+		/// <summary>
+		/// Ids of the client plug-in and of the parts it registers with the host.
+		/// </summary>
+		internal static readonly Guid LPRPluginClientId = new Guid("ba5c56d0-9436-4267-a96d-d9fde45f3535");
+		internal static readonly Guid LPRWorkspaceId = new Guid("b634226a-9533-4032-ac98-4c991abf060b");
+		internal static readonly Guid LPRWorkspaceViewItemId = new Guid("a3b535db-bee3-40da-b46a-6c5c8ce30ee2");
+		internal static readonly Guid LPRViewItemId = new Guid("7ce86653-3e0f-49fa-a73a-25b155ae6e1c");
+		internal static readonly Guid LPRViewItemEventsViewItemPluginId = new Guid("f36b988f-ee41-4e1c-8438-4b682fb37019");
+		internal static readonly Guid LPRCommunicationBackgroundPluginId = new Guid("0999f43f-eeb6-4474-987f-2962523d838f");
 	}
 }

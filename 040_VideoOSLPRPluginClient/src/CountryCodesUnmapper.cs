@@ -15,7 +15,7 @@ namespace VideoOS.LPR.Plugin.Client
 			foreach (string ccFromSettings in countryCodes)
 			{
 				string unmapped;
-				if (Constants.CountryCodeMappingReverse.TryGetValue(ccFromSettings, out unmapped))
+				if (Common.Constants.CountryCodeMappingReverse.TryGetValue(ccFromSettings, out unmapped))
 				{
 					result.Add(unmapped);
 				}

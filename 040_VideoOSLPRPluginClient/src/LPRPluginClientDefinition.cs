@@ -48,7 +48,7 @@ namespace VideoOS.LPR.Plugin.Client
 			bool hasPermissionForLpr = false;
 			try
 			{
-				SecurityAccess.CheckPermission(Constants.LPRPluginServerId, "LPR_READ", EnvironmentManager.Instance.CurrentSite.ServerId);
+				SecurityAccess.CheckPermission(Common.Constants.LPRPluginServerId, "LPR_READ", EnvironmentManager.Instance.CurrentSite.ServerId);
 				hasPermissionForLpr = true;
 			}
 			catch (Exception e)
@@ -178,7 +178,7 @@ namespace VideoOS.LPR.Plugin.Client
 				Item serverItem = Configuration.Instance.GetItem(siteId, Kind.Server);
 				if (serverItem != null)
 				{
-					SecurityAccess.CheckPermission(Constants.LprPluginDefId, "GENERIC_WRITE", serverItem.FQID.ServerId);
+					SecurityAccess.CheckPermission(Common.Constants.LprPluginDefId, "GENERIC_WRITE", serverItem.FQID.ServerId);
 					return true;
 				}
 			}
@@ -200,7 +200,7 @@ namespace VideoOS.LPR.Plugin.Client
 				Item serverItem = Configuration.Instance.GetItem(siteId, Kind.Server);
 				if (serverItem != null)
 				{
-					SecurityAccess.CheckPermission(Constants.LprPluginDefId, "GENERIC_READ", serverItem.FQID.ServerId);
+					SecurityAccess.CheckPermission(Common.Constants.LprPluginDefId, "GENERIC_READ", serverItem.FQID.ServerId);
 					return true;
 				}
 			}

@@ -39,6 +39,11 @@ public class EnvironmentManager
         Trace.WriteLine($"{(error ? "Error" : "Info")} {location}: {text}");
     }
 
+    public void Log(bool error, string location, string text, Exception exception)
+    {
+        Log(error, location, exception == null ? text : $"{text}: {exception}");
+    }
+
     public void Log(string className, bool error, string method, string text, Exception exception)
     {
         Log(error, $"{className}.{method}", exception == null ? text : $"{text}: {exception}");

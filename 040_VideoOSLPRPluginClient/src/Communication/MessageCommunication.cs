@@ -182,7 +182,7 @@ namespace VideoOS.LPR.Plugin.Client.Communication
             var parameter = SetSearchFilterParams.Deserialize(message.Data as string);
             // A static call into the workspace view item. It is not posted through _syncContext,
             // so it runs on whatever thread delivers the message.
-            LPRWorkspaceViewItemUserControl.SetSearchFilter(parameter.LicensePlate);
+            LPRWorkspaceViewItemUserControl.SetSearchFilter(parameter.LicensePlate, parameter.CountryCode);
 
             return null;
         }

@@ -29,7 +29,7 @@ namespace VideoOS.LPR.Plugin.Client.Dialogs
             DataContext = new AddToListViewModel(plate, serverCommunication, Dispatcher, source);
             ClientControl.Instance.RegisterUIControlForAutoTheming(this);
             InitializeComponent();
-            FlowDirection = UI.Common.WPF.Utils.RightToLeft.RtlUtility.SelectedFlowDirection;
+            FlowDirection = RemoteClient.UI.Common.WPF.Utils.RightToLeft.RtlUtility.SelectedFlowDirection;
 
             // Need to format the string as there already is formatting tokens in the resources
             AddTextBlock.Text = string.Format(System.Globalization.CultureInfo.InvariantCulture, ClientStrings.AddToListDialogText, plate);

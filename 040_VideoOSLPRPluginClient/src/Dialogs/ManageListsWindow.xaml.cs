@@ -26,7 +26,7 @@ namespace VideoOS.LPR.Plugin.Client.Dialogs
         {
             ClientControl.Instance.RegisterUIControlForAutoTheming(this);
             InitializeComponent();
-            FlowDirection = UI.Common.WPF.Utils.RightToLeft.RtlUtility.SelectedFlowDirection;
+            FlowDirection = RemoteClient.UI.Common.WPF.Utils.RightToLeft.RtlUtility.SelectedFlowDirection;
 
             if (System.Windows.Application.Current.MainWindow != null)
             {
@@ -102,7 +102,7 @@ namespace VideoOS.LPR.Plugin.Client.Dialogs
             {
                 // Hides the unregistered-plate entry and any list on a site the user cannot read.
                 ListsComboBox.ItemsSource = ConfigurationSettingsCache.Instance.LicensePlateLists
-                    .Where(x => x.ListId != Constants.UnregisteredPlateId && LPRPluginClientDefinition.HasListsReadAccess(x.SiteId));
+                    .Where(x => x.ListId != Common.Constants.UnregisteredPlateId && LPRPluginClientDefinition.HasListsReadAccess(x.SiteId));
                 ListTooltipTextBlock.Text = ClientStrings.ManageListsSelect;
                 ListsComboBox.ToolTip = ClientStrings.ManageListsSelect;
             }

@@ -20,7 +20,7 @@ namespace VideoOS.LPR.Plugin.Client.Dialogs
             // theme; flow direction follows the chosen right-to-left setting.
             ClientControl.Instance.RegisterUIControlForAutoTheming(this);
             InitializeComponent();
-            FlowDirection = UI.Common.WPF.Utils.RightToLeft.RtlUtility.SelectedFlowDirection;
+            FlowDirection = RemoteClient.UI.Common.WPF.Utils.RightToLeft.RtlUtility.SelectedFlowDirection;
 
             MessageTextBlock.Text = messageText;
             Title = caption;

@@ -10,7 +10,7 @@ using VideoOS.LPR.Common.WCF.DataContracts;
 using VideoOS.LPR.Plugin.ClientResources;
 using VideoOS.LPR.Plugin.Client.Telemetry;
 using VideoOS.Platform;
-using VideoOS.UI.Common.WPF.Utils.MvvmHelpers;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
 
 namespace VideoOS.LPR.Plugin.Client.Dialogs
 {
@@ -71,7 +71,7 @@ namespace VideoOS.LPR.Plugin.Client.Dialogs
             ConfigurationSettingsCache.Instance.ConfigurationSettingsChangedEvent += InstanceConfigurationSettingsChangedEvent;
             ClientControl.Instance.RegisterUIControlForAutoTheming(this);
             InitializeComponent();
-            FlowDirection = UI.Common.WPF.Utils.RightToLeft.RtlUtility.SelectedFlowDirection;
+            FlowDirection = RemoteClient.UI.Common.WPF.Utils.RightToLeft.RtlUtility.SelectedFlowDirection;
             UpdateUI();
 
             // Owner is needed to prevent blockage of dmp window

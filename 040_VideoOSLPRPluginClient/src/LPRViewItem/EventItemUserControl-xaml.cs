@@ -63,7 +63,7 @@ namespace VideoOS.LPR.Plugin.Client.LPRViewItem
                     storyboard.Begin();
                 }
                 // List Properties
-                if (item.ShowListProperties && (item.ListId != Constants.UnregisteredPlateId))
+                if (item.ShowListProperties && (item.ListId != Common.Constants.UnregisteredPlateId))
                 {
                     // Properties fetched once are cached on the event, so later loads of the same
                     // event skip the request.
@@ -109,7 +109,7 @@ namespace VideoOS.LPR.Plugin.Client.LPRViewItem
             {
                 // An unregistered plate offers "add"; a plate already in a list offers "remove"
                 // from that list.
-                if (data.ListId == Constants.UnregisteredPlateId)
+                if (data.ListId == Common.Constants.UnregisteredPlateId)
                 {
                     LPRManager.AddToList(data.LicensePlate);
                 }

@@ -16,7 +16,7 @@ using VideoOS.Platform.Client;
 using VideoOS.Platform.Data;
 using VideoOS.Platform.Messaging;
 using VideoOS.Platform.Util;
-using VideoOS.UI.Common.WPF.Utils.Threading;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.Threading;
 using DockStyle = System.Windows.Forms.DockStyle;
 
 namespace VideoOS.LPR.Plugin.Client.LPRViewItem
@@ -505,7 +505,7 @@ namespace VideoOS.LPR.Plugin.Client.LPRViewItem
                         if (rule.Type == "LPR List")
                         {
                             listName = rule.Name;
-                            listId = rule.ID;
+                            listId = new Guid(rule.ID);
                             break;
                         }
                     }

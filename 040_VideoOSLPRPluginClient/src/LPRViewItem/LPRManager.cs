@@ -315,7 +315,7 @@ namespace VideoOS.LPR.Plugin.Client.LPRViewItem
                             {
                                 if (rule.Type == "LPR Source")
                                 {
-                                    lprVideoSourceId = rule.ID;
+                                    lprVideoSourceId = new Guid(rule.ID);
                                     break;
                                 }
                             }

@@ -8,7 +8,7 @@ using System.Windows.Controls;
 using VideoOS.LPR.Common.Communication.Info;
 using VideoOS.LPR.Common.Communication.VideoSources;
 using VideoOS.Platform.UI.Controls;
-using VideoOS.UI.Common.WPF.LoadAndGrowTreeView;
+using VideoOS.RemoteClient.UI.Common.WPF.LoadAndGrowTreeView;
 using VideoOS.Universal.Utilities.Comparison;
 
 namespace VideoOS.LPR.Plugin.Client.LPRViewItem
@@ -37,7 +37,7 @@ namespace VideoOS.LPR.Plugin.Client.LPRViewItem
         public SelectVideoSourceDialog()
         {
             InitializeComponent();
-            FlowDirection = VideoOS.UI.Common.WPF.Utils.RightToLeft.RtlUtility.SelectedFlowDirection;
+            FlowDirection = VideoOS.RemoteClient.UI.Common.WPF.Utils.RightToLeft.RtlUtility.SelectedFlowDirection;
         }
 
         /// <summary>

@@ -23,8 +23,8 @@ using VideoOS.Platform.Client;
 using VideoOS.Platform.Data;
 using VideoOS.Platform.Messaging;
 using VideoOS.UI.Common.WPF.MultipleSelectComboBoxControl;
-using VideoOS.UI.Common.WPF.SearchTextBoxControl;
-using VideoOS.UI.Common.WPF.Utils.RightToLeft;
+using VideoOS.RemoteClient.UI.Common.WPF.SearchTextBoxControl;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.RightToLeft;
 
 namespace VideoOS.LPR.Plugin.Client.LPRWorkspace
 {

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Windows.Forms.Integration;
 using VideoOS.LPR.Common;
 using VideoOS.LPR.Common.Communication;
-using VideoOS.LPR.Plugin.Client.LPRWorkspace.DelegateCommands;
 using VideoOS.LPR.Plugin.Client.LPRWorkspace.ViewModels;
 using VideoOS.Platform.Client;
 
@@ -24,7 +23,7 @@ namespace VideoOS.LPR.Plugin.Client.LPRWorkspace
         private static LPRWorkspaceView _mainView;
         private static List<LPRWorkspaceView> _detachedViews = new List<LPRWorkspaceView>();
 
-        internal static void SetSearchFilter(string licensePlate)
+        internal static void SetSearchFilter(string licensePlate, string countryCode = null)
         {
             // The lock is held throughout, so no view can register or close while the filter is
             // being applied.
@@ -45,12 +44,12 @@ namespace VideoOS.LPR.Plugin.Client.LPRWorkspace
 
                 if (_mainView != null)
                 {
-                    _mainView.SetSearchFilter(licensePlate);
+                    _mainView.SetSearchFilter(licensePlate, countryCode);
                 }
 
                 foreach (LPRWorkspaceView wv in _detachedViews)
                 {
-                    wv.SetSearchFilter(licensePlate);
+                    wv.SetSearchFilter(licensePlate, countryCode);
                 }
             }
         }

@@ -100,25 +100,25 @@ namespace VideoOS.LPR.Plugin.Client.MatchLists
 
             // Each filter calls Contains on a deferred query, which re-scans the vehicle
             // properties for every candidate key.
-            MatchListMakeComboBox.ItemsSource = Constants.GetDictionaryWithCommonVehicleProperties(Constants.VehiclePropertyCategory.Make)
+            MatchListMakeComboBox.ItemsSource = Common.VehicleProperties.Constants.GetDictionaryWithCommonVehicleProperties(Common.VehicleProperties.Constants.VehiclePropertyCategory.Make)
                 .Where(x => !_alreadyExistingMakes.Contains(x.Key));
             // SelectedValue is bound to Value, so a value that is not in the filtered items shows
             // as no selection.
             MatchListMakeComboBox.SetBinding(Selector.SelectedValueProperty, bind);
 
-            MatchListModelComboBox.ItemsSource = Constants.GetDictionaryWithCommonVehicleProperties(Constants.VehiclePropertyCategory.Model)
+            MatchListModelComboBox.ItemsSource = Common.VehicleProperties.Constants.GetDictionaryWithCommonVehicleProperties(Common.VehicleProperties.Constants.VehiclePropertyCategory.Model)
                 .Where(x => !_alreadyExistingModels.Contains(x.Key));
             MatchListModelComboBox.SetBinding(Selector.SelectedValueProperty, bind);
 
-            MatchListTypeComboBox.ItemsSource = Constants.GetDictionaryWithCommonVehicleProperties(Constants.VehiclePropertyCategory.Type)
+            MatchListTypeComboBox.ItemsSource = Common.VehicleProperties.Constants.GetDictionaryWithCommonVehicleProperties(Common.VehicleProperties.Constants.VehiclePropertyCategory.Type)
                 .Where(x => !_alreadyExistingTypes.Contains(x.Key));
             MatchListTypeComboBox.SetBinding(Selector.SelectedValueProperty, bind);
 
-            MatchListColorComboBox.ItemsSource = Constants.GetDictionaryWithCommonVehicleProperties(Constants.VehiclePropertyCategory.Color)
+            MatchListColorComboBox.ItemsSource = Common.VehicleProperties.Constants.GetDictionaryWithCommonVehicleProperties(Common.VehicleProperties.Constants.VehiclePropertyCategory.Color)
                 .Where(x => !_alreadyExistingColors.Contains(x.Key));
             MatchListColorComboBox.SetBinding(Selector.SelectedValueProperty, bind);
 
-            MatchListSideComboBox.ItemsSource = Constants.GetDictionaryWithCommonVehicleProperties(Constants.VehiclePropertyCategory.Side)
+            MatchListSideComboBox.ItemsSource = Common.VehicleProperties.Constants.GetDictionaryWithCommonVehicleProperties(Common.VehicleProperties.Constants.VehiclePropertyCategory.Side)
                 .Where(x => !_alreadyExistingSides.Contains(x.Key));
             MatchListSideComboBox.SetBinding(Selector.SelectedValueProperty, bind);
         }

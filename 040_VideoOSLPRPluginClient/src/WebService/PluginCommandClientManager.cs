@@ -28,7 +28,7 @@ namespace VideoOS.LPR.Plugin.Client.WebService
 						{
 							// Takes the first registered service that has at least one URI and
 							// uses its first URI.
-							foreach (Configuration.ServiceURIInfo info in Configuration.Instance.GetRegisteredServiceUriInfo(Constants.EventServerServiceType, EnvironmentManager.Instance.CurrentSite.ServerId))
+							foreach (Configuration.ServiceURIInfo info in Configuration.Instance.GetRegisteredServiceUriInfo(Common.Constants.EventServerServiceType, EnvironmentManager.Instance.CurrentSite.ServerId))
 							{
 								if (info.UriArray.Count > 0)
 								{

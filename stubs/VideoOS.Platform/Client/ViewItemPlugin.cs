@@ -17,6 +17,8 @@ public abstract class ViewItemPlugin
 
     public virtual bool HideSetupItem => false;
 
+    public virtual bool PreventInclusion => false;
+
     public abstract void Init();
 
     public abstract void Close();

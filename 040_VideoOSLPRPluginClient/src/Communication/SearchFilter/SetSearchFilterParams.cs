@@ -7,8 +7,7 @@ using System.Xml.Serialization;
 namespace VideoOS.LPR.Plugin.Client.Communication.SearchFilter
 {
     /// <summary>
-    /// The payload of the set-search-filter message. CountryCode is carried in the XML but is not
-    /// read by the receiver shown.
+    /// The payload of the set-search-filter message.
     /// </summary>
     public class SetSearchFilterParams
     {

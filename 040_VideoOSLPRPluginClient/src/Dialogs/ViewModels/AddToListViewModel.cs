@@ -9,7 +9,7 @@ using VideoOS.LPR.Common.WCF.DataContracts;
 using VideoOS.LPR.Plugin.ClientResources;
 using VideoOS.LPR.Plugin.Client.Telemetry;
 using VideoOS.Platform;
-using VideoOS.UI.Common.WPF.Utils.MvvmHelpers;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
 
 namespace VideoOS.LPR.Plugin.Client.Dialogs.ViewModels
 {
@@ -119,7 +119,7 @@ namespace VideoOS.LPR.Plugin.Client.Dialogs.ViewModels
             var lprLists = new List<ListModel>();
             foreach (var list in ConfigurationSettingsCache.Instance.LicensePlateLists)
             {
-                if (list.ListId != Constants.UnregisteredPlateId && LPRPluginClientDefinition.HasListsWriteAccess(list.SiteId))
+                if (list.ListId != Common.Constants.UnregisteredPlateId && LPRPluginClientDefinition.HasListsWriteAccess(list.SiteId))
                     lprLists.Add(list);
             }
 

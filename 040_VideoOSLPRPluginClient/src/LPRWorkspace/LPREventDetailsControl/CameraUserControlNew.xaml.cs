@@ -37,7 +37,7 @@ namespace VideoOS.LPR.Plugin.Client.LPRWorkspace.LPREventDetailsControl
         public CameraUserControlNew()
         {
             InitializeComponent();
-            FlowDirection = UI.Common.WPF.Utils.RightToLeft.RtlUtility.SelectedFlowDirection;
+            FlowDirection = RemoteClient.UI.Common.WPF.Utils.RightToLeft.RtlUtility.SelectedFlowDirection;
 
             _videoControl = ClientControl.Instance.GenerateVideoControl();
             _videoControl.SelectedCameraChanged += _videoControl_SelectedCameraChanged;

@@ -8,7 +8,6 @@ using System.Windows.Controls;
 using System.Windows.Media;
 using VideoOS.LPR.Common.Utils;
 using VideoOS.LPR.Plugin.Client.LPRWorkspace.ViewModels;
-using VideoOS.LPR.Plugin.Client.LPRWorkspace.WpfControls;
 using VideoOS.LPR.Plugin.ClientResources;
 using VideoOS.LPR.Plugin.Client.LPRWorkspace.Report;
 
@@ -24,7 +23,7 @@ namespace VideoOS.LPR.Plugin.Client.LPRWorkspace.LPREventDetailsControl
         public LPREventDetails()
         {
             InitializeComponent();
-            FlowDirection = UI.Common.WPF.Utils.RightToLeft.RtlUtility.SelectedFlowDirection;
+            FlowDirection = RemoteClient.UI.Common.WPF.Utils.RightToLeft.RtlUtility.SelectedFlowDirection;
             SizeChanged += MainWindow_SizeChanged;
         }
 

@@ -1,5 +1,5 @@
 using System.Linq;
-using VideoOS.DrarivelComponents.Report;
+using VideoOS.AccessControl.DrarivelComponents.Report;
 using VideoOS.Platform;
 using VideoOS.Platform.Messaging;
 

@@ -9,7 +9,7 @@ using VideoOS.LPR.Common.Utils;
 using VideoOS.LPR.Plugin.Client.LPRWorkspace.ViewModels;
 using VideoOS.LPR.Plugin.Client.Telemetry;
 using VideoOS.LPR.Plugin.ClientResources;
-using VideoOS.DrarivelComponents.Report;
+using VideoOS.AccessControl.DrarivelComponents.Report;
 using VideoOS.Platform;
 
 namespace VideoOS.LPR.Plugin.Client.LPRWorkspace.Report
@@ -108,7 +108,7 @@ namespace VideoOS.LPR.Plugin.Client.LPRWorkspace.Report
             {
                 return new GetReportElementsResult()
                 {
-                    Status = GetReportElementsStatus.Error,
+                    Status = GetReportElementsStatus.Failed,
                     ErrorMessages = new List<string>()
                 };
             }
@@ -214,7 +214,7 @@ namespace VideoOS.LPR.Plugin.Client.LPRWorkspace.Report
                 // gives an Error.
                 if (_queryHandler.IsLessFaultedCamerasLessThanTotal)
                 {
-                    report.Status = GetReportElementsStatus.Warning;
+                    report.Status = GetReportElementsStatus.CompleteWithErrors;
                     report.ErrorMessages = new List<string>()
                     {
                         ClientStrings.LPRReportManager_FailedToGetEventsFromSomeLPRCameras,
@@ -224,7 +224,7 @@ namespace VideoOS.LPR.Plugin.Client.LPRWorkspace.Report
                 }
                 else
                 {
-                    report.Status = GetReportElementsStatus.Error;
+                    report.Status = GetReportElementsStatus.Failed;
                     report.ErrorMessages = new List<string>()
                     {
                         ClientStrings.LPRReportManager_FailedToGetEventsFromAllLPRCameras
@@ -233,7 +233,7 @@ namespace VideoOS.LPR.Plugin.Client.LPRWorkspace.Report
             }
             else
             {
-                report.Status = GetReportElementsStatus.Ok;
+                report.Status = GetReportElementsStatus.Complete;
             }
 
             return report;

@@ -9,7 +9,7 @@ using VideoOS.LPR.Common.Communication.Info;
 using VideoOS.LPR.Common.Utils;
 using VideoOS.LPR.Plugin.Client.LPRWorkspace.ViewModels;
 using VideoOS.LPR.Plugin.ClientResources;
-using VideoOS.DrarivelComponents.Report;
+using VideoOS.AccessControl.DrarivelComponents.Report;
 using VideoOS.Platform;
 
 namespace VideoOS.LPR.Plugin.Client.LPRWorkspace.Report

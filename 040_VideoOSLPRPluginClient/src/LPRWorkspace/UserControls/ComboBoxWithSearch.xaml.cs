@@ -6,8 +6,8 @@ using System.Windows;
 using System.Windows.Controls;
 using VideoOS.LPR.Plugin.Client.LPRWorkspace.ViewModels;
 using VideoOS.UI.Common.WPF.MultipleSelectComboBoxControl;
-using VideoOS.UI.Common.WPF.SearchTextBoxControl;
-using VideoOS.UI.Common.WPF.Utils.RightToLeft;
+using VideoOS.RemoteClient.UI.Common.WPF.SearchTextBoxControl;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.RightToLeft;
 
 namespace VideoOS.LPR.Plugin.Client.LPRWorkspace.UserControls
 {

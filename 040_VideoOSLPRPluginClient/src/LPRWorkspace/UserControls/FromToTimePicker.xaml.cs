@@ -1,7 +1,7 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using VideoOS.UI.Common.WPF.Utils.RightToLeft;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.RightToLeft;
 
 namespace VideoOS.LPR.Plugin.Client.LPRWorkspace.UserControls
 {

@@ -102,7 +102,7 @@ namespace VideoOS.LPR.Plugin.Client.LPRWorkspace.UserControls
         public SelectIntervalComboBox()
         {
             InitializeComponent();
-            FlowDirection = VideoOS.UI.Common.WPF.Utils.RightToLeft.RtlUtility.SelectedFlowDirection;
+            FlowDirection = VideoOS.RemoteClient.UI.Common.WPF.Utils.RightToLeft.RtlUtility.SelectedFlowDirection;
         }
 
         private void _fromToTimePickerPopup_Closed(object sender, EventArgs e)

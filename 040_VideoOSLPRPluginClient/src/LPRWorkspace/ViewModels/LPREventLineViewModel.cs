@@ -12,11 +12,10 @@ using VideoOS.LPR.Common.Utils;
 using VideoOS.LPR.Common.VehicleProperties;
 using VideoOS.LPR.Common.WCF.DataContracts;
 using VideoOS.LPR.Plugin.Client.LPRWorkspace.Models;
-using VideoOS.LPR.Plugin.Client.LPRWorkspace.Platestyles;
 using VideoOS.LPR.Plugin.ClientResources;
 using VideoOS.Platform.Data;
 using VideoOS.Platform.Proxy.Alarm;
-using VideoOS.UI.Common.WPF.Utils.MvvmHelpers;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
 using VideoOS.Utilities.Validation;
 
 namespace VideoOS.LPR.Plugin.Client.LPRWorkspace.ViewModels
@@ -138,7 +137,7 @@ namespace VideoOS.LPR.Plugin.Client.LPRWorkspace.ViewModels
         /// <summary>
         /// To get the make of the vehicle
         /// </summary>
-        public string Make => Constants.GetVehiclePropertyValue(_lprAnalyticsObjectData?.VehicleMake?.Value, Constants.VehiclePropertyCategory.Make);
+        public string Make => Common.VehicleProperties.Constants.GetVehiclePropertyValue(_lprAnalyticsObjectData?.VehicleMake?.Value, Common.VehicleProperties.Constants.VehiclePropertyCategory.Make);
 
         /// <summary>
         /// To get the model of the vehicle
@@ -151,25 +150,25 @@ namespace VideoOS.LPR.Plugin.Client.LPRWorkspace.ViewModels
                 // alone.
                 var vehicleMake = _lprAnalyticsObjectData?.VehicleMake?.Value;
                 var vehicleModel = _lprAnalyticsObjectData?.VehicleModel?.Value;
-                return Constants.GetVehiclePropertyValueModel((vehicleMake, vehicleModel));
+                return Common.VehicleProperties.Constants.GetVehiclePropertyValueModel((vehicleMake, vehicleModel));
             }
         }
 
         /// <summary>
         /// To get the type of the vehicle
         /// </summary>
-        public string Type => Constants.GetVehiclePropertyValue(_lprAnalyticsObjectData?.VehicleType?.Value, Constants.VehiclePropertyCategory.Type);
+        public string Type => Common.VehicleProperties.Constants.GetVehiclePropertyValue(_lprAnalyticsObjectData?.VehicleType?.Value, Common.VehicleProperties.Constants.VehiclePropertyCategory.Type);
 
 
         /// <summary>
         /// To get the color of the vehicle
         /// </summary>
-        public string Color => Constants.GetVehiclePropertyValue(_lprAnalyticsObjectData?.VehicleColor?.Value, Constants.VehiclePropertyCategory.Color);
+        public string Color => Common.VehicleProperties.Constants.GetVehiclePropertyValue(_lprAnalyticsObjectData?.VehicleColor?.Value, Common.VehicleProperties.Constants.VehiclePropertyCategory.Color);
 
         /// <summary>
         /// To get the parked side of the vehicle
         /// </summary>
-        public string Side => Constants.GetVehiclePropertyValue(_lprAnalyticsObjectData?.VehicleSide?.Value, Constants.VehiclePropertyCategory.Side);
+        public string Side => Common.VehicleProperties.Constants.GetVehiclePropertyValue(_lprAnalyticsObjectData?.VehicleSide?.Value, Common.VehicleProperties.Constants.VehiclePropertyCategory.Side);
 
         /// <summary>
         /// Defaults to LicensePlate when there is no analytics data, so the list lookup then uses

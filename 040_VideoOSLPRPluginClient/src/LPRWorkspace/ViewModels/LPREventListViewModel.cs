@@ -5,9 +5,8 @@ using System.Linq;
 using VideoOS.LPR.Common.Communication;
 using VideoOS.LPR.Common.Communication.Info;
 using VideoOS.LPR.Common.Platestyles;
-using VideoOS.LPR.Plugin.Client.LPRWorkspace.ViewModels.ListItemViewModels;
 using VideoOS.Platform.Proxy.Alarm;
-using VideoOS.UI.Common.WPF.Utils.MvvmHelpers;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
 using VideoOS.Utilities.Validation;
 
 namespace VideoOS.LPR.Plugin.Client.LPRWorkspace.ViewModels

@@ -16,7 +16,7 @@ using VideoOS.LPR.Common.WCF.DataContracts;
 using VideoOS.LPR.Plugin.Client.LPRWorkspace.Report;
 using VideoOS.LPR.Plugin.ClientResources;
 using VideoOS.UI.Common.WPF.MultipleSelectComboBoxControl;
-using VideoOS.UI.Common.WPF.Utils.MvvmHelpers;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
 
 namespace VideoOS.LPR.Plugin.Client.LPRWorkspace.ViewModels
 {
@@ -641,8 +641,8 @@ namespace VideoOS.LPR.Plugin.Client.LPRWorkspace.ViewModels
                     // The unregistered entry is shown under a localised name, but it is searched
                     // by its fixed name from Constants. This cast assumes every match-list tag is
                     // a Guid.
-                    string lookUpText = (Guid)list.Tag == Constants.UnregisteredPlateId
-                        ? Constants.UnregisteredPlateName
+                    string lookUpText = (Guid)list.Tag == Common.Constants.UnregisteredPlateId
+                        ? Common.Constants.UnregisteredPlateName
                         : list.Text;
 
                     SearchElement condition = CreateSearchElement(SearchOperator.Equals, nameof(Alarm.Message), lookUpText);
@@ -1169,7 +1169,7 @@ namespace VideoOS.LPR.Plugin.Client.LPRWorkspace.ViewModels
                 if (!DoesListContainItemWithTag(SearchCountryCodes, countryCode))
                 {
                     string countryModuleName = string.Empty;
-                    if (Constants.CountryCodeMappingReverse.TryGetValue(countryCode, out string countryModule))
+                    if (Common.Constants.CountryCodeMappingReverse.TryGetValue(countryCode, out string countryModule))
                     {
                         countryModuleName = ClientStrings.ResourceManager.GetString($"CountryModule_{countryModule}", CultureInfo.CurrentCulture);
                     }
@@ -1214,7 +1214,7 @@ namespace VideoOS.LPR.Plugin.Client.LPRWorkspace.ViewModels
                 if (!DoesListContainItemWithTag(SearchMatchLists, matchList.ListId))
                 {
                     string name = matchList.ListName;
-                    if (matchList.ListId == Constants.UnregisteredPlateId)
+                    if (matchList.ListId == Common.Constants.UnregisteredPlateId)
                     {
                         name = ClientStrings.ListUnlisted;
                     }
@@ -1229,7 +1229,7 @@ namespace VideoOS.LPR.Plugin.Client.LPRWorkspace.ViewModels
 
                     // Items are inserted ahead of the unregistered entry. This keeps it at the end
                     // once it is in the list.
-                    SortedInsert(SearchMatchLists, newItem, Constants.UnregisteredPlateId);
+                    SortedInsert(SearchMatchLists, newItem, Common.Constants.UnregisteredPlateId);
                 }
             }
         }

@@ -61,15 +61,15 @@ namespace VideoOS.LPR.Plugin.Client.MatchLists.Converters
                 case MatchListItemType.LicensePlateStyle:
                     return GetAlias(licensePlateInfo.LicensePlate.RegistrationNumber);
                 case MatchListItemType.Make:
-                    return Constants.GetVehiclePropertyValue(licensePlateInfo.LicensePlate.RegistrationNumber, Constants.VehiclePropertyCategory.Make);
+                    return Common.VehicleProperties.Constants.GetVehiclePropertyValue(licensePlateInfo.LicensePlate.RegistrationNumber, Common.VehicleProperties.Constants.VehiclePropertyCategory.Make);
                 case MatchListItemType.Model:
-                    return Constants.GetVehiclePropertyValue(licensePlateInfo.LicensePlate.RegistrationNumber, Constants.VehiclePropertyCategory.Model);
+                    return Common.VehicleProperties.Constants.GetVehiclePropertyValue(licensePlateInfo.LicensePlate.RegistrationNumber, Common.VehicleProperties.Constants.VehiclePropertyCategory.Model);
                 case MatchListItemType.Variant:
-                    return Constants.GetVehiclePropertyValue(licensePlateInfo.LicensePlate.RegistrationNumber, Constants.VehiclePropertyCategory.Variant);
+                    return Common.VehicleProperties.Constants.GetVehiclePropertyValue(licensePlateInfo.LicensePlate.RegistrationNumber, Common.VehicleProperties.Constants.VehiclePropertyCategory.Variant);
                 case MatchListItemType.Color:
-                    return Constants.GetVehiclePropertyValue(licensePlateInfo.LicensePlate.RegistrationNumber, Constants.VehiclePropertyCategory.Color);
+                    return Common.VehicleProperties.Constants.GetVehiclePropertyValue(licensePlateInfo.LicensePlate.RegistrationNumber, Common.VehicleProperties.Constants.VehiclePropertyCategory.Color);
                 case MatchListItemType.BodyStyle:
-                    return Constants.GetVehiclePropertyValue(licensePlateInfo.LicensePlate.RegistrationNumber, Constants.VehiclePropertyCategory.BodyStyle);
+                    return Common.VehicleProperties.Constants.GetVehiclePropertyValue(licensePlateInfo.LicensePlate.RegistrationNumber, Common.VehicleProperties.Constants.VehiclePropertyCategory.BodyStyle);
                 default:
                     throw new NotSupportedException();
             }

@@ -19,4 +19,5 @@ public class EventLine
     public string ObjectValue { get; set; }
     public string RuleType { get; set; }
     public Guid MessageId { get; set; }
+    public string ObjectData { get; set; }
 }
