@@ -1,5 +1,6 @@
 // Stand-in for the host SDK: the licence of the system: which features it holds.
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Linq;
 
 namespace VideoOS.Platform;
@@ -7,7 +8,7 @@ namespace VideoOS.Platform;
 /// <summary>No licence can be read here: the system holds no feature.</summary>
 public class SystemLicense
 {
-    public IReadOnlyCollection<string> FeatureFlags { get; } = new List<string>();
+    public ReadOnlyCollection<string> FeatureFlags { get; } = new List<string>().AsReadOnly();
 
     public bool IsFeatureEnabled(string feature) => FeatureFlags.Contains(feature);
 }

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using VideoOS.Platform;
-using VideoOS.UI.Common.WPF.Annotations;
+using VideoOS.RemoteClient.UI.Common.WPF.Properties.Annotations;
 
 namespace VideoOS.RestrictedMedia.Plugin.SC.DataAccess
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using VideoOS.UI.Common.WPF.Annotations;
+using VideoOS.RemoteClient.UI.Common.WPF.Properties.Annotations;
 
 namespace VideoOS.RestrictedMedia.Plugin.SC.DataAccess
 {

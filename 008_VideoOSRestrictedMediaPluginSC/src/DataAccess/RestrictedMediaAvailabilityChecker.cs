@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using VideoOS.Platform;
 using VideoOS.Platform.ConfigurationItems;
-using VideoOS.UI.Common.WPF.Annotations;
+using VideoOS.RemoteClient.UI.Common.WPF.Properties.Annotations;
 
 namespace VideoOS.RestrictedMedia.Plugin.SC.DataAccess
 {

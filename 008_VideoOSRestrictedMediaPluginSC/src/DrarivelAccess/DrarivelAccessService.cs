@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using VideoOS.Platform;
 using VideoOS.Platform.Client;
-using VideoOS.Platform.Configuration;
 using VideoOS.Platform.Login;
 using VideoOS.Platform.Messaging;
 using VideoOS.RestrictedMedia.Plugin.SC.Models;

@@ -7,8 +7,8 @@ using VideoOS.Platform;
 using VideoOS.RestrictedMedia.Plugin.SC.ViewModels.WindowCloser;
 using VideoOS.RestrictedMedia.Plugin.SC.Models;
 using VideoOS.RestrictedMedia.Plugin.SC.Services;
-using VideoOS.UI.Common.WPF.Utils.MvvmHelpers;
-using VideoOS.UI.Common.WPF.Utils.Validation;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.Validation;
 
 namespace VideoOS.RestrictedMedia.Plugin.SC.ViewModels
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using VideoOS.RestrictedMedia.Plugin.SC.Models;
-using VideoOS.UI.Common.WPF.Utils.MvvmHelpers;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
 using VideoOS.Utilities.DateTimeHelper;
 
 namespace VideoOS.RestrictedMedia.Plugin.SC.ViewModels

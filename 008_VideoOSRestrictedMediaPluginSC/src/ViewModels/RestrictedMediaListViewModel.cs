@@ -10,12 +10,11 @@ using VideoOS.Platform;
 using VideoOS.Platform.Messaging;
 using VideoOS.Platform.UI.Controls;
 using VideoOS.RestrictedMedia.Plugin.SC.DataAccess;
-using VideoOS.RestrictedMedia.Plugin.SC.ExtensionMethods;
 using VideoOS.RestrictedMedia.Plugin.SC.Models;
 using VideoOS.RestrictedMedia.Plugin.SC.DrarivelAccess;
 using VideoOS.RestrictedMedia.Plugin.SC.Services;
 using VideoOS.RestrictedMedia.Plugin.SC.Views;
-using VideoOS.UI.Common.WPF.Utils.MvvmHelpers;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
 using VM = VideoOS.RestrictedMedia.Plugin.SC.ViewModels.SelectIntervalComboBoxControl;
 
 namespace VideoOS.RestrictedMedia.Plugin.SC.ViewModels
@@ -68,16 +67,16 @@ namespace VideoOS.RestrictedMedia.Plugin.SC.ViewModels
         private string _selectedDeviceOptionDisplay;
         private string _selectedDeviceOptionDisplayToolTip;
 
-        private readonly SelectIntervalOption _intervalAllOption = new SelectIntervalOption(Resources.Strings.IntervalAll, false);
-        private readonly SelectIntervalOption _intervalYesterdayOption = new SelectIntervalOption(Resources.Strings.IntervalYesterday, false);
-        private readonly SelectIntervalOption _intervalWeekOption = new SelectIntervalOption(Resources.Strings.IntervalLastWeek, false);
-        private readonly SelectIntervalOption _intervalTodayOption = new SelectIntervalOption(Resources.Strings.IntervalToday, false);
-        private readonly SelectIntervalOption _intervalCustomOption = new SelectIntervalOption(Resources.Strings.IntervalCustom, true);
-        private readonly SelectIntervalOption _createdAtAllOption = new SelectIntervalOption(Resources.Strings.CreatedAtAll, false);
-        private readonly SelectIntervalOption _createdAtYesterdayOption = new SelectIntervalOption(Resources.Strings.CreatedAtYesterday, false);
-        private readonly SelectIntervalOption _createdAtWeekOption = new SelectIntervalOption(Resources.Strings.CreatedAtLastWeek, false);
-        private readonly SelectIntervalOption _createdAtTodayOption = new SelectIntervalOption(Resources.Strings.CreatedAtToday, false);
-        private readonly SelectIntervalOption _createdAtCustomOption = new SelectIntervalOption(Resources.Strings.CreatedAtCustom, true);
+        private readonly VM.SelectIntervalOption _intervalAllOption = new VM.SelectIntervalOption(Resources.Strings.IntervalAll, false);
+        private readonly VM.SelectIntervalOption _intervalYesterdayOption = new VM.SelectIntervalOption(Resources.Strings.IntervalYesterday, false);
+        private readonly VM.SelectIntervalOption _intervalWeekOption = new VM.SelectIntervalOption(Resources.Strings.IntervalLastWeek, false);
+        private readonly VM.SelectIntervalOption _intervalTodayOption = new VM.SelectIntervalOption(Resources.Strings.IntervalToday, false);
+        private readonly VM.SelectIntervalOption _intervalCustomOption = new VM.SelectIntervalOption(Resources.Strings.IntervalCustom, true);
+        private readonly VM.SelectIntervalOption _createdAtAllOption = new VM.SelectIntervalOption(Resources.Strings.CreatedAtAll, false);
+        private readonly VM.SelectIntervalOption _createdAtYesterdayOption = new VM.SelectIntervalOption(Resources.Strings.CreatedAtYesterday, false);
+        private readonly VM.SelectIntervalOption _createdAtWeekOption = new VM.SelectIntervalOption(Resources.Strings.CreatedAtLastWeek, false);
+        private readonly VM.SelectIntervalOption _createdAtTodayOption = new VM.SelectIntervalOption(Resources.Strings.CreatedAtToday, false);
+        private readonly VM.SelectIntervalOption _createdAtCustomOption = new VM.SelectIntervalOption(Resources.Strings.CreatedAtCustom, true);
         private readonly IManagementServerGetter _managementServerGetter;
         private readonly TaskRunner _taskRunner;
         private readonly string _createdByAll = Resources.Strings.CreatedByAll;
@@ -410,7 +409,7 @@ namespace VideoOS.RestrictedMedia.Plugin.SC.ViewModels
             _taskRunner = taskRunner ?? new TaskRunner();
             RestrictedMediaListCommand = new AsyncDelegateCommand(ExecuteMethod, CanExecuteChanged);
             RestrictedMediaViewCloseCommand = new DelegateCommand(ExecuteMethodClose);
-            _managementServerGetter = managementServerGetter ?? new ManagementServerGetter();
+            _managementServerGetter = managementServerGetter ?? new ManagementServerGetter(Configuration.Instance);
             _dataAccessService = restrictedMediaScDrarivelService ?? new DataAccessService();
             _drarivelAccessService = drarivelAccessService ?? new DrarivelAccessService();
 
@@ -428,7 +427,7 @@ namespace VideoOS.RestrictedMedia.Plugin.SC.ViewModels
             SelectedRestrictionTypeOption = _restrictionTypeAll;
 
             IntervalComboBoxModel.SelectedIntervalOptionIndexChanged += IntervalComboBoxModel_SelectedIntervalOptionIndexChanged;
-            IntervalComboBoxModel.SelectIntervalOptions = new List<SelectIntervalOption>
+            IntervalComboBoxModel.SelectIntervalOptions = new List<VM.SelectIntervalOption>
             {
                 _intervalTodayOption,
                 _intervalYesterdayOption,
@@ -438,7 +437,7 @@ namespace VideoOS.RestrictedMedia.Plugin.SC.ViewModels
             };
             IntervalComboBoxModel.SelectedIntervalOption = _intervalAllOption;
             CreatedAtComboBoxModel.SelectedIntervalOptionIndexChanged += CreateAtComboBoxModel_SelectedIntervalOptionIndexChanged;
-            CreatedAtComboBoxModel.SelectIntervalOptions = new List<SelectIntervalOption>
+            CreatedAtComboBoxModel.SelectIntervalOptions = new List<VM.SelectIntervalOption>
             {
                 _createdAtTodayOption,
                 _createdAtYesterdayOption,

@@ -9,7 +9,7 @@ using VideoOS.RestrictedMedia.Plugin.SC.DrarivelAccess;
 using VideoOS.RestrictedMedia.Plugin.SC.Models;
 using VideoOS.RestrictedMedia.Plugin.SC.Services;
 using VideoOS.RestrictedMedia.Plugin.SC.ViewModels.Create;
-using VideoOS.UI.Common.WPF.Utils.MvvmHelpers;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
 
 namespace VideoOS.RestrictedMedia.Plugin.SC.ViewModels
 {

@@ -1,6 +1,6 @@
 using System;
 using VideoOS.RestrictedMedia.Plugin.SC.Models;
-using VideoOS.UI.Common.WPF.Utils.MvvmHelpers;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
 
 namespace VideoOS.RestrictedMedia.Plugin.SC.ViewModels.Create
 {

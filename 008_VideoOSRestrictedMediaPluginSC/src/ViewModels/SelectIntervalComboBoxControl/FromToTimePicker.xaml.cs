@@ -1,7 +1,7 @@
 using System;
 using System.Windows;
 using VideoOS.Platform;
-using VideoOS.UI.Common.WPF.Utils.TimePicker;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.TimePicker;
 
 namespace VideoOS.RestrictedMedia.Plugin.SC.ViewModels.SelectIntervalComboBoxControl
 {

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows.Input;
 using VideoOS.RestrictedMedia.Plugin.SC.DrarivelAccess;
 using VideoOS.RestrictedMedia.Plugin.SC.Resources;
-using VideoOS.UI.Common.WPF.Utils.MvvmHelpers;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
 using VideoOS.Utilities.DateTimeHelper;
 
 namespace VideoOS.RestrictedMedia.Plugin.SC.ViewModels.SelectIntervalComboBoxControl
