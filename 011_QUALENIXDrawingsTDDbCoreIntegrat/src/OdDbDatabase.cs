@@ -35,6 +35,12 @@ public class OdDbDatabase : OdRxObject {
     if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
+
+  public OdDbObjectId getModelSpaceId() {
+    OdDbObjectId ret = new OdDbObjectId(TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbDatabase_getModelSpaceId(swigCPtr), true);
+    if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
 }
 
 }

@@ -474,6 +474,18 @@ public class OdDbEntity : OdDbObject {
     return ret;
   }
 
+  public string linetype() {
+    string ret = TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbEntity_linetype(swigCPtr);
+    if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public OdDbObjectId linetypeId() {
+    OdDbObjectId ret = new OdDbObjectId(TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbEntity_linetypeId(swigCPtr), true);
+    if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
   public global::QUALENIX.Kernel.TD_RootIntegrated.LineWeight lineWeight() {
     global::QUALENIX.Kernel.TD_RootIntegrated.LineWeight ret = (global::QUALENIX.Kernel.TD_RootIntegrated.LineWeight)TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbEntity_lineWeight(swigCPtr);
     if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();

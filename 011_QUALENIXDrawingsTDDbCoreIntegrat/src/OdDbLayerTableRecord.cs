@@ -36,6 +36,12 @@ public class OdDbLayerTableRecord : OdDbSymbolTableRecord {
     return ret;
   }
 
+  public OdDbObjectId linetypeObjectId() {
+    OdDbObjectId ret = new OdDbObjectId(TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbLayerTableRecord_linetypeObjectId(swigCPtr), true);
+    if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
   public OdCmColor color() {
     OdCmColor ret = new OdCmColor(TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbLayerTableRecord_color(swigCPtr), true);
     if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();

@@ -3846,6 +3846,9 @@ class TD_DbCoreIntegrated_GlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("TD_DbCoreIntegrated", EntryPoint="OdDbDatabase_getLayerTableId")]
   public static extern global::System.IntPtr OdDbDatabase_getLayerTableId(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("TD_DbCoreIntegrated", EntryPoint="OdDbDatabase_getModelSpaceId")]
+  public static extern global::System.IntPtr OdDbDatabase_getModelSpaceId(global::System.Runtime.InteropServices.HandleRef jarg1);
+
   [global::System.Runtime.InteropServices.DllImport("TD_DbCoreIntegrated", EntryPoint="OdDbObjectContextAngDimPE_SWIGUpcast")]
   public static extern global::System.IntPtr OdDbObjectContextAngDimPE_SWIGUpcast(global::System.IntPtr jarg1);
 
@@ -4132,6 +4135,9 @@ class TD_DbCoreIntegrated_GlobalsPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("TD_DbCoreIntegrated", EntryPoint="OdDbLayerTableRecord_lineWeight")]
   public static extern int OdDbLayerTableRecord_lineWeight(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_DbCoreIntegrated", EntryPoint="OdDbLayerTableRecord_linetypeObjectId")]
+  public static extern global::System.IntPtr OdDbLayerTableRecord_linetypeObjectId(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("TD_DbCoreIntegrated", EntryPoint="OdDbLayerTableRecord_color")]
   public static extern global::System.IntPtr OdDbLayerTableRecord_color(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -6240,6 +6246,13 @@ class TD_DbCoreIntegrated_GlobalsPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("TD_DbCoreIntegrated", EntryPoint="OdDbEntity_layerId")]
   public static extern global::System.IntPtr OdDbEntity_layerId(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_DbCoreIntegrated", EntryPoint="OdDbEntity_linetype")]
+  [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]
+  public static extern string OdDbEntity_linetype(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("TD_DbCoreIntegrated", EntryPoint="OdDbEntity_linetypeId")]
+  public static extern global::System.IntPtr OdDbEntity_linetypeId(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("TD_DbCoreIntegrated", EntryPoint="OdDbEntity_lineWeight")]
   public static extern int OdDbEntity_lineWeight(global::System.Runtime.InteropServices.HandleRef jarg1);

@@ -61,6 +61,10 @@ public class OdGeScale3d : IDisposable {
       return ret;
     }
   }
+
+  public OdGeScale3d(double xFactor, double yFactor, double zFactor) : this(TD_RootIntegrated_GlobalsPINVOKE.new_OdGeScale3d__SWIG_2(xFactor, yFactor, zFactor), true) {
+    if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
 }
 
 }

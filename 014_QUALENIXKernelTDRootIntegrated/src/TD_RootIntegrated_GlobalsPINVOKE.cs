@@ -1247,6 +1247,9 @@ class TD_RootIntegrated_GlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="new_OdGePoint3d__SWIG_1")]
   public static extern global::System.IntPtr new_OdGePoint3d__SWIG_1(double jarg1, double jarg2, double jarg3);
 
+  [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="new_OdGeScale3d__SWIG_2")]
+  public static extern global::System.IntPtr new_OdGeScale3d__SWIG_2(double jarg1, double jarg2, double jarg3);
+
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated", EntryPoint="delete_OdGiConveyorContext_Internal")]
   public static extern void delete_OdGiConveyorContext_Internal(global::System.Runtime.InteropServices.HandleRef jarg1);
 
