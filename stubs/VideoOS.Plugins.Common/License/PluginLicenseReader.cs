@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using VideoOS.Plugins.Common.Permission;
 using VideoOS.Plugins.Common.Platform;
 
 namespace VideoOS.Plugins.Common.License

@@ -1,8 +1,8 @@
-// Stand-in for VideoOS.Plugins.Common.License's ILicensePermissionProvider: whether the plug-in's licence is
+// Stand-in for VideoOS.Plugins.Common.Permission's ILicensePermissionProvider: whether the plug-in's licence is
 // held, for the system and per device; useCache answers from the last read.
 using System;
 
-namespace VideoOS.Plugins.Common.License
+namespace VideoOS.Plugins.Common.Permission
 {
     public interface ILicensePermissionProvider
     {

@@ -1,0 +1,8 @@
+// Stand-in for WPF's System.Windows.FrameworkElement: the element type that classes under test hold in fields,
+// so that those classes load.
+namespace System.Windows
+{
+    public class FrameworkElement
+    {
+    }
+}
