@@ -9,7 +9,7 @@ using VideoOS.Plugins.MultiroomAudio.SC.Infrastructure.Interfaces;
 using VideoOS.Plugins.MultiroomAudio.SC.Presentation.ViewModels;
 using VideoOS.Plugins.MultiroomAudio.Common.Resources;
 using VideoOS.Plugins.Common.Permission;
-using VideoOS.UI.Common.WPF.Annotations;
+using VideoOS.RemoteClient.UI.Common.WPF.Properties.Annotations;
 using VideoOS.Plugins.Common.SC.Configuration;
 using VideoOS.Plugins.MultiroomAudio.SC.Infrastructure.Providers;
 using VideoOS.Plugins.Common.Platform;

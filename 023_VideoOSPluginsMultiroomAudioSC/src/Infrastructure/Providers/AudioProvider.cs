@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
-using VideoOS.UI.Common.WPF.Annotations;
+using System.Linq;
+using VideoOS.RemoteClient.UI.Common.WPF.Properties.Annotations;
 using VideoOS.Plugins.Common.Permission;
 using VideoOS.Plugins.Common.Platform;
 using VideoOS.Plugins.Common.SC.Configuration;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows;
-using VideoOS.UI.Common.WPF.Utils.MvvmHelpers;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
 using VideoOS.Plugins.MultiroomAudio.Common.Resources;
 using VideoOS.Plugins.MultiroomAudio.SC.Presentation.Views;
 using VideoOS.Platform.Client;
