@@ -11,7 +11,6 @@ using System.Windows.Media;
 using VideoOS.Diagnostics.Tool.UI;
 using VideoOS.Diagnostics.Tools.Core.Commandline;
 using VideoOS.Diagnostics.Tools.Core.Configuration;
-using VideoOS.Diagnostics.Tools.Core.GUI;
 using VideoOS.Diagnostics.Tools.Core.Logger;
 using VideoOS.Diagnostics.Tools.Core.MFASites;
 using VideoOS.Diagnostics.Tools.Core.OEM;
@@ -113,7 +112,7 @@ namespace VideoOS.Diagnostics.Tool
                         CommandLine.Instance.RunCollection(parameters);
                     }
                     else{
-                        Logger.LogToConsole(LogLevel.ERROR, "No arguments have been specified");
+                        Logger.LogToConsole(LogLevel.Error, "No arguments have been specified");
                     }
                 }
             }

@@ -4,6 +4,7 @@ using System.Net.NetworkInformation;
 using System.Windows;
 using System.Windows.Interop;
 using VideoOS.Diagnostics.Tool.MVVM;
+using VideoOS.Diagnostics.Tool.MVVM.ViewModels;
 using VideoOS.Diagnostics.Tool.UI;
 using VideoOS.Diagnostics.Tool.UI.Controls;
 using VideoOS.Diagnostics.Tools.Core.Logger;
@@ -47,7 +48,7 @@ namespace VideoOS.Diagnostics.Tool
         {
             Logger.CreateLog();
             //Get version of diagnostics tool
-            string fileVersion = FileVersionInfo.GetVersionInfo(System.Environment.ProcessPath).FileVersion;
+            string fileVersion = FileVersionInfo.GetVersionInfo(Process.GetCurrentProcess().MainModule.FileName).FileVersion;
             Logger.LogInfo("Diagnostics tool version {0} starting...", fileVersion);
         }
 

@@ -7,5 +7,9 @@ namespace System.Windows
     public class Application : DispatcherObject
     {
         public static Application Current { get; private set; }
+
+        protected virtual void OnStartup(StartupEventArgs e)
+        {
+        }
     }
 }

@@ -26,6 +26,10 @@ namespace VideoOS.Utilities.Database
                         return new RegistrySqlConnectionStorage("LogServer").RetrieveConnectionString();
                     case SqlConnectionServerType.BackupImportTool:
                         return new RegistrySqlConnectionStorage("BackupImportTool").RetrieveConnectionString();
+                    case SqlConnectionServerType.Master:
+                        // The master database of the management server's SQL Server.
+                        string connectionString = new RegistrySqlConnectionStorage().RetrieveConnectionString();
+                        return string.IsNullOrEmpty(connectionString) ? connectionString : new Microsoft.Data.SqlClient.SqlConnectionStringBuilder(connectionString) { InitialCatalog = "master" }.ConnectionString;
                     default:
                         return new RegistrySqlConnectionStorage().RetrieveConnectionString();
                 }

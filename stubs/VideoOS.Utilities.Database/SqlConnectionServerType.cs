@@ -12,6 +12,7 @@ namespace VideoOS.Utilities.Database
         LogServer,
         PrivateLogServer,
         Idp,
-        BackupImportTool
+        BackupImportTool,
+        Master
     }
 }

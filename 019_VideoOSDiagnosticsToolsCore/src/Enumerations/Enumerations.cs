@@ -24,6 +24,7 @@ namespace VideoOS.Diagnostics.Tools.Core.Enumerations
     {
         DiagnosticTest = 0,
         PrerequisiteTest = 1,
+        LicenseInformation = 2,
     }
 
     /// <summary>

@@ -1,5 +1,7 @@
 using Microsoft.Win32;
 using VideoOS.Diagnostics.Tools.Core.Collections;
+using VideoOS.Diagnostics.Tools.Core.Enumerations;
+using VideoOS.Diagnostics.Tools.Core.OEM;
 using VideoOS.Diagnostics.Tools.Core.Resources;
 using VideoOS.Diagnostics.Tools.Core.SystemData.Elements;
 
@@ -162,6 +164,54 @@ namespace VideoOS.Diagnostics.Tools.Core.Helpers
             }
 
             return patches;
+        }
+
+        /// <summary>
+        /// The configuration files of the installed clients: the client executables' .exe.config
+        /// files in the install folders that the maker's Uninstall entries name.
+        /// </summary>
+        public static List<ConfigFile> GetClientConfigurationFiles()
+        {
+            var files = new List<ConfigFile>();
+            using (RegistryKey uninstall = Registry.LocalMachine.OpenSubKey(UninstallKey))
+            {
+                foreach (string name in uninstall?.GetSubKeyNames() ?? new string[0])
+                {
+                    using (RegistryKey entry = uninstall.OpenSubKey(name))
+                    {
+                        if (entry?.GetValue("Publisher") as string == OemManager.Instance.CompanyName && entry.GetValue("InstallLocation") is string folder && Directory.Exists(folder))
+                        {
+                            files.AddRange(Directory.GetFiles(folder, "*.exe.config")
+                                .Where(file => file.EndsWith("Client.exe.config") || file.EndsWith("VideoOS.Administration.exe.config"))
+                                .Select(file => new ConfigFile(file, ConfigFileFormat.Xml)));
+                        }
+                    }
+                }
+            }
+
+            return files;
+        }
+
+        /// <summary>
+        /// The logging value under HKLM\key, as text; the value's default when it is not set.
+        /// </summary>
+        public static string GetLoggingRegistryKeyValue(string key, RegistryValue value)
+        {
+            using (RegistryKey registryKey = Registry.LocalMachine.OpenSubKey(key))
+            {
+                return registryKey?.GetValue(value.Name)?.ToString() ?? value.Value;
+            }
+        }
+
+        /// <summary>
+        /// Writes a logging switch under HKLM\key as a DWord: 1 on, 0 off.
+        /// </summary>
+        public static void SetLoggingRegistryKeyValue(string key, string name, bool enabled)
+        {
+            using (RegistryKey registryKey = Registry.LocalMachine.CreateSubKey(key))
+            {
+                registryKey.SetValue(name, enabled ? 1 : 0, RegistryValueKind.DWord);
+            }
         }
 
         private static string ReadLocalString(string keyPath, string valueName)

@@ -52,5 +52,19 @@ namespace VideoOS.Diagnostics.Tools.Core.Managers
 
             return XmlHelper.GetSlcFromLicenseFile(File.ReadAllText(LicenseFilePath));
         }
+
+        /// <summary>
+        /// One list entry per product, showing its name and version.
+        /// </summary>
+        public static List<System.Windows.Controls.ListBoxItem> CreateListBoxItemListFromProducts(IEnumerable<Product> products)
+        {
+            var items = new List<System.Windows.Controls.ListBoxItem>();
+            foreach (var product in products)
+            {
+                items.Add(new System.Windows.Controls.ListBoxItem { Content = string.Concat(product.Name, " ", product.Version) });
+            }
+
+            return items;
+        }
     }
 }

@@ -1,6 +1,7 @@
 using System.Collections.Concurrent;
 using System.Management;
 using System.ServiceProcess;
+using VideoOS.Diagnostics.Tools.Core.Enumerations;
 using VideoOS.Diagnostics.Tools.Core.Helpers;
 using VideoOS.Diagnostics.Tools.Core.Resources.WMIResources;
 using VideoOS.Diagnostics.Tools.Core.SystemData.Elements;
@@ -148,6 +149,80 @@ namespace VideoOS.Diagnostics.Tools.Core.Managers
             catch (Exception ex)
             {
                 Logger.Logger.LogError("Unable to stop service {0} on {1}: {2}", serviceName, machineName, ex);
+            }
+        }
+
+        /// <summary>
+        /// The installed service whose executable has the given file name, or null.
+        /// </summary>
+        public static ServiceController GetControllerByExe(string exeName)
+        {
+            var service = ProductDetails.InstalledServices.FirstOrDefault(s => string.Equals(Path.GetFileName(s.FullPath), exeName, StringComparison.OrdinalIgnoreCase));
+            return service == null ? null : new ServiceController(service.DisplayName);
+        }
+
+        /// <summary>
+        /// Each installed service with the configuration file beside its executable: the .exe.config
+        /// when there is one, otherwise appsettings.json.
+        /// </summary>
+        public static Dictionary<ServiceController, ConfigFile> GetVideoOSServiceAndConfigurationFile()
+        {
+            var services = new Dictionary<ServiceController, ConfigFile>();
+            foreach (var service in ProductDetails.InstalledServices)
+            {
+                var json = Path.Combine(Path.GetDirectoryName(service.FullPath) ?? string.Empty, "appsettings.json");
+                if (File.Exists(service.FullPath + ".config"))
+                    services.Add(new ServiceController(service.DisplayName), new ConfigFile(service.FullPath + ".config", ConfigFileFormat.Xml));
+                else if (File.Exists(json))
+                    services.Add(new ServiceController(service.DisplayName), new ConfigFile(json, ConfigFileFormat.Json));
+            }
+
+            return services;
+        }
+
+        /// <summary>
+        /// Stops the service and waits for it; false when it could not be stopped.
+        /// </summary>
+        public static bool StopService(ServiceController controller)
+        {
+            try
+            {
+                controller.Refresh();
+                if (controller.Status != ServiceControllerStatus.Stopped)
+                {
+                    controller.Stop();
+                    controller.WaitForStatus(ServiceControllerStatus.Stopped, Timeout);
+                }
+
+                return true;
+            }
+            catch (Exception ex)
+            {
+                Logger.Logger.LogError("Unable to stop service {0}: {1}", controller.DisplayName, ex);
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Starts the service and waits for it; false when it could not be started.
+        /// </summary>
+        public static bool StartService(ServiceController controller)
+        {
+            try
+            {
+                controller.Refresh();
+                if (controller.Status != ServiceControllerStatus.Running)
+                {
+                    controller.Start();
+                    controller.WaitForStatus(ServiceControllerStatus.Running, Timeout);
+                }
+
+                return true;
+            }
+            catch (Exception ex)
+            {
+                Logger.Logger.LogError("Unable to start service {0}: {1}", controller.DisplayName, ex);
+                return false;
             }
         }
 

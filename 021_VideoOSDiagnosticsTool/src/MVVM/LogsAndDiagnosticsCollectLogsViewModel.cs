@@ -13,11 +13,9 @@ using System.Windows.Forms;
 using System.Windows.Threading;
 using System.Xml;
 using VideoOS.Diagnostics.Tool.UI.Controls;
-using VideoOS.Diagnostics.Tool.UI.Pages;
 using VideoOS.Diagnostics.Tools.Core;
 using VideoOS.Diagnostics.Tools.Core.Collections;
 using VideoOS.Diagnostics.Tools.Core.Creators;
-using VideoOS.Diagnostics.Tools.Core.Database.MethodResult;
 using VideoOS.Diagnostics.Tools.Core.Enumerations;
 using VideoOS.Diagnostics.Tools.Core.Helpers;
 using VideoOS.Diagnostics.Tools.Core.Logger;
@@ -30,12 +28,12 @@ using VideoOS.Diagnostics.Tools.Core.Services;
 using VideoOS.Diagnostics.Tools.Core.SystemData;
 using VideoOS.Diagnostics.Tools.Core.SystemData.Elements;
 using VideoOS.Diagnostics.Tools.Core.Threading;
-using VideoOS.Platform.SDK.Background;
 using VideoOS.Platform;
 using VideoOS.Platform.UI.Controls;
 using VideoOS.Utilities.Database;
 using VideoOS.Diagnostics.Tools.Core.Resources;
 using VideoOS.Diagnostics.Tool.MVVM;
+using VideoOS.Diagnostics.Tool.MVVM.ViewModels;
 using VideoOS.Diagnostics.Tool;
 
 namespace VideoOS.Diagnostics.Tool.MVVM
@@ -272,7 +270,7 @@ namespace VideoOS.Diagnostics.Tool.MVVM
                                 IncludeLogServerIsEnabled = true;
                             }
 
-                            SqlTestConnection(false, false, SqlConnectionServerType.SqlServer);
+                            SqlTestConnection(false, false, SqlConnectionServerType.Surveillance);
                         }
                         else if (ProductDetails.IsLogServerInstalled)
                         {
@@ -290,7 +288,7 @@ namespace VideoOS.Diagnostics.Tool.MVVM
                         // Table export tests one server: management first, then event server, then
                         // log server, and it loads tables once connected.
                         if (ProductDetails.IsManagementServerInstalled)
-                            SqlTestConnection(false, true, SqlConnectionServerType.SqlServer);
+                            SqlTestConnection(false, true, SqlConnectionServerType.Surveillance);
                         else if (ProductDetails.IsEventServerInstalled)
                             SqlTestConnection(false, true, SqlConnectionServerType.EventServer);
                         else
@@ -831,7 +829,7 @@ namespace VideoOS.Diagnostics.Tool.MVVM
                 // main database together with Master.
                 if (ProductDetails.IsManagementServerInstalled || ProductDetails.IsEventServerInstalled)
                 {
-                    databases.Add(new DatabaseItem { SqlManager = new SqlManager(SqlConnectionServerType.SqlServer) });
+                    databases.Add(new DatabaseItem { SqlManager = new SqlManager(SqlConnectionServerType.Surveillance) });
                     databases.Add(new DatabaseItem { SqlManager = new SqlManager(SqlConnectionServerType.Master) });
                 }
                 else if (ProductDetails.IsEventServerInstalled)
@@ -1065,7 +1063,7 @@ namespace VideoOS.Diagnostics.Tool.MVVM
                    hasLogServerBeenVerified = false;
                    if (ProductDetails.IsManagementServerInstalled)
                    {
-                       isDatabaseAvailable = CheckSqlConnectionBeforeCollectLogs(SqlConnectionServerType.SqlServer);
+                       isDatabaseAvailable = CheckSqlConnectionBeforeCollectLogs(SqlConnectionServerType.Surveillance);
                    }
                    else if (ProductDetails.IsEventServerInstalled)
                    {
@@ -1156,7 +1154,7 @@ namespace VideoOS.Diagnostics.Tool.MVVM
                             description += "and ";
                         }
 
-                        if (sqlManagerType == SqlConnectionServerType.SqlServer || sqlManagerType == SqlConnectionServerType.EventServer)
+                        if (sqlManagerType == SqlConnectionServerType.Surveillance || sqlManagerType == SqlConnectionServerType.EventServer)
                         {
                             description += "SQL database information ";
                         }
@@ -1494,19 +1492,19 @@ namespace VideoOS.Diagnostics.Tool.MVVM
         {
             if ((EventViewerAllFiles || EventViewerApplication) || collectDefault)
             {
-                EventViewerExporter.Instance.LogsToExport.Add(EventViewerLog.APPLICATION);
+                EventViewerExporter.Instance.LogsToExport.Add(EventViewerLog.Application);
             }
             if ((EventViewerAllFiles || EventViewerSecurity) || collectDefault)
             {
-                EventViewerExporter.Instance.LogsToExport.Add(EventViewerLog.SECURITY);
+                EventViewerExporter.Instance.LogsToExport.Add(EventViewerLog.Security);
             }
             if ((EventViewerAllFiles || EventViewerSetup) || collectDefault)
             {
-                EventViewerExporter.Instance.LogsToExport.Add(EventViewerLog.SETUP);
+                EventViewerExporter.Instance.LogsToExport.Add(EventViewerLog.Setup);
             }
             if ((EventViewerAllFiles || EventViewerSystem) || collectDefault)
             {
-                EventViewerExporter.Instance.LogsToExport.Add(EventViewerLog.SYSTEM);
+                EventViewerExporter.Instance.LogsToExport.Add(EventViewerLog.System);
             }
 
             EventViewerExporter.Instance.IncludeEventViewer = EventViewerAllFiles || EventViewerApplication || EventViewerSecurity || EventViewerSetup || EventViewerSystem || collectDefault;
@@ -1590,7 +1588,7 @@ namespace VideoOS.Diagnostics.Tool.MVVM
         private void SqlTestConnection(bool isReconnect, bool loadTables, SqlConnectionServerType sqlManagerType)
         {
             _lastSqltestConnectionManagerType = sqlManagerType;
-            if (sqlManagerType == SqlConnectionServerType.SqlServer || sqlManagerType == SqlConnectionServerType.EventServer)
+            if (sqlManagerType == SqlConnectionServerType.Surveillance || sqlManagerType == SqlConnectionServerType.EventServer)
             {
                 SqlTestConnectionIsVisible = true;
                 SqlConnectingStatusIsVisible = true;
@@ -1631,7 +1629,7 @@ namespace VideoOS.Diagnostics.Tool.MVVM
             SqlTestConnectionArguments result = e.Result as SqlTestConnectionArguments;
             if (result.IsSuccessful)
             {
-                if (result.SqlManagerType == SqlConnectionServerType.SqlServer || result.SqlManagerType == SqlConnectionServerType.EventServer)
+                if (result.SqlManagerType == SqlConnectionServerType.Surveillance || result.SqlManagerType == SqlConnectionServerType.EventServer)
                 {
                     SqlTestConnectionIsVisible = false;
                 }
@@ -1666,7 +1664,7 @@ namespace VideoOS.Diagnostics.Tool.MVVM
             }
             else
             {
-                if (result.SqlManagerType == SqlConnectionServerType.SqlServer || result.SqlManagerType == SqlConnectionServerType.EventServer)
+                if (result.SqlManagerType == SqlConnectionServerType.Surveillance || result.SqlManagerType == SqlConnectionServerType.EventServer)
                 {
                     SqlTestConnectionIsVisible = true;
                     SqlConnectingStatusIsVisible = false;

@@ -1,4 +1,3 @@
-using VideoOS.Diagnostics.Tools.Core.Actions.Services;
 
 namespace VideoOS.Diagnostics.Tool.MVVM.Common
 {

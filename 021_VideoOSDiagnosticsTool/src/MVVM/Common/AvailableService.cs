@@ -1,6 +1,5 @@
 using System.Management;
 using System.ServiceProcess;
-using VideoOS.Diagnostics.Tools.Core.Actions.Services;
 
 namespace VideoOS.Diagnostics.Tool.MVVM.Common
 {

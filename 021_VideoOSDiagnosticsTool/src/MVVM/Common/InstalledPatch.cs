@@ -1,6 +1,5 @@
 using Microsoft.Win32;
 using System;
-using VideoOS.Diagnostics.Tools.Core.Actions.SoftwareAndPatches;
 
 namespace VideoOS.Diagnostics.Tool.MVVM.Common
 {

@@ -1,4 +1,3 @@
-using VideoOS.Diagnostics.Tools.Core.Actions.SoftwareAndPatches;
 
 namespace VideoOS.Diagnostics.Tool.MVVM.Common
 {

@@ -1,4 +1,3 @@
-using VideoOS.Diagnostics.Tools.Core.Actions.Ports;
 
 namespace VideoOS.Diagnostics.Tool.MVVM.Common
 {

@@ -1,7 +1,5 @@
 using System;
 using Microsoft.Win32;
-using VideoOS.Diagnostics.Tools.Core.Actions.SoftwareAndPatches;
-using VideoOS.Diagnostics.Tools.Core.Models;
 
 namespace VideoOS.Diagnostics.Tool.MVVM.Common
 {

@@ -1,6 +1,4 @@
-using VideoOS.Diagnostics.Tools.Core.Actions;
 using VideoOS.Diagnostics.Tools.Core.Enumerations;
-using VideoOS.Diagnostics.Tools.Core.Models;
 
 namespace VideoOS.Diagnostics.Tool.MVVM.Common
 {

@@ -11,7 +11,7 @@ namespace VideoOS.Diagnostics.Tool.MVVM.Common
     /// methods that allow you to find a specific child
     /// in the container, or perform an action on all children.
     /// </summary>
-    internal class VisualHelper
+    internal static class VisualHelper
     {
         /// <summary>
         /// Finds the child.
@@ -19,7 +19,7 @@ namespace VideoOS.Diagnostics.Tool.MVVM.Common
         /// <typeparam name="T">Type that will be used to cast - will return null if object can not be cast to the specified type</typeparam>
         /// <param name="parent">Parent object to look through children</param>
         /// <returns>Reference to object, null if not found</returns>
-        public static T FindChild<T>(DependencyObject parent) where T : DependencyObject
+        public static T FindChild<T>(this DependencyObject parent) where T : DependencyObject
         {
             // A null parent returns null instead of throwing, unlike FindVisualChildren.
             if (parent == null) return null;
@@ -158,7 +158,7 @@ namespace VideoOS.Diagnostics.Tool.MVVM.Common
         /// Looks at direct children only and never goes deeper; a null parent throws on first
         /// enumeration.
         /// </summary>
-        public static IEnumerable<T> FindVisualChildrenFirstLevel<T>(DependencyObject parent) where T : DependencyObject
+        public static IEnumerable<T> FindVisualChildrenFirstLevel<T>(this DependencyObject parent) where T : DependencyObject
         {
             if (parent != null)
             {
@@ -179,7 +179,7 @@ namespace VideoOS.Diagnostics.Tool.MVVM.Common
         /// Begins with the parent, so the object passed in is never returned itself, and null is
         /// returned once the root is reached.
         /// </summary>
-        public static T FindAncestor<T>(DependencyObject dependencyObject) where T : DependencyObject
+        public static T FindAncestor<T>(this DependencyObject dependencyObject) where T : DependencyObject
         {
             var parent = VisualTreeHelper.GetParent(dependencyObject);
 

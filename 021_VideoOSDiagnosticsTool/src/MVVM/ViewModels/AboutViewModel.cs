@@ -160,7 +160,7 @@ namespace VideoOS.Diagnostics.Tool.MVVM.ViewModels
         /// </summary>
         private string GetVersionText()
         {
-            FileVersionInfo fileVersionInfo = FileVersionInfo.GetVersionInfo(Environment.ProcessPath);
+            FileVersionInfo fileVersionInfo = FileVersionInfo.GetVersionInfo(Process.GetCurrentProcess().MainModule.FileName);
             return "Product version: " + fileVersionInfo.FileVersion;
         }
 

@@ -13,18 +13,13 @@ using System.Windows.Data;
 using System.Windows.Media.Animation;
 using VideoOS.Diagnostics.Tools.Core.Assembly;
 using VideoOS.Platform.Util;
-using VideoOS.Diagnostics.Tools.Core.Constants;
-using VideoOS.Diagnostics.Tools.Core.EMT;
-using VideoOS.Diagnostics.Tools.Core.EMT.Enums;
 using VideoOS.Diagnostics.Tools.Core.Helpers;
 using VideoOS.Diagnostics.Tools.Core.Logger;
 using VideoOS.Diagnostics.Tools.Core.Managers;
-using VideoOS.Diagnostics.Tools.Core.Managers.Version;
 using VideoOS.Diagnostics.Tools.Core.MVVM.Common;
 using VideoOS.Diagnostics.Tools.Core.Resources;
 using VideoOS.Diagnostics.Tools.Core.Services;
 using VideoOS.Diagnostics.Tool.UI.Controls;
-using VideoOS.Diagnostics.Tool.UI.EMT;
 using VideoOS.Diagnostics.Tool.MVVM.Common;
 using VideoOS.Platform.UI.Controls;
 using MessageBox = System.Windows.MessageBox;
@@ -1056,7 +1051,7 @@ namespace VideoOS.Diagnostics.Tool.MVVM.ViewModels
             {
                 // The WMI query runs once for each matching process. Process IDs are compared as
                 // strings.
-                List<ManagementBaseObject> objs = WMIHelper.GetManagementObjectsWMI("Name", "root\\CIMV2", "Win32_Process", "ProxySrv");
+                ManagementBaseObject[] objs = WMIHelper.GetManagementObjectsWMI("Name", "root\\CIMV2", "Win32_Process", "ProxySrv");
 
                 foreach (ManagementBaseObject obj in objs)
                 {

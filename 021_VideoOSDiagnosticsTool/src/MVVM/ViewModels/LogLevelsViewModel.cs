@@ -394,14 +394,14 @@ namespace VideoOS.Diagnostics.Tool.MVVM.ViewModels
         private void GetVMSLogLevels()
         {
             VMSLogLevelsCollection = new ObservableCollection<TableCheckBoxItem>();
-            // serviceLogLevels is reused across services through ref; its contents are only read
+            // serviceLogLevels is reused across services through out; its contents are only read
             // when GetLogLevels returns true.
             List<LogLevelItem> serviceLogLevels = default;
             foreach (var serviceController in ServiceManager.GetVideoOSServiceAndConfigurationFile())
             {
                 var viewModelService = new TableCheckBoxItem() { Text = serviceController.Key.DisplayName, CheckBoxText = "All", IsExpanded = true };
 
-                if (serviceController.Value.GetLogLevels(ref serviceLogLevels))
+                if (serviceController.Value.GetLogLevels(out serviceLogLevels))
                 {
                     foreach (var logLevel in serviceLogLevels)
                     {
@@ -425,7 +425,7 @@ namespace VideoOS.Diagnostics.Tool.MVVM.ViewModels
             {
                 var tableCheckBoxItem = new TableCheckBoxItem { Text = GetHeaderFromPath(configurationFile.FileName), CheckBoxText = "All", IsExpanded = true };
 
-                if (configurationFile.GetLogLevels(ref clientLogLevels))
+                if (configurationFile.GetLogLevels(out clientLogLevels))
                 {
                     foreach (var logLevel in clientLogLevels)
                     {
@@ -695,14 +695,14 @@ namespace VideoOS.Diagnostics.Tool.MVVM.ViewModels
 
                             var logItemMetadata = new LogLevelItemMetadata()
                             {
-                                IniType = filePath.Contains(ResourceList.DevicesIniFileName) ? IniFileType.Devices : IniFileType.Proxies,
+                                IniType = filePath.Contains(ResourceList.DevicesIniFileName) ? IniFileType.DeviceIni : IniFileType.ProxyIni,
                                 IniFileLines = fileLines,
                                 FullFileName = filePath,
                                 IsIniFile = true,
                             };
                             logItemMetadata.Files.Add(new FileInfo(filePath));
                             var viewModel = new TableCheckBoxItem() { Text = Path.GetFileName(logItemMetadata.FullFileName), Metadata = logItemMetadata };
-                            if (logItemMetadata.IniType == IniFileType.Devices)
+                            if (logItemMetadata.IniType == IniFileType.DeviceIni)
                             {
                                 FillDeviceIniViewModel(viewModel);
                             }
@@ -882,7 +882,7 @@ namespace VideoOS.Diagnostics.Tool.MVVM.ViewModels
                         if (logItem.IniFileLines == null)
                             logItem.IniFileLines = new List<string>();
 
-                        if (logItem.IniType == IniFileType.Devices)
+                        if (logItem.IniType == IniFileType.DeviceIni)
                         {
                             logItem.IniFileLines.Add(_devicesIniValue);
                         }
@@ -895,7 +895,7 @@ namespace VideoOS.Diagnostics.Tool.MVVM.ViewModels
                     {
                         if (!logItem.IsCheckedOriginalValue && logItem.IsCheckedValueForUpdate)
                         {
-                            if (logItem.IniType == IniFileType.Devices)
+                            if (logItem.IniType == IniFileType.DeviceIni)
                             {
                                 // Contains compares whole list entries, so the block inserted
                                 // earlier matches. Sections read line by line from disk do not,
@@ -911,7 +911,7 @@ namespace VideoOS.Diagnostics.Tool.MVVM.ViewModels
                         }
                         else if (logItem.IsCheckedOriginalValue && !logItem.IsCheckedValueForUpdate)
                         {
-                            if (logItem.IniType == IniFileType.Devices)
+                            if (logItem.IniType == IniFileType.DeviceIni)
                             {
                                 if (logItem.IniFileLines.Contains("[Logging]"))
                                     logItem.IniFileLines.RemoveRange(logItem.IndexOfLogging, 2);
@@ -965,7 +965,7 @@ namespace VideoOS.Diagnostics.Tool.MVVM.ViewModels
                     if (fileLines.Contains(devicesHeader) || fileLines.Contains(proxiesHeader))
                     {
                         var loggingLevelIndex = -1;
-                        if (logItem.IniType == IniFileType.Devices)
+                        if (logItem.IniType == IniFileType.DeviceIni)
                         {
                             loggingLevelIndex = fileLines.IndexOf(devicesHeader);
 

@@ -41,6 +41,7 @@ using static VideoOS.Diagnostics.Tool.UI.Controls.CustomMessageBox;
 using SecurityProduct = VideoOS.Diagnostics.Tool.MVVM.Common.SecurityProduct;
 using OperatingSystem = VideoOS.Diagnostics.Tools.Core.SystemData.ElementCollections.OperatingSystem;
 using MessageBoxButton = VideoOS.Diagnostics.Tool.UI.Controls.MessageBoxButton;
+using MessageBoxType = VideoOS.Diagnostics.Tool.UI.Controls.CustomMessageBox.MessageBoxType;
 using Size = System.Windows.Size;
 
 namespace VideoOS.Diagnostics.Tool.MVVM.ViewModels
@@ -460,7 +461,7 @@ namespace VideoOS.Diagnostics.Tool.MVVM.ViewModels
                         TestItems.Where(t => t.Result != TestStatus.Warning).ToList().All(t => TestItems.Remove(t));
                         break;
                     case "Failed to execute":
-                        TestItems.Where(t => t.Result != TestStatus.FailedToExecute).ToList().All(t => TestItems.Remove(t));
+                        TestItems.Where(t => t.Result != TestStatus.FailedToRun).ToList().All(t => TestItems.Remove(t));
                         break;
                 }
             }
@@ -1109,10 +1110,10 @@ namespace VideoOS.Diagnostics.Tool.MVVM.ViewModels
             var atLeastOneReportSaved = false;
             string filepath = default;
 
-            // filepath is passed by ref and is filled by the writer, so the success message shows
+            // filepath is passed as out and is filled by the writer, so the success message shows
             // the location chosen for that site.
             foreach (var configurationPair in GlobalSystemData.Instance)
-                if (ConfigurationWriter.SaveConfiguration(configurationPair.Value, configurationPair.Key, ref filepath))
+                if (ConfigurationWriter.SaveConfiguration(configurationPair.Value, configurationPair.Key, out filepath))
                 {
                     MainVM.ShowMessageBox(MessageBoxType.Information, "Collection completed",
                         string.Concat("The collected information can be found in: ", System.Environment.NewLine, filepath), "OK");
@@ -2213,8 +2214,8 @@ namespace VideoOS.Diagnostics.Tool.MVVM.ViewModels
                 // This Name is the literal "Failed to execute" rather than the enum name, so it
                 // matches the drop-down text used by OnChartSeriesClickSelectTests.
                 ChartResults.Add(new ChartResult { Name = "Failed to execute",
-                    ResultName = $"Failed to execute: {tests.Count(t => t.Result == TestStatus.FailedToExecute)}",
-                    Count = tests.Count(t => t.Result == TestStatus.FailedToExecute) });
+                    ResultName = $"Failed to execute: {tests.Count(t => t.Result == TestStatus.FailedToRun)}",
+                    Count = tests.Count(t => t.Result == TestStatus.FailedToRun) });
             }
             catch (Exception e)
             {

@@ -292,7 +292,7 @@ namespace VideoOS.Diagnostics.Tool.MVVM.ViewModels
                 // The identity database is reached through the management server install, so it is
                 // searched only here; on event-server-only installs its result fields keep their
                 // defaults.
-                ExecuteSqlSearch(SqlConnectionServerType.IDP, searchText, out result.DataIDP, out result.ResultTypeIDP, out result.ErrorMessageIDP);
+                ExecuteSqlSearch(SqlConnectionServerType.Idp, searchText, out result.DataIDP, out result.ResultTypeIDP, out result.ErrorMessageIDP);
             }
             else if (ProductDetails.IsEventServerInstalled)
             {
@@ -301,7 +301,7 @@ namespace VideoOS.Diagnostics.Tool.MVVM.ViewModels
             // The log database is searched on every install type; when no log server is installed
             // this records NotFound rather than an error, so the completion handler treats it as
             // neither offline nor failed.
-            ExecuteSqlSearch(SqlConnectionServerType.Log, searchText, out result.DataLS, out result.ResultTypeLS, out result.ErrorMessageLS);
+            ExecuteSqlSearch(SqlConnectionServerType.LogServer, searchText, out result.DataLS, out result.ResultTypeLS, out result.ErrorMessageLS);
 
             e.Result = result;
         }
@@ -318,13 +318,13 @@ namespace VideoOS.Diagnostics.Tool.MVVM.ViewModels
             switch (serverType)
             {
                 case SqlConnectionServerType.ManagementServer:
-                case SqlConnectionServerType.IDP:
+                case SqlConnectionServerType.Idp:
                     isInstalled = ProductDetails.IsManagementServerInstalled;
                     break;
                 case SqlConnectionServerType.EventServer:
                     isInstalled = ProductDetails.IsEventServerInstalled;
                     break;
-                case SqlConnectionServerType.Log:
+                case SqlConnectionServerType.LogServer:
                     isInstalled = ProductDetails.IsLogServerInstalled;
                     break;
             }

@@ -255,7 +255,7 @@ namespace VideoOS.Diagnostics.Tool.MVVM.ViewModels
                         PrerequisiteTestItems.ToList().Where(t => t.Result != TestStatus.Warning).ToList().All(t => PrerequisiteTestItems.Remove(t));
                         break;
                     case "Failed to execute":
-                        PrerequisiteTestItems.ToList().Where(t => t.Result != TestStatus.FailedToExecute).ToList().All(t => PrerequisiteTestItems.Remove(t));
+                        PrerequisiteTestItems.ToList().Where(t => t.Result != TestStatus.FailedToRun).ToList().All(t => PrerequisiteTestItems.Remove(t));
                         break;
                 }
             }
@@ -475,7 +475,7 @@ namespace VideoOS.Diagnostics.Tool.MVVM.ViewModels
                 // throws, and the error is only logged.
                 var siteNode = GlobalSystemData.Instance.FirstOrDefault();
 
-                var tests = siteNode.Value.TestCollection.Where(t => t.TestType == TestType.Prerequisite).ToList();
+                var tests = siteNode.Value.TestCollection.Where(t => t.TestType == TestType.PrerequisiteTest).ToList();
 
                 int testCount = tests.Count;
                 PrerequisiteTestsCountText = testCount.ToString();
@@ -518,8 +518,8 @@ namespace VideoOS.Diagnostics.Tool.MVVM.ViewModels
                 PrerequisiteChartResults.Add(new ChartResult
                 {
                     Name = "Failed to execute",
-                    ResultName = $"Failed to execute: {tests.Count(t => t.Result == TestStatus.FailedToExecute)}",
-                    Count = tests.Count(t => t.Result == TestStatus.FailedToExecute)
+                    ResultName = $"Failed to execute: {tests.Count(t => t.Result == TestStatus.FailedToRun)}",
+                    Count = tests.Count(t => t.Result == TestStatus.FailedToRun)
 
                 });
             }

@@ -23,7 +23,7 @@ namespace VideoOS.Diagnostics.Tool.MVVM.Views
         /// </summary>
         private void FrameworkElement_OnLoaded(object sender, RoutedEventArgs e)
         {
-            ControlManager.SetTableScrollUnit(sender as VideoOSTable);
+            ControlManager.SetTableScrollUnit(sender as VideoOSTable, ScrollUnit.Pixel);
             ControlManager.FixTableSortingCrash(sender as VideoOSTable);
         }
     }

@@ -91,7 +91,7 @@ namespace VideoOS.Diagnostics.Tool.MVVM.Views
 
         private void FrameworkElement_OnLoaded(object sender, RoutedEventArgs e)
         {
-            ControlManager.SetTableScrollUnit(sender as VideoOSTable);
+            ControlManager.SetTableScrollUnit(sender as VideoOSTable, ScrollUnit.Pixel);
             ControlManager.FixTableSortingCrash(sender as VideoOSTable);
         }
 

@@ -12,7 +12,7 @@ namespace VideoOS.Diagnostics.Tool.UI.Controls
         private ICommand _commandButtonAuxiliary;
         private ICommand _commandClose;
 
-        public MessageBoxType MessageType { get; set; }
+        public CustomMessageBox.MessageBoxType MessageType { get; set; }
         public string TitleText { get; set; }
         public string MessageText { get; set; }
         public string ButtonPrimaryText { get; set; }

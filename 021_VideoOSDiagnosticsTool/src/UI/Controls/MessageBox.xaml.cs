@@ -1,6 +1,5 @@
 using System.Windows;
 
-using VideoOS.Diagnostics.Tools.Core.Constants;
 
 namespace VideoOS.Diagnostics.Tool.UI.Controls
 {

@@ -21,7 +21,7 @@ namespace VideoOS.Diagnostics.Tool.UI.Converters
             {
                 switch (status)
                 {
-                    case TestStatus.Success:
+                    case TestStatus.Passed:
                         {
                             return new BrushConverter()
                                 .ConvertFrom("#22a604");
@@ -31,13 +31,13 @@ namespace VideoOS.Diagnostics.Tool.UI.Converters
                             return new BrushConverter()
                                 .ConvertFrom("#ff955c");
                         }
-                    // IncreaseSample uses the same red as a false result.
-                    case TestStatus.IncreaseSample:
+                    // Failed uses the same red as a false result.
+                    case TestStatus.Failed:
                         {
                             return new BrushConverter()
                                 .ConvertFrom("#c00707");
                         }
-                    case TestStatus.Processing:
+                    case TestStatus.Running:
                         {
                             return new BrushConverter()
                                 .ConvertFrom("#becacf");
