@@ -9,7 +9,7 @@ namespace VideoOS.AccessControl.ClientPlugin
     /// </summary>
     internal static class AccessControlApplicationConfiguration
     {
-        private static readonly ApplicationConfiguration.ApplicationConfiguration ApplicationConfiguration = new ApplicationConfiguration.ApplicationConfiguration(System.Configuration.ConfigurationManager.AppSettings);
+        private static readonly ApplicationConfiguration ApplicationConfiguration = new ApplicationConfiguration(System.Configuration.ConfigurationManager.AppSettings);
 
         /// <summary>
         /// Both switches default to true, so a missing key leaves access control and downtimes on.

@@ -42,7 +42,7 @@ namespace VideoOS.AccessControl.ClientPlugin
         /// <summary>
         /// Checks that 'System disabled' notification should be shown to user.
         /// </summary>
-        public bool HasToNotifyDisabledSystem(bool checkIfHasNotifiedAlready)
+        public bool HasToNotifyDisabledSystem(bool checkIfHasNotifiedAlready = false)
         {
             // A null payload always reports the system as disabled. When already-notified checking
             // is on, a change touching neither description nor properties also counts.

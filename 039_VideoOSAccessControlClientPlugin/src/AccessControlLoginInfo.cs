@@ -20,8 +20,8 @@ namespace VideoOS.AccessControl.ClientPlugin
             UserDefinedCategories = new List<AccessControlUserDefinedCategory>();
             PluginIconsDictionary = new Dictionary<Guid, List<AccessControlIcon>>();
             PluginCategoriesDictionary = new Dictionary<Guid, List<AccessControlPluginCategory>>();
-            ServerConfiguredAccessControlSystemsDictionary = new Dictionary<ServerId, List<AccessControlSystem>>();
-            SerializedAccessControlSystemConfigurationsDictionary = new Dictionary<AccessControlSystem, string>();
+            ServerConfiguredAccessControlSystemsDictionary = new Dictionary<ServerId, List<Platform.AccessControl.Internal.Data.AccessControlSystem>>();
+            SerializedAccessControlSystemConfigurationsDictionary = new Dictionary<Platform.AccessControl.Internal.Data.AccessControlSystem, string>();
             PersonalizedLoginUsernameDictionary = new Dictionary<Guid, string>();
         }
 
@@ -35,8 +35,8 @@ namespace VideoOS.AccessControl.ClientPlugin
         /// Settable, so callers may swap the whole map; the lookup below reads whichever instance
         /// is current and will throw if it is set to null.
         /// </summary>
-        public Dictionary<ServerId, List<AccessControlSystem>> ServerConfiguredAccessControlSystemsDictionary { get; set; }
-        public Dictionary<AccessControlSystem, string> SerializedAccessControlSystemConfigurationsDictionary { get; set; }
+        public Dictionary<ServerId, List<Platform.AccessControl.Internal.Data.AccessControlSystem>> ServerConfiguredAccessControlSystemsDictionary { get; set; }
+        public Dictionary<Platform.AccessControl.Internal.Data.AccessControlSystem, string> SerializedAccessControlSystemConfigurationsDictionary { get; set; }
 
         public Dictionary<Guid, string> PersonalizedLoginUsernameDictionary { get; set; }
 

@@ -6,35 +6,22 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using VideoOS.AccessControl.ClientPlugin.Configuration;
 using VideoOS.AccessControl.ClientPlugin.Exceptions;
-using VideoOS.AccessControl.ClientPlugin.Extensions;
-using VideoOS.AccessControl.ClientPlugin.Helpers;
 using VideoOS.AccessControl.ClientPlugin.DrarivelPlugins;
 using VideoOS.AccessControl.ClientPlugin.DrarivelPlugins.WorkSpace;
-using VideoOS.AccessControl.ClientPlugin.Presentation;
-using VideoOS.AccessControl.ClientPlugin.Presentation.MessageProcessors;
 using VideoOS.AccessControl.ClientPlugin.Resources;
 using VideoOS.AccessControl.ClientPlugin.Services.AccessControlGuidProviderServices;
 using VideoOS.AccessControl.ClientPlugin.SoundAlertManager;
-using VideoOS.AccessControl.ClientPlugin.Utilities;
-using VideoOS.AccessControl.ClientPlugin.Utilities.GuidProvider;
 using VideoOS.Platform;
 using VideoOS.Platform.AccessControl.Internal;
 using VideoOS.Platform.AccessControl.Internal.AccessControlElements;
 using VideoOS.Platform.AccessControl.Internal.AccessControlSystem;
-using VideoOS.Platform.AccessControl.Internal.AccessControlSystem.Json;
-using VideoOS.Platform.AccessControl.Internal.AccessControlSystem.RestSharp;
 using VideoOS.Platform.AccessControl.Internal.Data;
 using VideoOS.Platform.AccessControl.Internal.Providers.Strategies;
 using VideoOS.Platform.Admin;
 using VideoOS.Platform.Client;
 using VideoOS.EventServer.Communication.AccessControl.Client;
-using VideoOS.Platform.AccessControl.Internal.AccessControlSystem.EventServer.UdpProtocolHandlers;
-using VideoOS.Platform.AccessControl.Internal.AccessControlSystem.EventServer;
 using VideoOS.AccessControl.ClientPlugin.UI.Notification;
-using VideoOS.Platform.EventServer;
-using VideoOS.Platform.UI.Common.Properties;
 
 namespace VideoOS.AccessControl.ClientPlugin
 {

@@ -35,7 +35,7 @@ using VideoOS.Platform.AccessControl.Internal.Util;
 using VideoOS.Platform.AccessControl.Message;
 using VideoOS.Platform.Data;
 using VideoOS.Platform.Messaging;
-using VideoOS.UI.Common.WPF.Utils;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils;
 
 namespace VideoOS.AccessControl.ClientPlugin
 {
@@ -384,7 +384,7 @@ namespace VideoOS.AccessControl.ClientPlugin
         /// <summary>
         /// Without includeDisabled, only enabled systems are returned, outdated ones included.
         /// </summary>
-        public ReadOnlyCollection<AccessControlSystemManager> GetAccessControlSystemManagers(bool includeDisabled)
+        public ReadOnlyCollection<AccessControlSystemManager> GetAccessControlSystemManagers(bool includeDisabled = false)
         {
             List<AccessControlSystemManager> accessControlSystemManagers = new List<AccessControlSystemManager>();
             foreach (var accessControlSystem in GetAccessControlSystems())

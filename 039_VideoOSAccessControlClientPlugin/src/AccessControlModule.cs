@@ -8,7 +8,7 @@ using VideoOS.AccessControl.ClientPlugin.UI;
 using VideoOS.AccessControl.ClientPlugin.UI.Dialogs;
 using VideoOS.AccessControl.ClientPlugin.UI.Notification;
 using VideoOS.EventServer.Communication.AccessControl;
-using VideoOS.UI.Common.WPF.Utils.MvvmHelpers;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
 
 namespace VideoOS.AccessControl.ClientPlugin
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using VideoOS.Platform.AccessControl.Internal.Data.Search;
 
 namespace VideoOS.AccessControl.ClientPlugin
 {

@@ -10,5 +10,31 @@ namespace VideoOS.AccessControl.ClientPlugin
         /// </summary>
         [DllImport("gdi32.dll", SetLastError = true)]
         public static extern bool DeleteObject(IntPtr hObject);
+
+        [StructLayout(LayoutKind.Sequential)]
+        private struct FLASHWINFO
+        {
+            public uint cbSize;
+            public IntPtr hwnd;
+            public uint dwFlags;
+            public uint uCount;
+            public uint dwTimeout;
+        }
+
+        private const uint FLASHW_ALL = 3;
+        private const uint FLASHW_TIMERNOFG = 12;
+
+        [DllImport("user32.dll")]
+        private static extern bool FlashWindowEx(ref FLASHWINFO pwfi);
+
+        /// <summary>
+        /// Flashes caption and taskbar button until the window comes to the foreground.
+        /// </summary>
+        public static bool FlashWindow(IntPtr hwnd)
+        {
+            var info = new FLASHWINFO { hwnd = hwnd, dwFlags = FLASHW_ALL | FLASHW_TIMERNOFG, uCount = uint.MaxValue };
+            info.cbSize = (uint)Marshal.SizeOf(info);
+            return FlashWindowEx(ref info);
+        }
     }
 }

@@ -28,6 +28,9 @@ public class ClientControl
 
     public SmartClientProfileSetting GetSmartClientProfileSetting(string key) => SmartClientProfileSettings.TryGetValue(key, out var setting) ? setting : null;
 
+    /// <summary>Settings known by number are kept under the number as text.</summary>
+    public SmartClientProfileSetting GetSmartClientProfileSetting(int key) => GetSmartClientProfileSetting(key.ToString(System.Globalization.CultureInfo.InvariantCulture));
+
     public TelemetryClient TelemetryClient { get; } = new TelemetryClient();
 
     /// <summary>The workspaces of the client; the host (or a test) adds them.</summary>

@@ -15,6 +15,8 @@ using VideoOS.Platform.Util;
 
 namespace VideoOS.AccessControl.ClientPlugin.DrarivelPlugins
 {
+    using AccessControlSystem = VideoOS.Platform.AccessControl.Internal.Data.AccessControlSystem;
+
     /// <summary>
     /// Login step that gathers access control configuration from the event servers and, once the
     /// operator completes the access control login, initializes the access control manager with it.

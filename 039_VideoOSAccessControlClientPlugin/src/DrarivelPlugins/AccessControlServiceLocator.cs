@@ -1,7 +1,7 @@
 using System;
 using System.Globalization;
 using Autofac;
-using VideoOS.UI.Common.WPF.Utils.MvvmHelpers;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
 
 namespace VideoOS.AccessControl.ClientPlugin.DrarivelPlugins
 {

@@ -1,6 +1,6 @@
 using System.Windows;
 using Microsoft.Xaml.Behaviors;
-using VideoOS.UI.Common.WPF.MultipleSelectComboBoxControl;
+using VideoOS.AccessControl.ClientPlugin.CommonDependencies.MultipleSelectComboBoxControl;
 
 namespace VideoOS.AccessControl.ClientPlugin.UI
 {

@@ -3,7 +3,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using Microsoft.Xaml.Behaviors;
-using VideoOS.UI.Common.WPF.Utils.ExtensionMethods;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.ExtensionMethods;
 
 namespace VideoOS.AccessControl.ClientPlugin.UI
 {

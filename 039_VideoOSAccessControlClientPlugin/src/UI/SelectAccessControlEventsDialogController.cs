@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows;
 using VideoOS.AccessControl.ClientPlugin.UI.Dialogs;
 using VideoOS.Platform.AccessControl.Internal.AccessControlElements;
-using VideoOS.UI.Common.WPF.MultipleSelectComboBoxControl;
+using VideoOS.AccessControl.ClientPlugin.CommonDependencies.MultipleSelectComboBoxControl;
 
 namespace VideoOS.AccessControl.ClientPlugin.UI
 {

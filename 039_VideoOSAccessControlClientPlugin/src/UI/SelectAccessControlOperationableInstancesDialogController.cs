@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using VideoOS.AccessControl.ClientPlugin.UI.Dialogs;
 using VideoOS.Platform.AccessControl.Internal.AccessControlElements;
-using VideoOS.UI.Common.WPF;
+using MultipleSelectComboBoxControl = VideoOS.AccessControl.ClientPlugin.CommonDependencies.MultipleSelectComboBoxControl;
 
 namespace VideoOS.AccessControl.ClientPlugin.UI
 {

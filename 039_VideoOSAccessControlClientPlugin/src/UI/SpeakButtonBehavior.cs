@@ -6,7 +6,7 @@ using System.Windows.Data;
 using Microsoft.Xaml.Behaviors;
 using VideoOS.Platform;
 using VideoOS.Platform.Data;
-using VideoOS.UI.Common.WPF.Utils.Threading;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.Threading;
 
 namespace VideoOS.AccessControl.ClientPlugin.UI
 {

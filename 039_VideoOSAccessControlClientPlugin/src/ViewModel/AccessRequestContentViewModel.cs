@@ -7,17 +7,9 @@ using VideoOS.Platform.AccessControl.Internal.AccessControlElements;
 using VideoOS.Platform.AccessControl.Internal.Data;
 using VideoOS.Platform.Data;
 using VideoOS.Platform.Messaging;
-using VideoOS.UI.Common.WPF.Utils.MvvmHelpers;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
 using VideoOS.AccessControl.ClientPlugin.UI.Notification;
 
-using VideoOS.AccessControl.ClientPlugin.DrarivelPlugins.AlarmManagerPanelPlugin;
-using VideoOS.AccessControl.ClientPlugin.DrarivelPlugins.AlarmsOverlayPlugin;
-using VideoOS.AccessControl.ClientPlugin.DrarivelPlugins.EventControl;
-using VideoOS.AccessControl.ClientPlugin.DrarivelPlugins.EventsOverlayPlugin;
-using VideoOS.AccessControl.ClientPlugin.DrarivelPlugins.MonitorPanelPlugIn;
-using VideoOS.AccessControl.ClientPlugin.DrarivelPlugins.OverlayItemPlugin.SmallPlugin;
-using VideoOS.AccessControl.ClientPlugin.DrarivelPlugins.EventPlugin.Search;
-using VideoOS.AccessControl.ClientPlugin.DrarivelPlugins.EventPlugin;
 
 
 

@@ -5,14 +5,6 @@ using System.Linq;
 using System.Windows.Input;
 
 using VideoOS.AccessControl.ClientPlugin.DrarivelPlugins;
-using VideoOS.AccessControl.ClientPlugin.DrarivelPlugins.AlarmManagerPanelPlugin;
-using VideoOS.AccessControl.ClientPlugin.DrarivelPlugins.AlarmsOverlayPlugin;
-using VideoOS.AccessControl.ClientPlugin.DrarivelPlugins.EventControl;
-using VideoOS.AccessControl.ClientPlugin.DrarivelPlugins.EventPlugin;
-using VideoOS.AccessControl.ClientPlugin.DrarivelPlugins.EventPlugin.Search;
-using VideoOS.AccessControl.ClientPlugin.DrarivelPlugins.EventsOverlayPlugin;
-using VideoOS.AccessControl.ClientPlugin.DrarivelPlugins.MonitorPanelPlugIn;
-using VideoOS.AccessControl.ClientPlugin.DrarivelPlugins.OverlayItemPlugin.SmallPlugin;
 using VideoOS.AccessControl.ClientPlugin.DrarivelPlugins.SettingsPanel;
 using VideoOS.AccessControl.ClientPlugin.SoundAlertManager;
 using VideoOS.Platform;
@@ -22,7 +14,7 @@ using VideoOS.Platform.AccessControl.Internal.Data.Rule;
 using VideoOS.Platform.AccessControl.Internal.Util;
 using VideoOS.Platform.Data;
 using VideoOS.Platform.Messaging;
-using VideoOS.UI.Common.WPF.Utils.MvvmHelpers;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
 
 using VideoOS.AccessControl.ClientPlugin.UI.Notification;
 

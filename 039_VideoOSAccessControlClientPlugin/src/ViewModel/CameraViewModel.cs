@@ -4,7 +4,7 @@ using System.Linq;
 
 using VideoOS.Platform;
 using VideoOS.Platform.AccessControl.Internal.Data.Rule;
-using VideoOS.UI.Common.WPF.Utils.MvvmHelpers;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
 
 namespace VideoOS.AccessControl.ClientPlugin.ViewModel
 {

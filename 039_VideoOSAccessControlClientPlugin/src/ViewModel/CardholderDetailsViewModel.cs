@@ -5,13 +5,13 @@ using VideoOS.Platform.AccessControl.Internal.AccessControlSystem;
 using VideoOS.Platform.AccessControl.Internal.Data;
 using VideoOS.Platform.Client;
 using VideoOS.Platform.Messaging;
-using VideoOS.UI.Common.WPF.Utils.Converters;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.Converters;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Input;
 using System.Windows.Media;
-using VideoOS.UI.Common.WPF.Utils.MvvmHelpers;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
 
 namespace VideoOS.AccessControl.ClientPlugin.ViewModel
 {
@@ -102,7 +102,7 @@ namespace VideoOS.AccessControl.ClientPlugin.ViewModel
             {
                 // A new command is built on each get; it captures the id and the name as they are
                 // when it executes.
-                return new UI.Common.WPF.Utils.MvvmHelpers.DelegateCommand(
+                return new RemoteClient.UI.Common.WPF.Utils.MvvmHelpers.DelegateCommand(
                     _ =>
                     {
                         // The name is passed with the id; before the details load it is still the

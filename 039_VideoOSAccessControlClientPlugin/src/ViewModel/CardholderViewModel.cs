@@ -1,5 +1,5 @@
 using VideoOS.Platform.AccessControl.Internal;
-using VideoOS.UI.Common.WPF.Utils.MvvmHelpers;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
 using System;
 
 namespace VideoOS.AccessControl.ClientPlugin.ViewModel

@@ -3,7 +3,7 @@ using VideoOS.Platform.AccessControl.Internal.AccessControlSystem;
 using VideoOS.Platform.AccessControl.Internal.Data;
 using VideoOS.Platform.Client;
 using VideoOS.Platform.Messaging;
-using VideoOS.UI.Common.WPF.Utils.MvvmHelpers;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -88,8 +88,8 @@ namespace VideoOS.AccessControl.ClientPlugin.ViewModel
             SearchResult = new ObservableCollection<CardholderViewModel>();
             AccessControlSystemsItems = new List<AccessControlSystemManager>();
 
-            RefreshCommand = new UI.Common.WPF.Utils.MvvmHelpers.DelegateCommand(async _ => await GuardedDoSearchAsync());
-            ShowMoreResultsCommand = new UI.Common.WPF.Utils.MvvmHelpers.DelegateCommand(async _ => await ShowMoreResultsAsync());
+            RefreshCommand = new RemoteClient.UI.Common.WPF.Utils.MvvmHelpers.DelegateCommand(async _ => await GuardedDoSearchAsync());
+            ShowMoreResultsCommand = new RemoteClient.UI.Common.WPF.Utils.MvvmHelpers.DelegateCommand(async _ => await ShowMoreResultsAsync());
 
             Init();
         }

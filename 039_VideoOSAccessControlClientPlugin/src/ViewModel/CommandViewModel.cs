@@ -1,6 +1,6 @@
 using VideoOS.Platform.AccessControl.Internal.AccessControlElements;
 using VideoOS.Platform.AccessControl.Internal.Data;
-using VideoOS.UI.Common.WPF.Utils.MvvmHelpers;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
 using System;
 using System.Globalization;
 using System.Windows.Input;
@@ -10,7 +10,7 @@ namespace VideoOS.AccessControl.ClientPlugin.ViewModel
     /// <summary>
     /// This is the ViewModel for the command.
     /// </summary>
-    public class CommandViewModel : UI.Common.WPF.Utils.MvvmHelpers.ViewModelBase, ILabeledCommand, ICommand, IEquatable<ILabeledCommand>
+    public class CommandViewModel : ViewModelBase, ILabeledCommand, ICommand, IEquatable<ILabeledCommand>
     {
         /// <summary>
         /// Initializes a new instance of the class.

@@ -6,7 +6,7 @@ using System.Windows.Input;
 using VideoOS.EventServer.Communication.AccessControl.Client;
 using VideoOS.Platform.AccessControl.Internal.AccessControlSystem;
 using VideoOS.Platform.Data;
-using VideoOS.UI.Common.WPF.Utils.MvvmHelpers;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
 
 namespace VideoOS.AccessControl.ClientPlugin.ViewModel
 {

@@ -14,7 +14,7 @@ using VideoOS.AccessControl.ClientPlugin.DrarivelPlugins;
 using VideoOS.AccessControl.ClientPlugin.DrarivelPlugins.WorkSpace;
 using VideoOS.AccessControl.ClientPlugin.Report;
 using VideoOS.AccessControl.ClientPlugin.Resources;
-using VideoOS.Common.Definition;
+using VideoOS.AccessControl.Common.Definition;
 using VideoOS.EventServer.Communication.AccessControl.Client;
 using VideoOS.Platform;
 using VideoOS.Platform.AccessControl.Internal;
@@ -23,11 +23,11 @@ using VideoOS.Platform.AccessControl.Internal.AccessControlSystem;
 using VideoOS.Platform.AccessControl.Internal.Util;
 using VideoOS.Platform.Client;
 using VideoOS.Platform.Data;
-using VideoOS.UI.Common.WPF.FilterTree;
-using VideoOS.UI.Common.WPF.MultipleSelectComboBoxControl;
-using VideoOS.UI.Common.WPF.Utils.MvvmHelpers;
-using VideoOS.UI.Common.WPF.Utils.MessageBox;
-using VideoOS.UI.Common.WPF.Utils.Threading;
+using VideoOS.RemoteClient.UI.Common.WPF.FilterTree;
+using VideoOS.AccessControl.ClientPlugin.CommonDependencies.MultipleSelectComboBoxControl;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.MessageBox;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.Threading;
 using ListSortDirection = System.ComponentModel.ListSortDirection;
 
 namespace VideoOS.AccessControl.ClientPlugin.ViewModel
@@ -403,7 +403,7 @@ namespace VideoOS.AccessControl.ClientPlugin.ViewModel
                 // reachable page index is 99, covering up to 10,000 events.
                 if (Page >= PageLimit - 1)
                 {
-                    WpfMessageBox.Show(null, Strings.EVENT_LIST_PAGING_LIMIT_REACHED_MESSAGE, Strings.EVENT_LIST_PAGING_LIMIT_REACHED_CAPTION, WpfMessageBoxButton.OK, WpfMessageBoxImage.Information);
+                    WpfMessageBox.Show(null, Strings.EVENT_LIST_PAGING_LIMIT_REACHED_MESSAGE, Strings.EVENT_LIST_PAGING_LIMIT_REACHED_CAPTION, WpfMessageBoxButton.Ok, WpfMessageBoxImage.Information);
                     return;
                 }
 

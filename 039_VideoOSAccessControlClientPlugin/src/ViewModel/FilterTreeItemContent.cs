@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using VideoOS.Platform.AccessControl.Internal.AccessControlElements;
-using VideoOS.UI.Common.WPF.FilterTree;
+using VideoOS.RemoteClient.UI.Common.WPF.FilterTree;
 
 namespace VideoOS.AccessControl.ClientPlugin.ViewModel
 {

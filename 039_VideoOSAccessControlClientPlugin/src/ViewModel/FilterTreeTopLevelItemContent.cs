@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using VideoOS.Platform.AccessControl.Internal.AccessControlSystem;
-using VideoOS.UI.Common.WPF.FilterTree;
+using VideoOS.RemoteClient.UI.Common.WPF.FilterTree;
 
 namespace VideoOS.AccessControl.ClientPlugin.ViewModel
 {

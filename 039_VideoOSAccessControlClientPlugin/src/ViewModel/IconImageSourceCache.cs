@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Media;
 using VideoOS.Platform.AccessControl.Internal.Util;
-using VideoOS.UI.Common.WPF.Utils.Converters;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.Converters;
 
 namespace VideoOS.AccessControl.ClientPlugin.ViewModel
 {

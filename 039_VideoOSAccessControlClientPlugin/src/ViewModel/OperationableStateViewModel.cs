@@ -10,8 +10,8 @@ using VideoOS.Platform.AccessControl.Internal;
 using VideoOS.Platform.AccessControl.Internal.AccessControlElements;
 using VideoOS.Platform.AccessControl.Internal.Data;
 using VideoOS.Platform.AccessControl.Internal.Util;
-using VideoOS.UI.Common.WPF.Utils.Converters;
-using VideoOS.UI.Common.WPF.Utils.MvvmHelpers;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.Converters;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
 
 namespace VideoOS.AccessControl.ClientPlugin.ViewModel
 {

@@ -7,8 +7,8 @@ using System.Threading.Tasks;
 using System.Windows.Data;
 using System.Windows.Input;
 using VideoOS.Platform.Client;
-using VideoOS.UI.Common.WPF.FilterTree;
-using VideoOS.UI.Common.WPF.MultipleSelectComboBoxControl;
+using VideoOS.RemoteClient.UI.Common.WPF.FilterTree;
+using VideoOS.AccessControl.ClientPlugin.CommonDependencies.MultipleSelectComboBoxControl;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using System.ComponentModel;
@@ -18,7 +18,7 @@ using VideoOS.Platform.AccessControl.Internal.Util;
 using VideoOS.AccessControl.ClientPlugin.Resources;
 using VideoOS.Platform.AccessControl.Internal;
 using VideoOS.Platform.AccessControl.Internal.Data;
-using VideoOS.UI.Common.WPF.Utils.MvvmHelpers;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
 using Category = VideoOS.Platform.AccessControl.Internal.Category;
 
 namespace VideoOS.AccessControl.ClientPlugin.ViewModel

@@ -4,8 +4,8 @@ using System.Globalization;
 using System.Linq;
 using VideoOS.Platform.AccessControl.Internal.Util;
 using VideoOS.Platform.Client;
-using VideoOS.UI.Common.WPF.FilterTree;
-using VideoOS.UI.Common.WPF.Utils.MvvmHelpers;
+using VideoOS.RemoteClient.UI.Common.WPF.FilterTree;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
 
 namespace VideoOS.AccessControl.ClientPlugin.ViewModel
 {

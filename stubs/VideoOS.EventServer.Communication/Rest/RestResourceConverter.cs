@@ -22,6 +22,6 @@ public class RestResourceConverter : IRestResourceConverter
             return null;
         }
         Kinds.TryGetValue(restResource.Name ?? "", out var kind);
-        return new FQID(Configuration.Instance.ServerFQID?.ServerId, Guid.Empty, restResource.Id, FolderType.No, kind);
+        return new FQID(Platform.Configuration.Instance.ServerFQID?.ServerId, Guid.Empty, restResource.Id, FolderType.No, kind);
     }
 }

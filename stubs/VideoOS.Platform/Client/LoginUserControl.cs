@@ -8,6 +8,11 @@ public class LoginUserControl : UserControl
 {
     public event EventHandler Completed;
 
+    /// <summary>Called by the login flow when the control is shown.</summary>
+    public virtual void Init()
+    {
+    }
+
     /// <summary>Tells the login flow that this control is done.</summary>
     public void SignalCompleted()
     {

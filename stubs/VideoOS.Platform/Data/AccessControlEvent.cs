@@ -16,7 +16,7 @@ public class AccessControlEvent : BaseEvent
 
     public string Reason { get; set; }
 
-    public IEnumerable<string> RelatedAccessControlCredentialHolderIds { get; set; } = new List<string>();
+    public string[] RelatedAccessControlCredentialHolderIds { get; set; } = new string[0];
 
     public IEnumerable<FQID> RelatedSurveillanceItems { get; set; } = new List<FQID>();
 

@@ -1,5 +1,5 @@
 using System;
-using VideoOS.AccessControl.ClientPlugin.CommonDependencies.Utils.MvvmHelpers;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
 
 namespace VideoOS.AccessControl.ClientPlugin.CommonDependencies.MultipleSelectComboBoxControl
 {

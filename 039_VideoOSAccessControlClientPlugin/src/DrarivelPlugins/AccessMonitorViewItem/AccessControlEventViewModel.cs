@@ -5,7 +5,7 @@ using System.Windows;
 using System.Windows.Media;
 using VideoOS.AccessControl.ClientPlugin.Resources;
 using VideoOS.Platform.AccessControl.Internal.AccessControlElements;
-using VideoOS.UI.Common.WPF.Utils.Converters;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.Converters;
 
 namespace VideoOS.AccessControl.ClientPlugin.DrarivelPlugins.AccessMonitorViewItem
 {

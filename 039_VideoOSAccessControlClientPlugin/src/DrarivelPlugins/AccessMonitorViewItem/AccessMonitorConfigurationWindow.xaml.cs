@@ -14,11 +14,11 @@ using VideoOS.Platform.AccessControl.Internal.AccessControlElements;
 using VideoOS.Platform.AccessControl.Internal.AccessControlSystem;
 using VideoOS.Platform.AccessControl.Internal.Util;
 using VideoOS.Platform.UI;
-using VideoOS.UI.Common.WPF.FilterTree;
-using VideoOS.UI.Common.WPF.MultipleSelectComboBoxControl;
-using VideoOS.UI.Common.WPF.ResizableDropDown;
-using VideoOS.UI.Common.WPF.Utils.RightToLeft;
-using Item = VideoOS.UI.Common.WPF.MultipleSelectComboBoxControl.Item;
+using VideoOS.RemoteClient.UI.Common.WPF.FilterTree;
+using VideoOS.AccessControl.ClientPlugin.CommonDependencies.MultipleSelectComboBoxControl;
+using VideoOS.RemoteClient.UI.Common.WPF.ResizableDropDown;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.RightToLeft;
+using Item = VideoOS.AccessControl.ClientPlugin.CommonDependencies.MultipleSelectComboBoxControl.Item;
 
 namespace VideoOS.AccessControl.ClientPlugin.DrarivelPlugins.AccessMonitorViewItem
 {

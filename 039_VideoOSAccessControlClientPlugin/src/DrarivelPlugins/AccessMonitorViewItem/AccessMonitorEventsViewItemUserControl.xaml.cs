@@ -12,9 +12,8 @@ using VideoOS.Platform.AccessControl.Internal.Data;
 using VideoOS.Platform.AccessControl.Internal.Util;
 using VideoOS.Platform.Client;
 using VideoOS.Platform.Messaging;
-using VideoOS.UI.Common.WPF.Utils.Controls;
-using VideoOS.UI.Common.WPF.Utils.Converters;
-using VideoOS.UI.Common.WPF.Utils.Threading;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.Converters;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.Threading;
 
 namespace VideoOS.AccessControl.ClientPlugin.DrarivelPlugins.AccessMonitorViewItem
 {
@@ -37,7 +36,7 @@ namespace VideoOS.AccessControl.ClientPlugin.DrarivelPlugins.AccessMonitorViewIt
         private AccessControlOperationableInstance _accessControlOperationableInstance;
         private bool _reverseListOrder;
 
-        private readonly VideoOS.AccessControl.Commands.ITimeZoneManager _timeZoneManager;
+        private readonly VideoOS.AccessControl.ClientPlugin.ITimeZoneManager _timeZoneManager;
 
         private object _workSpaceStateChangedReceiver;
         private object _modeChangedReceiver;
@@ -51,7 +50,7 @@ namespace VideoOS.AccessControl.ClientPlugin.DrarivelPlugins.AccessMonitorViewIt
         public AccessMonitorEventsViewItemUserControl(string instanceId)
         {
             _instanceState = AccessMonitorInstanceState.GetState(instanceId);
-            _timeZoneManager = AccessControlServiceLocator.ResolveDependency<VideoOS.AccessControl.Commands.ITimeZoneManager>(true);
+            _timeZoneManager = AccessControlServiceLocator.ResolveDependency<VideoOS.AccessControl.ClientPlugin.ITimeZoneManager>(true);
 
             InitializeComponent();
 

@@ -1,5 +1,5 @@
 using VideoOS.Platform.Data;
-using VideoOS.UI.Common.WPF.Utils.MvvmHelpers;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
 
 namespace VideoOS.AccessControl.ClientPlugin.DrarivelPlugins.SettingsPanel
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using VideoOS.EventServer.Communication;
-using VideoOS.EventServer.Communication.Version;
 using VideoOS.Platform;
 using VideoOS.Platform.AccessControl.Internal.Providers.Strategies;
 using VideoOS.Utilities.Validation;

@@ -6,8 +6,8 @@ using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using VideoOS.Platform.AccessControl.Internal.AccessControlElements;
 using VideoOS.Platform.AccessControl.Internal.AccessControlSystem;
-using VideoOS.UI.Common.WPF.LoadAndGrowTreeView;
-using VideoOS.UI.Common.WPF.Utils.Converters;
+using VideoOS.RemoteClient.UI.Common.WPF.LoadAndGrowTreeView;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.Converters;
 
 namespace VideoOS.AccessControl.ClientPlugin.UI.Dialogs
 {

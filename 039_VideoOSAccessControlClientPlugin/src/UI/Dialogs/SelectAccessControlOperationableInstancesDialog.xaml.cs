@@ -5,7 +5,7 @@ using System.Windows;
 using System.Windows.Controls;
 using VideoOS.Platform;
 using VideoOS.Platform.AccessControl.Internal.AccessControlElements;
-using VideoOS.UI.Common.WPF.Utils.RightToLeft;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.RightToLeft;
 
 namespace VideoOS.AccessControl.ClientPlugin.UI.Dialogs
 {

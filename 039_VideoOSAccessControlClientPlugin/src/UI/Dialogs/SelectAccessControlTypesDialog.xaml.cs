@@ -8,7 +8,7 @@ using System.Windows.Controls;
 using VideoOS.AccessControl.ClientPlugin.Resources;
 using VideoOS.Platform;
 using VideoOS.Platform.AccessControl.Internal.AccessControlElements;
-using VideoOS.UI.Common.WPF.Utils.RightToLeft;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.RightToLeft;
 
 namespace VideoOS.AccessControl.ClientPlugin.UI.Dialogs
 {
@@ -30,7 +30,7 @@ namespace VideoOS.AccessControl.ClientPlugin.UI.Dialogs
         /// accessControlTypeType must yield AccessControlType elements, because each element is
         /// cast to that type when the dialog loads.
         /// </summary>
-        public static IEnumerable<Guid> DoShowDialog(string dialogTitle, Type accessControlTypeType, IEnumerable<Guid> selectedAccessControlTypeIds, IEnumerable<AccessControlOperationableInstance> accessControlOperationableInstanceFilter)
+        public static IEnumerable<Guid> DoShowDialog(string dialogTitle, Type accessControlTypeType, IEnumerable<Guid> selectedAccessControlTypeIds, IEnumerable<AccessControlOperationableInstance> accessControlOperationableInstanceFilter = null)
         {
             return DoShowDialogInternal(dialogTitle, accessControlTypeType, selectedAccessControlTypeIds, accessControlOperationableInstanceFilter);
         }

@@ -12,7 +12,7 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using VideoOS.AccessControl.ClientPlugin.DrarivelPlugins;
 using VideoOS.AccessControl.ClientPlugin.Resources;
-using VideoOS.Common.Login;
+using VideoOS.AccessControl.Common.Login;
 using VideoOS.EventServer.Communication;
 using VideoOS.EventServer.Communication.AccessControl;
 using VideoOS.EventServer.Communication.Configuration;
@@ -23,11 +23,13 @@ using VideoOS.Platform.AccessControl.Internal;
 using VideoOS.Platform.AccessControl.Internal.Data;
 using VideoOS.Platform.Admin;
 using VideoOS.Platform.Util;
-using VideoOS.UI.Common.WPF.Utils.MvvmHelpers;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
 using VideoOS.Utilities.Security;
 
 namespace VideoOS.AccessControl.ClientPlugin.UI.Login
 {
+    using AccessControlSystem = VideoOS.Platform.AccessControl.Internal.Data.AccessControlSystem;
+
     /// <summary>
     /// Walks the configured access control systems one at a time: each is signed in, its
     /// configuration fetched, then the next is taken, and Complete fires once the queue is empty.

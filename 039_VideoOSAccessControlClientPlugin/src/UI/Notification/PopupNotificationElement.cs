@@ -4,9 +4,9 @@ using System.Collections.Specialized;
 using System.Windows;
 using System.Windows.Input;
 using VideoOS.Platform.Messaging;
-using VideoOS.UI.Common.WPF.Utils;
-using VideoOS.UI.Common.WPF.Utils.MvvmHelpers;
-using VideoOS.UI.Common.WPF.Utils.Threading;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.Threading;
 using VideoOS.AccessControl.ClientPlugin.DrarivelPlugins;
 using VideoOS.Platform;
 using VideoOS.Platform.Data;
@@ -49,7 +49,7 @@ namespace VideoOS.AccessControl.ClientPlugin.UI.Notification
             return null;
         }
 
-        public void AddNotification(Platform.ACS.Data.Messages.INotification notificationObject)
+        public void AddNotification(INotification notificationObject)
         {
             // Notifications may come from any thread; the list is only changed on the UI thread.
             Application.Current.Dispatcher.BeginInvokeOrCall(() =>

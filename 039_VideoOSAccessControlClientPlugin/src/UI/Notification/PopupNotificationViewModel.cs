@@ -1,7 +1,7 @@
 using System;
 using System.Windows;
 using System.Windows.Input;
-using VideoOS.UI.Common.WPF.Utils.MvvmHelpers;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
 using VideoOS.AccessControl.ClientPlugin.DrarivelPlugins;
 
 namespace VideoOS.AccessControl.ClientPlugin.UI.Notification
@@ -20,7 +20,7 @@ namespace VideoOS.AccessControl.ClientPlugin.UI.Notification
 
         private string _timestampText;
 
-        public PopupNotificationViewModel(ITimeZoneManager timeZoneManager, Platform.ACS.Data.Messages.INotification original)
+        public PopupNotificationViewModel(ITimeZoneManager timeZoneManager, INotification original)
         {
             _timeZoneManager = timeZoneManager;
             // A weak subscription keeps the shared time-zone manager from holding removed

@@ -312,5 +312,13 @@ namespace VideoOS.AccessControl.ClientPlugin.UI.Notification
             e.Handled = true;
         }
         #endregion
+
+        /// <summary>
+        /// Flashes the taskbar button of the (minimized) window until the window comes to the front.
+        /// </summary>
+        internal void Flash()
+        {
+            NativeMethods.FlashWindow(new System.Windows.Interop.WindowInteropHelper(this).Handle);
+        }
     }
 }

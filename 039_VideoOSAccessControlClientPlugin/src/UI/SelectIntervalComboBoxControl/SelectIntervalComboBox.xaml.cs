@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using VideoOS.Platform;
-using VideoOS.AccessControl.ClientPlugin.Actions;
 using VideoOS.AccessControl.ClientPlugin.DrarivelPlugins;
 using VideoOS.AccessControl.ClientPlugin.Resources;
 using VideoOS.Platform.Messaging;

@@ -3,10 +3,8 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 
-using VideoOS.AccessControl.ClientPlugin.DrarivelComponents.CardholderDetailsPanel;
-using VideoOS.AccessControl.ClientPlugin.DrarivelComponents.CardholderDetailsPanel.DrarivelDynamicPanel;
 using VideoOS.AccessControl.ClientPlugin.ViewModel;
-using VideoOS.UI.Common.WPF.Utils.Threading;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.Threading;
 
 namespace VideoOS.AccessControl.ClientPlugin.DrarivelPlugins.WorkSpace.CardholdersTab
 {

@@ -1,7 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
 using VideoOS.AccessControl.ClientPlugin.UI;
-using VideoOS.UI.Common.WPF.Utils.Threading;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.Threading;
 
 namespace VideoOS.AccessControl.ClientPlugin.DrarivelPlugins.WorkSpace.EventsTab
 {

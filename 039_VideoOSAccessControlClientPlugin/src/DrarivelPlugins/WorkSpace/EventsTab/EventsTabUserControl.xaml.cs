@@ -8,7 +8,7 @@ using System.Windows.Input;
 using System.Windows.Media.Animation;
 using VideoOS.AccessControl.ClientPlugin.UI.Dialogs;
 using VideoOS.Platform.AccessControl.Internal.AccessControlElements;
-using VideoOS.UI.Common.WPF.Utils.Threading;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.Threading;
 
 namespace VideoOS.AccessControl.ClientPlugin.DrarivelPlugins.WorkSpace.EventsTab
 {
@@ -61,9 +61,9 @@ namespace VideoOS.AccessControl.ClientPlugin.DrarivelPlugins.WorkSpace.EventsTab
         {
             // Adds a single extra entry at the end of the event type combo box, labelled from the
             // resources.
-            _eventMultiSelectComboBox.CustomItems = new List<VideoOS.UI.Common.WPF.MultipleSelectComboBoxControl.CustomItem>
+            _eventMultiSelectComboBox.CustomItems = new List<VideoOS.AccessControl.ClientPlugin.CommonDependencies.MultipleSelectComboBoxControl.CustomItem>
             {
-                new VideoOS.UI.Common.WPF.MultipleSelectComboBoxControl.CustomItem
+                new VideoOS.AccessControl.ClientPlugin.CommonDependencies.MultipleSelectComboBoxControl.CustomItem
                 {
                     Label = ClientPlugin.Resources.Strings.MORE_OPTIONS
                 }
@@ -154,7 +154,7 @@ namespace VideoOS.AccessControl.ClientPlugin.DrarivelPlugins.WorkSpace.EventsTab
                     else
                     {
                         viewModel.SelectedFilterTreeItem =
-                            e.OldValue as VideoOS.UI.Common.WPF.FilterTree.FilterTreeItem;
+                            e.OldValue as VideoOS.RemoteClient.UI.Common.WPF.FilterTree.FilterTreeItem;
                     }
                 }
                 else

@@ -1,8 +1,7 @@
 using System.Windows;
-using VideoOS.AccessControl.ClientPlugin.UI.Extensions;
 using VideoOS.AccessControl.ClientPlugin.ViewModel;
 using VideoOS.Platform;
-using VideoOS.UI.Common.WPF.Utils.RightToLeft;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.RightToLeft;
 
 namespace VideoOS.AccessControl.ClientPlugin.DrarivelPlugins.WorkSpace.EventsTab
 {

@@ -8,11 +8,11 @@ using VideoOS.AccessControl.ClientPlugin.UI.Dialogs;
 using VideoOS.AccessControl.ClientPlugin.ViewModel;
 using VideoOS.Platform.AccessControl.Internal.AccessControlElements;
 using VideoOS.Platform.Client;
-using VideoOS.UI.Common.WPF.FilterTree;
-using VideoOS.UI.Common.WPF.MultipleSelectComboBoxControl;
-using VideoOS.UI.Common.WPF.ResizableDropDown;
-using VideoOS.UI.Common.WPF.SearchTextBoxControl;
-using VideoOS.UI.Common.WPF.Utils.Threading;
+using VideoOS.RemoteClient.UI.Common.WPF.FilterTree;
+using VideoOS.AccessControl.ClientPlugin.CommonDependencies.MultipleSelectComboBoxControl;
+using VideoOS.RemoteClient.UI.Common.WPF.ResizableDropDown;
+using VideoOS.RemoteClient.UI.Common.WPF.SearchTextBoxControl;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.Threading;
 
 namespace VideoOS.AccessControl.ClientPlugin.DrarivelPlugins.WorkSpace.UnitsTab
 {

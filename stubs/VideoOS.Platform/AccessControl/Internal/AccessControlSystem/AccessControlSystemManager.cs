@@ -28,7 +28,7 @@ public class AccessControlSystemManager
 
     public Guid PluginId { get; set; }
 
-    public string SerializedConfiguration { get; }
+    public string SerializedConfiguration { get; private set; }
 
     public IGuidProviderStrategy GuidProviderStrategy { get; }
 
@@ -76,6 +76,29 @@ public class AccessControlSystemManager
         {
             return _elements.Where(e => TypeOf(e)?.Categories?.Intersect(wanted).Any() == true).ToList();
         }
+    }
+
+    public IEnumerable<AccessControlElement> GetAccessControlElements(IEnumerable<Category> categories, Type type) =>
+        GetAccessControlElements(categories, type, false);
+
+    /// <summary>The elements of the type whose type is in one of the categories, or in all of them when intersectingElementsOnly.</summary>
+    public IEnumerable<AccessControlElement> GetAccessControlElements(IEnumerable<Category> categories, Type type, bool intersectingElementsOnly)
+    {
+        var wanted = categories.ToList();
+        lock (_elements)
+        {
+            return _elements.Where(type.IsInstanceOfType).Where(e =>
+            {
+                var own = TypeOf(e)?.Categories ?? Enumerable.Empty<Category>();
+                return intersectingElementsOnly ? wanted.All(own.Contains) : wanted.Any(own.Contains);
+            }).ToList();
+        }
+    }
+
+    /// <summary>Takes the configuration the event server now hands out for the system.</summary>
+    public void Update(string serializedConfiguration)
+    {
+        SerializedConfiguration = serializedConfiguration;
     }
 
     public AccessControlOperationableInstance GetAccessControlServerElement() => ServerElement;

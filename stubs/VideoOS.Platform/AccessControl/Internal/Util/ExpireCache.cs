@@ -38,6 +38,21 @@ public class ExpireCache<TKey, TValue>
         }
     }
 
+    /// <summary>As GetItem; found tells a stored default value from a missing (or expired) entry.</summary>
+    public TValue GetItem(TKey key, out bool found)
+    {
+        lock (_items)
+        {
+            ScanIfDue();
+            found = _items.TryGetValue(key, out var entry) && !IsExpired(entry.Key);
+            if (!found)
+            {
+                _items.Remove(key);
+            }
+            return found ? entry.Value : default(TValue);
+        }
+    }
+
     public void SetItem(TKey key, TValue value)
     {
         lock (_items)

@@ -1,0 +1,11 @@
+// Stand-in for the event server's communication library: the answer of the access-control call GetAccessControlPluginIcons.
+using System;
+using VideoOS.EventServer.Communication.AccessControl.Client;
+using VideoOS.Platform.AccessControl.Internal.Data;
+
+namespace VideoOS.EventServer.Communication.AccessControl;
+
+public class GetAccessControlPluginIconsResp
+{
+    public AccessControlIcon[] PluginIcons { get; set; }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the event server's communication library: the answer of the access-control call GetCredentialHolders.
+using System;
+using VideoOS.EventServer.Communication.AccessControl.Client;
+using VideoOS.Platform.AccessControl.Internal.Data;
+
+namespace VideoOS.EventServer.Communication.AccessControl;
+
+public class GetCredentialHoldersResp
+{
+    public AccessControlCredentialHolder[] CredentialHolders { get; set; }
+}

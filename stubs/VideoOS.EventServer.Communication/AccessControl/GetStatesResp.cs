@@ -1,0 +1,12 @@
+// Stand-in for the event server's communication library: the answer of the access-control call GetStates.
+using System;
+using VideoOS.EventServer.Communication.AccessControl.Client;
+using VideoOS.Platform.AccessControl.Internal.Data;
+
+namespace VideoOS.EventServer.Communication.AccessControl;
+
+public class GetStatesResp
+{
+    public Guid AccessControlSystemId { get; set; }
+    public AccessControlState[] AccessControlStates { get; set; }
+}

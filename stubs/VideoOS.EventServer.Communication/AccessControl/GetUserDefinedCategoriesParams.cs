@@ -1,0 +1,10 @@
+// Stand-in for the event server's communication library: the parameters of the access-control call GetUserDefinedCategories.
+using System;
+using VideoOS.EventServer.Communication.AccessControl.Client;
+using VideoOS.Platform.AccessControl.Internal.Data;
+
+namespace VideoOS.EventServer.Communication.AccessControl;
+
+public class GetUserDefinedCategoriesParams
+{
+}
