@@ -13,9 +13,7 @@ namespace VideoOS.LPR.Common.VehicleProperties
             Model,
             Type,
             Color,
-            Side,
-            Variant = Type,
-            BodyStyle = Side
+            Side
         }
 
         public static readonly IReadOnlyDictionary<string, string> CommonVehicleProperties = new Dictionary<string, string> { { "unknown", "Unknown" } };

@@ -56,20 +56,20 @@ namespace VideoOS.LPR.Plugin.Client.MatchLists.Converters
         {
             switch (licensePlateInfo.LicensePlate.MatchListItemType)
             {
-                case MatchListItemType.LicensePlateString:
+                case MatchListItemType.LicensePlate:
                     return licensePlateInfo.LicensePlate.RegistrationNumber;
-                case MatchListItemType.LicensePlateStyle:
+                case MatchListItemType.Alias:
                     return GetAlias(licensePlateInfo.LicensePlate.RegistrationNumber);
                 case MatchListItemType.Make:
                     return Common.VehicleProperties.Constants.GetVehiclePropertyValue(licensePlateInfo.LicensePlate.RegistrationNumber, Common.VehicleProperties.Constants.VehiclePropertyCategory.Make);
                 case MatchListItemType.Model:
                     return Common.VehicleProperties.Constants.GetVehiclePropertyValue(licensePlateInfo.LicensePlate.RegistrationNumber, Common.VehicleProperties.Constants.VehiclePropertyCategory.Model);
-                case MatchListItemType.Variant:
-                    return Common.VehicleProperties.Constants.GetVehiclePropertyValue(licensePlateInfo.LicensePlate.RegistrationNumber, Common.VehicleProperties.Constants.VehiclePropertyCategory.Variant);
+                case MatchListItemType.Type:
+                    return Common.VehicleProperties.Constants.GetVehiclePropertyValue(licensePlateInfo.LicensePlate.RegistrationNumber, Common.VehicleProperties.Constants.VehiclePropertyCategory.Type);
                 case MatchListItemType.Color:
                     return Common.VehicleProperties.Constants.GetVehiclePropertyValue(licensePlateInfo.LicensePlate.RegistrationNumber, Common.VehicleProperties.Constants.VehiclePropertyCategory.Color);
-                case MatchListItemType.BodyStyle:
-                    return Common.VehicleProperties.Constants.GetVehiclePropertyValue(licensePlateInfo.LicensePlate.RegistrationNumber, Common.VehicleProperties.Constants.VehiclePropertyCategory.BodyStyle);
+                case MatchListItemType.Side:
+                    return Common.VehicleProperties.Constants.GetVehiclePropertyValue(licensePlateInfo.LicensePlate.RegistrationNumber, Common.VehicleProperties.Constants.VehiclePropertyCategory.Side);
                 default:
                     throw new NotSupportedException();
             }
