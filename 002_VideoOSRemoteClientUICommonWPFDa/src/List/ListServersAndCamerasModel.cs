@@ -11,6 +11,7 @@ using System.Windows;
 using System.Windows.Threading;
 using Microsoft.Extensions.Logging;
 using VideoOS.RemoteClient.Common.Definition;
+using CameraGroupings = VideoOS.AccessControl.Common.Definition.CameraGroupings;
 using VideoOS.RemoteClient.Common.State;
 using VideoOS.RemoteClient.UI.Common.WPF.CustomControls;
 using VideoOS.RemoteClient.UI.Common.WPF.CustomControls.Search;
@@ -540,9 +541,9 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.List
             try
             {
                 IsCameraLoading = true;
-                // With throwException set, provider errors pass through the await. The finally
+                // Disabled cameras are included. Provider errors pass through the await. The finally
                 // block still clears the loading state.
-                Camera camera = await Task.Run(() => _dataProvider.GetCamera(_camera.Id, CurrentStates, throwException: true));
+                Camera camera = await Task.Run(() => _dataProvider.GetCamera(_camera.Id, CurrentStates, includeDisabled: true));
                 Guid[] cameraIds = UpdateSelectedCameras(camera == null ? (List<Camera>)null : new List<Camera> { camera });
                 if (cameraIds != null)
                 {
@@ -934,8 +935,8 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.List
                 {
                     continue;
                 }
-                // Lookups here do not throw, so cameras the provider cannot resolve are left out.
-                Camera camera = _dataProvider.GetCamera(state.Id, CurrentStates, throwException: false);
+                // Disabled cameras, and cameras the provider cannot resolve, are left out.
+                Camera camera = _dataProvider.GetCamera(state.Id, CurrentStates, includeDisabled: false);
                 if (camera != null)
                 {
                     cameras.Add(camera);

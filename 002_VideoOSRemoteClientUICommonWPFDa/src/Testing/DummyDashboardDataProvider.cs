@@ -7,7 +7,6 @@ using VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Types;
 using VideoOS.Platform;
 using VideoOS.RemoteClient.Common.Definition;
 using VideoOS.RemoteClient.Common.State;
-using VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Extensions;
 
 namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Testing
 {

@@ -356,7 +356,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Tiles
         /// <summary>
         /// Ordering changes only need a reorder. Any other category triggers a full reload.
         /// </summary>
-        internal void DashboardTilesProviderOnRefresh(object sender, RefreshEventArgs eventArgs)
+        internal void DashboardTilesProviderOnRefresh(object sender, Dashboard.Interfaces.RefreshEventArgs eventArgs)
         {
             if (eventArgs.Category == Dashboard.Interfaces.UpdateCategory.Ordering)
             {

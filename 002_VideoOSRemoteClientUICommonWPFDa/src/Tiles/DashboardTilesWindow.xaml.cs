@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 
-using VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Common.Interfaces;
 
 namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Tiles
 {

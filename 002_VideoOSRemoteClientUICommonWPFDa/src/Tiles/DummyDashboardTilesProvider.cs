@@ -3,10 +3,8 @@ using System.Linq;
 using VideoOS.RemoteClient.Common.Definition;
 using VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Interfaces;
 using VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Types;
-using VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Utils;
 using VideoOS.Platform;
 using VideoOS.RemoteClient.Common.State;
-using VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Extensions;
 
 namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Tiles
 {

@@ -1,6 +1,6 @@
 using System;
 
-using VideoOS.RemoteClient.Common.Definition;
+using VideoOS.AccessControl.Common.Definition;
 
 namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Types
 {

@@ -1,0 +1,9 @@
+namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Interfaces
+{
+    /// <summary>
+    /// View model of the dashboard tiles window.
+    /// </summary>
+    public interface IDashboardTilesViewModel
+    {
+    }
+}
