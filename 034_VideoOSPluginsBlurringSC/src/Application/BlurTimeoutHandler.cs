@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using VideoOS.Plugins.Blurring.SC.Domain.Interfaces;
 using VideoOS.Plugins.Blurring.SC.Infrastructure.Interfaces;
-using VideoOS.UI.Common.WPF.Annotations;
+using VideoOS.RemoteClient.UI.Common.WPF.Properties.Annotations;
 
 namespace VideoOS.Plugins.Blurring.SC.Application
 {

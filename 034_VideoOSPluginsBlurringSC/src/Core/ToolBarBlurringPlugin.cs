@@ -6,7 +6,7 @@ using VideoOS.Plugins.Blurring.Common.Infrastructure.Interfaces;
 using VideoOS.Plugins.Blurring.SC.Infrastructure.Interfaces;
 using VideoOS.Plugins.Common.Permission;
 using VideoOS.Plugins.Common.Platform;
-using VideoOS.UI.Common.WPF.Annotations;
+using VideoOS.RemoteClient.UI.Common.WPF.Properties.Annotations;
 
 namespace VideoOS.Plugins.Blurring.SC.Core
 {

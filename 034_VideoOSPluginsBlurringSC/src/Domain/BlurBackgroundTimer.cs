@@ -15,9 +15,9 @@ namespace VideoOS.Plugins.Blurring.SC.Domain
 		public DateTime StartedTime { get; private set; }
 
 		/// <summary>
-		/// This is the time elapsed since Start, not the time remaining.
+		/// The time remaining until the timeout.
 		/// </summary>
-		public TimeSpan TimeLeft => DateTime.UtcNow - StartedTime;
+		public TimeSpan TimeLeft => StartedTime + Interval - DateTime.UtcNow;
 
 		public TimeSpan Interval => _timer.Interval;
 

@@ -7,7 +7,7 @@ using VideoOS.Platform;
 using VideoOS.Platform.Client;
 using VideoOS.Plugins.Blurring.SC.Application.Interfaces;
 using VideoOS.Plugins.Blurring.SC.Infrastructure.Interfaces;
-using VideoOS.UI.Common.WPF.Annotations;
+using VideoOS.RemoteClient.UI.Common.WPF.Properties.Annotations;
 using VideoOS.Plugins.Blurring.SC.Presentation.Views;
 
 

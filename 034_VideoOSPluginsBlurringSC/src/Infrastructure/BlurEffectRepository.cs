@@ -5,7 +5,7 @@ using System.Linq;
 using VideoOS.Plugins.Blurring.SC.Domain;
 using VideoOS.Plugins.Blurring.SC.Domain.Interfaces;
 using VideoOS.Plugins.Blurring.SC.Infrastructure.Interfaces;
-using VideoOS.UI.Common.WPF.Annotations;
+using VideoOS.RemoteClient.UI.Common.WPF.Properties.Annotations;
 using VideoOS.Plugins.Blurring.Common.Infrastructure.Interfaces;
 
 namespace VideoOS.Plugins.Blurring.SC.Infrastructure

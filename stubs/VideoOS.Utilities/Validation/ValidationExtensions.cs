@@ -8,5 +8,11 @@ namespace VideoOS.Utilities.Validation
         {
             NullCheckExtensions.NullCheck(value, parameterName);
         }
+
+        /// <summary>The form with the caller's member, file and line (filled in by the compiler at the call).</summary>
+        public static void NullCheck<T>(T value, string parameterName, string memberName, string filePath, int lineNumber) where T : class
+        {
+            NullCheckExtensions.NullCheck(value, parameterName);
+        }
     }
 }

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using VideoOS.Plugins.Blurring.SC.Domain.Interfaces;
 using VideoOS.Plugins.Blurring.SC.Infrastructure.Interfaces;
-using VideoOS.UI.Common.WPF.Annotations;
+using VideoOS.RemoteClient.UI.Common.WPF.Properties.Annotations;
 using VideoOS.Plugins.Common.Platform;
 
 namespace VideoOS.Plugins.Blurring.SC.Infrastructure.Telemetry

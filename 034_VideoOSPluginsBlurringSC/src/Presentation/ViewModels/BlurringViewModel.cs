@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using VideoOS.Plugins.Blurring.SC.Domain.Interfaces;
 using VideoOS.Plugins.Blurring.SC.Infrastructure.Interfaces;
-using VideoOS.UI.Common.WPF.Utils.MvvmHelpers;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
 using VideoOS.Plugins.Blurring.Common.Infrastructure.Interfaces;
 
 namespace VideoOS.Plugins.Blurring.SC.Presentation.ViewModels
