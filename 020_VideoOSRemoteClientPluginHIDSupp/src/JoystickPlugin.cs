@@ -10,15 +10,8 @@ using VideoOS.Platform.Data;
 using VideoOS.Platform.Messaging;
 using VideoOS.RemoteClient.Application.Common;
 using VideoOS.RemoteClient.Application.Common.Plugin;
-using VideoOS.RemoteClient.Application.Common.ToolboxProvider;
-using VideoOS.RemoteClient.Application.Common.Plugin.FunctionProvider;
-using VideoOS.RemoteClient.Application.Common.Plugin.ToolboxProvider;
-using VideoOS.RemoteClient.Application.Common.Plugin.WorkspaceProvider;
 using VideoOS.RemoteClient.Application.Controllers.ApplicationController;
-using VideoOS.RemoteClient.Application.Data.LocalizableString;
 using VideoOS.RemoteClient.Application.Data.Options;
-using VideoOS.RemoteClient.Application.Data.Workspace;
-using VideoOS.RemoteClient.Application.Events;
 using VideoOS.RemoteClient.Application.Util.Persistance;
 using VideoOS.RemoteClient.Plugin.HIDSupport.Configuration;
 using VideoOS.RemoteClient.Plugin.HIDSupport.Devices;
@@ -80,7 +73,7 @@ namespace VideoOS.RemoteClient.Plugin.HIDSupport
             var inputSetupResult = await _hidDeviceManager.InitAsync();
             if (inputSetupResult.IsError)
             {
-                WpfMessageBox.Show(null, inputSetupResult.ErrorMessage, Strings.ConnectionToJoystickFailedTitle, WpfMessageBoxButton.OK, WpfMessageBoxImage.Error);
+                WpfMessageBox.Show(null, inputSetupResult.ErrorMessage, Strings.ConnectionToJoystickFailedTitle, WpfMessageBoxButton.Ok, VideoOS.AccessControl.Common.Definition.WpfMessageBoxImage.Error);
             }
 
             // A configuration taken from the older settings key is written back under

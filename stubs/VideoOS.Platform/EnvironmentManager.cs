@@ -32,6 +32,9 @@ public class EnvironmentManager
 
     public SystemLicense SystemLicense { get; } = new SystemLicense();
 
+    /// <summary>The plug-in definitions the host loaded; the host (or a test) adds them.</summary>
+    public List<PluginDefinition> AllPluginDefinitions { get; } = new List<PluginDefinition>();
+
     public LicenseManager LicenseManager { get; } = new LicenseManager();
 
     public void Log(bool error, string location, string text)

@@ -51,7 +51,7 @@ namespace VideoOS.RemoteClient.Plugin.HIDSupport.IoC
             builder.RegisterType<TelemetryClientProxy>().As<ITelemetryClientProxy>().SingleInstance();
             // Captures the dispatcher of the running WPF application, so the module must be loaded
             // on or after application startup.
-            builder.RegisterInstance(new DispatcherProxy(Application.Current.Dispatcher)).As<IDispatcherProxy>().SingleInstance();
+            builder.RegisterInstance(new DispatcherProxy(System.Windows.Application.Current.Dispatcher)).As<IDispatcherProxy>().SingleInstance();
             // The settings writer and reader call through the controller manager on every use, so
             // they always reach its current configuration.
             builder.RegisterInstance(new LocalSettingsWriter((id, settingsData) =>

@@ -5,7 +5,6 @@ using System.Windows;
 using VideoOS.Platform;
 using VideoOS.Platform.Client.Hid;
 using VideoOS.RemoteClient.Application.Common.Plugin;
-using VideoOS.RemoteClient.Plugin.HIDSupport.dialogs;
 using VideoOS.RemoteClient.Plugin.HIDSupport.IoC;
 using VideoOS.RemoteClient.Plugin.HIDSupport.resources;
 using VideoOS.RemoteClient.UI.Common.WPF;

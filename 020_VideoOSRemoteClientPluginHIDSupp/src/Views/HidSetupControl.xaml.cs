@@ -2,7 +2,6 @@ using System.Windows;
 using System.Windows.Controls;
 using VideoOS.Platform.Client;
 using VideoOS.RemoteClient.Application;
-using VideoOS.RemoteClient.Application.Constants;
 using VideoOS.RemoteClient.Plugin.HIDSupport.IoC;
 using VideoOS.RemoteClient.Plugin.HIDSupport.resources;
 using VideoOS.RemoteClient.Plugin.HIDSupport.ViewModels;
@@ -10,7 +9,6 @@ using VideoOS.RemoteClient.Plugin.HIDSupport.Views.UserControls;
 using VideoOS.RemoteClient.UI.Common.WPF.Properties.Annotations;
 using VideoOS.RemoteClient.UI.Common.WPF.Utils.MessageBox;
 using VideoOS.Utilities.Validation;
-using Environment = VideoOS.Platform.Environment;
 
 namespace VideoOS.RemoteClient.Plugin.HIDSupport.Views
 {
