@@ -4,5 +4,11 @@ namespace System.Windows
 {
     public class Window
     {
+        /// <summary>What a dialog's ShowDialog returns; set by a command before it closes the dialog.</summary>
+        public bool? DialogResult { get; set; }
+
+        public void Close()
+        {
+        }
     }
 }

@@ -23,6 +23,9 @@ public class ClientControl
 
     public PcAudioRecorder GeneratePcAudioRecorder() => new PcAudioRecorder();
 
+    /// <summary>The layout direction of the client's language; the stand-in client is left to right (no field, so that Mono, which has no WPF, still loads the class).</summary>
+    public System.Windows.FlowDirection FlowDirection => System.Windows.FlowDirection.LeftToRight;
+
     /// <summary>The settings of the user's client profile; the host (or a test) fills them.</summary>
     public System.Collections.Generic.Dictionary<string, SmartClientProfileSetting> SmartClientProfileSettings { get; } = new System.Collections.Generic.Dictionary<string, SmartClientProfileSetting>();
 

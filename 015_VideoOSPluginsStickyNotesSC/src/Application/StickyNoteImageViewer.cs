@@ -5,7 +5,7 @@ namespace VideoOS.Plugins.StickyNotes.SC.Application {
 
   using VideoOS.Platform.Client;
 
-  using VideoOS.UI.Common.WPF.Annotations;
+  using VideoOS.RemoteClient.UI.Common.WPF.Properties.Annotations;
 
   using VideoOS.Plugins.Common.Permission;
   using VideoOS.Plugins.Common.Platform;

@@ -4,7 +4,7 @@ namespace VideoOS.Plugins.StickyNotes.SC.Application {
 
   using VideoOS.Platform.Client;
 
-  using VideoOS.UI.Common.WPF.Annotations;
+  using VideoOS.RemoteClient.UI.Common.WPF.Properties.Annotations;
   using VideoOS.Utilities.Validation;
 
   using VideoOS.Plugins.Common.Permission;

@@ -7,7 +7,7 @@ using VideoOS.Plugins.Common.Permission;
 using VideoOS.Plugins.StickyNotes.Common.Application.Interfaces;
 using VideoOS.Plugins.StickyNotes.Common.Infrastructure.Interfaces;
 using VideoOS.Plugins.StickyNotes.SC.Infrastructure.Interfaces;
-using VideoOS.UI.Common.WPF.Annotations;
+using VideoOS.RemoteClient.UI.Common.WPF.Properties.Annotations;
 using VideoOS.Plugins.Common.Platform;
 
 namespace VideoOS.Plugins.StickyNotes.SC.Core

@@ -4,7 +4,7 @@ namespace VideoOS.Plugins.StickyNotes.SC.Core {
   using System.Reflection;
   using System.Resources;
 
-  using VideoOS.UI.Common.WPF.Annotations;
+  using VideoOS.RemoteClient.UI.Common.WPF.Properties.Annotations;
 
   using VideoOS.Platform;
   using VideoOS.Platform.Client;
@@ -16,7 +16,6 @@ namespace VideoOS.Plugins.StickyNotes.SC.Core {
   using VideoOS.Plugins.StickyNotes.Common.Domain.Interfaces;
   using VideoOS.Plugins.StickyNotes.Common.Infrastructure.Interfaces;
   using VideoOS.Plugins.StickyNotes.Common.Resources;
-  using VideoOS.Plugins.StickyNotes.Common.Util;
   using VideoOS.Plugins.StickyNotes.SC.Infrastructure.Interfaces;
 
   /// <summary>

@@ -3,7 +3,7 @@ using VideoOS.Plugins.StickyNotes.Common.Domain.Interfaces;
 using VideoOS.Plugins.StickyNotes.Common.Infrastructure.Interfaces;
 using VideoOS.Plugins.StickyNotes.SC.Infrastructure.Interfaces;
 using VideoOS.Plugins.StickyNotes.SC.Presentation.ViewModels;
-using VideoOS.UI.Common.WPF.Annotations;
+using VideoOS.RemoteClient.UI.Common.WPF.Properties.Annotations;
 using VideoOS.Plugins.StickyNotes.SC.Presentation.Interfaces;
 using VideoOS.Plugins.Common.Permission;
 using VideoOS.Plugins.Common.Platform;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using VideoOS.Plugins.StickyNotes.Common.Domain.Interfaces;
 using VideoOS.Plugins.StickyNotes.Common.Infrastructure.Interfaces;
 using VideoOS.Plugins.StickyNotes.SC.Infrastructure.Interfaces;
-using VideoOS.UI.Common.WPF.Annotations;
+using VideoOS.RemoteClient.UI.Common.WPF.Properties.Annotations;
 using VideoOS.Plugins.Common.Platform;
 
 namespace VideoOS.Plugins.StickyNotes.SC.Infrastructure.Telemetry

@@ -3,7 +3,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.IO;
 using System.Reflection;
 using VideoOS.Plugins.StickyNotes.SC.Presentation.Interfaces;
-using VideoOS.Utilities.OemResource;
+using VideoOS.Tools.OemBase;
 
 namespace VideoOS.Plugins.StickyNotes.SC.Presentation.Controllers
 {

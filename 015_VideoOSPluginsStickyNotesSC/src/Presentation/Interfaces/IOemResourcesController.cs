@@ -1,5 +1,5 @@
 namespace VideoOS.Plugins.StickyNotes.SC.Presentation.Interfaces {
-  using VideoOS.UI.Common.WPF.Annotations;
+  using VideoOS.RemoteClient.UI.Common.WPF.Properties.Annotations;
 
   /// <summary>
   /// Supplies branding text used in dialogs.

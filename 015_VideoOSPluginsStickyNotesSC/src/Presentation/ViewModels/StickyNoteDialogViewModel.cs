@@ -6,7 +6,7 @@ using System.Windows.Input;
 using VideoOS.Plugins.StickyNotes.Common.Domain;
 using VideoOS.Plugins.StickyNotes.Common.Infrastructure.Interfaces;
 using VideoOS.Plugins.StickyNotes.Common.Resources;
-using VideoOS.UI.Common.WPF.Utils.MvvmHelpers;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
 using VideoOS.Platform.UI.Controls;
 using VideoOS.Plugins.StickyNotes.SC.Infrastructure.Interfaces;
 using VideoOS.Plugins.Common.Permission;

@@ -7,8 +7,8 @@ using VideoOS.Plugins.StickyNotes.Common.Domain;
 using VideoOS.Plugins.StickyNotes.Common.Domain.Interfaces;
 using VideoOS.Plugins.StickyNotes.Common.Infrastructure.Interfaces;
 using VideoOS.Plugins.StickyNotes.SC.Infrastructure.Interfaces;
-using VideoOS.UI.Common.WPF.Annotations;
-using VideoOS.UI.Common.WPF.Utils.MvvmHelpers;
+using VideoOS.RemoteClient.UI.Common.WPF.Properties.Annotations;
+using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
 using VideoOS.Platform.Client;
 using VideoOS.Plugins.Common.Platform;
 
