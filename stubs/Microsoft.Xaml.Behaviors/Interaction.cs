@@ -1,4 +1,4 @@
-// Replacement for Microsoft.Xaml.Behaviors.Wpf's Interaction: the attached Behaviors collection of an element.
+// Replacement for Microsoft.Xaml.Behaviors.Wpf's Interaction: the attached Behaviors and Triggers collections of an element.
 using System.Windows;
 
 namespace Microsoft.Xaml.Behaviors
@@ -17,6 +17,20 @@ namespace Microsoft.Xaml.Behaviors
                 obj.SetValue(BehaviorsProperty, behaviors);
             }
             return behaviors;
+        }
+
+        private static readonly DependencyProperty TriggersProperty =
+            DependencyProperty.RegisterAttached("ShadowTriggers", typeof(TriggerCollection), typeof(Interaction));
+
+        public static TriggerCollection GetTriggers(DependencyObject obj)
+        {
+            var triggers = (TriggerCollection)obj.GetValue(TriggersProperty);
+            if (triggers == null)
+            {
+                triggers = new TriggerCollection(obj);
+                obj.SetValue(TriggersProperty, triggers);
+            }
+            return triggers;
         }
     }
 }

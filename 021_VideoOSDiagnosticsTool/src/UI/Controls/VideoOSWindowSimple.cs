@@ -77,7 +77,7 @@ namespace VideoOS.Diagnostics.Tool.UI.Controls
                 // sit at this path in that assembly.
                 Resources.MergedDictionaries.Add(new ResourceDictionary
                 {
-                    Source = new Uri($"/{Assembly.GetCallingAssembly().GetName()};component/UI/Controls/Windows/VideoOSWindowSimpleStyle.xaml", UriKind.RelativeOrAbsolute)
+                    Source = new Uri($"/{Assembly.GetCallingAssembly().GetName().Name};component/UI/Controls/Windows/VideoOSWindowSimpleStyle.xaml", UriKind.RelativeOrAbsolute)
                 });
             }
 

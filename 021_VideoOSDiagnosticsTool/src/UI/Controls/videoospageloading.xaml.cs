@@ -26,7 +26,7 @@ namespace VideoOS.Diagnostics.Tool.UI.Controls
             DependencyProperty.Register("IsPageOverlayVisible",
             typeof(bool),
             typeof(VideoOSPageLoading),
-            new UIPropertyMetadata(null));
+            new UIPropertyMetadata(false));
 
         /// <summary>
         /// Heading text shown on the overlay; null shows nothing.
