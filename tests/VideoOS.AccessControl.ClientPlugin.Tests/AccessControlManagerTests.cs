@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using Autofac;
-using VideoOS.AccessControl.ClientPlugin.DrarivelPlugins;
 using VideoOS.EventServer.Communication.AccessControl;
 using VideoOS.EventServer.Communication.AccessControl.Client;
 using VideoOS.Platform;
@@ -30,20 +27,8 @@ namespace VideoOS.AccessControl.ClientPlugin.Tests
 
         public AccessControlManagerTests()
         {
-            var options = EnvironmentManager.Instance.EnvironmentOptions;
-            options["CompanyNameFolder"] = "VideoOS";
-            options["ShortProductName"] = "Client";
-            options["ApplicationDataFilePath"] = Path.GetTempPath();
+            PluginContainer.Start(Path.GetTempPath());
             EnvironmentManager.Instance.Sites.Add(new Item(new FQID(_eventServer.ServerId, Guid.Empty, _eventServer.ServerId.Id, FolderType.No, Kind.Server), "Site"));
-
-            // The container the plug-in definition builds, with the parts the manager resolves.
-            var builder = new ContainerBuilder();
-            var clientManager = new AccessControlClientManager();
-            builder.RegisterInstance(clientManager).As<AccessControlClientManager>();
-            builder.RegisterInstance(new AccessControlAggregator(clientManager)).As<AccessControlAggregator>();
-            builder.RegisterInstance(new SoundAlertManager.SoundAlertManager()).As<SoundAlertManager.ISoundAlertManager>();
-            builder.RegisterType<AccessControlManagerCore>().As<AccessControlManagerCore>().As<IAccessControlManager>().SingleInstance();
-            typeof(AccessControlServiceLocator).GetField("_container", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, builder.Build());
 
             var system = new AccessControlSystem { Id = _systemId, Name = "Doors" };
             var loginInfo = new AccessControlLoginInfo();

@@ -34,7 +34,7 @@ namespace VideoOS.AccessControl.ClientPlugin.Tests
 
         public ServerId ServerId { get; }
 
-        /// <summary>Answer objects by call name (serialized as JSON).</summary>
+        /// <summary>Answer objects by call name (serialized as JSON); a Func&lt;string, object&gt; answers from the request body.</summary>
         public ConcurrentDictionary<string, object> Answers { get; } = new ConcurrentDictionary<string, object>();
 
         /// <summary>Request bodies by call name.</summary>
@@ -60,6 +60,8 @@ namespace VideoOS.AccessControl.ClientPlugin.Tests
                     Calls[call] = reader.ReadToEnd();
                 if (Answers.TryGetValue(call, out var answer))
                 {
+                    if (answer is Func<string, object> answerFor)
+                        answer = answerFor(Calls[call]);
                     var bytes = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(answer, Settings));
                     context.Response.ContentType = "application/json";
                     context.Response.OutputStream.Write(bytes, 0, bytes.Length);
