@@ -10,8 +10,7 @@ namespace VideoOS.ImageTextViewItem.Plugin.Tests
     {
         private const string OnePixelPng = "iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mP8z8DwHwAFBQIAX8jx0gAAAABJRU5ErkJggg==";
 
-        // The manager overrides the host's WPF control factories; Mono has no WPF, so it cannot load the type (TypeLoadException: VTable setup failed).
-        [Fact(Skip = "Needs WPF (PresentationFramework/PresentationCore), which Mono does not have")]
+        [Fact]
         public void SettingsAndEmbeddedImageAreStoredAsTextAndReadBack()
         {
             var manager = new ImageTextViewItemManager();
