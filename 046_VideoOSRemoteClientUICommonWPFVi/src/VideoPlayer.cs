@@ -373,7 +373,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer
             if (_model.VideoFeedModel.ImageInfo == ImageInfo.Empty ||
                 _model.VideoFeedModel.ImageInfo.IsLive ||
                 _model.VideoFeedModel.ImageInfo.ImageTime != timeStamp ||
-                _model.VideoFeedModel.ImageInfo.ImageAvailabilityStatus != ImageAvailabilityStatus.Ok)
+                _model.VideoFeedModel.ImageInfo.ImageAvailabilityStatus != ImageAvailabilityStatus.ImageAvailable)
             {
                 _videoSource.MoveTo(timeStamp);
             }

@@ -27,6 +27,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer
     [System.Flags]
     public enum ConnectionStateFlags
     {
+        None = 0,
         /// <summary>
         /// Each value is its own bit, so several can be set at once. For example, NotAuthorized |
         /// LicenseInvalid = 12.

@@ -36,7 +36,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Model
             };
             _allFrameworkElementsOverlays.Add(id,item);
 
-            if (renderParameters.Placement == FrameworkElementsOverlayPlacement.FollowsDigitalZoom)
+            if (renderParameters.Placement == OverlayPlacement.FollowDigitalZoom)
             {
                 FrameworkElementsOverlaysFollowDigitalZoom.Add(item);
             }
@@ -68,7 +68,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Model
                 // Move between lists if placement is changed
                 if (renderParameters.Placement != model.RenderParameters.Placement)
                 {
-                    if (renderParameters.Placement == FrameworkElementsOverlayPlacement.FollowsDigitalZoom)
+                    if (renderParameters.Placement == OverlayPlacement.FollowDigitalZoom)
                     {
                         FrameworkElementsOverlaysFixed.Remove(model);
                         FrameworkElementsOverlaysFollowDigitalZoom.Add(model);

@@ -368,15 +368,15 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Toolkit
             {
                 // Starts from the Off text. Only Nvidia and Intel change it, so every other
                 // acceleration type is shown as Off.
-                String hardwareAccell = VideoPlayer.Resources.Strings.DiagosticInfoHardwareAccelerationOff;
+                String hardwareAccell = Resources.Strings.DiagosticInfoHardwareAccelerationOff;
                 if (_videoImage.ImageRenderInformation.HardwareAccelerationType == HardwareAcceleration.Nvidia)
                 {
-                    hardwareAccell = VideoPlayer.Resources.Strings.DiagosticInfoHardwareAccelerationNvidia;
+                    hardwareAccell = Resources.Strings.DiagosticInfoHardwareAccelerationNvidia;
                 }
                 else
                     if (_videoImage.ImageRenderInformation.HardwareAccelerationType == HardwareAcceleration.Intel)
                     {
-                        hardwareAccell = VideoPlayer.Resources.Strings.DiagosticInfoHardwareAccelerationIntel;
+                        hardwareAccell = Resources.Strings.DiagosticInfoHardwareAccelerationIntel;
                     }
                 // Resolution is formatted as width x height, for example 1920x1080.
                 _videoImage.VideoImageDiagnosticInfoHandler.SetDiagnosticInfo(new List<KeyValuePair<object, string>>()

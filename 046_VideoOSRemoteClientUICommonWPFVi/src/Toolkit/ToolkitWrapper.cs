@@ -4,7 +4,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
 using VideoOS.Toolkit;
-using VideoOS.Toolkit.IRendererToolkit;
+using static VideoOS.Toolkit.IRendererToolkit;
 
 namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Toolkit
 {

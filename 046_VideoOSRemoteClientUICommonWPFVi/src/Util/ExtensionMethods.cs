@@ -189,7 +189,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Util
                             // Values above 0.99 are drawn as fully opaque, skipping the costly
                             // copy made by SetImageOpacity.
                             if (image_overlay.RenderParameters.Opacity <= 0.99)
-                                overlay_image = overlay_image.SetImageOpacity(image_overlay.RenderParameters.Opacity);
+                                overlay_image = (System.Drawing.Bitmap)overlay_image.SetImageOpacity(image_overlay.RenderParameters.Opacity);
 
                             // The frame size is passed as both the available and the reference
                             // size.

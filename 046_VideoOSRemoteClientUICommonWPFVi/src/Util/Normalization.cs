@@ -6,7 +6,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Util
     /// Linear mapping between ranges, by default onto 0..1; equal min and max divide by zero and
     /// yield infinity or NaN.
     /// </summary>
-    internal class Normalization
+    internal static class Normalization
     {
         #region Normalization
         internal static double NormalizeValue(double value, double valueMin, double valueMax)
@@ -72,7 +72,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Util
             return new Rect() { X = newLeft, Y = newTop, Width = newRight - newLeft, Height = newBottom - newTop };
         }
 
-        internal static Rect DeNormalizeValue(Rect value, Rect valueLimits)
+        internal static Rect DeNormalizeValue(this Rect value, Rect valueLimits)
         {
             return Normalization.DeNormalizeValue(value, valueLimits, new Rect(0, 0, 1, 1));
         }

@@ -220,7 +220,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Control.UI.PtzButtonsOv
             }
             
             // Pan, tilt and home buttons
-            if (Model.PtzModel.PanButtonsMode == PtzButtonsMode.Hide && Model.PtzModel.TiltButtonsMode == PtzButtonsMode.Hide)
+            if (Model.PtzModel.PanButtonsMode == PtzButtonsMode.Hidden && Model.PtzModel.TiltButtonsMode == PtzButtonsMode.Hidden)
             {
                 _panTiltHomeButtons.Visibility = Visibility.Collapsed;
             }
@@ -229,23 +229,23 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Control.UI.PtzButtonsOv
                 _panTiltHomeButtons.Visibility = Visibility.Visible;
                 
                 // Pan buttons group
-                _leftButton.Visibility = Model.PtzModel.PanButtonsMode == PtzButtonsMode.Hide ? Visibility.Hidden : Visibility.Visible;
+                _leftButton.Visibility = Model.PtzModel.PanButtonsMode == PtzButtonsMode.Hidden ? Visibility.Hidden : Visibility.Visible;
                 _leftButton.IsHitTestVisible = Model.PtzModel.PanButtonsMode == PtzButtonsMode.Enabled;
                 // Diagonals need both axes: hidden if either is hidden, clickable only if both are
                 // enabled.
-                _upLeftButton.Visibility = Model.PtzModel.PanButtonsMode == PtzButtonsMode.Hide || Model.PtzModel.TiltButtonsMode == PtzButtonsMode.Hide ? Visibility.Hidden : Visibility.Visible;
+                _upLeftButton.Visibility = Model.PtzModel.PanButtonsMode == PtzButtonsMode.Hidden || Model.PtzModel.TiltButtonsMode == PtzButtonsMode.Hidden ? Visibility.Hidden : Visibility.Visible;
                 _upLeftButton.IsHitTestVisible = Model.PtzModel.PanButtonsMode == PtzButtonsMode.Enabled && Model.PtzModel.TiltButtonsMode == PtzButtonsMode.Enabled;
-                _upButton.Visibility = Model.PtzModel.TiltButtonsMode == PtzButtonsMode.Hide ? Visibility.Hidden : Visibility.Visible;
+                _upButton.Visibility = Model.PtzModel.TiltButtonsMode == PtzButtonsMode.Hidden ? Visibility.Hidden : Visibility.Visible;
                 _upButton.IsHitTestVisible = Model.PtzModel.TiltButtonsMode == PtzButtonsMode.Enabled;
-                _upRightButton.Visibility = Model.PtzModel.PanButtonsMode == PtzButtonsMode.Hide || Model.PtzModel.TiltButtonsMode == PtzButtonsMode.Hide ? Visibility.Hidden : Visibility.Visible;
+                _upRightButton.Visibility = Model.PtzModel.PanButtonsMode == PtzButtonsMode.Hidden || Model.PtzModel.TiltButtonsMode == PtzButtonsMode.Hidden ? Visibility.Hidden : Visibility.Visible;
                 _upRightButton.IsHitTestVisible = Model.PtzModel.PanButtonsMode == PtzButtonsMode.Enabled && Model.PtzModel.TiltButtonsMode == PtzButtonsMode.Enabled;
-                _rightButton.Visibility = Model.PtzModel.PanButtonsMode == PtzButtonsMode.Hide ? Visibility.Hidden : Visibility.Visible;
+                _rightButton.Visibility = Model.PtzModel.PanButtonsMode == PtzButtonsMode.Hidden ? Visibility.Hidden : Visibility.Visible;
                 _rightButton.IsHitTestVisible = Model.PtzModel.PanButtonsMode == PtzButtonsMode.Enabled;
-                _downRightButton.Visibility = Model.PtzModel.PanButtonsMode == PtzButtonsMode.Hide || Model.PtzModel.TiltButtonsMode == PtzButtonsMode.Hide ? Visibility.Hidden : Visibility.Visible;
+                _downRightButton.Visibility = Model.PtzModel.PanButtonsMode == PtzButtonsMode.Hidden || Model.PtzModel.TiltButtonsMode == PtzButtonsMode.Hidden ? Visibility.Hidden : Visibility.Visible;
                 _downRightButton.IsHitTestVisible = Model.PtzModel.PanButtonsMode == PtzButtonsMode.Enabled && Model.PtzModel.TiltButtonsMode == PtzButtonsMode.Enabled;
-                _downButton.Visibility = Model.PtzModel.TiltButtonsMode == PtzButtonsMode.Hide ? Visibility.Hidden : Visibility.Visible;
+                _downButton.Visibility = Model.PtzModel.TiltButtonsMode == PtzButtonsMode.Hidden ? Visibility.Hidden : Visibility.Visible;
                 _downButton.IsHitTestVisible = Model.PtzModel.TiltButtonsMode == PtzButtonsMode.Enabled;
-                _downLeftButton.Visibility = Model.PtzModel.PanButtonsMode == PtzButtonsMode.Hide || Model.PtzModel.TiltButtonsMode == PtzButtonsMode.Hide ? Visibility.Hidden : Visibility.Visible;
+                _downLeftButton.Visibility = Model.PtzModel.PanButtonsMode == PtzButtonsMode.Hidden || Model.PtzModel.TiltButtonsMode == PtzButtonsMode.Hidden ? Visibility.Hidden : Visibility.Visible;
                 _downLeftButton.IsHitTestVisible = Model.PtzModel.PanButtonsMode == PtzButtonsMode.Enabled && Model.PtzModel.TiltButtonsMode == PtzButtonsMode.Enabled;
                 
                 // Home button group
@@ -254,7 +254,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Control.UI.PtzButtonsOv
             }
             
             // Zoom buttons group
-            if (Model.PtzModel.ZoomButtonsMode == PtzButtonsMode.Hide)
+            if (Model.PtzModel.ZoomButtonsMode == PtzButtonsMode.Hidden)
             {
                 _zoomButtons.Visibility = Visibility.Collapsed;
             }

@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
-using Calbevia.Platform.Core.Media;
 using VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Model;
 using VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Resources;
 

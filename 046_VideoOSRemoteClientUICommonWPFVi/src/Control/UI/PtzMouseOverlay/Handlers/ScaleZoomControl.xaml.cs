@@ -4,7 +4,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Control.UI.PtzMouseOver
     using System.Windows;
     using System.Windows.Controls;
     using System.Windows.Controls.Primitives;
-    using VideoPlayer.Util;
+    using VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Util;
 
     public partial class ScaleZoomControl
     {

@@ -5,7 +5,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Control.UI.PtzMouseOver
     using System.Windows.Controls;
     using System.Windows.Input;
     using VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Model;
-    using VideoPlayer.Util;
+    using VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Util;
 
     public partial class ScaleZoomPtzModeHandler
     {
