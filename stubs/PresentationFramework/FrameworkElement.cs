@@ -4,5 +4,7 @@ namespace System.Windows
 {
     public class FrameworkElement
     {
+        /// <summary>Test-only: the object a view binds to.</summary>
+        public object DataContext { get; set; }
     }
 }

@@ -10,5 +10,11 @@ namespace System.Windows
         public void Close()
         {
         }
+
+        /// <summary>Test-only: the window a dialog stays in front of.</summary>
+        public Window Owner { get; set; }
+
+        /// <summary>Test-only: no window opens under Mono, so the dialog answers at once with its DialogResult.</summary>
+        public bool? ShowDialog() => DialogResult;
     }
 }

@@ -13,8 +13,7 @@ using Xunit;
 namespace VideoOS.AccessControl.DrarivelComponents.Tests
 {
     /// <summary>
-    /// The PDF building of the report job, driven as the report worker drives it. The worker itself (and ReportManager)
-    /// hold WPF window fields, and Mono has no WPF, so they cannot load here.
+    /// The PDF building of the report job, driven as the report worker drives it.
     /// </summary>
     public class ReportDocumentTests : IDisposable
     {
