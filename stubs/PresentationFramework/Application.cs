@@ -8,8 +8,20 @@ namespace System.Windows
     {
         public static Application Current { get; private set; }
 
+        public event StartupEventHandler Startup;
+
         protected virtual void OnStartup(StartupEventArgs e)
         {
+        }
+
+        protected virtual void OnExit(ExitEventArgs e)
+        {
+        }
+
+        /// <summary>A WPF application's message loop; there is none under Mono.</summary>
+        public int Run()
+        {
+            throw new NotSupportedException("No WPF application runs under Mono.");
         }
     }
 }

@@ -1,0 +1,44 @@
+using System.Diagnostics;
+using System.IO;
+using Xunit;
+
+namespace VideoOS.Installer.Tests
+{
+    public class StartTests
+    {
+        // Starts the program (mono VideoOS.Installer.exe) from this output folder.
+        private static int Start(string arguments, out string output)
+        {
+            var start = new ProcessStartInfo("mono", "\"" + Path.Combine(Path.GetDirectoryName(typeof(StartTests).Assembly.Location), "VideoOS.Installer.exe") + "\" " + arguments)
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            };
+            using (Process program = Process.Start(start))
+            {
+                output = program.StandardOutput.ReadToEnd();
+                Assert.True(program.WaitForExit(60000));
+                return program.ExitCode;
+            }
+        }
+
+        [Fact]
+        public void MainRefusesABadCommandLineAndRunsQuietWithoutAWindow()
+        {
+            Assert.Equal(1, Start("--no-such-option", out string usage));
+            Assert.Contains("Usage: VideoOS.Installer.exe [options]", usage);
+
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            try
+            {
+                // Quiet and extract only: the embedded archive is unpacked and no installer is started.
+                Assert.Equal(0, Start("--quiet --extract=" + folder, out _));
+                Assert.True(Directory.Exists(folder));
+            }
+            finally
+            {
+                if (Directory.Exists(folder)) Directory.Delete(folder, true);
+            }
+        }
+    }
+}
