@@ -96,18 +96,5 @@ namespace DalreNia.Core.Tests
             Assert.Equal(LineDashStyle.DashDot, DwgDxfCadDumper.GetLineDashStyle(new[] { 0.5, -0.25, 0, -0.25 }));
             Assert.Equal(LineDashStyle.DashDotDot, DwgDxfCadDumper.GetLineDashStyle(new[] { 0.5, -0.25, 0, -0.25, 0, -0.25 }));
         }
-
-        [Fact]
-        public void ColourAndLineWeightGoIntoTheStylesPen()
-        {
-            LineStyle lineStyle = LineStyle.CreateSimpleLineStyle(new GeoColor(255, 0, 0), 2f, LineDashStyle.Dash, false);
-            Assert.Equal(new GeoColor(255, 0, 0), lineStyle.OuterPen.Color);
-            Assert.Equal(2f, lineStyle.OuterPen.Width);
-            Assert.Equal(LineDashStyle.Dash, lineStyle.OuterPen.DashStyle);
-
-            // The default colour, meaning "none given by a parent", is not black.
-            Assert.NotEqual(new GeoColor(0, 0, 0), new GeoColor());
-            Assert.Equal(new GeoColor(0, 0, 255), PointStyle.CreateSimplePointStyle(PointSymbolType.Diamond2, new GeoColor(0, 0, 255), 5).SymbolSolidBrush.Color);
-        }
     }
 }

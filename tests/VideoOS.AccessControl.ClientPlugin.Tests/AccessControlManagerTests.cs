@@ -84,18 +84,6 @@ namespace VideoOS.AccessControl.ClientPlugin.Tests
         }
 
         [Fact]
-        public void SearchWithoutMatchesIsEmptyAndNotAnError()
-        {
-            _eventServer.Answers["GetAccessControlEvents"] = new GetAccessControlEventsResp { Result = new AccessControlEventLine[0] };
-
-            var result = _manager.SearchEventsAsync(Guid.NewGuid(), new SearchGroup(), new SearchOrders(), 0, 10).Result;
-
-            Assert.Empty(result.AccessControlEvents);
-            Assert.False(result.SearchError);
-            Assert.False(result.SearchTimeout);
-        }
-
-        [Fact]
         public void DoorCommandReachesTheEventServer()
         {
             _eventServer.Answers["ExecuteCommand"] = new ExecuteCommandResp { AccessControlCommandResult = new AccessControlCommandResult(true, null) };

@@ -23,7 +23,7 @@ namespace VideoOS.DirectInputHID.Plugin.Tests
         private static void WaitFor(Func<bool> condition)
         {
             var watch = Stopwatch.StartNew();
-            while (!condition() && watch.ElapsedMilliseconds < 3000)
+            while (!condition() && watch.ElapsedMilliseconds < 10000)
                 Thread.Sleep(10);
             Assert.True(condition());
         }

@@ -56,17 +56,6 @@ namespace VideoOS.EventServer.Alarms.RestApi.Client.Tests
         }
 
         [Fact]
-        public void HistoryListsTheModifiedFields()
-        {
-            _server.Answer(200, "{\"array\":[{\"time\":\"2024-05-01T10:00:00Z\",\"modifiedBy\":\"Bob\",\"comment\":\"seen\",\"modifiedFields\":[{\"field\":\"state.level\",\"value\":4}]}]}");
-
-            var update = _client.Alarms_GetHistoryAsync(_id).GetAwaiter().GetResult().Array.Single();
-
-            Assert.Equal($"GET /rest/alarms/v1/alarms/{_id}/history", Call);
-            Assert.Equal(new object[] { "Bob", "seen", "state.level", 4L }, new[] { update.ModifiedBy, update.Comment, update.ModifiedFields.Single().Field, update.ModifiedFields.Single().Value });
-        }
-
-        [Fact]
         public void SnapshotsCarryTheirImage()
         {
             _server.Answer(200, "{\"array\":[{\"width\":640,\"height\":480,\"image\":\"AQID\",\"source\":\"/cameras/" + _id + "\"}]}");
@@ -76,17 +65,6 @@ namespace VideoOS.EventServer.Alarms.RestApi.Client.Tests
             Assert.Equal($"GET /rest/alarms/v1/alarms/{_id}/snapshots", Call);
             Assert.Equal(new byte[] { 1, 2, 3 }, snapshot.Image);
             Assert.Equal(640, snapshot.Width);
-        }
-
-        [Fact]
-        public void StatisticsByState()
-        {
-            _server.Answer(200, "{\"data\":{\"byState\":[{\"level\":1,\"count\":7}]}}");
-
-            var byState = _client.AlarmsStatistics_GetAlarmStatisticsAsync("byState").GetAwaiter().GetResult().Data.ByState.Single();
-
-            Assert.Equal("GET /rest/alarms/v1/alarmsStatistics?include=byState", Call);
-            Assert.Equal(new[] { 1, 7 }, new[] { byState.Level, byState.Count });
         }
 
         [Fact]

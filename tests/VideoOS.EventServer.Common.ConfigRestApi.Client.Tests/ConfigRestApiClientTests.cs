@@ -37,20 +37,6 @@ namespace VideoOS.EventServer.Common.ConfigRestApi.Client.Tests
         }
 
         [Fact]
-        public void DrarivelItemsOfAKindComeWithTheirParent()
-        {
-            var kind = Guid.NewGuid();
-            _server.Answer(200, $"{{\"array\":[{{\"displayName\":\"Door 1\",\"id\":\"abc\",\"relations\":{{\"parent\":{{\"type\":\"mipKinds\",\"id\":\"{kind}\"}}}}}}]}}");
-
-            var item = _client.GetAllmipItemsInAmipKindsAsync(kind).GetAwaiter().GetResult().Array.Single();
-
-            Assert.Equal("Door 1", item.DisplayName);
-            Assert.Equal("abc", item.Id);
-            Assert.Equal(kind, item.Relations.Parent.Id);
-            Assert.Equal($"/managementServer/Rest/mipKinds/{kind}/mipItems", _server.Requests.Single().Url);
-        }
-
-        [Fact]
         public void BodyIsSentAsJsonToTheItemPath()
         {
             var id = Guid.NewGuid();

@@ -1,5 +1,3 @@
-using System;
-using System.IO;
 using VideoOS.Installer.CommandLine;
 using VideoOS.Installer.Setup;
 using Xunit;
@@ -34,28 +32,6 @@ namespace VideoOS.Installer.Tests
         public void UnknownMalformedRepeatedOrWrongValueFailsTheParse(params string[] args)
         {
             Assert.Null(CommandLineInterpreter.GetOptions(args));
-        }
-
-        [Fact]
-        public void UsageListsDocumentedOptionsOnly()
-        {
-            var output = new StringWriter();
-            var previous = Console.Out;
-            Console.SetOut(output);
-            try
-            {
-                new InstallerOptions().GetUsage();
-            }
-            finally
-            {
-                Console.SetOut(previous);
-            }
-
-            var text = output.ToString();
-            Assert.Contains("Options:", text);
-            Assert.Contains("  --logpath=<filepath>           - Sets the path to the log file", text);
-            Assert.Contains("  --quiet                        - Installs the software in quiet mode", text);
-            Assert.DoesNotContain("--mode", text);
         }
     }
 }

@@ -27,6 +27,9 @@ namespace VideoOS.Installer.Tests
         {
             Assert.Equal(1, Start("--no-such-option", out string usage));
             Assert.Contains("Usage: VideoOS.Installer.exe [options]", usage);
+            Assert.Contains("  --logpath=<filepath>           - Sets the path to the log file", usage);
+            Assert.Contains("  --quiet                        - Installs the software in quiet mode", usage);
+            Assert.DoesNotContain("--mode", usage);
 
             string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             try

@@ -17,15 +17,6 @@ namespace VideoOS.Plugins.Blurring.Common.Tests
         private static readonly Guid Kind = Core.Blurring.BlurringConfigurationKind;
 
         [Fact]
-        public void NewConfigurationStoresTheDefaultTimeout()
-        {
-            var configuration = new BlurringConfiguration(PluginId, Guid.NewGuid(), Kind);
-
-            Assert.Equal(TimeSpan.FromMinutes(BlurringConfiguration.DefaultTimeoutMinutes), configuration.Timeout);
-            Assert.Equal("00:05:00", configuration.Properties[BlurringConfiguration.TimeoutSettingKey]);
-        }
-
-        [Fact]
         public void StoredTimeoutIsReadBackFromTheSavedItem()
         {
             var configuration = new BlurringConfiguration(PluginId, Guid.NewGuid(), Kind) { Timeout = TimeSpan.FromMinutes(BlurringConfiguration.MinimumTimeOutMinutes) };

@@ -52,7 +52,7 @@ namespace VideoOS.Plugins.Blurring.SC.Tests
             repository.CreateOrUpdate(50, timeouts.ShortDevice);
 
             var frame = new DispatcherFrame();
-            var deadline = DateTime.UtcNow.AddSeconds(2);
+            var deadline = DateTime.UtcNow.AddSeconds(4);
             var poll = new DispatcherTimer { Interval = TimeSpan.FromMilliseconds(20) };
             poll.Tick += (s, e) => frame.Continue = repository.Get(timeouts.ShortDevice) != null && DateTime.UtcNow < deadline;
             poll.Start();

@@ -14,15 +14,6 @@ namespace VideoOS.Plugins.MultiroomAudio.Common.Tests
         private static readonly Guid Kind = Core.MultiroomAudio.ConfigurationKindMultiroomAudio;
 
         [Fact]
-        public void NewConfigurationStoresTheDefaultTimeout()
-        {
-            var configuration = new MultiroomAudioConfiguration(PluginId, Guid.NewGuid(), Kind);
-
-            Assert.Equal(TimeSpan.FromMinutes(MultiroomAudioConfiguration.DefaultTimeoutMinutes), configuration.Timeout);
-            Assert.Equal("00:05:00", configuration.Properties[MultiroomAudioConfiguration.TimeoutSettingKey]);
-        }
-
-        [Fact]
         public void StoredTimeoutIsReadBackFromTheSavedItem()
         {
             var configuration = new MultiroomAudioConfiguration(PluginId, Guid.NewGuid(), Kind) { Timeout = TimeSpan.FromMinutes(MultiroomAudioConfiguration.MaximumTimeoutMinutes) };

@@ -33,10 +33,19 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Tests
         [Fact]
         public void ReportListsEachSlideUnderItsNumberedTitle()
         {
+            var culture = Thread.CurrentThread.CurrentUICulture;
             Thread.CurrentThread.CurrentUICulture = CultureInfo.InvariantCulture;
             var serialized = SlideSerializer.SerializeSlides(new[] { Slide("hello", 10, 2) }, new[] { Slide("bye", 10, 4) });
 
-            var report = ReportGenerator.BuildReportText(serialized);
+            string report;
+            try
+            {
+                report = ReportGenerator.BuildReportText(serialized);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentUICulture = culture;
+            }
 
             var lines = report.Split(new[] { System.Environment.NewLine }, System.StringSplitOptions.RemoveEmptyEntries);
             Assert.Equal(14, lines.Length);
