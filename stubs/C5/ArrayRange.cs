@@ -1,7 +1,6 @@
 // Replacement for the C5 collection library (not served): a copied run of items of a sorted array.
 using System.Collections;
 using System.Collections.Generic;
-using System.Linq;
 
 namespace C5
 {
@@ -13,10 +12,6 @@ namespace C5
         {
             _items = items;
         }
-
-        public int Count => _items.Count;
-
-        public IDirectedCollectionValue<T> Backwards() => new ArrayRange<T>(Enumerable.Reverse(_items).ToList());
 
         public IEnumerator<T> GetEnumerator() => _items.GetEnumerator();
 

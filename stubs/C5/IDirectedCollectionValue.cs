@@ -1,13 +1,9 @@
-// Replacement for the C5 collection library (not served): a read-only run of items that can also be walked
-// backwards.
+// Replacement for the C5 collection library (not served): a read-only run of items.
 using System.Collections.Generic;
 
 namespace C5
 {
     public interface IDirectedCollectionValue<T> : IEnumerable<T>
     {
-        int Count { get; }
-
-        IDirectedCollectionValue<T> Backwards();
     }
 }
