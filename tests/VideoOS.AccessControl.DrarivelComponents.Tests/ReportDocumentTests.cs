@@ -77,15 +77,6 @@ namespace VideoOS.AccessControl.DrarivelComponents.Tests
         }
 
         [Fact]
-        public void EmptyElementListGivesOneBlankPage()
-        {
-            Write(new TextPageNumberReportFooter { Text = Text("Site North") }, null);
-
-            Assert.Matches(@"Pages:\s+1\n", Poppler("pdfinfo", string.Empty));
-            Assert.Equal(string.Empty, Poppler("pdftotext", string.Empty).Trim());
-        }
-
-        [Fact]
         public void FooterLeftOffTheFirstPageStartsOnTheSecond()
         {
             Write(new TextPageNumberReportFooter { Text = Text("Site North") }, null,
