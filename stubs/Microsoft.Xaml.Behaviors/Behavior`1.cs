@@ -5,11 +5,6 @@ namespace Microsoft.Xaml.Behaviors
 {
     public abstract class Behavior<T> : Behavior where T : DependencyObject
     {
-        protected Behavior()
-            : base(typeof(T))
-        {
-        }
-
         protected new T AssociatedObject => (T)base.AssociatedObject;
     }
 }
