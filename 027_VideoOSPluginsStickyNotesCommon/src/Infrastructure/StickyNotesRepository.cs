@@ -125,7 +125,7 @@ namespace VideoOS.Plugins.StickyNotes.Common.Infrastructure
         {
             // Rereads the configuration on every call. Only the first note for a device is
             // returned, and the result is null when there is none or nothing has been loaded.
-            return GetAll()?.FirstOrDefault(x => x.DeviceId == deviceId);
+            return GetAll().FirstOrDefault(x => x.DeviceId == deviceId);
         }
                 
         /// <summary>

@@ -64,14 +64,14 @@ namespace VideoOS.LPR.Plugin.Client.Matchlists.Wizard.WizardPages
         public override void PageShown(NavigationType navigationType)
         {
             // Queued on the dispatcher so the page finishes showing before the export starts.
-            Dispatcher.BeginInvoke(DispatcherPriority.Normal, new ThreadStart(ExportLicensePlates));
+            Dispatcher.BeginInvoke(DispatcherPriority.Normal, new ThreadStart(ImportLicensePlates));
         }
 
         public override void PageHided(NavigationType navigationType)
         {
         }
 
-        private async void ExportLicensePlates()
+        private async void ImportLicensePlates()
         {
             //Update the UI and run the export
             EnableBackwardNavigation = false;
