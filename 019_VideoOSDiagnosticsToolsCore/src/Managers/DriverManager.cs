@@ -47,7 +47,7 @@ public class DriverManager
 
             Logger.Logger.LogInfo("Executing query...");
 
-            SqlDataCollection driverData = sqlManager.ExecuteQuery(true);
+            SqlDataCollection driverData = sqlManager.ExecuteQuery(false);
 
             Logger.Logger.LogInfo("Executing query completed. Time Elapsed: {0}", ValueManager.ConvertToMinutes(stopwatch.ElapsedMilliseconds));
             Logger.Logger.LogInfo("Parsing driver data...");
