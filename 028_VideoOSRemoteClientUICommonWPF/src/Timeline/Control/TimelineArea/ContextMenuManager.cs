@@ -281,7 +281,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.TimelineArea
                 _setSelectionToMenuItem.IsEnabled = enabled;
             }
 
-            // Ticked whenever a selection exists, whether it is Enabled or Disabled. Only
+            // Ticked whenever a selection exists, that is while it is Enabled. Only
             // Disabled clears the tick.
             if (_toggleTimeSelectionStateMenuItem.Visibility == Visibility.Visible)
             {

@@ -201,7 +201,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy.Control.TimelineArea
     }
 
     /// <summary>
-    /// The menu chosen depends on selection state. In StopState the normal menu is shown. Otherwise
+    /// The menu chosen depends on selection state. In Disabled the normal menu is shown. Otherwise
     /// the choice depends on whether the click time falls inside the inclusive From..To selection
     /// range.
     /// </summary>
