@@ -13,15 +13,9 @@ public abstract class AlarmClient
     protected AlarmClient(ServerId serverId, string eventServerAddress, Version eventServerVersion, Uri serviceUri)
     {
         ServerId = serverId;
-        EventServerAddress = eventServerAddress;
-        EventServerVersion = eventServerVersion;
-        ServiceUri = serviceUri;
     }
 
     public ServerId ServerId { get; }
-    public string EventServerAddress { get; }
-    public Version EventServerVersion { get; }
-    public Uri ServiceUri { get; }
 
     protected static NotSupportedException NotServed() => new NotSupportedException("This alarm client does not serve the call.");
 

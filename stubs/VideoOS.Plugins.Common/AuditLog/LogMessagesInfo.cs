@@ -9,20 +9,14 @@ namespace VideoOS.Plugins.Common.AuditLog
         public LogMessagesInfo(string categoryId, string categoryNameKey, string sourceTypeId, string sourceTypeNameKey, string version, List<string> messageKeys)
         {
             CategoryId = categoryId;
-            CategoryNameKey = categoryNameKey;
             SourceTypeId = sourceTypeId;
-            SourceTypeNameKey = sourceTypeNameKey;
             Version = version;
             MessageKeys = messageKeys;
         }
 
         public string CategoryId { get; }
 
-        public string CategoryNameKey { get; }
-
         public string SourceTypeId { get; }
-
-        public string SourceTypeNameKey { get; }
 
         public string Version { get; }
 
