@@ -6,5 +6,5 @@ namespace VideoOS.Platform;
 /// <summary>No licence can be read here: no feature is licensed.</summary>
 public class LicenseManager
 {
-    public IEnumerable<string> Features { get; } = new List<string>();
+    public IEnumerable<string> Features { get; } = new string[0];
 }

@@ -8,10 +8,7 @@ public class CustomViewControlItem : ViewControlItem
 {
     public CustomViewControlItem(Guid viewItemPluginId, int index) : base(index)
     {
-        ViewItemPluginId = viewItemPluginId;
     }
-
-    public Guid ViewItemPluginId { get; }
 
     public Dictionary<string, string> Properties { get; set; } = new Dictionary<string, string>();
 }

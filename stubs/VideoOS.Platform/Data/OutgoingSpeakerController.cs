@@ -17,8 +17,6 @@ public class OutgoingSpeakerController : IDisposable
 
     public bool DoRetryConnect { get; set; }
 
-    public FQID SpeakerFQID { get; private set; }
-
     public bool Connected { get; private set; }
 
     public bool OutgoingAudioSupported => _recorder != null && _recorder.Available;
@@ -32,7 +30,6 @@ public class OutgoingSpeakerController : IDisposable
 
     public void Connect(FQID speakerFQID)
     {
-        SpeakerFQID = speakerFQID;
         Connected = false;
         OutgoingAudioErrorText = "No outgoing audio device.";
         OutgoingAudioErrorTextEvent?.Invoke(this, EventArgs.Empty);

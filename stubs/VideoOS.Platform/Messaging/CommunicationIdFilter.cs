@@ -7,11 +7,8 @@ public class CommunicationIdFilter : MessageIdFilter
     {
     }
 
-    /// <summary>Also selects by the related object's type named in the message.</summary>
+    /// <summary>The related object's type is not checked here: the filter selects by the message id only.</summary>
     public CommunicationIdFilter(string messageId, string relatedObjectType) : base(messageId)
     {
-        RelatedObjectType = relatedObjectType;
     }
-
-    public string RelatedObjectType { get; }
 }

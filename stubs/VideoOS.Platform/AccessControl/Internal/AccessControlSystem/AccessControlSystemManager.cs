@@ -17,7 +17,6 @@ public class AccessControlSystemManager
     {
         Id = id;
         SerializedConfiguration = serializedConfiguration;
-        GuidProviderStrategy = guidProviderStrategy;
     }
 
     public Guid Id { get; }
@@ -29,8 +28,6 @@ public class AccessControlSystemManager
     public Guid PluginId { get; set; }
 
     public string SerializedConfiguration { get; private set; }
-
-    public IGuidProviderStrategy GuidProviderStrategy { get; }
 
     /// <summary>The operationable instance that stands for the access control server itself.</summary>
     public AccessControlOperationableInstance ServerElement { get; set; }
