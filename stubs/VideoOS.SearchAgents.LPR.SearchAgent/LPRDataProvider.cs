@@ -1,8 +1,5 @@
-// Stand-in for the LPR search agent library: the data the LPR search filters offer (lists, countries), read from the
-// LPR servers' cached configuration.
-using System.Collections.Generic;
-using System.Linq;
-using VideoOS.LPR.Common;
+// Stand-in for the LPR search agent library: the data the LPR search filters offer, read through the LPR servers'
+// communication. No search is run here (the client's search is the host's), so nothing asks it for data.
 using VideoOS.LPR.Common.Communication;
 
 namespace VideoOS.SearchAgents.LPR.SearchAgent
@@ -11,11 +8,6 @@ namespace VideoOS.SearchAgents.LPR.SearchAgent
     {
         public LPRDataProvider(ServerCommunication serverCommunication)
         {
-            ServerCommunication = serverCommunication;
         }
-
-        public ServerCommunication ServerCommunication { get; }
-
-        public IEnumerable<string> ListNames => ConfigurationSettingsCache.Instance.LicensePlateLists.Select(l => l.ListName).Distinct();
     }
 }

@@ -1,4 +1,5 @@
-// Stand-in for the LPR search agent library: the search provider of one search, holding the chosen filter values.
+// Stand-in for the LPR search agent library: the search provider of one search, made from the chosen filter values.
+// No search is run here (the client's search is the host's).
 using System.Collections.Generic;
 using VideoOS.LPR.Common.Communication;
 
@@ -8,12 +9,6 @@ namespace VideoOS.SearchAgents.LPR.SearchAgent
     {
         public LPRProvider(ServerCommunication serverCommunication, IReadOnlyDictionary<string, string> searchFilters)
         {
-            ServerCommunication = serverCommunication;
-            SearchFilters = searchFilters;
         }
-
-        public ServerCommunication ServerCommunication { get; }
-
-        public IReadOnlyDictionary<string, string> SearchFilters { get; }
     }
 }

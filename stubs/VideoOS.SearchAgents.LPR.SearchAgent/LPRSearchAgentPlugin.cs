@@ -1,5 +1,5 @@
-// Stand-in for the LPR search agent library: the LPR search agent the plug-in adds to the client's search; it builds
-// one provider per search from the chosen filters.
+// Stand-in for the LPR search agent library: the LPR search agent the plug-in adds to the client's search, given its
+// data provider and how to make a provider per search. No search is run here (the client's search is the host's).
 using System;
 using System.Collections.Generic;
 using VideoOS.Platform.Search;
@@ -8,16 +8,8 @@ namespace VideoOS.SearchAgents.LPR.SearchAgent
 {
     public class LPRSearchAgentPlugin : SearchAgentPlugin
     {
-        private readonly Func<IReadOnlyDictionary<string, string>, LPRProvider> _providerFactory;
-
         public LPRSearchAgentPlugin(LPRDataProvider dataProvider, Func<IReadOnlyDictionary<string, string>, LPRProvider> providerFactory)
         {
-            DataProvider = dataProvider;
-            _providerFactory = providerFactory;
         }
-
-        public LPRDataProvider DataProvider { get; }
-
-        public LPRProvider CreateProvider(IReadOnlyDictionary<string, string> searchFilters) => _providerFactory(searchFilters);
     }
 }
