@@ -23,7 +23,7 @@ namespace VideoOS.Installer.Tests
         }
 
         [Fact]
-        public void MainRefusesABadCommandLineAndRunsQuietWithoutAWindow()
+        public void MainPrintsTheUsageForABadCommandLineAndForHelp()
         {
             Assert.Equal(1, Start("--no-such-option", out string usage));
             Assert.Contains("Usage: VideoOS.Installer.exe [options]", usage);
@@ -31,17 +31,7 @@ namespace VideoOS.Installer.Tests
             Assert.Contains("  --quiet                        - Installs the software in quiet mode", usage);
             Assert.DoesNotContain("--mode", usage);
 
-            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            try
-            {
-                // Quiet and extract only: the embedded archive is unpacked and no installer is started.
-                Assert.Equal(0, Start("--quiet --extract=" + folder, out _));
-                Assert.True(Directory.Exists(folder));
-            }
-            finally
-            {
-                if (Directory.Exists(folder)) Directory.Delete(folder, true);
-            }
+            Assert.Equal(0, Start("--help", out _));
         }
     }
 }

@@ -68,15 +68,6 @@ namespace VideoOS.Installer.Setup
                 return (int)(options == null ? ExitCodes.Errors : ExitCodes.Ok);
             }
 
-            // Quiet mode shows no window: unpack, start the installer and wait for its exit code.
-            if (options.IsQuiet)
-            {
-                var execute = new Execute(options, new Progress<int>(), new Progress<string>());
-                var error = execute.ValidateAndExtractExternalZipFile();
-                Console.Error.Write(error);
-                return error != null ? (int)ExitCodes.Errors : execute.Installation(execute.StartInstaller(args, false).Result);
-            }
-
             App app = new App(options, args, new SetupViewModel());
             app.InitializeComponent();
             return app.Run();
