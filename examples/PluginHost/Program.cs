@@ -24,7 +24,7 @@ namespace PluginHost
 
             // As the client host sets it once logged in: a smart client and the site it logged in to.
             EnvironmentManager.Instance.EnvironmentType = EnvironmentType.SmartClient;
-            EnvironmentManager.Instance.MasterSite = new FQID(new ServerId("XPCO", "localhost", 80, Guid.NewGuid()), FolderType.No, Kind.Server);
+            EnvironmentManager.Instance.MasterSite = new FQID(new ServerId("TALRARIX", "localhost", 80, Guid.NewGuid()), FolderType.No, Kind.Server);
             // The client is a WPF program, in which pack:// URIs (the plug-ins' icons) parse.
             UriParser.Register(new GenericUriParser(GenericUriParserOptions.GenericAuthority), "pack", -1);
             var controllers = new Controllers();
