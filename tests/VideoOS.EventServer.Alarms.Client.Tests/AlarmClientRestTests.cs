@@ -16,7 +16,7 @@ namespace VideoOS.EventServer.Alarms.Client.Tests
     public class AlarmClientRestTests : IDrarivelTokenCache, IDisposable
     {
         private readonly LocalServer _server = new LocalServer();
-        private readonly ServerId _serverId = new ServerId("XPCO", "127.0.0.1", 80, Guid.NewGuid());
+        private readonly ServerId _serverId = new ServerId("TALRARIX", "127.0.0.1", 80, Guid.NewGuid());
         private readonly AlarmClient _client;
         private readonly Guid _id = Guid.NewGuid();
         private readonly Guid _camera = Guid.NewGuid();
@@ -157,15 +157,15 @@ namespace VideoOS.EventServer.Alarms.Client.Tests
                 .Answer(200, "{\"data\":{\"deletedFromSession\":[\"" + _id + "\"],\"addedToSession\":[" + AlarmJson() + "],\"updatedInSession\":[]}}");
             var filter = new AlarmFilter
             {
-                Conditions = new[] { new Condition { Target = Target.CreationTime, Operator = Operator.After, Value = new DateTime(2024, 5, 1, 10, 0, 0, DateTimeKind.Utc) } },
-                Orders = new[] { new OrderBy { Target = Target.Priority, Order = Order.Ascending } }
+                Conditions = new[] { new Condition { Target = Target.CreationTime, Operator = Operator.After, Value = new DateTime(2024, 5, 1, 10, 0, 0, DateTimeKind.Utc) }, new Condition { Target = Target.Priority, Operator = Operator.GreaterThan, Value = 1 } },
+                Orders = new[] { new OrderBy { Target = Target.Priority, Order = Order.Ascending }, new OrderBy { Target = Target.CreationTime, Order = Order.Descending } }
             };
 
             Assert.Equal(session, _client.StartAlarmLineSession(filter));
             var delta = _client.GetSessionAlarmLines(100, session);
             _client.StopAlarmLineSession(session);
 
-            Assert.Equal("{\"filterBy\":[{\"target\":\"creationTime\",\"operator\":\"after\",\"value\":\"2024-05-01T10:00:00Z\"}],\"orderBy\":[{\"target\":\"priority\",\"direction\":\"asc\"}]}", _server.Requests[0].Body);
+            Assert.Equal("{\"filterBy\":[{\"target\":\"creationTime\",\"operator\":\"after\",\"value\":\"2024-05-01T10:00:00Z\"},{\"target\":\"priority\",\"operator\":\"gt\",\"value\":1}],\"orderBy\":[{\"target\":\"priority\",\"direction\":\"asc\"},{\"target\":\"creationTime\",\"direction\":\"desc\"}]}", _server.Requests[0].Body);
             Assert.Equal($"GET /API/rest/alarms/v1/alarmSessions/{session}?maxSize=100", Call(1));
             Assert.Equal(new object[] { _id, _id, 0 }, new object[] { delta.Deleted.Single(), delta.Inserted.Single().Id, delta.Updated.Length });
             SpinWait.SpinUntil(() => _server.Requests.Count == 3, 5000);

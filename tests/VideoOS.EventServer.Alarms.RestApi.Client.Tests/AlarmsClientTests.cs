@@ -79,28 +79,5 @@ namespace VideoOS.EventServer.Alarms.RestApi.Client.Tests
             Assert.Equal("PATCH /rest/alarms/v1/alarms?source.id=equals%3A%27x%27&state.level=1", Call);
             Assert.Equal("{\"state\":\"" + state + "\"}", _server.Requests[1].Body);
         }
-
-        [Fact]
-        public void AlarmLineSessionIsStartedReadAndStopped()
-        {
-            var session = Guid.NewGuid();
-            _server.Answer(200, "{\"id\":\"" + session + "\"}").Answer(200, "{\"data\":{\"deletedFromSession\":[\"" + _id + "\"],\"addedToSession\":[{\"name\":\"new\"}],\"updatedInSession\":[]}}");
-            var body = new PostAlarmSessionBody
-            {
-                FilterBy = new[] { new AlarmSessionFilter { Target = AlarmTargetOperatorCriteria.PriorityLevel, Operator = ComparisonOperatorCriteria.GreaterThan, Value = 1 } },
-                OrderBy = new[] { new AlarmSessionOrderBy { Target = AlarmTargetOperatorCriteria.Timestamp, Direction = OrderOperatorCriteria.Descending } }
-            };
-
-            Assert.Equal(session, _client.AlarmSessions_PostAsync(body).GetAwaiter().GetResult().Id);
-            var delta = _client.AlarmSessions_GetByIdAsync(session, 100).GetAwaiter().GetResult().Data;
-            _client.AlarmSessions_DeleteByIdAsync(session).GetAwaiter().GetResult();
-
-            Assert.Equal("{\"filterBy\":[{\"target\":\"priority.level\",\"operator\":\"gt\",\"value\":1}],\"orderBy\":[{\"target\":\"time\",\"direction\":\"desc\"}]}", _server.Requests[0].Body);
-            Assert.Equal($"GET /rest/alarms/v1/alarmSessions/{session}?maxSize=100", _server.Requests[1].Method + " " + _server.Requests[1].Url);
-            Assert.Equal(_id, delta.DeletedFromSession.Single());
-            Assert.Equal("new", delta.AddedToSession.Single().Name);
-            Assert.Empty(delta.UpdatedInSession);
-            Assert.Equal($"DELETE /rest/alarms/v1/alarmSessions/{session}", Call);
-        }
     }
 }

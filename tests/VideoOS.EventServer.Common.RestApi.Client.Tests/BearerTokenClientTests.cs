@@ -13,7 +13,7 @@ namespace VideoOS.EventServer.Common.RestApi.Client.Tests
     public class BearerTokenClientTests : IDrarivelTokenCache, IDisposable
     {
         private readonly LocalServer _server = new LocalServer();
-        private readonly ServerId _serverId = new ServerId("XPCO", "127.0.0.1", 80, Guid.NewGuid());
+        private readonly ServerId _serverId = new ServerId("TALRARIX", "127.0.0.1", 80, Guid.NewGuid());
         private readonly IClient _client;
         private int _renewals;
 

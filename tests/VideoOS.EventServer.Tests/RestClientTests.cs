@@ -15,7 +15,7 @@ namespace VideoOS.EventServer.Tests
     public class RestClientTests : IDrarivelTokenCache, IDisposable
     {
         private readonly LocalServer _server = new LocalServer();
-        private readonly ServerId _serverId = new ServerId("XPCO", "127.0.0.1", 80, Guid.NewGuid());
+        private readonly ServerId _serverId = new ServerId("TALRARIX", "127.0.0.1", 80, Guid.NewGuid());
         private readonly LoginSettings _loginSettings;
         private readonly Guid _id = Guid.NewGuid();
         private readonly Guid _camera = Guid.NewGuid();

@@ -45,7 +45,7 @@ namespace VideoOS.LPR.Plugin.Client.Tests
             host.Open();
 
             var managementServerId = Guid.NewGuid();
-            var serverId = new ServerId("XPCO", "localhost", 80, managementServerId);
+            var serverId = new ServerId("TALRARIX", "localhost", 80, managementServerId);
             EnvironmentManager.Instance.CurrentSite = new FQID(serverId, FolderType.No, Kind.Server);
             Configuration.Instance.RegisterService(serverId, new Configuration.ServiceURIInfo { Type = Common.Constants.EventServerServiceType, UriArray = new List<string> { address.ToString() } });
             var clientManager = new PluginCommandClientManager();

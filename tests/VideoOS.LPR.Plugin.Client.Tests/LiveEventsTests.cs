@@ -22,7 +22,7 @@ namespace VideoOS.LPR.Plugin.Client.Tests
             using (var server = new FakeLprServer())
             {
                 var siteId = Guid.NewGuid();
-                var serverId = new ServerId("XPCO", "localhost", 80, siteId);
+                var serverId = new ServerId("TALRARIX", "localhost", 80, siteId);
                 server.Configuration.Site = new SiteInfo { Id = siteId, Name = "North" };
                 Configuration.Instance.AddItem(new Item(new FQID(serverId, Guid.Empty, siteId, FolderType.No, Kind.Server), "North"));
                 var serverCommunication = new ServerCommunication();

@@ -66,7 +66,7 @@ namespace VideoOS.MfeHost.Plugin.Tests
         [Fact]
         public void LoginFlowLoadsTheCatalogueAndOneWorkSpacePerMainContentFragment()
         {
-            var serverId = new ServerId("XPCO", "127.0.0.1", 80, Guid.NewGuid());
+            var serverId = new ServerId("TALRARIX", "127.0.0.1", 80, Guid.NewGuid());
             EnvironmentManager.Instance.MasterSite = new FQID(serverId, FolderType.No, Kind.Server);
             EnvironmentManager.Instance.EnvironmentType = EnvironmentType.SmartClient;
             LoginSettingsCache.AddOrUpdate(new LoginSettings { ServerId = serverId, IdentityTokenCache = new TokenCache() });

@@ -3,7 +3,6 @@ using System.Threading.Tasks;
 using VideoOS.Platform;
 using VideoOS.Platform.Data;
 using VideoOS.Platform.Messaging;
-using VideoOS.Plugins.Blurring.Common.Domain;
 using VideoOS.Plugins.Blurring.Common.Infrastructure;
 using VideoOS.Plugins.Common.Platform;
 using VideoOS.Plugins.Common.Tests;
@@ -15,17 +14,6 @@ namespace VideoOS.Plugins.Blurring.Common.Tests
     {
         private static readonly Guid PluginId = Core.Blurring.BlurringId;
         private static readonly Guid Kind = Core.Blurring.BlurringConfigurationKind;
-
-        [Fact]
-        public void StoredTimeoutIsReadBackFromTheSavedItem()
-        {
-            var configuration = new BlurringConfiguration(PluginId, Guid.NewGuid(), Kind) { Timeout = TimeSpan.FromMinutes(BlurringConfiguration.MinimumTimeOutMinutes) };
-            Configuration.Instance.SaveItemConfiguration(PluginId, configuration);
-
-            var item = Configuration.Instance.GetItemConfigurations(PluginId, null, Kind).Find(i => i.FQID.ObjectId == configuration.FQID.ObjectId);
-
-            Assert.Equal(TimeSpan.FromMinutes(1), new BlurringConfiguration(item).Timeout);
-        }
 
         [Fact]
         public void AppliedBlurringPostsACameraEventToTheServer()

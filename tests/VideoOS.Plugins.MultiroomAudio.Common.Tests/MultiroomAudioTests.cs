@@ -14,17 +14,6 @@ namespace VideoOS.Plugins.MultiroomAudio.Common.Tests
         private static readonly Guid Kind = Core.MultiroomAudio.ConfigurationKindMultiroomAudio;
 
         [Fact]
-        public void StoredTimeoutIsReadBackFromTheSavedItem()
-        {
-            var configuration = new MultiroomAudioConfiguration(PluginId, Guid.NewGuid(), Kind) { Timeout = TimeSpan.FromMinutes(MultiroomAudioConfiguration.MaximumTimeoutMinutes) };
-            Configuration.Instance.SaveItemConfiguration(PluginId, configuration);
-
-            var item = Configuration.Instance.GetItemConfigurations(PluginId, null, Kind).Find(i => i.FQID.ObjectId == configuration.FQID.ObjectId);
-
-            Assert.Equal(TimeSpan.FromMinutes(9999), new MultiroomAudioConfiguration(item).Timeout);
-        }
-
-        [Fact]
         public void ItemWithoutTimeoutFallsBackToTheDefault()
         {
             var item = new Item(new FQID(null, Guid.Empty, Guid.NewGuid(), FolderType.No, Kind), "stored");

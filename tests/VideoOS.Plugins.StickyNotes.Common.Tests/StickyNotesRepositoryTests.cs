@@ -23,7 +23,7 @@ namespace VideoOS.Plugins.StickyNotes.Common.Tests
             public bool IsAllowedToWrite(bool useCache = false) => false;
         }
 
-        private static readonly ServerId Server = new ServerId("XPCO", "127.0.0.1", 80, Guid.NewGuid());
+        private static readonly ServerId Server = new ServerId("TALRARIX", "127.0.0.1", 80, Guid.NewGuid());
 
         private readonly PlatformProvider _platform = new PlatformProvider();
         private readonly RecordingLoggerProvider _audit = new RecordingLoggerProvider();

@@ -16,7 +16,7 @@ namespace VideoOS.Plugins.StickyNotes.SC.Tests
 {
     public class StickyNotesTests
     {
-        private static readonly ServerId Server = new ServerId("XPCO", "127.0.0.1", 80, Guid.NewGuid());
+        private static readonly ServerId Server = new ServerId("TALRARIX", "127.0.0.1", 80, Guid.NewGuid());
         private readonly PlatformProvider _platform = new PlatformProvider();
         private readonly Item _camera = new Item(new FQID(Server, Guid.Empty, Guid.NewGuid(), FolderType.No, Kind.Camera), "Lobby");
         private readonly StickyNotesRepository _repository;
