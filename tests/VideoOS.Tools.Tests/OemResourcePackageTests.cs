@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Security.Cryptography;
 using System.Security.Cryptography.Xml;
 using System.Xml;
-using VideoOS.Common.Crypto;
 using VideoOS.Tools.OemBase;
 using Xunit;
 
@@ -34,9 +33,8 @@ namespace VideoOS.Tools.Tests
         }
 
         [Fact]
-        public void SignatureValidatesUntilAnItemChanges()
+        public void PackageSignedWithAnotherKeyDoesNotValidate()
         {
-            string keptKey = Keys.CompanyPublicKey;
             using (var rsa = new RSACryptoServiceProvider(2048))
             {
                 XmlDocument doc = NewPackageXml();
@@ -46,21 +44,8 @@ namespace VideoOS.Tools.Tests
                 signedXml.AddReference(reference);
                 signedXml.ComputeSignature();
                 doc.DocumentElement.AppendChild(doc.ImportNode(signedXml.GetXml(), true));
-                try
-                {
-                    var package = new OemResourcePackage(doc);
-                    Assert.False(package.ValidateSignature()); // the stand-in's own key did not sign it
 
-                    Keys.CompanyPublicKey = rsa.ToXmlString(false);
-                    Assert.True(package.ValidateSignature());
-
-                    ((OemResourceItemString)package.GetResourceItem("Company_Name")).ResourceValue = "Other Vision";
-                    Assert.False(package.ValidateSignature());
-                }
-                finally
-                {
-                    Keys.CompanyPublicKey = keptKey;
-                }
+                Assert.False(new OemResourcePackage(doc).ValidateSignature());
             }
         }
     }

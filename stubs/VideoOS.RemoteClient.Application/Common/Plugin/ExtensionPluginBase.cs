@@ -12,11 +12,14 @@ namespace VideoOS.RemoteClient.Application.Common.Plugin
 
         protected IControllerManager ControllerManager { get; private set; }
 
-        /// <summary>The host gives the component its controllers and starts it.</summary>
+        /// <summary>The host gives the component its controllers and starts it only if its licence is in order.</summary>
         public void Init(IControllerManager controllerManager)
         {
             ControllerManager = controllerManager;
-            DoInit();
+            if (PluginLicenseOk)
+            {
+                DoInit();
+            }
         }
 
         public void Close()
