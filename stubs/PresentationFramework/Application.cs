@@ -8,6 +8,8 @@ namespace System.Windows
     {
         public static Application Current { get; private set; }
 
+        public ResourceDictionary Resources { get; } = new ResourceDictionary();
+
         public event StartupEventHandler Startup;
 
         protected virtual void OnStartup(StartupEventArgs e)

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Threading;
+using VideoOS.AccessControl.ClientPlugin.DrarivelPlugins;
 using VideoOS.AccessControl.ClientPlugin.UI.Login;
 using VideoOS.EventServer.Communication.AccessControl;
 using VideoOS.Utilities.Security;
@@ -15,20 +17,31 @@ namespace VideoOS.AccessControl.ClientPlugin.Tests
     {
         private readonly FakeEventServer _eventServer = new FakeEventServer("21.1.0.0");
         private readonly string _dataPath = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+        private AccessControlPluginDefinition _definition;
 
         [Fact]
-        public void EachSystemRemembersItsOwnCredentials()
+        public void EachSystemComesUpWithItsDoorsAndRemembersItsOwnCredentials()
         {
             PluginContainer.Start(_dataPath);
+            // WPF's runtime, present in the host, knows the pack: scheme of the plug-in's icons.
+            if (!UriParser.IsKnownScheme("pack"))
+                UriParser.Register(new GenericUriParser(GenericUriParserOptions.GenericAuthority), "pack", -1);
+            // The host creates the definition, and with it the plug-in's container, before the login flow.
+            _definition = new AccessControlPluginDefinition();
             var doors = new AccessControlSystem { Id = Guid.NewGuid(), Name = "Doors", PersonalizedLoginEnabled = true };
             var gates = new AccessControlSystem { Id = Guid.NewGuid(), Name = "Gates", PersonalizedLoginEnabled = true };
             _eventServer.Answers["ValidateUserCredentials"] = new ValidateUserCredentialsResp { AccessControlUserCredentialValidationResults = new[] { new AccessControlUserCredentialValidationResult { CredentialsValid = true } } };
-            _eventServer.Answers["GetAccessControlSystemConfiguration"] = new Func<string, object>(body => new GetAccessControlSystemConfigurationResp
+            _eventServer.Answers["GetAccessControlSystemConfiguration"] = new Func<string, object>(body =>
             {
-                AccessControlSystem = body.Contains(doors.Id.ToString()) ? doors : gates,
-                SerializedConfiguration = "<configuration/>"
+                var system = body.Contains(doors.Id.ToString()) ? doors : gates;
+                return new GetAccessControlSystemConfigurationResp
+                {
+                    AccessControlSystem = system,
+                    SerializedConfiguration = $"<configuration name='{system.Name}'><server id='{Guid.NewGuid()}' name='Controller'/><door id='{Guid.NewGuid()}' name='{system.Name} main'/></configuration>"
+                };
             });
             var loginInfo = new AccessControlLoginInfo();
+            loginInfo.EventServerIds.Add(_eventServer.ServerId);
             loginInfo.ServerConfiguredAccessControlSystemsDictionary[_eventServer.ServerId] = new List<AccessControlSystem> { doors, gates };
 
             // The operator logs in to each system in turn, with other credentials on each.
@@ -56,10 +69,18 @@ namespace VideoOS.AccessControl.ClientPlugin.Tests
             Assert.Equal("door-secret", SecureStringUtil.DecryptSecureString(doorsAgain.Password));
             Assert.Equal("bo", gatesAgain.Username);
             Assert.Equal("gate-secret", SecureStringUtil.DecryptSecureString(gatesAgain.Password));
+
+            // The login plug-in hands the gathered configuration to the manager; the host then starts the definition.
+            AccessControlManagerCore.Instance.Initialize(loginInfo);
+            _definition.Init();
+            var actions = Assert.Single(_definition.ClientActionGroups);
+            Assert.Equal(new[] { "Doors main", "Gates main" }, actions.Groups[0].Groups.Select(g => g.Name));
+            Assert.Equal(new[] { "Doors", "Gates" }, actions.Groups[1].Groups.Select(g => g.Name));
         }
 
         public void Dispose()
         {
+            _definition?.Close();
             _eventServer.Dispose();
             if (Directory.Exists(_dataPath))
                 Directory.Delete(_dataPath, true);

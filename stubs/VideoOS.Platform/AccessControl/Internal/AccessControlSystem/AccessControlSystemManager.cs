@@ -1,36 +1,38 @@
-// Stand-in for the host SDK: (access control) one access control system: its elements, found by id or type.
+// Stand-in for the host SDK: (access control) one access control system: its name, server element and elements, found by id or type.
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Xml.Linq;
 using VideoOS.Platform.AccessControl.Internal.AccessControlElements;
 using VideoOS.Platform.AccessControl.Internal.Data.Rule;
 using VideoOS.Platform.AccessControl.Internal.Providers.Strategies;
+using VideoOS.Platform.AccessControl.Internal.Util;
 
 namespace VideoOS.Platform.AccessControl.Internal.AccessControlSystem;
 
-/// <summary>The elements are added by the host (or a test); the serialized configuration is kept as it came.</summary>
+/// <summary>
+/// Built from the serialized configuration, in the stand-in's own XML: a configuration element with the system's name
+/// attribute, holding a server element and door elements (each with id and name attributes). The host (or a test) may
+/// add further elements.
+/// </summary>
 public class AccessControlSystemManager
 {
     private readonly List<AccessControlElement> _elements = new List<AccessControlElement>();
+    private AccessControlOperationableInstance _serverElement;
 
     public AccessControlSystemManager(Guid id, string serializedConfiguration, IGuidProviderStrategy guidProviderStrategy)
     {
         Id = id;
-        SerializedConfiguration = serializedConfiguration;
+        Update(serializedConfiguration);
     }
 
     public Guid Id { get; }
 
-    public string Name { get; set; }
+    public string Name { get; private set; }
 
     public bool Enabled { get; set; } = true;
 
     public Guid PluginId { get; set; }
-
-    public string SerializedConfiguration { get; private set; }
-
-    /// <summary>The operationable instance that stands for the access control server itself.</summary>
-    public AccessControlOperationableInstance ServerElement { get; set; }
 
     public void AddAccessControlElement(AccessControlElement element)
     {
@@ -92,13 +94,29 @@ public class AccessControlSystemManager
         }
     }
 
-    /// <summary>Takes the configuration the event server now hands out for the system.</summary>
+    /// <summary>Rebuilds the system from the configuration the event server now hands out for it.</summary>
     public void Update(string serializedConfiguration)
     {
-        SerializedConfiguration = serializedConfiguration;
+        var configuration = XElement.Parse(serializedConfiguration);
+        Name = (string)configuration.Attribute("name");
+        lock (_elements)
+        {
+            _elements.Clear();
+        }
+        _serverElement = configuration.Elements("server").Select(e => new AccessControlOperationableInstance { Id = (Guid)e.Attribute("id"), Name = (string)e.Attribute("name") }).FirstOrDefault();
+        if (_serverElement != null)
+        {
+            AddAccessControlElement(_serverElement);
+        }
+        var doorType = new AccessControlType { Categories = new[] { CategoryHandler.CategoryUnitTypeDoor } };
+        foreach (var door in configuration.Elements("door"))
+        {
+            AddAccessControlElement(new AccessControlUnit { Id = (Guid)door.Attribute("id"), Name = (string)door.Attribute("name"), AccessControlType = doorType });
+        }
     }
 
-    public AccessControlOperationableInstance GetAccessControlServerElement() => ServerElement;
+    /// <summary>The operationable instance that stands for the access control server itself.</summary>
+    public AccessControlOperationableInstance GetAccessControlServerElement() => _serverElement;
 
     /// <summary>The rules of the system; the host (or a test) adds them.</summary>
     public List<AccessControlRule> AccessControlRules { get; } = new List<AccessControlRule>();
