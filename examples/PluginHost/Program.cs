@@ -25,6 +25,9 @@ namespace PluginHost
             // As the client host sets it once logged in: a smart client and the site it logged in to.
             EnvironmentManager.Instance.EnvironmentType = EnvironmentType.SmartClient;
             EnvironmentManager.Instance.MasterSite = new FQID(new ServerId("TALRARIX", "localhost", 80, Guid.NewGuid()), FolderType.No, Kind.Server);
+            EnvironmentManager.Instance.EnvironmentOptions["CompanyNameFolder"] = "VideoOS";
+            EnvironmentManager.Instance.EnvironmentOptions["ShortProductName"] = "Client";
+            EnvironmentManager.Instance.EnvironmentOptions["ApplicationDataFilePath"] = Path.GetTempPath();
             // The client is a WPF program, in which pack:// URIs (the plug-ins' icons) parse.
             UriParser.Register(new GenericUriParser(GenericUriParserOptions.GenericAuthority), "pack", -1);
             var controllers = new Controllers();
