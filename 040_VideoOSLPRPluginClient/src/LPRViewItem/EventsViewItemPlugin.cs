@@ -24,7 +24,7 @@ namespace VideoOS.LPR.Plugin.Client.LPRViewItem
         /// Together with HideSetupItem this keeps the view item out of the toolbox and setup, so it
         /// is only created by code that knows its Id.
         /// </summary>
-        public override bool PreventInclusion => true;
+        internal override bool PreventInclusion => true;
 
         public override bool HideSetupItem => true;
 

@@ -26,7 +26,7 @@ namespace VideoOS.LPR.Plugin.Client.LPRViewItem
         /// Both properties send a GetAllSites message on each read, so each read costs a round
         /// trip.
         /// </summary>
-        public override bool PreventInclusion => LPRManager.GetAllSites().Any();
+        internal override bool PreventInclusion => LPRManager.GetAllSites().Any();
 
         public override bool HideSetupItem => LPRManager.GetAllSites().Any() == false;
 

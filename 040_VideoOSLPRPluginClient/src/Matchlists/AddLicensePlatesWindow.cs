@@ -56,11 +56,11 @@ namespace VideoOS.LPR.Plugin.Client.MatchLists
             _alreadyExistingAliases = alreadyExistingAliases;
             // These queries are deferred, so they read alreadyExistingVehicleProperties again each
             // time they are enumerated. They throw here only if that argument is null.
-            _alreadyExistingMakes = alreadyExistingVehicleProperties.Where(vp => vp.Item1 == MatchListItemType.Make).Select(vp => vp.Item2);
-            _alreadyExistingModels = alreadyExistingVehicleProperties.Where(vp => vp.Item1 == MatchListItemType.Model).Select(vp => vp.Item2);
-            _alreadyExistingTypes = alreadyExistingVehicleProperties.Where(vp => vp.Item1 == MatchListItemType.Type).Select(vp => vp.Item2);
-            _alreadyExistingColors = alreadyExistingVehicleProperties.Where(vp => vp.Item1 == MatchListItemType.Color).Select(vp => vp.Item2);
-            _alreadyExistingSides = alreadyExistingVehicleProperties.Where(vp => vp.Item1 == MatchListItemType.Side).Select(vp => vp.Item2);
+            _alreadyExistingMakes = alreadyExistingVehicleProperties.Where(vp => vp.Item1 == MatchListItemType.VehicleMake).Select(vp => vp.Item2);
+            _alreadyExistingModels = alreadyExistingVehicleProperties.Where(vp => vp.Item1 == MatchListItemType.VehicleModel).Select(vp => vp.Item2);
+            _alreadyExistingTypes = alreadyExistingVehicleProperties.Where(vp => vp.Item1 == MatchListItemType.VehicleType).Select(vp => vp.Item2);
+            _alreadyExistingColors = alreadyExistingVehicleProperties.Where(vp => vp.Item1 == MatchListItemType.VehicleColor).Select(vp => vp.Item2);
+            _alreadyExistingSides = alreadyExistingVehicleProperties.Where(vp => vp.Item1 == MatchListItemType.VehicleSide).Select(vp => vp.Item2);
             // This runs after the fields are set because both overrides read them. The base
             // constructor may also call these overrides before the fields are set.
             BindCountryModulesWithLicensePlateAliases();

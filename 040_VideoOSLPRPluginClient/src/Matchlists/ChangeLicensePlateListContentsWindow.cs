@@ -228,13 +228,13 @@ namespace VideoOS.LPR.Plugin.Client.MatchLists
         private void SwitchValueControls()
         {            
             MatchListItemValueTextBox.Clear();
-            IsMatchListItemValueTextBoxVisible = (MatchListItemType)MatchListItemTypeComboBox.SelectedValue == MatchListItemType.LicensePlate;
-            IsMatchListAliasComboBoxVisible = (MatchListItemType)MatchListItemTypeComboBox.SelectedValue == MatchListItemType.Alias;
+            IsMatchListItemValueTextBoxVisible = (MatchListItemType)MatchListItemTypeComboBox.SelectedValue == MatchListItemType.RegistrationNumber;
+            IsMatchListAliasComboBoxVisible = (MatchListItemType)MatchListItemTypeComboBox.SelectedValue == MatchListItemType.LicensePlateStyle;
             IsMatchListMakeComboBoxVisible = (MatchListItemType)MatchListItemTypeComboBox.SelectedValue == MatchListItemType.Make;
             IsMatchListModelComboBoxVisible = (MatchListItemType)MatchListItemTypeComboBox.SelectedValue == MatchListItemType.Model;
-            IsMatchListTypeComboBoxVisible = (MatchListItemType)MatchListItemTypeComboBox.SelectedValue == MatchListItemType.Type;
-            IsMatchListColorComboBoxVisible = (MatchListItemType)MatchListItemTypeComboBox.SelectedValue == MatchListItemType.Color;
-            IsMatchListSideComboBoxVisible = (MatchListItemType)MatchListItemTypeComboBox.SelectedValue == MatchListItemType.Side;
+            IsMatchListTypeComboBoxVisible = (MatchListItemType)MatchListItemTypeComboBox.SelectedValue == MatchListItemType.VehicleType;
+            IsMatchListColorComboBoxVisible = (MatchListItemType)MatchListItemTypeComboBox.SelectedValue == MatchListItemType.VehicleColor;
+            IsMatchListSideComboBoxVisible = (MatchListItemType)MatchListItemTypeComboBox.SelectedValue == MatchListItemType.VehicleSideOrientation;
         }
         #region Bound Members
         private void BindMatchListItemType()

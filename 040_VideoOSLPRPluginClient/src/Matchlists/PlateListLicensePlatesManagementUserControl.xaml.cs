@@ -195,11 +195,11 @@ namespace VideoOS.LPR.Plugin.Client.MatchLists
             // Only the items on the current page are collected, so duplicates on other pages are
             // not passed to the add window.
             var currentAliasViewModel = MatchListItemsGrid.ItemsSource.OfType<MatchListItemViewModel>().Where(vm => vm.MatchListItemType == MatchListItemType.Alias).Select(vm => vm.Value).ToList();
-            var currentViewModel = MatchListItemsGrid.ItemsSource.OfType<MatchListItemViewModel>().Where(vm => vm.MatchListItemType == MatchListItemType.Make ||
-                                                                                                                     vm.MatchListItemType == MatchListItemType.Model ||
-                                                                                                                     vm.MatchListItemType == MatchListItemType.Type ||
-                                                                                                                     vm.MatchListItemType == MatchListItemType.Color ||
-                                                                                                                     vm.MatchListItemType == MatchListItemType.Side).Select(vp => new Tuple<MatchListItemType, string>(vp.MatchListItemType, vp.Value)).ToList();
+            var currentViewModel = MatchListItemsGrid.ItemsSource.OfType<MatchListItemViewModel>().Where(vm => vm.MatchListItemType == MatchListItemType.Exact ||
+                                                                                                                     vm.MatchListItemType == MatchListItemType.StartsWith ||
+                                                                                                                     vm.MatchListItemType == MatchListItemType.EndsWith ||
+                                                                                                                     vm.MatchListItemType == MatchListItemType.Contains ||
+                                                                                                                     vm.MatchListItemType == MatchListItemType.OneCharacterMissing).Select(vp => new Tuple<MatchListItemType, string>(vp.MatchListItemType, vp.Value)).ToList();
             // Alias items store the alias id as invariant-culture text, so the ids are formatted
             // the same way to compare.
             var possibleAlias = _licensePlateStyleAliasProvider.Get(null).Where(alias => currentAliasViewModel.Contains(alias.PlateStyleAliasId.ToString(System.Globalization.CultureInfo.InvariantCulture)));

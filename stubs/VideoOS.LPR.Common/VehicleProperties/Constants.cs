@@ -13,7 +13,9 @@ namespace VideoOS.LPR.Common.VehicleProperties
             Model,
             Type,
             Color,
-            Side
+            Side,
+            Variant = Type,
+            BodyStyle = Side
         }
 
         public static readonly IReadOnlyDictionary<string, string> CommonVehicleProperties = new Dictionary<string, string> { { "unknown", "Unknown" } };

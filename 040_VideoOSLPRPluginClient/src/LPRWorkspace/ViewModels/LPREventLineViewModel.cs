@@ -397,7 +397,7 @@ namespace VideoOS.LPR.Plugin.Client.LPRWorkspace.ViewModels
             {
                 case MatchListItemType.LicensePlate:
                     return Number;
-                case MatchListItemType.Alias:
+                case MatchListItemType.PlateStyle:
                     // Invariant culture keeps the identifier text independent of the client's
                     // regional settings.
                     return _plateStyleAliasProvider.GetAliasIdentifier(_lprAnalyticsObjectData.PlateStyleId).ToString(System.Globalization.CultureInfo.InvariantCulture);

@@ -56,20 +56,20 @@ namespace VideoOS.LPR.Plugin.Client.MatchLists.Converters
         {
             switch (licensePlateInfo.LicensePlate.MatchListItemType)
             {
-                case MatchListItemType.LicensePlate:
+                case MatchListItemType.LicensePlateString:
                     return licensePlateInfo.LicensePlate.RegistrationNumber;
-                case MatchListItemType.Alias:
+                case MatchListItemType.LicensePlateStyle:
                     return GetAlias(licensePlateInfo.LicensePlate.RegistrationNumber);
                 case MatchListItemType.Make:
                     return Common.VehicleProperties.Constants.GetVehiclePropertyValue(licensePlateInfo.LicensePlate.RegistrationNumber, Common.VehicleProperties.Constants.VehiclePropertyCategory.Make);
                 case MatchListItemType.Model:
                     return Common.VehicleProperties.Constants.GetVehiclePropertyValue(licensePlateInfo.LicensePlate.RegistrationNumber, Common.VehicleProperties.Constants.VehiclePropertyCategory.Model);
-                case MatchListItemType.Type:
-                    return Common.VehicleProperties.Constants.GetVehiclePropertyValue(licensePlateInfo.LicensePlate.RegistrationNumber, Common.VehicleProperties.Constants.VehiclePropertyCategory.Type);
+                case MatchListItemType.Variant:
+                    return Common.VehicleProperties.Constants.GetVehiclePropertyValue(licensePlateInfo.LicensePlate.RegistrationNumber, Common.VehicleProperties.Constants.VehiclePropertyCategory.Variant);
                 case MatchListItemType.Color:
                     return Common.VehicleProperties.Constants.GetVehiclePropertyValue(licensePlateInfo.LicensePlate.RegistrationNumber, Common.VehicleProperties.Constants.VehiclePropertyCategory.Color);
-                case MatchListItemType.Side:
-                    return Common.VehicleProperties.Constants.GetVehiclePropertyValue(licensePlateInfo.LicensePlate.RegistrationNumber, Common.VehicleProperties.Constants.VehiclePropertyCategory.Side);
+                case MatchListItemType.BodyStyle:
+                    return Common.VehicleProperties.Constants.GetVehiclePropertyValue(licensePlateInfo.LicensePlate.RegistrationNumber, Common.VehicleProperties.Constants.VehiclePropertyCategory.BodyStyle);
                 default:
                     throw new NotSupportedException();
             }
