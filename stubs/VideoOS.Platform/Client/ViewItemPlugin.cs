@@ -17,7 +17,7 @@ public abstract class ViewItemPlugin
 
     public virtual bool HideSetupItem => false;
 
-    public virtual bool PreventInclusion => false;
+    internal virtual bool PreventInclusion => false;
 
     public abstract void Init();
 

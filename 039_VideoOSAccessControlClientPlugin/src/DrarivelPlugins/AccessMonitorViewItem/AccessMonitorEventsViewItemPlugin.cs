@@ -9,7 +9,7 @@ namespace VideoOS.AccessControl.ClientPlugin.DrarivelPlugins.AccessMonitorViewIt
     {
         public override Guid Id => AccessControlManager.AccessMonitorEventsViewItemPluginId;
         public override string Name => string.Empty;
-        public override bool PreventInclusion => true;
+        internal override bool PreventInclusion => true;
         public override bool HideSetupItem => true;
 
         public override void Init()

@@ -15,7 +15,7 @@ namespace VideoOS.AccessControl.ClientPlugin.DrarivelPlugins.AccessMonitorViewIt
     {
         public override Guid Id => AccessControlManager.AccessMonitorViewItemPluginId;
         public override string Name => Strings.AccessMonitorViewItem_Title;
-        public override bool PreventInclusion { get => true; }
+        internal override bool PreventInclusion { get => true; }
 
         public override VideoOSIconSourceBase IconSource { get; protected set; } = new VideoOSIconUriSource
         {
