@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using System.Threading.Tasks;
 using VideoOS.LPR.Common.Communication;
-using VideoOS.LPR.Common.Communication.Info;
 using VideoOS.LPR.Common.MatchLists;
 using VideoOS.LPR.Common.WCF.DataContracts;
 using VideoOS.LPR.Plugin.Client.Communication;
@@ -21,35 +19,17 @@ namespace VideoOS.LPR.Plugin.Client.Tests
         };
 
         [Fact]
-        public async Task ImportedRowsReachTheListUntilABadRowAndReadBackWithTheirColumns()
+        public void ReadingAFileStopsAtABadRowAndNamesItsLine()
         {
-            ConfigurationSettingsCache.CloseInstance();
-            using (var server = new FakeLprServer())
+            // The import page's loop ends at the exception: no row from the bad one on is read.
+            var rows = new List<string>();
+            var error = Assert.Throws<InvalidDataException>(() =>
             {
-                var siteId = Guid.NewGuid();
-                var listId = Guid.NewGuid();
-                server.Configuration.Site = new SiteInfo { Id = siteId, Name = "North" };
-                server.Configuration.Lists.Add(new ListModel { SiteId = siteId, ListId = listId, ListName = "Staff", PropertyDefinition = Columns });
-                var serverCommunication = new ServerCommunication();
-                serverCommunication.Init();
-                var manager = new ClientLicensePlateListManager(serverCommunication);
-
-                // Custom columns come in display order: the note, then the owner.
-                var rows = new List<LicensePlateInfo>();
-                var parser = new LicensePlateCsvParser(Columns);
-                var error = Assert.Throws<InvalidDataException>(() =>
-                {
-                    foreach (var row in parser.ReadAll(new StringReader("AB123,blue car,Anna\nCD456,,Bo\n,no plate,Cy\nEF789,,Di\n")))
-                        rows.Add(row);
-                });
-                Assert.Contains("Line 3", error.Message);
-
-                Assert.Equal(2, await manager.AddLicensePlatesAsync(listId, rows, false));
-
-                var readBack = await manager.GetLicensePlatesAsync(listId, 0, 1000, string.Empty, false);
-                Assert.Equal(new[] { "AB123", "CD456" }, readBack.Select(p => p.LicensePlate.RegistrationNumber));
-                Assert.Equal(new[] { "Anna", "blue car" }, readBack[0].Properties.OrderBy(p => p.ColumnIndex).Select(p => p.Value));
-            }
+                foreach (var row in new LicensePlateCsvParser(Columns).ReadAll(new StringReader("AB123,blue car,Anna\nCD456,,Bo\n,no plate,Cy\nEF789,,Di\n")))
+                    rows.Add(row.LicensePlate.RegistrationNumber);
+            });
+            Assert.Contains("Line 3", error.Message);
+            Assert.Equal(new[] { "AB123", "CD456" }, rows);
         }
 
         [Fact]

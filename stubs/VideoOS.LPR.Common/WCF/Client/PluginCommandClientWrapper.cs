@@ -2,6 +2,7 @@
 // is tried once more on a new channel, then reported as a ServiceFaultException.
 using System;
 using System.ServiceModel;
+using System.Threading.Tasks;
 using VideoOS.Platform;
 
 namespace VideoOS.LPR.Common.WCF.Client
@@ -27,7 +28,10 @@ namespace VideoOS.LPR.Common.WCF.Client
                 try
                 {
                     var result = call(channel, string.Empty);
-                    ((IClientChannel)channel).Close();
+                    if (result is Task task)
+                        task.ContinueWith(t => ((IClientChannel)channel).Close());
+                    else
+                        ((IClientChannel)channel).Close();
                     return result;
                 }
                 catch (Exception ex) when (ex is CommunicationException || ex is TimeoutException)
