@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using VideoOS.Platform;
 using VideoOS.Plugins.Common.Permission;
 using VideoOS.Plugins.Common.Platform;
@@ -8,6 +9,7 @@ using VideoOS.Plugins.StickyNotes.Common.Core;
 using VideoOS.Plugins.StickyNotes.Common.Domain;
 using VideoOS.Plugins.StickyNotes.Common.Infrastructure;
 using VideoOS.Plugins.StickyNotes.SC.Core;
+using VideoOS.Plugins.StickyNotes.SC.Infrastructure.Providers;
 using VideoOS.Plugins.StickyNotes.SC.Infrastructure.Telemetry;
 using VideoOS.Plugins.StickyNotes.SC.Presentation.ViewModels;
 using Xunit;
@@ -21,6 +23,8 @@ namespace VideoOS.Plugins.StickyNotes.SC.Tests
         private readonly Item _camera = new Item(new FQID(Server, Guid.Empty, Guid.NewGuid(), FolderType.No, Kind.Camera), "Lobby");
         private readonly StickyNotesRepository _repository;
         private readonly StickyNoteAddDialogViewModel _addDialog;
+        private readonly RolePermissionProvider _role;
+        private readonly StickyNotesImportanceLevelProvider _importanceLevels;
 
         static StickyNotesTests()
         {
@@ -33,10 +37,10 @@ namespace VideoOS.Plugins.StickyNotes.SC.Tests
             Configuration.Instance.AddItem(_camera);
             var messages = new StickyNotesMessageCommunicationManager();
             messages.Init();
-            var role = new RolePermissionProvider(StickyNotesPlugin.PluginId, new SecurityAccessWrapper(), _platform);
-            var importanceLevels = new StickyNotesImportanceLevelProvider(new StickyNotesConfigurationProvider());
-            _repository = new StickyNotesRepository(_platform, new StickyNotesAuditLogger(new RecordingLoggerProvider()), messages, role, importanceLevels, new StickyNotesEventClient(_platform));
-            _addDialog = new StickyNoteAddDialogViewModel(_camera.FQID.ObjectId, _repository, importanceLevels, role, new StickyNotesTelemetryClient(_platform, importanceLevels));
+            _role = new RolePermissionProvider(StickyNotesPlugin.PluginId, new SecurityAccessWrapper(), _platform);
+            _importanceLevels = new StickyNotesImportanceLevelProvider(new StickyNotesConfigurationProvider());
+            _repository = new StickyNotesRepository(_platform, new StickyNotesAuditLogger(new RecordingLoggerProvider()), messages, _role, _importanceLevels, new StickyNotesEventClient(_platform));
+            _addDialog = new StickyNoteAddDialogViewModel(_camera.FQID.ObjectId, _repository, _importanceLevels, _role, new StickyNotesTelemetryClient(_platform, _importanceLevels));
         }
 
         [Fact]
@@ -73,6 +77,19 @@ namespace VideoOS.Plugins.StickyNotes.SC.Tests
             _addDialog.Message = "  ";
 
             Assert.False(_addDialog.CanSave);
+        }
+
+        [Fact]
+        public void EditDialogShowsWhenTheNoteWasLastUpdated()
+        {
+            _addDialog.Message = "Lens is dirty";
+            _addDialog.Confirm.Execute(null);
+            var note = _repository.GetByDevice(_camera.FQID.ObjectId);
+
+            var editDialog = new StickyNoteEditDialogViewModel(note, _repository, _importanceLevels, _role, new MessageBoxProvider(), _platform, new StickyNotesTelemetryClient(_platform, _importanceLevels));
+
+            var lastUpdated = TimeZoneInfo.ConvertTimeFromUtc(note.LastUpdated, _platform.ClientControl.SelectedTimeZoneInfo).ToString("g", CultureInfo.CurrentCulture);
+            Assert.Contains(lastUpdated, editDialog.LastEditedText);
         }
     }
 }
