@@ -5,7 +5,9 @@ using System.Runtime.Serialization;
 using System.Windows;
 using System.Xml;
 using VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Model;
+using VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Resources;
 using VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Toolkit;
+using VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Toolkit.VideoImage;
 using Xunit;
 using static VideoOS.Toolkit.IRendererToolkit;
 
@@ -93,6 +95,17 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Tests
             Assert.Throws<ArgumentOutOfRangeException>(() => model.DigitalZoomModel.ZoomRectangle = new Rect(0.5, 0.5, 0.6, 0.6));
             model.DigitalZoomModel.ZoomRectangle = new Rect(0, 0, 1, 1);
             Assert.Equal(Rect.Empty, model.DigitalZoomModel.ZoomRectangle);
+        }
+
+        [Fact]
+        public void ResolutionLabelShowsTheResolution()
+        {
+            // Built as the overlay's handler builds it; the toolkit source hands the resolution as one string.
+            var info = new VideoImageDiagnosticInfo(Strings.DiagosticInfoVideoResolution, VideoDiagnosticInfoLevel.Level1);
+
+            info.UpdateValue("1920x1080");
+
+            Assert.Contains("1920x1080", info.ToString());
         }
     }
 }
