@@ -22,13 +22,13 @@ namespace VideoOS.MfeHost.Plugin.Tests
             public string Token => "token-1";
         }
 
-        /// <summary>The runtime platform: serves the catalogue and one manifest, remembers the headers it was sent.</summary>
-        private static HttpListener StartPlatform(int port, Dictionary<string, string> headers)
+        /// <summary>The runtime platform: serves the catalogue and one manifest, remembers the headers it was sent. Its loop ends when the listener is closed.</summary>
+        private static (HttpListener Listener, Task Loop) StartPlatform(int port, Dictionary<string, string> headers)
         {
             var listener = new HttpListener();
             listener.Prefixes.Add($"http://127.0.0.1:{port}/");
             listener.Start();
-            Task.Run(() =>
+            var loop = Task.Run(() =>
             {
                 while (listener.IsListening)
                 {
@@ -51,7 +51,7 @@ namespace VideoOS.MfeHost.Plugin.Tests
                     context.Response.Close();
                 }
             });
-            return listener;
+            return (listener, loop);
         }
 
         private static int FreePort()
@@ -78,7 +78,9 @@ namespace VideoOS.MfeHost.Plugin.Tests
             }, new MessageIdFilter("MfeHost.TelemetryTrackEvent"));
             var headers = new Dictionary<string, string>();
             var port = FreePort();
-            var listener = StartPlatform(port, headers);
+            var (listener, loop) = StartPlatform(port, headers);
+            var loginPlugin = new LoginPlugin();
+            var definition = new MfeHostPluginDefinition();
             try
             {
                 // the first URI answers nothing; the second is the platform
@@ -88,14 +90,13 @@ namespace VideoOS.MfeHost.Plugin.Tests
                     uris = new[] { $"http://127.0.0.1:{FreePort()}", $"http://127.0.0.1:{port}" }
                 });
 
-                new LoginPlugin().LoginFlowExecute();
+                loginPlugin.LoginFlowExecute();
 
                 var registration = MfeManager.Instance.MfeCatalogue.MfeRegistrations.Single();
                 Assert.Equal($"http://127.0.0.1:{port}/mfe/alarms/index.html", registration.Mfe.Path);
                 Assert.Equal("Bearer token-1|access_token=token-1", headers["/mfe/alarms/manifest.json"]);
                 Assert.Equal(new[] { "yes", "1" }, telemetry.Select(x => x.ContainsKey("Connected") ? x["Connected"] : x["Count"]));
 
-                var definition = new MfeHostPluginDefinition();
                 definition.Init();
                 var workSpace = definition.WorkSpacePlugins.Single();
                 Assert.Equal("Alarm list", workSpace.Name);
@@ -103,7 +104,13 @@ namespace VideoOS.MfeHost.Plugin.Tests
             }
             finally
             {
-                listener.Stop();
+                definition.Close();
+                loginPlugin.Close();
+                // the login flow started the token refresh timer
+                MfeManager.Instance.TokenManager?.Dispose();
+                // closing the listener makes GetContext throw, so the loop returns
+                listener.Close();
+                loop.Wait();
                 EnvironmentManager.Instance.UnRegisterReceiver(receiver);
             }
         }
