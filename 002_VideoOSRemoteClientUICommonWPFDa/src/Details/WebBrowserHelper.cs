@@ -54,14 +54,14 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Details
                     var queryNameValueCollection = HttpUtility.ParseQueryString(newSourceQuery);
 
                     // Get all new KeyValue pairs from the new Source.
-                    var newKeyValuePairs = queryNameValueCollection.Cast<string>().ToDictionary(k => k, v => queryNameValueCollection[v]);
+                    var newKeyValuePairs = queryNameValueCollection.Cast<string>().Where(k => k != null).ToDictionary(k => k, v => queryNameValueCollection[v]);
 
                     // Get existing source query.
                     var sourceQuery = browser.Source.Query;
                     var querySourceNameValueCollection = HttpUtility.ParseQueryString(sourceQuery);
 
                     // Get all existing KeyValue pairs from existing Source and add to a Dictionary.
-                    var existingKeyValuePairs = querySourceNameValueCollection.Cast<string>().ToDictionary(k => k, v => querySourceNameValueCollection[v]);
+                    var existingKeyValuePairs = querySourceNameValueCollection.Cast<string>().Where(k => k != null).ToDictionary(k => k, v => querySourceNameValueCollection[v]);
 
                     // Only keys already present on the current page are updated, and new keys are
                     // dropped. For example, current "a=1&b=2" and new "b=5&c=9" give "a=1&b=5".
