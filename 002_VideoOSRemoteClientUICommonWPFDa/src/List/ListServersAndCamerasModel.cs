@@ -689,7 +689,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.List
                     default:
                         return false;
                 }
-            }).SelectMany((EventPattern<NotifyCollectionChangedEventArgs> s) => s.EventArgs.NewItems.Cast<IState>().ToObservable(), (EventPattern<NotifyCollectionChangedEventArgs> s, IState st) => new
+            }).SelectMany((EventPattern<NotifyCollectionChangedEventArgs> s) => (s.EventArgs.NewItems ?? Array.Empty<object>()).Cast<IState>().ToObservable(), (EventPattern<NotifyCollectionChangedEventArgs> s, IState st) => new
             {
                 s,
                 st
