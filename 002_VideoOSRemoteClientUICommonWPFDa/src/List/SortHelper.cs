@@ -168,7 +168,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.List
         public static T GetAncestor<T>(DependencyObject reference) where T : DependencyObject
         {
             var parent = VisualTreeHelper.GetParent(reference);
-            while (!(parent is T))
+            while (parent != null && !(parent is T))
             {
                 parent = VisualTreeHelper.GetParent(parent);
             }
