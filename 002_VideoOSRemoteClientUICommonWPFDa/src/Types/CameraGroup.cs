@@ -64,9 +64,8 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Types
         /// <returns>HashCode.</returns>
         public override int GetHashCode()
         {
-            // This uses the reference-based hash, so two groups that Equals reports as equal can
-            // still land in different hash buckets of a dictionary or set.
-            return base.GetHashCode();
+            // Hash on the id so that groups Equals reports as equal land in the same bucket.
+            return Id == null ? 0 : Id.GetHashCode();
         }
     }
 }
