@@ -351,8 +351,8 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Types
                                 .Contains(s.ToString()))
                 .Select(s =>
                         {
-                            // A grouping with no type id yields null, and that null is added to
-                            // the entity list as is.
+                            // A grouping with no type id yields null, which is dropped before
+                            // the entity list is extended.
                             if (!s.ServerTypeId.HasValue) { return null; }
                             
                             return new ConfigurableEntity(true)
@@ -362,6 +362,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Types
                                        DisplayName = s.Name
                                    };
                         })
+                .Where(e => e != null)
             );
         }
 
