@@ -28,7 +28,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Types
 
         // Valid Failover state trigger value bits
         private static readonly uint ValidFailoverStateTriggerBits =
-            Enum.GetValues(typeof(FailoverStateTriggerValues)).Cast<uint>().Aggregate(0U, (uint v1, uint v2) => v1 | v2);
+            Enum.GetValues(typeof(FailoverStateTriggerValues)).Cast<FailoverStateTriggerValues>().Aggregate(0U, (uint v1, FailoverStateTriggerValues v2) => v1 | (uint)v2);
 
         private IState _serverErrorState;
         private double _triggerValue;
