@@ -42,8 +42,8 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Types
         }
 
         /// <summary>
-        /// Orders tiles by instance id. A null this-instance sorts first even when both are null,
-        /// so two null instances never compare equal.
+        /// Orders tiles by instance id. A null instance sorts first, and two null instances
+        /// compare equal.
         /// </summary>
         public int CompareTo(object obj)
         {
@@ -61,7 +61,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Types
             // ServerTypeId is ignored; only the instance ids are compared.
             if (this.ServerInstanceId == null)
             {
-                return -1;
+                return objServerType.ServerInstanceId == null ? 0 : -1;
             }
 
             if (objServerType.ServerInstanceId != null)
@@ -109,12 +109,11 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Types
         }
 
         /// <summary>
-        /// The base hash is by reference, so objects that are equal here may hash differently and
-        /// lookups in hashed collections will miss them.
+        /// The hash uses only the type id, so objects that are equal here always hash the same.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return ServerTypeId.GetHashCode();
         }
 
         public override String ToString()
