@@ -277,9 +277,9 @@ namespace ImageTextViewItem.Client
                 viewItemManager.WindowHeight = imageTextEditWindow.WindowHeight;
                 viewItemManager.WindowWidth = imageTextEditWindow.WindowWidth;
                 viewItemManager.DocumentBackground = imageTextEditWindow.DocumentBackground;
-                // The editor flag is stored inverted: a checked MaintainAspectRatio in the editor
-                // is saved as false here.
-                viewItemManager.MaintainImageAspectRatio = !(imageTextEditWindow.MaintainAspectRatio);
+                // The editor flag is stored as is: a checked MaintainAspectRatio in the editor
+                // is saved as true here.
+                viewItemManager.MaintainImageAspectRatio = imageTextEditWindow.MaintainAspectRatio;
                 // Setting ImageFileName to a new value also clears any embedded image in the
                 // manager.
                 viewItemManager.ImageFileName = imageTextEditWindow.ImageFileName;
