@@ -7,10 +7,10 @@ namespace ImageTextViewItem.Utils
     public class PropertiesClass
     {
         /// <summary>
-        /// Static, so every instance shares one property store; a change through one instance is
-        /// seen by all of them.
+        /// Per instance, so each instance keeps its own property store; a change through one
+        /// instance is not seen by the others.
         /// </summary>
-        private static SortedDictionary<string, string> _properties = new SortedDictionary<string, string>();
+        private SortedDictionary<string, string> _properties = new SortedDictionary<string, string>();
         private bool _isDirty = false;
         #region Public events
         public event EventHandler PropertyChangedEvent;
