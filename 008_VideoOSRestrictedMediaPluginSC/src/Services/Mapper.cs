@@ -35,9 +35,9 @@ namespace VideoOS.RestrictedMedia.Plugin.SC.Services
         /// <returns>The <see cref="RestrictedMediaResultModel"/> representation.</returns>
         public static RestrictedMediaResultModel RestrictedMediaResultToModel(RestrictedMediaResult restrictedMediaResult)
         {
-            // A non-live result carries exactly one restriction. It is wrapped in a one-element
-            // array so that it has the same shape as the live result.
-            var restrictedMedia = Mapper.RestrictedMediaToModel(restrictedMediaResult.RestrictedMedia);
+            // A non-live result carries at most one restriction. When present it is wrapped in a
+            // one-element array so that it has the same shape as the live result.
+            var restrictedMedia = restrictedMediaResult.RestrictedMedia == null ? null : Mapper.RestrictedMediaToModel(restrictedMediaResult.RestrictedMedia);
             // Empty arrays are the default so that consumers never see null device lists, even
             // when the platform sends none.
             var warningErrorDeviceModels = Array.Empty<IErrorDeviceModel>();
@@ -57,11 +57,11 @@ namespace VideoOS.RestrictedMedia.Plugin.SC.Services
                 faultErrorDeviceModels = Mapper.FaultDeviceToModel(restrictedMediaResult.FaultDevices);
             }
 
-            // FaultDevices and WarningDevices are never null here. RestrictedMedia always has
-            // exactly one element.
+            // FaultDevices and WarningDevices are never null here. RestrictedMedia has one
+            // element, or none when the result carries no restriction.
             return new RestrictedMediaResultModel
             {
-                RestrictedMedia = new IRestrictedMediaModel[] { restrictedMedia },
+                RestrictedMedia = restrictedMedia == null ? Array.Empty<IRestrictedMediaModel>() : new IRestrictedMediaModel[] { restrictedMedia },
                 ResultStatus = errorCode,
                 FaultDevices = faultErrorDeviceModels,
                 WarningDevices = warningErrorDeviceModels
