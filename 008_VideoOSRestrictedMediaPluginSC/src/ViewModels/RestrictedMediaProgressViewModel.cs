@@ -25,6 +25,8 @@ namespace VideoOS.RestrictedMedia.Plugin.SC.ViewModels
         private RestrictedMediaStatus _statusInternal;
         private readonly IDrarivelAccessService _drarivelAccessService;
         private bool _autoExpandProgressDetails;
+        private int _serverCount;
+        private int _completedServers;
 
         public abstract Task ExecuteMethod();
 
@@ -126,6 +128,8 @@ namespace VideoOS.RestrictedMedia.Plugin.SC.ViewModels
             // Integer division: with 3 servers each step is 33, so the steps add up to 99 rather
             // than 100.
             var progressPerItem = 100/allServers.Count;
+            _serverCount = allServers.Count;
+            _completedServers = 0;
             // Each server's action runs on a thread-pool thread, and its result is paired with the
             // device list sent to that server.
             var serverTasks = allServers.Select(server => (Func<Task<Tuple<IRestrictedMediaResultModel, List<IDeviceRequestModel>>>>)(async () =>
@@ -166,12 +170,10 @@ namespace VideoOS.RestrictedMedia.Plugin.SC.ViewModels
                     break;
             }            
 
-            // Number of steps that make up a whole run: 100 / 33 = 3 for three servers.
-            var progressPoint = 100 / progressPerItem;
             var newProgress = Progress + progressPerItem;
             // Snaps the last step to 100 so rounding does not leave the bar short: with three
             // servers 33 + 33 + 33 = 99 is shown as 100.
-            Progress = progressPerItem * progressPoint == newProgress
+            Progress = ++_completedServers == _serverCount
                 ? 100
                 : newProgress;
 
@@ -236,7 +238,7 @@ namespace VideoOS.RestrictedMedia.Plugin.SC.ViewModels
 
             // A failed server that names no faulty devices has every device sent to it marked with
             // the server's result status.
-            if (StatusInternal == RestrictedMediaStatus.Failed && !result.FaultDevices.Any())
+            if (result.ResultStatus != RestrictedMediaResultStatusModel.Success && result.ResultStatus != RestrictedMediaResultStatusModel.PartlySuccess && !result.FaultDevices.Any())
             {
                 deviceList?.ForEach((device) =>
                 {
