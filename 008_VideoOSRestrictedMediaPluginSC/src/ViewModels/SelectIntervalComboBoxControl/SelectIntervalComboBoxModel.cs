@@ -192,6 +192,7 @@ namespace VideoOS.RestrictedMedia.Plugin.SC.ViewModels.SelectIntervalComboBoxCon
             // Goes through the setter, and so the index setter, which raises the change event for
             // a non-custom option.
             SelectedIntervalOption = SelectIntervalOptions[_previousSelectedIntervalOptionIndex];
+            _isCanceled = false;
         }
         #endregion
     }
