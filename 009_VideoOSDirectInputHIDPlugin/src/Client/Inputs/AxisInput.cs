@@ -42,6 +42,11 @@ namespace VideoOS.DirectInputHID.Plugin.Client.Inputs
 
 		public void UpdateValue(JoystickState joystickState)
 		{
+			if (joystickState == null)
+			{
+				_hidAxisInput.Value = 0;
+				return;
+			}
 			// Periodically initial values are seen as max and not at the rest position
 			// since it only happens on some axes it must be caused by the device
 			double hardwareValue = _axisValueSelectors[DeviceInput.TypeId].Invoke(joystickState);
