@@ -49,6 +49,7 @@ using System;
     // The array is passed as a raw handle, so entitySet must stay referenced until the call
     // returns, or its native storage could be collected during the call.
     int ret = TD_DbCoreIntegrated_GlobalsPINVOKE.OdDb3dPolyline_SubExplode(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxObjectPtrArray.getCPtr(entitySet).Handle);
+    GC.KeepAlive(entitySet);
     if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return (QUALENIX.Kernel.TD_RootIntegrated.OdResult)ret;
   }
