@@ -210,6 +210,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     
     public void setTarget(OdGePoint3d target) {
       TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbAbstractViewTableRecord_setTarget(swigCPtr, OdGePoint3d.getCPtr(target).Handle);
+      GC.KeepAlive(target);
       if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     }
     
