@@ -89,6 +89,7 @@ public static  OdDbEvalExpr cast( QUALENIX.Kernel.TD_RootIntegrated.OdRxObject p
     SwigDirectorConnect();
 		QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDbEvalExpr>(this);
 		QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction mt = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    if (null != mt) mt.AddObject(this);
   }
 
   private object locker = new object();
