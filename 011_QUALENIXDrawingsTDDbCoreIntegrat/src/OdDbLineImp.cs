@@ -302,9 +302,9 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     }
 
     private int SwigDirectorMethodgetOdGeCurve__SWIG_0(nint pGeCurve, nint tol) {
-      // Unlike the other out curves, this one starts as an owned wrapper (true), and the override
-      // replaces it through the out parameter.
-      OdGeCurve3d geCurve = new OdGeCurve3d(pGeCurve, true);
+      // Like the other out curves, this one starts as a wrapper without ownership (false), and the
+      // override replaces it through the out parameter.
+      OdGeCurve3d geCurve = new OdGeCurve3d(pGeCurve, false);
       try {
         return (int)getOdGeCurve(out geCurve, new OdGeTol(tol, false));
       } finally {
@@ -315,7 +315,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     }
 
     private int SwigDirectorMethodgetOdGeCurve__SWIG_1(nint pGeCurve) {
-      OdGeCurve3d geCurve = new OdGeCurve3d(pGeCurve, true);
+      OdGeCurve3d geCurve = new OdGeCurve3d(pGeCurve, false);
       try {
         return (int)getOdGeCurve(out geCurve);
       } finally {
