@@ -299,7 +299,7 @@ public class OdDbMotionPath : OdDbObject {
   public delegate void SwigDelegateOdDbMotionPath_47(IntPtr pObject);
   public delegate void SwigDelegateOdDbMotionPath_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbMotionPath_49(IntPtr pObject);
-  public delegate int SwigDelegateOdDbMotionPath_50(IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbMotionPath_50(IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbMotionPath_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbMotionPath_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbMotionPath_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
@@ -834,9 +834,10 @@ public class OdDbMotionPath : OdDbObject {
   /// </summary>
   private static Type[] swigMethodTypes50 = new Type[] { typeof(OdDbFiler), typeof(global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer).MakeByRefType() };
   /// <summary>
-  /// Whatever the override writes to pMaintVer is assigned to this thunk's parameter.
+  /// Whatever the override writes to pMaintVer goes back to the native caller through this ref
+  /// parameter.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false)), out pMaintVer);
   }
 
