@@ -681,11 +681,11 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     }
 
     /// <summary>
-    /// The derived override receives the native buffer the native caller passed in. Unlike most
-    /// object arguments here, it is wrapped with true as the second argument.
+    /// The derived override receives the native buffer the native caller passed in. Like the other
+    /// object arguments here, it is wrapped with false as the second argument.
     /// </summary>
     private void SwigDirectorMethodgetVbaProject(System.IntPtr  vbaProject) {
-      getVbaProject(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(vbaProject, true));
+      getVbaProject(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(vbaProject, false));
     }
 
     /// <summary>
