@@ -552,12 +552,12 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated
 	  /// native object through the ref parameter and may replace it with another entity.
 	  /// </summary>
 	  private int SwigDirectorMethodsubGetTransformedCopy(IntPtr xfm, IntPtr pCopy) {
-		OdDbEntity copy = new OdDbEntity(pCopy, false);
+		OdDbEntity copy = new OdDbEntity(Marshal.ReadIntPtr(pCopy), false);
 		try {
 		  // The transform matrix is wrapped around native memory and is not copied.
 		  return (int)subGetTransformedCopy(new QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d(xfm, false), ref copy);
 		} finally {
-		  pCopy = OdDbEntity.getCPtr(copy).Handle;
+		  Marshal.WriteIntPtr(pCopy, OdDbEntity.getCPtr(copy).Handle);
 		}
 	  }
 
