@@ -75,19 +75,18 @@ namespace VideoOS.EventServer.Common.RestApi.Client
                 catch (TApiException ex)
                 {
                     var statusCode = exceptionToStatusCode(ex);
-                    if (!possibleExceptionStatuses.Contains(statusCode))
+                    if (!possibleExceptionStatuses.Contains(statusCode) || i == retryCount)
                     {
                         throw;
                     }
                     // The wait grows linearly with the attempt number: with the 500 ms default,
-                    // waits are 500, 1000, 1500 and 2000 ms. A delay also follows the final failed
-                    // attempt.
+                    // waits are 500, 1000 and 1500 ms.
                     await Task.Delay(backoff * (i + 1)).ConfigureAwait(false);
                     continue;
                 }
             }
-            // Reached only when every attempt failed with 401 or 500; the last exception is
-            // swallowed and the caller gets default(T), for example null for reference types.
+            // Reached only when no attempt is made (negative retryCount); the final failed
+            // attempt rethrows its exception.
             return default(T);
         }
         /// <summary>
