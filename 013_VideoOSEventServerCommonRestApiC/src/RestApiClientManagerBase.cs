@@ -30,25 +30,27 @@ namespace VideoOS.EventServer.Common.RestApi.Client
         /// <returns>The client.</returns>
         public TIClient Get(ServerId serverId)
         {
-            // The dictionary is unsynchronized, so concurrent calls may both create a client and
-            // the last write wins.
-            if (_clients.TryGetValue(serverId, out TClient client))
+            // The dictionary is guarded by a lock, so concurrent calls share one client per server.
+            lock (_clients)
             {
+                if (_clients.TryGetValue(serverId, out TClient client))
+                {
+                    return client;
+                }
+
+                var loginSettings = LoginSettingsCache.GetLoginSettings(serverId);
+                // Throws when login settings give no gateway address, so nothing is cached for that
+                // server and a later call tries again.
+                var uri = WellKnownInformation.GetApiGatewayUri(loginSettings) ?? throw new UriFormatException("The API Gateway URI is null.");
+                // Each new client gets its own HttpClient; it is kept for the manager's lifetime and
+                // never disposed here.
+                _clients[serverId] = client = _clientFactory(uri.ToString(), new HttpClient());
+                // The provider reads the token cache on each request, so a cached client keeps using
+                // the current login token after renewal.
+                client.BearerTokenProvider = () => loginSettings.IdentityTokenCache.Token;
+
                 return client;
             }
-
-            var loginSettings = LoginSettingsCache.GetLoginSettings(serverId);
-            // Throws when login settings give no gateway address, so nothing is cached for that
-            // server and a later call tries again.
-            var uri = WellKnownInformation.GetApiGatewayUri(loginSettings) ?? throw new UriFormatException("The API Gateway URI is null.");
-            // Each new client gets its own HttpClient; it is kept for the manager's lifetime and
-            // never disposed here.
-            _clients[serverId] = client = _clientFactory(uri.ToString(), new HttpClient());
-            // The provider reads the token cache on each request, so a cached client keeps using
-            // the current login token after renewal.
-            client.BearerTokenProvider = () => loginSettings.IdentityTokenCache.Token;
-
-            return client;
         }
         private readonly Dictionary<ServerId, TClient> _clients = new Dictionary<ServerId, TClient>();
         private readonly Func<string, HttpClient, TClient> _clientFactory;
