@@ -304,6 +304,7 @@ public class OdArray_std_pair_int_int_OdObjectsAllocator : IDisposable, IEnumera
     // Unlike getitemcopy, the ownership flag here is false, so the indexer's result wraps the
     // native element in place.
     std_pair_int_int ret = new std_pair_int_int(TD_RootIntegrated_GlobalsPINVOKE.OdArray_std_pair_int_int_OdObjectsAllocator_getitem(swigCPtr, index), false);
+    if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
