@@ -361,26 +361,26 @@ TD_RootIntegrated_GlobalsPINVOKE.OdGiRectIntersDetector_set__SWIG_4(swigCPtr, pt
     set(Helpers.UnMarshalPoint2dPair(points));
   }
   /// <summary>
-  /// These wrap the incoming pointer with true as the second argument, unlike the deviation and
-  /// context callbacks, which pass false.
+  /// These wrap the incoming pointer with false as the second argument, like the deviation and
+  /// context callbacks.
   /// </summary>
   private void SwigDirectorMethodset__SWIG_5(IntPtr points, bool bClipLowerZ, double dLowerZ, bool bClipUpperZ, double dUpperZ) {
-    set(new OdGePoint2dArray(points, true), bClipLowerZ, dLowerZ, bClipUpperZ, dUpperZ);
+    set(new OdGePoint2dArray(points, false), bClipLowerZ, dLowerZ, bClipUpperZ, dUpperZ);
   }
   private void SwigDirectorMethodset__SWIG_6(IntPtr points, bool bClipLowerZ, double dLowerZ, bool bClipUpperZ) {
-    set(new OdGePoint2dArray(points, true), bClipLowerZ, dLowerZ, bClipUpperZ);
+    set(new OdGePoint2dArray(points, false), bClipLowerZ, dLowerZ, bClipUpperZ);
   }
   private void SwigDirectorMethodset__SWIG_7(IntPtr points, bool bClipLowerZ, double dLowerZ) {
-    set(new OdGePoint2dArray(points, true), bClipLowerZ, dLowerZ);
+    set(new OdGePoint2dArray(points, false), bClipLowerZ, dLowerZ);
   }
   private void SwigDirectorMethodset__SWIG_8(IntPtr points, bool bClipLowerZ) {
-    set(new OdGePoint2dArray(points, true), bClipLowerZ);
+    set(new OdGePoint2dArray(points, false), bClipLowerZ);
   }
   private void SwigDirectorMethodset__SWIG_9(IntPtr points) {
-    set(new OdGePoint2dArray(points, true));
+    set(new OdGePoint2dArray(points, false));
   }
   private void SwigDirectorMethodget(IntPtr points, bool bClipLowerZ, double dLowerZ, bool bClipUpperZ, double dUpperZ) {
-    get(new OdGePoint2dArray(points, true), out bClipLowerZ, out dLowerZ, out bClipUpperZ, out dUpperZ);
+    get(new OdGePoint2dArray(points, false), out bClipLowerZ, out dLowerZ, out bClipUpperZ, out dUpperZ);
   }
   private void SwigDirectorMethodsetDeviation__SWIG_0(IntPtr deviations) {
     setDeviation(new OdDoubleArray(deviations, false));
