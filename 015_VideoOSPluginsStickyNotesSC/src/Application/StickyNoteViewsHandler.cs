@@ -78,6 +78,9 @@ namespace VideoOS.Plugins.StickyNotes.SC.Application {
     private void StickyNoteChanged(object sender, Guid deviceId)
     {
       var stickyNote = _stickyNotesRepository.GetByDevice(deviceId);
+      if (stickyNote == null) {
+        return;
+      }
       _dispatcher.NullCheck("");
       // BeginInvoke does not wait, so this event returns before the overlay updates.
       _dispatcher.BeginInvoke(new Action(() =>
