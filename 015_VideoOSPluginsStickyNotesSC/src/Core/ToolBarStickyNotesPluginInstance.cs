@@ -126,8 +126,8 @@ namespace VideoOS.Plugins.StickyNotes.SC.Core {
     }
 
     /// <summary>
-    /// Handlers are removed on the hidden path and added on the visible one; removing an unattached
-    /// handler is harmless, but two visible camera changes in a row attach each handler twice.
+    /// Handlers are removed on the hidden path and removed then added on the visible one; removing an
+    /// unattached handler is harmless, so each handler is attached at most once.
     /// </summary>
     private void OnCameraChanged() {
       if (!_licensePermissionProvider.IsDeviceLicensed(_deviceId, true)
@@ -140,6 +140,8 @@ namespace VideoOS.Plugins.StickyNotes.SC.Core {
       else {
         HasStickyNote = _stickyNotesRepository.GetByDevice(_deviceId) != null;
         Visible = true;
+        _stickyNotesRepository.StickyNoteChanged -= OnStickyNoteChanged;
+        _stickyNotesRepository.StickyNoteDeleted -= OnStickyNoteDeleted;
         _stickyNotesRepository.StickyNoteChanged += OnStickyNoteChanged;
         _stickyNotesRepository.StickyNoteDeleted += OnStickyNoteDeleted;
       }
