@@ -48,10 +48,9 @@ namespace VideoOS.Plugins.StickyNotes.SC.Presentation.ViewModels
         public bool IsMaximized { get; private set; } = true;
 
         /// <summary>
-        /// The message is shown whenever the note is expanded, or when the view is wide even if the
-        /// note is folded.
+        /// The message is shown only when the note is expanded and the view is wide.
         /// </summary>
-        public bool ShowMessage => IsMaximized || _isWideView;
+        public bool ShowMessage => IsMaximized && _isWideView;
         public bool ShowEditShrinkButtons => IsMaximized && _isWideView;
         /// <summary>
         /// The timestamp needs room, so it only shows when the note is expanded, the view is wide
