@@ -42,6 +42,7 @@ namespace VideoOS.Installer.Setup
         public string? ValidateAndExtractExternalZipFile()
         {
             string? errorString = null;
+            var folderExisted = Directory.Exists(_extractFolder);
 
             var fileName = InitialData.ExternalZipSpecification.ZipFileName;
             if (!string.IsNullOrEmpty(fileName))
@@ -64,9 +65,9 @@ namespace VideoOS.Installer.Setup
                 SetStatus(Properties.Resources.Unpacking);
                 errorString = Extract.ExtractEmbeddedZip(_extractFolder, _progressBar);
             }
-            // On any failure the partly extracted folder is removed, including a user-given
+            // On any failure the partly extracted folder is removed, except a user-given
             // extract path that already existed.
-            if (errorString != null && Directory.Exists(_extractFolder))
+            if (errorString != null && (ExtractToDefaultPath || !folderExisted) && Directory.Exists(_extractFolder))
             {
                 Directory.Delete(_extractFolder, true);
             }
