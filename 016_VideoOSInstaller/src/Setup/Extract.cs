@@ -100,7 +100,7 @@ namespace VideoOS.Installer.Setup
 
         internal static string GetExtractFolder()
         {
-            var programData = Environment.GetFolderPath(Environment.SpecialFolder.CommonProgramFilesX86);
+            var programData = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
             var organizationCompanyName = "VideoOS";
             // Ten characters from 62 symbols; the name is for uniqueness only, as Random is
             // time-seeded.
