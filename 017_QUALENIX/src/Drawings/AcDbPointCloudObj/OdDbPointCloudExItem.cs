@@ -174,7 +174,7 @@ namespace QUALENIX.Drawings.AcDbPointCloudObj {
         }
 
         private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-            copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
+            copyFrom((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
         }
 
         private IntPtr SwigDirectorMethodextents() {
