@@ -744,7 +744,7 @@ namespace VideoOS.AccessControl.Common.Login
                 string password;
 
                 // Save a copy of the current password encrypted, only if 'Remember Password' is checked
-                if (username.Equals(saveUserName))
+                if (username.Equals(saveUserName, StringComparison.OrdinalIgnoreCase))
                 {
                     if (PersistPassword)
                     {
