@@ -30,12 +30,19 @@ public static class AssemblyHelper
                     foreach (var type in subClasses)
                     {
                         // Requires a public parameterless constructor; an abstract type or one
-                        // without such a constructor throws, and the catch then ends the loop and
-                        // returns the instances created so far.
-                        var classInstance = (T)Activator.CreateInstance(type);
-                        if (classInstance != null)
+                        // without such a constructor throws, is logged and skipped, and the loop
+                        // continues with the remaining types.
+                        try
                         {
-                            result.Add(classInstance);
+                            var classInstance = (T)Activator.CreateInstance(type);
+                            if (classInstance != null)
+                            {
+                                result.Add(classInstance);
+                            }
+                        }
+                        catch (Exception exception)
+                        {
+                            Logger.Logger.LogError("Unable to create ClassInstance {0}. {1}", type.FullName, exception);
                         }
                     }
                 }
