@@ -234,7 +234,7 @@ namespace VideoOS.Diagnostics.Tools.Core.Collections
                 //Check we can extract the port
                 if (!string.IsNullOrEmpty(url))
                 {
-                    var splitResult = url.Substring(url.LastIndexOf(':') + 1);
+                    var splitResult = url.Substring(url.LastIndexOf(':') + 1).Split('/')[0];
                     if (!string.IsNullOrEmpty(splitResult))
                     {
                         int.TryParse(splitResult, out port);
