@@ -100,8 +100,8 @@ public class ConfigFile
         logItem.Configuration.CreateBackUp();
 
         // Clients at or above version 20.3 keep their switch in the per-user
-        // ApplicationSettings.xml, so that file is changed instead of the config; if it is not
-        // found, the config file is edited as for other clients.
+        // ApplicationSettings.xml, so that file is changed instead of the config; if it or its
+        // setting is not found, the config file is edited as for other clients.
         if (logItem.Configuration.Format == ConfigFileFormat.Xml &&
             logItem.IsSmartClient &&
             AssemblyHelper.IsCorrectVersion(logItem.ExePath, new Version(20, 3), false, true, true))
@@ -115,12 +115,15 @@ public class ConfigFile
             {
                 XmlDocument document = new XmlDocument();
                 document.Load(file11);
-                document.CreateNavigator()
-                    ?.SelectSingleNode("applicationsettings/loggingenabled")
-                    .SetValue(logItem.IsCheckedValueForUpdate.ToString());
-                document.Save(file11);
-                logItem.IsCheckedOriginalValue = logItem.IsCheckedValueForUpdate;
-                return;
+                var loggingNode = document.CreateNavigator()
+                    ?.SelectSingleNode("applicationsettings/loggingenabled");
+                if (loggingNode != null)
+                {
+                    loggingNode.SetValue(logItem.IsCheckedValueForUpdate.ToString());
+                    document.Save(file11);
+                    logItem.IsCheckedOriginalValue = logItem.IsCheckedValueForUpdate;
+                    return;
+                }
             }
         }
 
