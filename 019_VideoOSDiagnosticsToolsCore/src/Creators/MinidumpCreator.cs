@@ -92,17 +92,17 @@ namespace VideoOS.Diagnostics.Tools.Core.Creators
             }
 
             // The seconds-resolution timestamp keeps repeated runs from overwriting each other,
-            // but two processes with the same name dumped in the same second share a file name.
-            var fileName = processItem.Name + " - " + DateTime.Now.ToString("yyyy.MM.dd HH.mm.ss", CultureInfo.InvariantCulture) + ".dmp";
-            // This runs before the try block, so a process that has exited since listing throws
-            // out of the parallel loop instead of being logged.
-            var process = System.Diagnostics.Process.GetProcessById(processItem.Id);
+            // and the process id keeps processes with the same name apart.
+            var fileName = processItem.Name + " - " + processItem.Id + " - " + DateTime.Now.ToString("yyyy.MM.dd HH.mm.ss", CultureInfo.InvariantCulture) + ".dmp";
             string fileLocation;
 
             fileLocation = System.IO.Path.Combine(IOResources.MiniDumpTempFolder, fileName);
 
             try
             {
+                // This runs inside the try block, so a process that has exited since listing is
+                // logged instead of escaping the parallel loop.
+                var process = System.Diagnostics.Process.GetProcessById(processItem.Id);
                 // FileMode.Create truncates any existing file with the same name.
                 using (FileStream fs = new FileStream(fileLocation, FileMode.Create))
                 {
