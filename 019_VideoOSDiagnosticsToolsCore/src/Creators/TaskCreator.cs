@@ -219,9 +219,9 @@ namespace VideoOS.Diagnostics.Tools.Core.Creators
                     ConsoleManager.Instance.ExecuteToFileDirect(netStatOutputLocation, "/C netstat -abn");
                     ConsoleManager.Instance.ExecuteToFileDirect(ipConfigOutputLocation, "/C ipconfig /all");
                     ConsoleManager.Instance.ExecuteToFileDirect(tasklistLocation, "/C tasklist /svc");
-                    // Unlike the other commands this is not prefixed with "/C"; dxdiag writes its
+                    // Like the other commands this is prefixed with "/C"; dxdiag writes its
                     // report itself with /t and the temp file only holds console output.
-                    ConsoleManager.Instance.ExecuteToFileDirect(tempDxdiagLocation, string.Format("dxdiag /dontskip  /whql:off /t {0}", dxdiagLocation));
+                    ConsoleManager.Instance.ExecuteToFileDirect(tempDxdiagLocation, string.Format("/C dxdiag /dontskip  /whql:off /t {0}", dxdiagLocation));
                 }
             });
         }
