@@ -66,25 +66,24 @@ public enum OSVersion
     [Description("Windows Server 2008 R2 Standart")]
     WindowsServer2008R2Standart = 28,
     /// <summary>
-    /// This attribute has no text, so a lookup of the description text returns an empty string
-    /// rather than the edition name.
+    /// This attribute carries the edition name, so a lookup of the description text returns that
+    /// name.
     /// </summary>
-    [Description]
+    [Description("Windows Server 2008 R2 Enterprise")]
     WindowsServer2008R2Enterprise = 29,
     [Description("Windows Server 2008 R2 Datacenter")]
     WindowsServer2008R2Datacenter = 30,
     /// <summary>
-    /// Empty description, like the 2008 R2 Enterprise entry; display code must cope with a blank
-    /// label here.
+    /// Description carries the edition name, like the 2008 R2 Enterprise entry.
     /// </summary>
-    [Description]
+    [Description("Windows Server 2012 Foundation")]
     WindowsServer2012Foundation = 31,
     [Description("Windows Server 2012 Essentials")]
     WindowsServer2012Essentials = 32,
     /// <summary>
-    /// Empty description as well; the member name is the only readable label for this edition.
+    /// Description carries the edition name as well.
     /// </summary>
-    [Description]
+    [Description("Windows Server 2012 Standart")]
     WindowsServer2012Standart = 33,
     [Description("Windows Server 2012 Datacenter")]
     WindowsServer2012Datacenter = 34,
