@@ -23,30 +23,20 @@ namespace VideoOS.Diagnostics.Tools.Core.Helpers
             {
                 List<ApplicationPool> aPl = new List<ApplicationPool>();
 
-                // Names and state come from the remote machine, but the identity details are read
-                // from the local IIS configuration by the same name.
+                // Names, state and identity details all come from the remote machine.
                 foreach (Microsoft.Web.Administration.ApplicationPool appPool in ServerManager
                     .OpenRemote(machineName)
                     .ApplicationPools)
                 {
                     if (appPool.Name.Contains("VideoOS"))
                     {
-                        using (ServerManager serverManager = new ServerManager())
-                        {
-                            ApplicationPool data = new ApplicationPool();
-                            var tmp = serverManager.ApplicationPools[appPool.Name];
-                            // A pool that exists remotely but not locally is skipped, so remote
-                            // results can be shorter than the remote pool list.
-                            if (tmp != null)
-                            {
-                                data.Name = tmp.Name;
-                                data.IdentityType = (int)tmp.ProcessModel.IdentityType;
-                                data.Identity = GetAppPoolIdentityName(tmp);
-                                data.Status = appPool.State;
+                        ApplicationPool data = new ApplicationPool();
+                        data.Name = appPool.Name;
+                        data.IdentityType = (int)appPool.ProcessModel.IdentityType;
+                        data.Identity = GetAppPoolIdentityName(appPool);
+                        data.Status = appPool.State;
 
-                                aPl.Add(data);
-                            }
-                        }
+                        aPl.Add(data);
                     }
                 }
 
