@@ -86,7 +86,7 @@ namespace VideoOS.Diagnostics.Tools.Core.Helpers
                     CounterSample sample1 = perfCounter.NextSample();
                     System.Threading.Thread.Sleep(1000);
                     CounterSample sample2 = perfCounter.NextSample();
-                    sumProcessorTime += CounterSample.Calculate(sample1, sample2);
+                    sumProcessorTime += CounterSample.Calculate(sample1, sample2) / Environment.ProcessorCount;
                 }
             }
             catch (System.Exception ex)
