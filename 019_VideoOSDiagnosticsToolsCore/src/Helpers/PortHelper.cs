@@ -88,8 +88,11 @@ namespace VideoOS.Diagnostics.Tools.Core.Helpers
 
             string[] tokens = Remote.RunNetstatResult(machineName);
 
-            // The whole result array is parsed as a single row of tokens, not line by line.
-            GetPortsFromRemoteNetstatElements(machineName, tokens, ports);
+            // Each result row is split on whitespace and parsed on its own.
+            foreach (var token in tokens)
+            {
+                GetPortsFromRemoteNetstatElements(machineName, Regex.Split(token, @"\s+"), ports);
+            }
 
             Remote.DisableRemoting(machineName);
 
