@@ -345,10 +345,10 @@ namespace VideoOS.Diagnostics.Tools.Core.Helpers
 
             if (IsSmartClientX64Installed || IsSmartClientX86Installed)
             {
-                // If the installation key is missing, key is null and GetValue throws.
+                // If the installation key is missing, key is null and this step is skipped.
                 using (RegistryKey key = Registry.LocalMachine.OpenSubKey("SOFTWARE\\VideoOS\\" + OemManager.Instance.SCRegistryFolderName + "\\Installation", false))
                 {
-                    if (key.GetValue("InstallPath") is { } installPath)
+                    if (key?.GetValue("InstallPath") is { } installPath)
                     {
                         var driveLetter = Path.GetPathRoot((string)installPath);
                         if (!string.IsNullOrEmpty(driveLetter)) return driveLetter;
@@ -448,11 +448,12 @@ namespace VideoOS.Diagnostics.Tools.Core.Helpers
         }
 
         /// <summary>
-        /// Reads _InstallProperties directly, so it needs LoadInstalledProducts first; services are
-        /// listed only for installed products whose service key exists.
+        /// Reads _InstallProperties, loading the products first if they were never loaded;
+        /// services are listed only for installed products whose service key exists.
         /// </summary>
         public static void LoadInstalledServices()
         {
+            if (_InstallProperties == null) LoadInstalledProducts();
             _InstalledServices = new List<ServiceProperties>();
             foreach (var item in _InstallProperties)
             {
