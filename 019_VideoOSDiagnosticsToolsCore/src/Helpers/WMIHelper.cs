@@ -70,10 +70,10 @@ namespace VideoOS.Diagnostics.Tools.Core.Helpers
         /// <returns>Management object.</returns>
         public static ManagementObject CreateSecurityDescriptorWMI(List<ManagementObject> accountAccess)
         {
-            // The using block disposes this object on return, so the caller receives a disposed
-            // instance. The same applies to the ACE and trustee built in
+            // This object is returned undisposed, so the caller owns it. The same applies to the
+            // ACE and trustee built in
             // CreateAccessManagementObjectFromSecurityIdentifier.
-            using (ManagementObject win32SecurityDescriptor = new ManagementClass(new ManagementPath("Win32_SecurityDescriptor"), null))
+            ManagementObject win32SecurityDescriptor = new ManagementClass(new ManagementPath("Win32_SecurityDescriptor"), null);
             {
                 // Value 4 sets SE_DACL_PRESENT, which makes Windows apply the DACL set on the next
                 // line. An empty DACL list together with this flag would grant no access.
@@ -119,11 +119,11 @@ namespace VideoOS.Diagnostics.Tools.Core.Helpers
                 byte[] Sid = new byte[sid.BinaryLength];
                 sid.GetBinaryForm(Sid, 0);
                 //Trustee for the account
-                using (ManagementObject win32Account = new ManagementClass(new ManagementPath("Win32_Trustee"), null))
+                ManagementObject win32Account = new ManagementClass(new ManagementPath("Win32_Trustee"), null);
                 {
                     win32Account["SID"] = Sid;
                     //Ace for FullAccess
-                    using (ManagementObject win32Ace = new ManagementClass(new ManagementPath("Win32_Ace"), null))
+                    ManagementObject win32Ace = new ManagementClass(new ManagementPath("Win32_Ace"), null);
                     {
                         // 2032127 is 0x1F01FF, which is FILE_ALL_ACCESS.
                         win32Ace["AccessMask"] = 2032127; //This is FullAccess (simalar to XCACL /e /r {user} /G Full)
@@ -243,7 +243,7 @@ namespace VideoOS.Diagnostics.Tools.Core.Helpers
             {
                 //SELECT* FROM Win32_UserAccount WHERE Caption Like '%SYSTEM%' OR Caption Like '%NETWORK%'
                 // containsAll : AND Caption Like '%SYSTEM%' AND Caption Like '%NETWORK%'
-                var query = new StringBuilder("SELECT * FROM {0} WHERE {1} ");
+                var query = new StringBuilder(string.Format("SELECT * FROM {0} WHERE {1} ", wmiClass, property));
                 foreach (string element in searchElements)
                 {
                     query.Append($"LIKE '%{EscapeWqlString(element)}%' ");
@@ -265,7 +265,7 @@ namespace VideoOS.Diagnostics.Tools.Core.Helpers
                         }
                     }
                 }
-                string formattedQuery = string.Format(query.ToString(), wmiClass, property);
+                string formattedQuery = query.ToString();
                 using (ManagementObjectSearcher searcher = new ManagementObjectSearcher(scope, formattedQuery))
                 {
                     var collection = searcher.Get();
