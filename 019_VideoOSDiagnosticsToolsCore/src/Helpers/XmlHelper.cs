@@ -120,9 +120,8 @@ namespace VideoOS.Diagnostics.Tools.Core.Helpers
 
                 writer.WriteElementString("Name", site.Name);
                 writer.WriteElementString("SiteId", site.SiteId.ToString());
-                // ToString(4) throws if the version does not define all four components, and then
-                // the whole Site element is skipped.
-                writer.WriteElementString("Version", site.Version.ToString(4));
+                // ToString() writes only the components the version defines.
+                writer.WriteElementString("Version", site.Version.ToString());
                 writer.WriteElementString("Type", site.SiteType.ToString());
                 writer.WriteElementString("SyncronizationStatus", site.SyncronizationStatus.ToString());
                 writer.WriteStartElement("Addresses");
@@ -660,8 +659,8 @@ namespace VideoOS.Diagnostics.Tools.Core.Helpers
 
                 string name = GetValueFromNavigationItem(siteNavigator, "Name");
                 Guid siteId = new Guid(GetValueFromNavigationItem(siteNavigator, "SiteId"));
-                // Version is written with ToString(4), so the parsed value has all four
-                // components.
+                // Version is written with ToString(), so the parsed value has the same
+                // components that were saved.
                 Version ver = new Version(GetValueFromNavigationItem(siteNavigator, "Version"));
                 SiteType type = GetValueFromNavigationItem(siteNavigator, "Type").GetValueFromDescription<SiteType>();
 
@@ -678,11 +677,11 @@ namespace VideoOS.Diagnostics.Tools.Core.Helpers
 
                     address.ServerType = addressData.SelectSingleNode("ServerType").InnerXml.GetValueFromDescription<ServerAddressType>();
 
-                    // The parsed port is not assigned to the address, and only ServerType and Url
-                    // are restored, while MachineName and Port are written. Every address read
-                    // back is still added.
+                    // Port, ServerType and Url are restored; MachineName is derived from Url.
+                    // Every address read back is added.
                     int port = 80;
                     int.TryParse(addressData.SelectSingleNode("Port").InnerXml, out port);
+                    address.Port = port;
 
                     address.Url = addressData.SelectSingleNode("Url").InnerXml;
 
