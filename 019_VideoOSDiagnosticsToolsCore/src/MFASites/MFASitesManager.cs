@@ -369,9 +369,8 @@ namespace VideoOS.Diagnostics.Tools.Core.MFASites
         {
             foreach (var child in model.Slaves)
             {
-                // A child is added based on its parent's check state, not its own; only the
-                // top-level nodes use their own flag.
-                if (model.IsChecked && child.IsMatch)
+                // A child is added based on its own check state, like the top-level nodes.
+                if (child.IsChecked && child.IsMatch)
                 {
                     _selected.Add(child);
                 }
