@@ -166,9 +166,9 @@ public sealed class ConsoleManager
             try
             {
                 process.Start();
-                // Output is read to the end before the wait and before error is read. A process
-                // that fills the error pipe while output is still open can therefore block both
-                // sides.
+                // Error is read in the background while output is read to the end before the
+                // wait, so neither pipe can fill and block the other.
+                var errorRead = process.StandardError.ReadToEndAsync();
                 using (StreamReader streamOutput = process.StandardOutput)
                 {
                     var s = streamOutput.ReadToEnd();
@@ -176,7 +176,7 @@ public sealed class ConsoleManager
                 }
                 using (StreamReader stream = process.StandardError)
                 {
-                    error = stream.ReadToEnd();
+                    error = errorRead.Result;
                 }
                 // Waiting only starts once both streams have closed, so the 20-second limit is
                 // counted from then.
@@ -200,11 +200,11 @@ public sealed class ConsoleManager
         sb.Append(command);
         foreach (var folder in folders)
         {
-            // Each entry is space-separated with no quoting, so paths containing spaces split into
-            // separate arguments.
-            sb.Append(String.Format(" {0}", folder.Key));
+            // Each entry is space-separated and quoted, so paths containing spaces stay one
+            // argument.
+            sb.Append(String.Format(" \"{0}\"", folder.Key));
         }
-        // Yields, for example, "dir C:\a C:\b > out.txt", relying on cmd's own redirection
+        // Yields, for example, dir "C:\a" "C:\b" > out.txt, relying on cmd's own redirection
         // operator.
         sb.Append(String.Format(" > {0}", outputFile));
         return sb.ToString();
