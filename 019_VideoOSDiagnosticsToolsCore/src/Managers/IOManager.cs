@@ -168,10 +168,9 @@ namespace VideoOS.Diagnostics.Tools.Core.Managers
                             return;
                         }
                     }
-                    // This strips the source prefix plus one separator to get the subfolder name.
-                    // It relies on GetDirectories returning paths that start with sourcePath
-                    // exactly.
-                    string dir = dir1.Substring(sourcePath.Length + 1);
+                    // The subfolder name is the last segment of the path returned by
+                    // GetDirectories.
+                    string dir = Path.GetFileName(dir1);
                     var newDestinationPath = Path.Combine(destinationPath, dir);
                     CreateDirectory(newDestinationPath);
                     string[] files = Directory.GetFiles(dir1);
@@ -721,9 +720,9 @@ namespace VideoOS.Diagnostics.Tools.Core.Managers
                 {
                     if (share["Name"]?.ToString() == shareName)
                     {
-                        // The UNC path always uses the local machine name, even when computerName
-                        // points to another host.
-                        fullShareName = string.Format(@"\\{0}\{1}", Environment.MachineName, share["Name"].ToString());
+                        // The UNC path uses computerName when given, otherwise the local machine
+                        // name.
+                        fullShareName = string.Format(@"\\{0}\{1}", string.IsNullOrEmpty(computerName) ? Environment.MachineName : computerName, share["Name"].ToString());
                         return true;
                     }
                 }
@@ -869,12 +868,13 @@ namespace VideoOS.Diagnostics.Tools.Core.Managers
             {
                 List<string> result = new List<string>();
                 var dirInfo = new DirectoryInfo(baseDirectory);
-                // At most one match per directory is collected, namely the first file whose name
-                // matches.
-                var filePath = FindFileInDirectoryRegex(dirInfo, fileNameRegex);
-                if (filePath != string.Empty)
+                // Every file in the directory whose name matches is collected.
+                foreach (var file in dirInfo.GetFiles())
                 {
-                    result.Add(filePath);
+                    if (fileNameRegex.Match(file.Name).Success)
+                    {
+                        result.Add(file.FullName);
+                    }
                 }
 
                 var subDirectories = dirInfo.GetDirectories();
