@@ -138,6 +138,7 @@ internal class NativeMethods
 
     #region Structures
 
+    [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode)]
     internal struct OSVERSIONINFOEX
     {
         internal int OSVersionInfoSize;
