@@ -28,6 +28,7 @@ namespace VideoOS.Diagnostics.Tools.Core.Services
         static IntPtr m_SharedFile = IntPtr.Zero;
         static IntPtr m_SharedMem = IntPtr.Zero;
         static Thread m_Capturer = null;
+        static Thread m_Stopped = null;
 
         static object m_SyncRoot = new object();
 
@@ -43,6 +44,11 @@ namespace VideoOS.Diagnostics.Tools.Core.Services
             {
                 if (m_Capturer != null)
                     throw new ApplicationException("This DebugMonitor is already started.");
+
+                // A capture thread ended by Stop releases its handles and the mutex on its way
+                // out, so that is awaited before new ones are created.
+                m_Stopped?.Join();
+                m_Stopped = null;
 
                 bool bCreatedNew = false;
                 // Named after the namespace so only one collector can run across processes.
@@ -106,12 +112,14 @@ namespace VideoOS.Diagnostics.Tools.Core.Services
                     NativeMethods.SetEvent(m_AckEvent);
                     int ret = NativeMethods.WaitForSingleObject(m_ReadyEvent, INFINITE);
 
-                    // Stop clears m_Capturer before pulsing, so a woken wait ends the loop here.
+                    // Stop clears m_Capturer before signalling, so a woken wait ends the loop here.
                     if (m_Capturer == null)
                         break;
 
-                    if (ret == WAIT_OBJECT_0)
-                        FireOnOutputDebugString(Marshal.ReadInt32(m_SharedMem), Marshal.PtrToStringAnsi(strPtr));
+                    if (ret != WAIT_OBJECT_0)
+                        break;
+
+                    FireOnOutputDebugString(Marshal.ReadInt32(m_SharedMem), Marshal.PtrToStringAnsi(strPtr));
                 }
             }
             catch (Exception ex)
@@ -196,8 +204,9 @@ namespace VideoOS.Diagnostics.Tools.Core.Services
         }
 
         /// <summary>
-        /// Clears the thread reference, wakes the capture thread, releases handles, then spins
-        /// until m_AckEvent reads zero.
+        /// Clears the thread reference and wakes the capture thread, which ends its loop and
+        /// releases the handles itself. It is not waited for here, because a handler may be
+        /// waiting for the thread that calls Stop (the UI dispatcher); Start waits for it.
         /// </summary>
         public static void Stop()
         {
@@ -206,13 +215,10 @@ namespace VideoOS.Diagnostics.Tools.Core.Services
                 if (m_Capturer == null)
                     return;
 
+                m_Stopped = m_Capturer;
                 m_Capturer = null;
 
-                NativeMethods.PulseEvent(m_ReadyEvent);
-
-                Dispose();
-
-                while (m_AckEvent != IntPtr.Zero) ;
+                NativeMethods.SetEvent(m_ReadyEvent);
             }
         }
     }
