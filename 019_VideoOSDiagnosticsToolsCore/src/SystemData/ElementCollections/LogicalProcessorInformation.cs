@@ -17,6 +17,9 @@ public class LogicalProcessorInformation
 
     private const int ERROR_INSUFFICIENT_BUFFER = 122;
 
+    [DllImport("kernel32.dll")]
+    private static extern ushort GetActiveProcessorGroupCount();
+
     public static int CpuPackages
     {
         get
@@ -77,9 +80,7 @@ public class LogicalProcessorInformation
                 _buffer = RetrieveLogicalProcessorInformation();
             }
 
-            return Array.FindAll(_buffer,
-                    info => info.Relationship == LOGICAL_PROCESSOR_RELATIONSHIP.RelationGroup)
-                .Length;
+            return GetActiveProcessorGroupCount();
         }
     }
 
