@@ -46,8 +46,8 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
                 var subKey = regKey.OpenSubKey(@"Software\Microsoft\.NETFramework\", false);
                 var value = subKey?.GetValue("AllowStrongNameBypass");
 
-                // When the key or value is absent, no status is set at all, and the test keeps
-                // whatever status it had before.
+                // When the key or value is absent, the feature is enabled by default and the
+                // test passes.
                 if (value != null)
                 {
                     // Inside this branch value is never null, so only the comparison with 1
@@ -62,6 +62,10 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
                         AdditionalInformation = "You need to set the AllowStrongNameBypass value to 1";
                         SetStatus(TestStatus.Failed);
                     }
+                }
+                else
+                {
+                    SetStatus(TestStatus.Passed);
                 }
             }
             catch (Exception ex)
