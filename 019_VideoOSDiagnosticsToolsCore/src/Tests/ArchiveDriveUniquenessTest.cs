@@ -183,9 +183,9 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
                     }
                 }
 
-                // If neither letter was matched, both names stay empty and compare equal, so the
-                // test reports Failed.
-                if (_recordingDiskName == _archiveDiskName)
+                // If neither letter was matched, both names stay empty and are not treated as the
+                // same disk, so the test reports Passed.
+                if (!string.IsNullOrEmpty(_recordingDiskName) && _recordingDiskName == _archiveDiskName)
                 {
                     AdditionalInformation = $"Drive {_recordingDriveLetter} and {_archiveDriveLetter} are on the same disk.";
                     SetStatus(TestStatus.Failed);
