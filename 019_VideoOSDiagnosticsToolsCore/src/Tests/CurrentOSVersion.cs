@@ -152,6 +152,7 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
                                 switch (edition)
                                 {
                                     case PRODUCT_EDITION.PRODUCT_HOME_BASIC:
+                                    case PRODUCT_EDITION.PRODUCT_CORE:
                                         version = OSVersion.Windows10Home; break;
                                     case PRODUCT_EDITION.PRODUCT_PROFESSIONAL:
                                         version = OSVersion.Windows10Pro; break;
