@@ -24,10 +24,9 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
         {
             try
             {
-                // The key is opened for writing, so without write access this throws and the test
-                // ends as FailedToRun. A missing key makes OpenSubKey return null and the GetValue
+                // The key is opened read-only. A missing key makes OpenSubKey return null and the GetValue
                 // call then throws.
-                var fipsStatus = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("System\\CurrentControlSet\\Control\\Lsa\\FIPSAlgorithmPolicy", true).GetValue("Enabled");
+                var fipsStatus = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("System\\CurrentControlSet\\Control\\Lsa\\FIPSAlgorithmPolicy", false).GetValue("Enabled");
                 // If the Enabled value is absent, no status is set at all.
                 if (fipsStatus != null)
                 {
