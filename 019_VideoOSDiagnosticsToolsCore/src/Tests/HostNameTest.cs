@@ -71,7 +71,7 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
                 string _connectionString = ValueManager.CreateScopeString(@"root\CIMV2", siteAddress);
 
                 /* WMI: Win32_ComputerSystem */
-                var _response = WMIHelper.GetInformationWMI(new List<string>() { "ComputerName" }, _connectionString, "Win32_ComputerSystem");
+                var _response = WMIHelper.GetInformationWMI(new List<string>() { "Name" }, _connectionString, "Win32_ComputerSystem");
 
                 if (_response != null && _response.Count > 0)
                 {
