@@ -81,6 +81,9 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
         {
             try
             {
+                _responding.Clear();
+                _notResponding.Clear();
+                AdditionalInformation = string.Empty;
                 string query = Scripts.Scripts.GetScriptByName("get_recorder_host_names_and_ports");
                 SqlManager sqlManager = new SqlManager()
                 {
