@@ -89,8 +89,8 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
                     Query = query
                 };
                 SqlDataCollection sqlDataCollection = sqlManager.ExecuteQuery(true);
-                // A null collection skips straight to the resolution loop with no host names, so
-                // the test then passes with empty details rather than warning.
+                // A null collection means the query could not be run, so the test is reported as
+                // not run.
                 if (sqlDataCollection != null)
                 {
                     // No rows means no recording servers are configured, which is reported as the
@@ -104,6 +104,12 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
                     {
                         hostnames.Add(item.ElementAt(0).ToString());
                     }
+                }
+                else
+                {
+                    SetStatus(TestStatus.FailedToRun);
+                    Logger.Logger.LogError("Failed to run test {0}: no data returned from the database", Name);
+                    return;
                 }
                 foreach (string hostname in hostnames)
                 {
