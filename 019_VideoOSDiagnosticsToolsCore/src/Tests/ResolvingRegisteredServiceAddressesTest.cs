@@ -66,8 +66,8 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
                 {
                     Query = getRegisteredServicesScriptArgs
                 };
-                // A null result skips the empty check and the loops, so the test then passes with
-                // no details.
+                // A null result means the query failed, so the test ends as FailedToRun with no
+                // details.
                 SqlDataCollection services = sqlManager.ExecuteQuery(true, true);
                 if (services != null)
                 {
@@ -94,6 +94,11 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
                             }
                         }
                     }
+                }
+                else
+                {
+                    SetStatus(Enumerations.TestStatus.FailedToRun);
+                    return;
                 }
                 foreach (KeyValuePair<string, string> service in registeredServices)
                 {
