@@ -99,8 +99,8 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
                     SetStatus(TestStatus.Failed);
                 }
 
-                // When both lists hold entries, Warning is set last, so the final status is
-                // Warning even though failures were found.
+                // When both lists hold entries, the Failed status is kept and Warning is set
+                // only when no failures were found.
                 if (unknownUserServices.Count() != 0)
                 {
                     // Add a gap for readability if there are failed tests 
@@ -110,7 +110,8 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
                         output.AppendLine(string.Format("{0}. {1}", i, unknownUserServices.ElementAt(i).LogOnAs));
                     }
                     output.AppendLine();
-                    SetStatus(Enumerations.TestStatus.Warning);
+                    if (failedUserServices.Count() == 0)
+                        SetStatus(Enumerations.TestStatus.Warning);
                 }
 
                 AdditionalInformation = output.ToString();
