@@ -82,8 +82,16 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
                 var localPort = connection.LocalPort0 * 256 + connection.LocalPort1;
 
                 // Process.GetProcessById throws ArgumentException if the owner has exited since
-                // the table was read, and that is not caught here.
-                var process = Process.GetProcessById(connection.OwningPid);
+                // the table was read; such rows are skipped.
+                Process process;
+                try
+                {
+                    process = Process.GetProcessById(connection.OwningPid);
+                }
+                catch (ArgumentException)
+                {
+                    continue;
+                }
                 string processFileName;
                 // MainModule can throw Win32Exception for system or protected processes; the bare
                 // process name is used instead of the full path.
@@ -215,9 +223,16 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
                 IntPtr buffTable = Marshal.AllocHGlobal(buffSize);
                 try
                 {
-                    // The table can grow between the two calls; any result other than NO_ERROR,
-                    // including a second insufficient-buffer error, leaves tTable null.
                     ret = NativeMethods.GetExtendedTcpTable(buffTable, ref buffSize, true, AF_INET, NativeMethods.TCP_TABLE_CLASS.TCP_TABLE_OWNER_PID_ALL, 0);
+                    // The table can grow between the two calls; buffSize then holds the new size
+                    // and the read is repeated. Any other error leaves tTable null.
+                    while (ret == ERROR_INSUFFICIENT_BUFFER)
+                    {
+                        Marshal.FreeHGlobal(buffTable);
+                        buffTable = IntPtr.Zero;
+                        buffTable = Marshal.AllocHGlobal(buffSize);
+                        ret = NativeMethods.GetExtendedTcpTable(buffTable, ref buffSize, true, AF_INET, NativeMethods.TCP_TABLE_CLASS.TCP_TABLE_OWNER_PID_ALL, 0);
+                    }
                     if (ret == NO_ERROR)
                     {
                         MIB_TCPTABLE_OWNER_PID tab = (MIB_TCPTABLE_OWNER_PID)Marshal.PtrToStructure(buffTable, typeof(MIB_TCPTABLE_OWNER_PID));
