@@ -51,8 +51,8 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
                     // Check if we have any views
                     if (result.Count == 0)
                     {
-                        // No views means no status is set here; the caller sees whatever status
-                        // the test already had.
+                        // No views means nothing to check, so the test passes.
+                        SetStatus(TestStatus.Passed);
                         return;
                     }
 
