@@ -23,8 +23,8 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
         /// </summary>
         private int _retryCount;
         /// <summary>
-        /// Titles accumulate across retries and reruns on the same instance because the list is
-        /// never cleared.
+        /// Titles of the pending updates found by the latest search; the list is cleared before
+        /// each listing.
         /// </summary>
         List<string> _pendingUpdates = new List<string>();
         public override string AdditionalInformation { get; set; }
@@ -66,6 +66,7 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
                         SetStatus(TestStatus.Passed);
                         return;
                     }
+                    _pendingUpdates.Clear();
                     foreach (IUpdate update in searchTask.Result.Updates)
                     {
                         _pendingUpdates.Add(update.Title);
