@@ -42,8 +42,9 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
                 string pathToLogFile = Path.Combine(IOResources.LogFilesFolder,
                     $"{OemManager.Instance.CompanyName} {OemManager.Instance.ProductName}", "configuration.xml");
                 var xDoc = new XmlDocument();
-                // When the load succeeds, no status is set here.
+                // When the load succeeds, the test is marked as passed.
                 xDoc.Load(pathToLogFile);
+                SetStatus(TestStatus.Passed);
             }
             catch (XmlException ex)
             {
