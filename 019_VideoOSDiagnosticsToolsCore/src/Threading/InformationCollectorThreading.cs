@@ -94,9 +94,9 @@ namespace VideoOS.Diagnostics.Tools.Core.Threading
         }
 
         /// <summary>
-        /// Completion is raised on the UI dispatcher only on the normal path and on
-        /// ThreadAbortException; on any other exception the event is not raised and the error is
-        /// only kept in Exception.
+        /// Completion is raised on the UI dispatcher on the normal path, on ThreadAbortException
+        /// and on any other exception, whose error is also kept in Exception. Without a WPF
+        /// application (command line) there is no dispatcher, and an error is only kept.
         /// </summary>
         public void Run()
         {
@@ -133,11 +133,19 @@ namespace VideoOS.Diagnostics.Tools.Core.Threading
             {
                 _exception = ie;
                 Logger.Logger.LogError("Error collecting data: Exception {0} TargetSite {1} FileName: {2} FusionLog: {3}", ie.Message, ie.TargetSite, ie.FileName, ie.FusionLog);
+                Application.Current?.Dispatcher.Invoke(new Action(() =>
+                {
+                    FireInformationCollectionCompleted();
+                }));
             }
             catch (Exception e)
             {
                 _exception = e;
                 Logger.Logger.LogError("Error collecting data: Exception {0}", e.Message);
+                Application.Current?.Dispatcher.Invoke(new Action(() =>
+                {
+                    FireInformationCollectionCompleted();
+                }));
             }
 
         }
