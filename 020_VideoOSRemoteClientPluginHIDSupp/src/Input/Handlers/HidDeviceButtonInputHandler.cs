@@ -123,7 +123,7 @@ namespace VideoOS.RemoteClient.Plugin.HIDSupport.Input.Handlers
                                 break;
                             }
 
-                            par = typeConverter.ConvertTo(splitParameters[i++], lObj);
+                            par = typeConverter.ConvertFrom(splitParameters[i++]);
                             lParameters.Add(par);
                         }
                         catch (Exception)
