@@ -47,7 +47,7 @@ namespace VideoOS.RemoteClient.Plugin.HIDSupport
 
         /// <summary>
         /// The managers are not resolved here. They are resolved only after a logon event arrives
-        /// with a configuration present, so DoClose needs that handler to have run at least once.
+        /// with a configuration present, so DoClose may find them still unset.
         /// </summary>
         protected override void DoInit()
         {
@@ -87,9 +87,8 @@ namespace VideoOS.RemoteClient.Plugin.HIDSupport
         protected override void DoClose()
         {
             ControllerManager.ApplicationController.DrarivelSmartClientLoggedOnOffEvent -= ApplicationController_DrarivelSmartClientLoggedOnOffEvent;
-            // _hidDeviceManager is only assigned by the logon handler, so this call depends on
-            // that handler having resolved it first.
-            _hidDeviceManager.Close();
+            // _hidDeviceManager is only assigned by the logon handler, so it may still be null here.
+            _hidDeviceManager?.Close();
             _scope.Dispose();
         }
 
