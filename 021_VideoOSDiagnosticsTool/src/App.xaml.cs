@@ -72,7 +72,7 @@ namespace VideoOS.Diagnostics.Tool
                 Dictionary<string, string> parameters = new Dictionary<string, string>();
 
                 //if the argument isnt specified in the standard way <parameter>:<value(s)(comma seperated>) 
-                if (commandLineArgs.Count() == 2){
+                if (commandLineArgs.Count() == 2 && !RgxCmdLine.Match(commandLineArgs[1]).Success){
                     // A single argument is taken as a configuration file only if it looks like a
                     // drive-letter path ending in mclog; anything else prints help.
                     Regex configurationFileF = new Regex("([a-z]|[A-Z]):\\\\.*.mclog");
