@@ -825,9 +825,9 @@ namespace VideoOS.Diagnostics.Tool.MVVM
             try
             {
                 databases = new List<DatabaseItem>();
-                // The first test already covers the event server case, so that branch lists the
-                // main database together with Master.
-                if (ProductDetails.IsManagementServerInstalled || ProductDetails.IsEventServerInstalled)
+                // The management server lists the main database together with Master; an event
+                // server alone lists its own database.
+                if (ProductDetails.IsManagementServerInstalled)
                 {
                     databases.Add(new DatabaseItem { SqlManager = new SqlManager(SqlConnectionServerType.Surveillance) });
                     databases.Add(new DatabaseItem { SqlManager = new SqlManager(SqlConnectionServerType.Master) });
