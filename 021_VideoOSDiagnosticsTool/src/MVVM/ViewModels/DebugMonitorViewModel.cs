@@ -1101,8 +1101,8 @@ namespace VideoOS.Diagnostics.Tool.MVVM.ViewModels
                 if (availableProcesses.ContainsKey(pid))
                 {
                     // The last two characters of each message are cut off before it is stored. A
-                    // text shorter than two characters makes Remove throw.
-                    DebugEvents.Add(new DebugOutput(DateTime.Now, availableProcesses[pid], pid, text.Remove(text.Count() - 2, 2)));
+                    // text shorter than two characters is stored as empty.
+                    DebugEvents.Add(new DebugOutput(DateTime.Now, availableProcesses[pid], pid, text.Length < 2 ? string.Empty : text.Remove(text.Length - 2, 2)));
                     LogsNotSaved = true;
                     IsEventsListEmpty = false;
                 }
@@ -1200,7 +1200,7 @@ namespace VideoOS.Diagnostics.Tool.MVVM.ViewModels
         /// </summary>
         void ClearEventsList()
         {
-            DebugEvents.Clear();
+            DebugEvents?.Clear();
             LogsNotSaved = false;
             IsEventsListEmpty = true;
         }
