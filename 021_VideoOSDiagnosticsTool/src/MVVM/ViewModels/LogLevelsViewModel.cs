@@ -547,18 +547,29 @@ namespace VideoOS.Diagnostics.Tool.MVVM.ViewModels
                     if (restartComponent.ComponentType == ComponentType.Service && restartComponent.ServiceController.DisplayName.Contains("Recording Server"))
                     {
                         // Driver ini files are written only while a Recording Server service is
-                        // stopped, so the new level is read when it starts again.
-                        SaveAndUpdateIniFilesLogLevels();
+                        // stopped, so the new level is read when it starts again. The write runs
+                        // on the dispatcher, so parallel restarts write the files one at a time.
+                        Application.Current.Dispatcher.Invoke(() => SaveAndUpdateIniFilesLogLevels());
                     }
 
                     Application.Current.Dispatcher.BeginInvoke(() => restartComponent.StatusText = "Starting service...");
-                    // If the start fails, no dispatcher update follows and Done stays false, so
-                    // the dialog close button is never enabled.
+                    // If the start fails, the entry reports Done with "Error", so the dialog
+                    // close button can still be enabled.
                     if (ServiceManager.StartService(restartComponent.ServiceController))
                     {
                         Application.Current.Dispatcher.BeginInvoke(() =>
                         {
                             restartComponent.StatusText = "Done";
+                            restartComponent.Done = true;
+                            CheckRestartServicesCompleted();
+                        });
+                    }
+                    else
+                    {
+                        Logger.LogError("Failed to start service " + restartComponent.ServiceController.DisplayName + ".\r\nSee the log for more information.");
+                        Application.Current.Dispatcher.BeginInvoke(() =>
+                        {
+                            restartComponent.StatusText = "Error";
                             restartComponent.Done = true;
                             CheckRestartServicesCompleted();
                         });
@@ -625,9 +636,12 @@ namespace VideoOS.Diagnostics.Tool.MVVM.ViewModels
                     {
                         // First asks each process to close; the process is killed only when no
                         // close message could be sent. CloseMainWindow does not wait for the
-                        // process to exit.
+                        // process to exit, so the exit is awaited afterwards, for at most a minute;
+                        // a process still running then (e.g. one asking the user) fails the entry.
                         if (!existingProcess.CloseMainWindow())
                             existingProcess.Kill();
+                        if (!existingProcess.WaitForExit(60000))
+                            throw new System.TimeoutException(restartComponent.ExeName + " did not close.");
                     }
                 }
 
@@ -918,8 +932,12 @@ namespace VideoOS.Diagnostics.Tool.MVVM.ViewModels
                             }
                             else
                             {
-                                if (logItem.IniFileLines.Contains("[ProxySrvLogging]"))
-                                    logItem.IniFileLines.RemoveRange(logItem.IndexOfLogging, 8);
+                                foreach (var header in new[] { "[ProxySrvLogging]", "[ProxyLogging]", "[DDCCProxyLogging]", "[DDCCProxySrvLogging]" })
+                                {
+                                    var headerIndex = logItem.IniFileLines.IndexOf(header);
+                                    if (headerIndex >= 0)
+                                        logItem.IniFileLines.RemoveRange(headerIndex, Math.Min(2, logItem.IniFileLines.Count - headerIndex));
+                                }
                             }
                         }
                     }
