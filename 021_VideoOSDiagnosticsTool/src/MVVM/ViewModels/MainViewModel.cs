@@ -339,7 +339,7 @@ namespace VideoOS.Diagnostics.Tool.MVVM.ViewModels
                     // element templated by a TabItem. It ends at null if there is none.
                     while (originalSource != null && (!(originalSource.TemplatedParent is TabItem)))
                     {
-                        originalSource = VisualTreeHelper.GetParent(originalSource.TemplatedParent) as FrameworkElement;
+                        originalSource = VisualTreeHelper.GetParent(originalSource.TemplatedParent ?? originalSource) as FrameworkElement;
                     }
                     if (originalSource != null)
                     {
