@@ -41,8 +41,8 @@ namespace VideoOS.Diagnostics.Tool.UI.Controls
                 {
                     child.IsCheckedUpdate = _IsChecked;
                 }
-                // Only one level up is recomputed here; OnChildrenUpdated sets the field directly
-                // and does not walk further up.
+                // Only one level up is asked here; OnChildrenUpdated sets the field directly
+                // and walks further up when the parent's state changes.
                 Parent?.OnChildrenUpdated();
             }
         }
@@ -117,6 +117,7 @@ namespace VideoOS.Diagnostics.Tool.UI.Controls
             {
                 _IsChecked = allChecked;
                 NotifyPropertyChanged("IsChecked");
+                Parent?.OnChildrenUpdated();
             }
         }
 
