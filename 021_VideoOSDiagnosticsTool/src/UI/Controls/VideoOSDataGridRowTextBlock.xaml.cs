@@ -33,9 +33,8 @@ namespace VideoOS.Diagnostics.Tool.UI.Controls
         /// </summary>
         private string _originalTextValue;
         /// <summary>
-        /// Once set true it stays true, so later Text changes no longer replace the stored
-        /// original; the cut Text written back by the callbacks would otherwise overwrite it with
-        /// the shorter prefix.
+        /// True only while the callbacks write back the cut Text, so that write does not replace
+        /// the stored original; the cut Text would otherwise overwrite it with the shorter prefix.
         /// </summary>
         private bool _maxLengthChanged = false;
 
@@ -55,7 +54,9 @@ namespace VideoOS.Diagnostics.Tool.UI.Controls
             // message.
             if(control.ContentMaxLength > 0 && control._originalTextValue != null && control._originalTextValue.Length > control.ContentMaxLength) 
             {
+                control._maxLengthChanged = true;
                 control.SetValue(TextProperty, control._originalTextValue.Substring(0, control.ContentMaxLength));
+                control._maxLengthChanged = false;
                 control.ShowContentMaxLengthMessage(control._originalTextValue.Length);
             }
             else
@@ -110,7 +111,7 @@ namespace VideoOS.Diagnostics.Tool.UI.Controls
 
         #region AllowExpanding
         public static readonly DependencyProperty AllowExpandingProperty = DependencyProperty.Register("AllowExpanding", typeof(bool), typeof(VideoOSDataGridRowTextBlock),
-            new PropertyMetadata(null));
+            new PropertyMetadata(false));
 
         public bool AllowExpanding
         {
@@ -153,6 +154,7 @@ namespace VideoOS.Diagnostics.Tool.UI.Controls
             {
                 control._maxLengthChanged = true;
                 control.SetValue(TextProperty, control._originalTextValue.Substring(0, newMaxLength));
+                control._maxLengthChanged = false;
                 control.ShowContentMaxLengthMessage(control._originalTextValue.Length);
             }
             else
