@@ -13,9 +13,9 @@ namespace VideoOS.Diagnostics.Tool.UI.Controls
     public partial class VideoOSDateTimePeriodPicker : UserControl
     {
         /// <summary>
-        /// Static, so every picker instance shares one last seen position.
+        /// Per instance, so every picker keeps its own last seen position.
         /// </summary>
-        private static Point _oldLocation = new Point();
+        private Point _oldLocation = new Point();
 
         public VideoOSDateTimePeriodPicker()
         {
