@@ -1,3 +1,5 @@
+using System;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.Windows;
 using System.Windows.Input;
@@ -23,13 +25,24 @@ namespace VideoOS.Diagnostics.Tool.UI.Controls
 
         /// <summary>
         /// Opens NavigateUri through the shell and does not call the base handler. A null or empty
-        /// NavigateUri makes ProcessStartInfo or Process.Start throw.
+        /// NavigateUri, or one the system cannot open, is ignored.
         /// </summary>
         protected override void OnMouseLeftButtonDown(MouseButtonEventArgs e)
         {
             // UseShellExecute must be true on .NET Core and later to open a URL or file with its
             // default application.
-            Process.Start(new ProcessStartInfo(NavigateUri) { UseShellExecute = true });
+            if (string.IsNullOrEmpty(NavigateUri))
+                return;
+            try
+            {
+                Process.Start(new ProcessStartInfo(NavigateUri) { UseShellExecute = true });
+            }
+            catch (Win32Exception)
+            {
+            }
+            catch (InvalidOperationException)
+            {
+            }
         }
     }
 }
