@@ -106,7 +106,8 @@ namespace VideoOS.Diagnostics.Tool.UI.Controls
         /// </summary>
         private void TextBoxHours_PreviewTextInput(object sender, TextCompositionEventArgs e)
         {
-            var newText = TextBoxHours.Text.Insert(TextBoxHours.SelectionStart, e.Text);
+            var newText = TextBoxHours.Text.Remove(TextBoxHours.SelectionStart, TextBoxHours.SelectionLength)
+                .Insert(TextBoxHours.SelectionStart, e.Text);
             if (int.TryParse(newText, out int number))
                 e.Handled = Regex.IsMatch(e.Text, "[^0-9]+") || newText.Length > 2 ||
                             number > (_is24Hour ? 23 : 12);
@@ -132,7 +133,8 @@ namespace VideoOS.Diagnostics.Tool.UI.Controls
         private void TextBoxMinutesSeconds_PreviewTextInput(object sender, TextCompositionEventArgs e)
         {
             var sendingText = sender as TextBox;
-            var newText = sendingText.Text.Insert(sendingText.SelectionStart, e.Text);
+            var newText = sendingText.Text.Remove(sendingText.SelectionStart, sendingText.SelectionLength)
+                .Insert(sendingText.SelectionStart, e.Text);
             if (int.TryParse(newText, out int number))
                 e.Handled = Regex.IsMatch(e.Text, "[^0-9]+") || newText.Length > 2
                                                              || number > 59;
@@ -161,6 +163,8 @@ namespace VideoOS.Diagnostics.Tool.UI.Controls
                 var isAM = Time.ToString("tt", new System.Globalization.CultureInfo("en-US")).ToLower() == "pm";
                 if (!_is24Hour && isAM && newHour < 12)
                     newHour += 12;
+                else if (!_is24Hour && !isAM && newHour == 12)
+                    newHour = 0;
 
                 var now = Time;
                 // Rebuilding from parts keeps the date while replacing the hour.
