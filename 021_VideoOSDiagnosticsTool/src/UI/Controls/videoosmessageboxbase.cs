@@ -139,7 +139,10 @@ namespace VideoOS.Diagnostics.Tool.UI.Controls
             // would throw, and without an owner CenterOwner has nothing to centre on.
             if (Dispatcher.CheckAccess())
             {
-                Owner = Application.Current.MainWindow;
+                if (Application.Current.MainWindow != this)
+                {
+                    Owner = Application.Current.MainWindow;
+                }
             }
             WindowStartupLocation = WindowStartupLocation.CenterOwner;
 
