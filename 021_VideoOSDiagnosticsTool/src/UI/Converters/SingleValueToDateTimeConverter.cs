@@ -67,9 +67,14 @@ namespace VideoOS.Diagnostics.Tool.UI.Converters
                             originalDateTime.Second);
                     case "HH":
                     case "hh":
-                        // The entered number is used directly as the hour, so with "hh" a PM time
-                        // is not converted to 24-hour form.
-                        return new DateTime(originalDateTime.Year, originalDateTime.Month, originalDateTime.Day, System.Convert.ToInt32(value), originalDateTime.Minute, originalDateTime.Second);
+                        // When the culture shows a 12-hour clock, the entered hour keeps the AM/PM
+                        // half of the last converted time.
+                        int hour = System.Convert.ToInt32(value);
+                        if (!new DateTime(1, 1, 1, 23, 0, 0).ToString("t").Contains("23") && hour <= 12)
+                        {
+                            hour = hour % 12 + (originalDateTime.Hour >= 12 ? 12 : 0);
+                        }
+                        return new DateTime(originalDateTime.Year, originalDateTime.Month, originalDateTime.Day, hour, originalDateTime.Minute, originalDateTime.Second);
                     case "mm":
                         return new DateTime(originalDateTime.Year, originalDateTime.Month, originalDateTime.Day, originalDateTime.Hour, System.Convert.ToInt32(value), originalDateTime.Second);
                     case "ss":
