@@ -197,7 +197,7 @@ public class AlarmClientRest: AlarmClient
 
         var updateAlarmRequest = new PatchAlarmBody
         {
-            State = newState, AssignedToDisplayName = assignedTo, Priority = newPriority
+            State = newState, AssignedToDisplayName = assignedTo, Priority = newPriority, Comment = text
         };
         // Runs after newState and newPriority are set, so only the values that stayed Guid.Empty
         // are taken from the server.
