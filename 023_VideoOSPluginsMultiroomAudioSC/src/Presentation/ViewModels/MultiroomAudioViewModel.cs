@@ -24,7 +24,8 @@ namespace VideoOS.Plugins.MultiroomAudio.SC.Presentation.ViewModels
         {
             _imageViewer = imageViewer;
             Hovered = false;
-            ButtonState = State.Muted;
+            _state = State.Muted;
+            Tooltip = SCStrings.OverlayButtonTooltipUnMute;
             ListenVisibility = Visibility.Visible;
             Enabled = true;
             // The overlay starts hidden when the tile opens in playback, matching what the
