@@ -36,6 +36,7 @@ namespace VideoOS.MergeTool.Providers.FFmpeg.Console.Adaptive.Sequences
                     if (batch == default)
                     {
                         batch = new Batch(source);
+                        lastTime = source.StartTime;
                     }
                     else if (source.StartTime == lastTime)
                     {
