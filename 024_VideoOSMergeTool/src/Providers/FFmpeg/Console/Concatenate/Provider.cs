@@ -300,14 +300,16 @@ namespace VideoOS.MergeTool.Providers.FFmpeg.Console.Concatenate
             }
             // Output can still arrive after the loop has cleared the progress objects, hence the
             // null check.
-            if (_transcodeProgress != null && _frameProgressParser.GetProcessedFrameCount(e.Data, out long processedFrameCount))
+            var transcodeProgress = _transcodeProgress;
+            var frameProgressParser = _frameProgressParser;
+            if (transcodeProgress != null && frameProgressParser != null && frameProgressParser.GetProcessedFrameCount(e.Data, out long processedFrameCount))
             {
                 // Zero frame counts are ignored so early lines do not reset progress.
                 if (processedFrameCount > 0)
                 {
-                    if (_transcodeProgress.UpdateProgress(processedFrameCount))
+                    if (transcodeProgress.UpdateProgress(processedFrameCount))
                     {
-                        NotifyReceiver(_transcodeProgress);
+                        NotifyReceiver(transcodeProgress);
                     }
                 }
             }
