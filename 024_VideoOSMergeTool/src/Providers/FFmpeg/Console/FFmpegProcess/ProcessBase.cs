@@ -85,17 +85,26 @@ namespace VideoOS.MergeTool.Providers.FFmpeg.Console.FFmpegProcess
                     {
                         Cleanup();
                         // Writing to stdin throws if the process was never started or its input is
-                        // closed; finally still clears the reference.
-                        _process.StandardInput.Write("q");
-                        _process.WaitForExit(KillWaitTime);
-                        if (!_process.HasExited)
+                        // closed; that is ignored and finally still disposes and clears the reference.
+                        try
                         {
-                            _process.Kill();
+                            _process.StandardInput.Write("q");
+                            _process.WaitForExit(KillWaitTime);
+                            if (!_process.HasExited)
+                            {
+                                _process.Kill();
+                            }
                         }
-                        _process.Dispose();
+                        catch (InvalidOperationException)
+                        {
+                        }
+                        catch (System.IO.IOException)
+                        {
+                        }
                     }
                     finally
                     {
+                        _process.Dispose();
                         _process = null;
                     }
                 }
