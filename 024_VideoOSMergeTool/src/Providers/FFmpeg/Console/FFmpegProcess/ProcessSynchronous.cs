@@ -9,6 +9,7 @@ namespace VideoOS.MergeTool.Providers.FFmpeg.Console.FFmpegProcess
     abstract class ProcessSynchronous : ProcessBase
     {
         private const int SynchronousProcessWaitTime = 60000 * 5;
+        private System.Threading.Tasks.Task<string> _standardOutputTask;
         protected ProcessSynchronous() : base()
         {
         }
@@ -18,6 +19,7 @@ namespace VideoOS.MergeTool.Providers.FFmpeg.Console.FFmpegProcess
             {
                 base.CreateProcess(command, arguments);
                 _process.StartInfo.RedirectStandardOutput = true;
+                _standardOutputTask = null;
             }
         }
         protected override void RunProcess()
@@ -25,11 +27,11 @@ namespace VideoOS.MergeTool.Providers.FFmpeg.Console.FFmpegProcess
             lock (_processLock)
             {
                 _process.Start();
+                _standardOutputTask = _process.StandardOutput.ReadToEndAsync();
             }
              try
             {
-                // Stdout is read only after exit, so a process writing more than the pipe buffer
-                // can block until this wait expires.
+                // Stdout is drained concurrently while waiting, so the pipe buffer cannot fill up.
                 _process?.WaitForExit(SynchronousProcessWaitTime);
             }
             catch (ObjectDisposedException)
@@ -52,7 +54,7 @@ namespace VideoOS.MergeTool.Providers.FFmpeg.Console.FFmpegProcess
             lock (_processLock)
             {
                 // Returns empty text when the process is already gone.
-                return _process?.StandardOutput.ReadToEnd() ?? "";
+                return _standardOutputTask?.Result ?? _process?.StandardOutput.ReadToEnd() ?? "";
             }
         }
     }
