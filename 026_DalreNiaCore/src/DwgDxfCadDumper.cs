@@ -270,10 +270,10 @@ namespace DalreNia.Core
                 {
                     // The last vertex of an open polyline has no following vertex, so an arc
                     // segment there adds only its point.
-                    if (convertArcToLineSegments && i + 1 < polyLine.numVerts())
+                    if (convertArcToLineSegments && (i + 1 < polyLine.numVerts() || polyLine.isClosed()))
                     {
                         OdGePoint3d endPoint = new OdGePoint3d();
-                        polyLine.getPointAt(i + 1, endPoint);
+                        polyLine.getPointAt((i + 1) % polyLine.numVerts(), endPoint);
                         Vertex startVertext = GetActualPosition(point.x, point.y, parentAttributes);
                         Vertex endVertext = GetActualPosition(endPoint.x, endPoint.y, parentAttributes);
 
@@ -314,9 +314,9 @@ namespace DalreNia.Core
             OdGePoint3d endPoint = new OdGePoint3d();
             arc.getEndPoint(endPoint);
 
-            // When the start and end share an X or a Y value, the list stays empty and
+            // When the start and end points coincide, the list stays empty and
             // DumpPolylineCore draws nothing. A full circle is one such case.
-            if (startPoint.x != endPoint.x && startPoint.y != endPoint.y)
+            if (startPoint.x != endPoint.x || startPoint.y != endPoint.y)
             {
                 if (convertArcToLineSegments)
                 {
@@ -391,7 +391,7 @@ namespace DalreNia.Core
 
         /// <summary>
         /// Only the NURBS control points are joined, so the line follows the control polygon rather
-        /// than the curve. Block scale and offset are not applied; only the rotation is.
+        /// than the curve. Block scale, offset and rotation are applied.
         /// </summary>
         private void dumpSpline(OdDbSpline spline, DwgDxfCadBlockReferenceAttributes parentAttributes)
         {
@@ -407,7 +407,7 @@ namespace DalreNia.Core
 
             for (int index = 0; index < pOdGePointArray.Count; index++)
             {
-                Vertex vertex = new Vertex(pOdGePointArray[index].x, pOdGePointArray[index].y);
+                Vertex vertex = GetActualPosition(pOdGePointArray[index].x, pOdGePointArray[index].y, parentAttributes);
                 lineShape.Vertices.Add(vertex);
             }
 
@@ -645,9 +645,9 @@ namespace DalreNia.Core
                 OdDbAttribute pAttribute = pIteratorAttributes.entity() as OdDbAttribute;
                 if (pAttribute != null)
                 {
-                    // Attribute texts use a zero offset and the default colour, so each keeps its
-                    // own position and colour and is only rotated.
-                    dumpText(pAttribute, new DwgDxfCadBlockReferenceAttributes(new OdGePoint3d(0, 0, 0), blockReference.scaleFactors(), new GeoColor(), blockReference.lineWeight(), ArcToLineSegmentsHelper.RadiusToDegree(blockReference.rotation())));
+                    // Attribute texts use a zero offset, no rotation and the default colour, so
+                    // each keeps its own world position, rotation and colour.
+                    dumpText(pAttribute, new DwgDxfCadBlockReferenceAttributes(new OdGePoint3d(0, 0, 0), blockReference.scaleFactors(), new GeoColor(), blockReference.lineWeight(), 0));
                 }
 
                 pIteratorAttributes.step();
