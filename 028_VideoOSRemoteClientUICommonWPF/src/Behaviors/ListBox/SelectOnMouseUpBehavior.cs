@@ -1,5 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
 using System.Windows.Input;
 using System.Windows.Media;
 
@@ -11,8 +12,8 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Behaviors.ListBox
     public class SelectOnMouseUpBehavior : BehaviorBase<System.Windows.Controls.ListBox>
     {
         /// <summary>
-        /// Bubbling MouseUp is used because the preview mouse-down is always marked handled, which
-        /// stops the ListBox from selecting on press.
+        /// Bubbling MouseUp is used because the preview mouse-down is marked handled for presses on
+        /// an item, which stops the ListBox from selecting on press.
         /// </summary>
         private System.Windows.Controls.ListBox AssociatedObject => GetAssociatedObject() as System.Windows.Controls.ListBox;
 
@@ -38,9 +39,22 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Behaviors.ListBox
 
         private void Element_OnPreviewMouseDown(object sender, MouseButtonEventArgs e)
         {
-            // This swallows every button press on the list, including presses that item templates
-            // or inner controls would otherwise get.
-            e.Handled = true; // Prevent normal selection behavior from ListBox
+            // This swallows button presses on an item, but leaves presses on the scrollbar and
+            // on focusable inner controls of item templates (buttons, text boxes) alone.
+            var source = e.OriginalSource as DependencyObject;
+            while (source != null && source != AssociatedObject)
+            {
+                if (source is ListBoxItem)
+                {
+                    e.Handled = true; // Prevent normal selection behavior from ListBox
+                    return;
+                }
+
+                if (source is ScrollBar || source is Control control && control.Focusable)
+                    return;
+
+                source = source is Visual ? VisualTreeHelper.GetParent(source) : LogicalTreeHelper.GetParent(source);
+            }
         }
 
         private void Element_OnMouseUp(object sender, MouseButtonEventArgs e)
