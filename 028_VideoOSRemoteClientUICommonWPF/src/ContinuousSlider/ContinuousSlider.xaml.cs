@@ -139,6 +139,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.ContinuousSlider
                 // Clearing the trigger actions stops the return storyboard, so the thumb is placed
                 // on the middle directly instead.
                 _storyboardTrigger.Actions.Clear();
+                Deviation = 0;
                 Value = (Maximum + Minimum) / 2;
             }
             else
