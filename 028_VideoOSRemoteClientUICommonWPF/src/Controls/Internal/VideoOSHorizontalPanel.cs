@@ -145,12 +145,12 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.Internal
             }
 
             x = Math.Max(x, val);
-            // The sorted list is built only on the first measure, so children added later get no
-            // entry and would fail lookups in arrange.
-            if (!_childrenOrderedByWidth.Any())
+            // Children without an entry yet are added to the sorted list, and the list is sorted
+            // again.
+            if (InternalChildren.OfType<UIElement>().Any(c => !_child2Width.ContainsKey(c)))
             {
                 foreach (UIElement item2 in from UIElement i in InternalChildren
-                                            where i != null
+                                            where i != null && !_child2Width.ContainsKey(i)
                                             select i)
                 {
                     WidthDescr item = new WidthDescr(item2, Math.Ceiling(item2.DesiredSize.Width + 1.0), 0.0);
