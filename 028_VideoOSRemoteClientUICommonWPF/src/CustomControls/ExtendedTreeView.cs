@@ -51,14 +51,14 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.CustomControls
 		}
 
 		/// <summary>
-		/// Gaining focus sends it on to the first container. If that container is not generated
+		/// When the tree itself gains focus, it sends it on to the first container. If that container is not generated
 		/// yet, focus stays on the tree.
 		/// </summary>
 		protected override void OnGotFocus(RoutedEventArgs e)
 		{
 			base.OnGotFocus(e);
 
-			if (HasItems && Items.Count > 0)
+			if (ReferenceEquals(e.OriginalSource, this) && HasItems && Items.Count > 0)
 			{
 				if (ItemContainerGenerator.ContainerFromIndex(0) is UIElement container)
 				{
