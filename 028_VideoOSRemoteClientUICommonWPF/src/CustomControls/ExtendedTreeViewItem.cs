@@ -140,6 +140,10 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.CustomControls
 					break;
 
 				case Key.Space:
+					if (e.OriginalSource is TextBox)
+					{
+						break;
+					}
 					// Space toggles the mark, but when CanBeMarked is false it always clears it.
 					SetCurrentValue(IsMarkedProperty, CanBeMarked && !IsMarked);
 					e.Handled = true;
