@@ -139,7 +139,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.CustomControls
             // their full natural length, which the fit test needs.
             Size childConstraint = new Size(
                 Orientation == Orientation.Horizontal ? double.MaxValue : constraint.Width,
-                Orientation == Orientation.Horizontal ? constraint.Width : double.MaxValue);
+                Orientation == Orientation.Horizontal ? constraint.Height : double.MaxValue);
 
             List<UIElement> uiElements = new List<UIElement>();
 
@@ -247,9 +247,9 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.CustomControls
                         _truncationIndicatorAdorner.Visibility = Visibility.Visible;
 
                         // Collects the ToolTip string of each hidden child's first visual child;
-                        // GetChild throws if a hidden child has no visual children, and non-string
-                        // tooltips become null.
-                        var hiddenToolTips = uiElements.Where(x => !childrenThatFits.Contains(x)).Select(x => (VisualTreeHelper.GetChild(x, 0) as FrameworkElement)?.ToolTip as string).ToList();
+                        // a hidden child with no visual children, and non-string tooltips, give
+                        // null.
+                        var hiddenToolTips = uiElements.Where(x => !childrenThatFits.Contains(x)).Select(x => (VisualTreeHelper.GetChildrenCount(x) > 0 ? VisualTreeHelper.GetChild(x, 0) as FrameworkElement : null)?.ToolTip as string).ToList();
 
                         // More than ten hidden items, or any without a usable text, falls back to
                         // a count-only message instead of a bullet list.
