@@ -315,6 +315,12 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.CustomControls
             // Tracks the presenter's first visual child, or null when empty; this is the element
             // whose Height is driven.
             _child = VisualTreeHelper.GetChildrenCount(_contentPresenter) > 0 ? VisualTreeHelper.GetChild(_contentPresenter, 0) as FrameworkElement : null;
+            // A new child takes a preset or dragged ContentHeight; with none yet (0) it keeps its
+            // own height.
+            if (_child != null && IsResizable && ContentHeight > 0)
+            {
+                _child.Height = ContentHeight;
+            }
         }
 
         private void _contentPresenter_VisualChildrenChanged(object sender, EventArgs e)
