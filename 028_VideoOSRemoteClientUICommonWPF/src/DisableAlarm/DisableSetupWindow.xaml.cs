@@ -105,8 +105,8 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.DisableAlarm
             //Add the event handler, after we have set the SelectedDate, to prevent the Validation to be called before the Time has been set
             //The SelectedDateChanged should be set as soon as all controls has been initialized
             disableUntilDatePicker.SelectedDateChanged += new EventHandler<SelectionChangedEventArgs>(disableUntilDatePicker_SelectedDateChanged);
-            //Subtract time of day to get a TimeSpan that we can use for the Time
-            disableUntilTimePickerTime.Time = (nowDateTime + timeToDisable) - DateTime.MinValue;
+            //Take the time of day as a TimeSpan that we can use for the Time
+            disableUntilTimePickerTime.Time = (nowDateTime + timeToDisable).TimeOfDay;
             disableCommentTextBox.Text = _disableAlarmListItem.Comment;
             // Validation is suppressed until every control holds its initial value, then run once
             // to set the OK button.
