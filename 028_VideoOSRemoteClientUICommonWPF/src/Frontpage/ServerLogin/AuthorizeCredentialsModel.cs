@@ -55,7 +55,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Frontpage.ServerLogin
                 {
                     UserName = ServerLoginModelHelper.RemoveDomainFromUserName(UserName);
                 }
-                else if (value.Type == AuthenticationType.Windows)
+                else if (value.Type == AuthenticationType.Windows && !string.IsNullOrEmpty(UserName) && !UserName.Contains("\\"))
                 {
                     UserName = $"{ServerLoginModelHelper.GetDomainNameFromUsrName(UserName)}\\{UserName}";
                 }
