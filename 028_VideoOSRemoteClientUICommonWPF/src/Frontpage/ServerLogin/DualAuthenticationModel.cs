@@ -439,8 +439,8 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Frontpage.ServerLogin
         {
             try
             {
-                // Fields stay disabled if a caught exception returns early below, since only the
-                // worker's error handler enables them again.
+                // Fields are enabled again if a caught exception returns early below; otherwise
+                // the worker's error handler enables them again.
                 UpdateControls(false);
                 UpdateProgress(0, string.Empty);
                 UiConnectionInfo.AuthenticationType = SelectedAuthenticationInfo.Type;
@@ -458,10 +458,12 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Frontpage.ServerLogin
             }
             catch (UriFormatException)
             {
+                UpdateControls(true);
                 return;
             }
             catch (UIConnectionInfoException ex)
             {
+                UpdateControls(true);
                 UpdateProgress(0, ex.Message, StatusMessageType.Error);
                 return;
             }
@@ -475,6 +477,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Frontpage.ServerLogin
                 {
                     UpdateProgress(0, ex.Message, StatusMessageType.Error);
                 }
+                UpdateControls(true);
                 return;
             }
 
