@@ -573,7 +573,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Frontpage.ServerLogin {
                 UpdateProgress(0, string.Empty);
                 CancelButtonText = resources.Strings.Cancel;
 
-                string address = SelectedServerAddress;
+                string address = _selectedServerAddress.Trim();
                 // The stored address has no scheme, so plain HTTP is the default unless the user
                 // typed one.
                 if (!address.Contains("://")) {
@@ -728,11 +728,14 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Frontpage.ServerLogin {
                     }
 
                     // The token is checked again under the same lock used for the swap, so a
-                    // lookup superseded during the request cannot add stale providers.
+                    // lookup superseded during the request does not add its providers. The
+                    // handler runs outside the lock because it waits on the UI thread, where it
+                    // checks the token once more before each add.
                     lock (_updateExternalProviderInfoLock) {
                         newCancellationTokenSource.Token.ThrowIfCancellationRequested();
-                        OnGetExternalProviderInfoSuccess(externalProviders);
                     }
+
+                    OnGetExternalProviderInfoSuccess(externalProviders, newCancellationTokenSource.Token);
                 } catch (OperationCanceledException) {
                     // Do nothing, expected when cancel pressed
                 } catch (Exception) {
@@ -772,7 +775,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Frontpage.ServerLogin {
         /// provider id. First() throws if the server type defines no External entry, and the
         /// calling lookup then treats that as a failure.
         /// </summary>
-        private void OnGetExternalProviderInfoSuccess(ExternalProviderModel[] externalProviderInfos) {
+        private void OnGetExternalProviderInfoSuccess(ExternalProviderModel[] externalProviderInfos, CancellationToken cancellationToken) {
             AuthenticationInfo prototypeExternalAuthenticationType = SelectedServerType.AuthenticationTypes.First(a => a.Type == AuthenticationType.External);
 
             foreach (ExternalProviderModel externalProviderInfo in externalProviderInfos) {
@@ -783,8 +786,13 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Frontpage.ServerLogin {
                 };
 
                 // Send blocks until the UI thread has added the item, because the collection is
-                // bound to the view.
-                _syncContext.Send(x => AuthenticationTypes.Add(newExternalAuthenticationType), null);
+                // bound to the view. A newer lookup cancels this one on the UI thread, so the
+                // check there keeps a superseded lookup from adding stale providers.
+                _syncContext.Send(x => {
+                    if (!cancellationToken.IsCancellationRequested) {
+                        AuthenticationTypes.Add(newExternalAuthenticationType);
+                    }
+                }, null);
             }
 
             // A saved External selection cannot be restored in Initialize before the providers
