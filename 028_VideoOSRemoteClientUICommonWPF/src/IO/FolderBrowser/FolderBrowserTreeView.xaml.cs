@@ -249,10 +249,10 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.IO.FolderBrowser
                         // When there is no drive root, as in "Desktop\Clips", the first segment
                         // ("Desktop") is taken as the top-level name to match.
                         int indexFirstSlash = pathForSearch.IndexOf("\\");
-                        if (string.IsNullOrWhiteSpace(needToFindNodeWithPath) && indexFirstSlash > 0)
+                        if (string.IsNullOrWhiteSpace(needToFindNodeWithPath))
                         {
                             // no drive letter found in path, try for special folder instead
-                            needToFindNodeWithPath = pathForSearch.Substring(0, indexFirstSlash);
+                            needToFindNodeWithPath = indexFirstSlash > 0 ? pathForSearch.Substring(0, indexFirstSlash) : pathForSearch;
                         }
                     }
                     foreach (DisplayInfo driveDisplayInfo in drivesReadyToUse)
