@@ -42,12 +42,12 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.ImageSpinnerControl
 
             _image.RenderTransform = _rotateTransform = new RotateTransform();
             // Keeps the rotation centred as the size changes. The centre is taken from the
-            // control's ActualWidth and ActualHeight, although the handler is attached to the
-            // image.
+            // image's ActualWidth and ActualHeight, matching the image the handler is attached
+            // to.
             _image.SizeChanged += delegate
             {
-                _rotateTransform.CenterX = ActualWidth / 2.0;
-                _rotateTransform.CenterY = ActualHeight / 2.0;
+                _rotateTransform.CenterX = _image.ActualWidth / 2.0;
+                _rotateTransform.CenterY = _image.ActualHeight / 2.0;
             };
 
             _spinClockwiseStoryBoard = (Storyboard)FindResource("StoryboardSpinClockwise");
