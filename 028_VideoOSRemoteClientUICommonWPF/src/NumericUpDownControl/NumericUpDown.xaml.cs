@@ -17,6 +17,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.NumericUpDownControl
         public NumericUpDown()
         {
             InitializeComponent();
+            NumericUpDownInput.LostFocus += NumericUpDownInputLostFocus;
             // The default range is 1 to 99999, so a fresh control with NumericValue 0 sits below
             // the minimum until a value is set or typed.
             NumericMinValue = 1;
@@ -76,13 +77,14 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.NumericUpDownControl
                 return;
             }
 
-            // Out-of-range input is clamped rather than rejected, e.g. typing 150000 with a
-            // maximum of 99999 sets the value and text to 99999.
+            // Input above the maximum is clamped rather than rejected, e.g. typing 150000 with a
+            // maximum of 99999 sets the value and text to 99999. Input below the minimum is held
+            // while typing, since more digits may bring it into range, and clamped when focus leaves.
             if (int.TryParse(NumericUpDownInput.Text, NumberStyles.Integer, CultureInfo.InvariantCulture, out var value))
             {
                 if (value < NumericMinValue)
                 {
-                    NumericValue = NumericMinValue;
+                    return;
                 }
                 else if (value > NumericMaxValue)
                 {
@@ -103,6 +105,15 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.NumericUpDownControl
                 {
                     NumericUpDownInput.Text = NumericValue.ToString(CultureInfo.CurrentCulture);
                 }
+            }
+        }
+
+        private void NumericUpDownInputLostFocus(object sender, RoutedEventArgs e)
+        {
+            if (int.TryParse(NumericUpDownInput.Text, NumberStyles.Integer, CultureInfo.InvariantCulture, out var value)
+                && value < NumericMinValue)
+            {
+                NumericValue = NumericMinValue;
             }
         }
 
