@@ -82,7 +82,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.ObservableCollections
                     }
                     // An empty range raises no notification at all.
                     if (enumerable.Any())
-                        OnCollectionChanged(notificationAction == NotifyCollectionChangedAction.Reset
+                        OnCollectionChanged(notificationAction == NotifyCollectionChangedAction.Reset || enumerable.Length > 1
                             ? new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset)
                             : new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Add, (System.Collections.IList)enumerable));
                     break;
@@ -108,6 +108,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.ObservableCollections
                 case NotifyCollectionChangedAction.Remove:
                 case NotifyCollectionChangedAction.Reset:
                     var enumerable = range.ToArray();
+                    var removedIndex = enumerable.Length == 1 && Items.Count < 100 ? IndexOf(enumerable[0]) : -1;
 
                     var oldSuppressNotificationState = _suppressNotifications;
                     _suppressNotifications = true;
@@ -122,7 +123,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.ObservableCollections
                         {
                             // This inner AddRange raises nothing because notifications are still
                             // suppressed here.
-                            var itemsToAdd = Items.Except(enumerable).ToList(); Clear(); AddRange(itemsToAdd);
+                            var toRemove = new HashSet<T>(enumerable); var itemsToAdd = Items.Where(i => !toRemove.Contains(i)).ToList(); Clear(); AddRange(itemsToAdd);
                         }
                     }
                     finally
@@ -131,8 +132,8 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.ObservableCollections
                     }
 
                     if (enumerable.Any())
-                        OnCollectionChanged(notificationAction == NotifyCollectionChangedAction.Remove
-                            ? new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Remove, (System.Collections.IList)enumerable)
+                        OnCollectionChanged(notificationAction == NotifyCollectionChangedAction.Remove && removedIndex >= 0
+                            ? new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Remove, enumerable[0], removedIndex)
                             : new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
                     break;
 
