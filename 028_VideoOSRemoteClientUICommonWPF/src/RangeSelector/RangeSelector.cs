@@ -319,6 +319,11 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.RangeSelector
                 return;
             }
 
+            if (e.Property == MinValueProperty && !rangeSelector.IsMinRangeShown)
+            {
+                rangeSelector.CoerceValue(RangeMinProperty);
+            }
+
             // Changes below _tolerance neither move the thumbs nor raise RangeChanged.
             if (((double)e.OldValue).IsEqualTo((double)e.NewValue, _tolerance))
             {
