@@ -427,8 +427,11 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.SmoothScroller
         /// </summary>
         public void Close()
         {
+            StopScroll();
             _itemDataCache = new ItemDataCache();
             RemoveAllSlices();
+            // A tick posted before StopScroll may still arrive and must not move the removed slices.
+            _moveAllowed = false;
             _minIndexExternal = MinimumMinIndex;
             _maxIndexExternal = MaximumMaxIndex;
             _initialized = false;
@@ -968,6 +971,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.SmoothScroller
             if (_minIndexExternal > _maxIndexExternal)
             {
                 RemoveAllSlices();
+                _moveAllowed = false;
                 return;
             }
 
@@ -1243,7 +1247,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.SmoothScroller
             Int32 beginIndex = _sliceList.First().BeginIndex;
             Int32 endIndex = _sliceList.Last().EndIndex;
             
-            if (_itemDataCache.BeginIndex != beginIndex || _itemDataCache.EndIndex != endIndex)
+            if (_itemDataCache.ItemDataArray == null || _itemDataCache.BeginIndex != beginIndex || _itemDataCache.EndIndex != endIndex)
             {
                 _itemDataCache.ItemDataArray = FireGetItemsEventHandler(beginIndex, endIndex);
                 _itemDataCache.BeginIndex = beginIndex;
