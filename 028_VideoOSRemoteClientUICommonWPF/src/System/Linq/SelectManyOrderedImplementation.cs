@@ -78,7 +78,7 @@ namespace System.Linq
 
         /// <summary>
         /// A k-way merge: a SortedSet holds one enumerator per sequence that still has items,
-        /// ordered by the key of its current item. Each step costs O(log k) for k sequences.
+        /// ordered by the key of its current item. Each step costs O(log k) comparisons for k sequences.
         /// </summary>
         private class ManyOrderedEnumerator<T, TKey> : IEnumerator<T>
         {
@@ -94,13 +94,20 @@ namespace System.Linq
                 _comparer = Comparer<IEnumerator<T>>.Create((e1, e2) =>
                 {
                     // SortedSet drops items that compare as equal, so equal keys are told apart by
-                    // hash code. Two different enumerators whose hash codes are also equal would
-                    // still collide, and one of them would be lost.
+                    // the position of the enumerator in the array, which is unique for each one.
                     var comp = comparer.Compare(keySelector(e1.Current), keySelector(e2.Current));
                     if (comp == 0)
-                        comp = e1.GetHashCode().CompareTo(e2.GetHashCode());
+                        comp = IndexOf(e1).CompareTo(IndexOf(e2));
                     return comp;
                 });
+            }
+
+            private int IndexOf(IEnumerator<T> e)
+            {
+                for (var i = 0; i < _enumerators.Length; i++)
+                    if (ReferenceEquals(_enumerators[i], e))
+                        return i;
+                return -1;
             }
 
             #endregion
