@@ -150,14 +150,35 @@ namespace System.Threading.Tasks
 
                 // check for executions already running
                 if (previousAttempt != null)
-                    await previousAttempt;
+                {
+                    try
+                    {
+                        await previousAttempt;
+                    }
+                    catch (Exception)
+                    {
+                        // the outcome of an earlier run is reported through its own completion source
+                    }
+                }
 
                 // check if we've been cancelled, as another execution may have started
                 if (token.IsCancellationRequested)
                     return;
 
                 // perform the actual update (this may be somewhat slow depending on the implementation of _asyncAction()
-                await _asyncAction.Invoke(token);
+                try
+                {
+                    await _asyncAction.Invoke(token);
+                }
+                catch (Exception ex)
+                {
+                    lock (_lock)
+                    {
+                        if (!token.IsCancellationRequested)
+                            tcs.SetException(ex);
+                    }
+                    return;
+                }
 
                 // ensure we've not be cancelled whilst we were awaiting the _asyncAction() operation (which may take a while)
                 lock (_lock)
