@@ -201,6 +201,13 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Cache
 
 			public void Dispose()
 			{
+				for (int index = _parentCache._accessHandles.Count - 1; index >= 0; index--)
+				{
+					if (_parentCache._accessHandles[index].Target == this)
+					{
+						_parentCache._accessHandles.RemoveAt(index);
+					}
+				}
 				_readerWriterLock.Dispose();
 			}
 
