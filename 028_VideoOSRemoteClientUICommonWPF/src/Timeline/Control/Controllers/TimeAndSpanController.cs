@@ -863,7 +863,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.Controllers
                 // boundaries stay fixed as the time pans and only move in whole pixels. For
                 // example, with 1000 ticks per pixel and a min time of 12345 ticks, the first
                 // pixel is 12000.
-                newFirstPixelTicks = (GetTimelineMinTime().Ticks / newTicksPerPixel) * newTicksPerPixel;
+                newFirstPixelTicks = newTicksPerPixel == 0 ? 0 : (GetTimelineMinTime().Ticks / newTicksPerPixel) * newTicksPerPixel;
             }
             // Returns true only when a pixel field really changed, so TimelinePixelTimesChanged is
             // not raised on every tween frame that stays inside the same pixel grid.
