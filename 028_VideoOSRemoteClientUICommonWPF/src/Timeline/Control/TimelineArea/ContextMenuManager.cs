@@ -311,7 +311,9 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.TimelineArea
                     continue;
                 }
 
-                if (_contextMenu.Items.Contains(item.Value))
+                if (_contextMenu.Items.Contains(item.Value) &&
+                    !_customMenuItems.Exists(p => p.Value == item.Value &&
+                        (p.Key == contextMenuMode || p.Key == ContextMenuMode.TimelineAll)))
                 {
                     _contextMenu.Items.Remove(item.Value);
                 }
