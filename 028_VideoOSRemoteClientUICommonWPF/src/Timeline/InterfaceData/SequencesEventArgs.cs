@@ -62,7 +62,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.InterfaceData
         /// <summary>
         /// Represents an empty instance of the SequenceSourcesEventArgs class (empty results).
         /// </summary>
-        public static readonly SequenceSourcesEventArgs Empty = new SequenceSourcesEventArgs(null);
+        public static readonly SequenceSourcesEventArgs Empty = new SequenceSourcesEventArgs(new SourceQueryResult[0]);
     }
 
 }
