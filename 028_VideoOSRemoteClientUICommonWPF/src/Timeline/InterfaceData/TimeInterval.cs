@@ -33,8 +33,8 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.InterfaceData
         public TimeInterval(DateTime beginTime, TimeSpan timeSpan)
         {
             // Breaks into an attached debugger when the begin time falls in the last representable
-            // year; without a debugger the break is not silently skipped.
-            if (beginTime.Year == 9999)
+            // year; without a debugger the break is skipped.
+            if (beginTime.Year == 9999 && System.Diagnostics.Debugger.IsAttached)
                 System.Diagnostics.Debugger.Break();
 
             BeginTime = beginTime;
@@ -49,7 +49,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.InterfaceData
         /// <param name="offset">The offset.</param>
         public TimeInterval(DateTime beginTime, TimeSpan timeSpan, TimeSpan offset)
         {
-            if (beginTime.Year == 9999)
+            if (beginTime.Year == 9999 && System.Diagnostics.Debugger.IsAttached)
                 System.Diagnostics.Debugger.Break();
 
             // The offset moves only the start; the length stays the same.
@@ -64,7 +64,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.InterfaceData
         /// <param name="endTime">The end time.</param>
         public TimeInterval(DateTime beginTime, DateTime endTime)
         {
-            if (beginTime.Year == 9999)
+            if (beginTime.Year == 9999 && System.Diagnostics.Debugger.IsAttached)
                 System.Diagnostics.Debugger.Break();
 
             BeginTime = beginTime;
@@ -168,6 +168,12 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.InterfaceData
                     return DateTime.MaxValue;
                 }
 
+                // A span of TimeSpan.MinValue marks the empty interval; its end is DateTime.MinValue.
+                if (TimeSpan == TimeSpan.MinValue)
+                {
+                    return DateTime.MinValue;
+                }
+
                 return BeginTime.Add(TimeSpan);
             }
             // The end is derived from the begin, so setting it before BeginTime gives a wrong
@@ -245,9 +251,11 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.InterfaceData
                     else
                     {
                         // Overlaps the cursor: the cursor moves to that interval's end, capped at
-                        // EndTime. This can also pull it back when that interval ends before the
+                        // EndTime. It is never pulled back when that interval ends before the
                         // current cursor.
-                        current = EndTime < interval.EndTime ? EndTime : interval.EndTime;
+                        var end = EndTime < interval.EndTime ? EndTime : interval.EndTime;
+                        if (end > current)
+                            current = end;
                     }
                 }
                 if (current >= EndTime)
