@@ -37,9 +37,9 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.QueryDispatcher
 
                 // the callback here could come from a working thread.
                 SourceData sourceData = SourceData.GetSourceData(query.Source);
-                // The callback may run on a worker thread, so SequencesRetrieved can fire off the
-                // UI thread. Only sequences intersecting the current UTC time are copied into the
-                // result.
+                // The callback may run on a worker thread, so results are queued and raised on the
+                // UI thread by the timer. Only sequences intersecting the current UTC time are
+                // copied into the result.
                 sourceData.BeginGetSequences(query, delegate (SourceQuery q, IEnumerable<Sequence> sequences)
                 {
                     SourceQueryResult result = new SourceQueryResult(q)
@@ -47,7 +47,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.QueryDispatcher
                         Sequences = sequences.GetAllIntersecting(DateTime.UtcNow, s => new Sequence(s))
                     };
                     
-                    OnSequencesRetrieved(new SequencesEventArgs(result));
+                    _sequenceListQueue.Enqueue(result);
                 }, null);
             }
         }
