@@ -647,6 +647,12 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.SequenceRetriever
                         bool succeeded = _incomingQuerySet.TryRemove(q, out temp);
                     }
 
+                    if (processingOperation == null)
+                    {
+                        // rejected query was removed above; report progress so the loop goes on
+                        return true;
+                    }
+
                     // The count is raised before Start, so operation_Finished can never drive it
                     // below zero, even when the task completes at once.
                     Interlocked.Increment(ref _runningOperationCount);
