@@ -92,9 +92,12 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy.Control.ControlsArea
 
             UpdateCustomPlaybackSpeedTextBlock();
 
-            // If the speed is not in the custom list, IndexOf returns -1, which the slider may
-            // clamp to its minimum.
-            _customPlaybackSpeedSlider.Value = _customPlaybackSpeeds.IndexOf(_playbackSpeed);
+            // The slider is only moved when the speed is in the custom list; otherwise it keeps
+            // its current position.
+            if (_customPlaybackSpeeds.Contains(_playbackSpeed))
+            {
+                _customPlaybackSpeedSlider.Value = _customPlaybackSpeeds.IndexOf(_playbackSpeed);
+            }
 
             // The normal-speed toggle is only ever checked here or by a click; the setter above
             // can only clear it.
