@@ -768,7 +768,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy.Control.TimelineArea
                 }
                 else
                 {
-                    _fromSelectionMarker.Visibility = Visibility.Visible;
+                    _fromSelectionMarker.Visibility = fromSelectionMarkerOffset < 0 ? Visibility.Collapsed : Visibility.Visible;
                     _fromSelectionMarkerRightOutOfScopeImage.Visibility = Visibility.Hidden;
                 }
 
@@ -781,7 +781,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy.Control.TimelineArea
                 }
                 else
                 {
-                    _toSelectionMarker.Visibility = Visibility.Visible;
+                    _toSelectionMarker.Visibility = toSelectionMarkerOffset < 0 ? Visibility.Collapsed : Visibility.Visible;
                     _toSelectionMarkerRightOutOfScopeImage.Visibility = Visibility.Hidden;
                 }
 
