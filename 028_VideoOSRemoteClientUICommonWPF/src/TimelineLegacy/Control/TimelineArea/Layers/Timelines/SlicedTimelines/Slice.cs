@@ -414,12 +414,13 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy.Control.TimelineArea
                                           TaskContinuationOptions.OnlyOnRanToCompletion,
                                           TaskScheduler.FromCurrentSynchronizationContext());
                         // A failed build clears the drawing instead of leaving an unobserved
-                        // faulted task; this continuation runs on the default scheduler.
+                        // faulted task; this continuation also runs on the UI synchronization context.
                         task.ContinueWith(t => {
                             StreamGeometryDrawingObject result;
                             StreamDrawingObject = result = null;
                             return result;
-                        }, TaskContinuationOptions.OnlyOnFaulted);
+                        }, CancellationToken.None, TaskContinuationOptions.OnlyOnFaulted,
+                           TaskScheduler.FromCurrentSynchronizationContext());
                         task.Start(_backgroundTaskScheduler);
                     }
                 }
