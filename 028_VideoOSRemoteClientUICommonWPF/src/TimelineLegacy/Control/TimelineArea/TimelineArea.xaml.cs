@@ -113,9 +113,9 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy.Control.TimelineArea
         int intWheelDelta;
         try
         {
-          // On 64-bit processes wParam can carry a value outside the Int32 range. ToInt32 then
-          // throws, and the message is ignored rather than crashing the window procedure.
-          intWheelDelta = wParam.ToInt32();
+          // On 64-bit processes wParam can carry a value outside the Int32 range. Only the low
+          // 32 bits are kept, since they hold the wheel delta.
+          intWheelDelta = unchecked((int)wParam.ToInt64());
         }
         catch (System.OverflowException)
         {
