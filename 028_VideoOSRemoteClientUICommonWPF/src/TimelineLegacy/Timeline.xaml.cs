@@ -1013,9 +1013,9 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy
 
         public void InvalidateSequences(IEnumerable<Guid> sourceIds, DateTime fromTime, DateTime toTime)
         {
-            // This overload passes fromTime and toTime to the cache exactly as given, without the
-            // UTC conversion applied by the ISequenceSource overload.
-            _timelineCache.InvalidateSequences(sourceIds, fromTime, toTime);
+            // This overload converts fromTime and toTime to UTC, like the ISequenceSource
+            // overload.
+            _timelineCache.InvalidateSequences(sourceIds, fromTime.ToUniversalTime(), toTime.ToUniversalTime());
         }
 
         public void InvalidateSequences(IEnumerable<ISequenceSource> sequenceSources, DateTime fromTime, DateTime toTime)
