@@ -135,8 +135,8 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Tween
                 {
                     FireTweenStartEvent();
                     // Here the arguments are the end values as "new" and the start values as
-                    // "old", the reverse order of the tick path.
-                    FireTweenUpdateEvent(StartValues, EndValues);
+                    // "old", the same order as the tick path.
+                    FireTweenUpdateEvent(EndValues, StartValues);
                     FireTweenCompleteEvent();
 
                     return;
