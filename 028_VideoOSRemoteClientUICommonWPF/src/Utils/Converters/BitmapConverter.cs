@@ -102,9 +102,9 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Utils.Converters
             // PNG is used so transparency survives the trip into WPF.
             drawingImage.Save(stream, ImageFormat.Png);
             using var copiedStream = new System.IO.MemoryStream(stream.ToArray());
-            // The PNG bytes are read from stream after Save, and the result is a pixel copy, so
+            // The PNG bytes are read from a copy of stream after Save, and the result is a pixel copy, so
             // nothing refers to either stream once this returns.
-            return BitmapSourceFromStream(stream);
+            return BitmapSourceFromStream(copiedStream);
         }
 
         public static BitmapSource BitmapSourceFromStream(System.IO.Stream stream)
@@ -142,7 +142,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Utils.Converters
         private static BitmapSource CopyBitmapImageNoRef(BitmapImage bitmapImage)
         {
             // no idea what this code does, but apparently it is required to release the reference to the bitmap
-            var stride = bitmapImage.PixelWidth * (bitmapImage.Format.BitsPerPixel / 8);
+            var stride = (bitmapImage.PixelWidth * bitmapImage.Format.BitsPerPixel + 7) / 8;
             var pixelValues = new byte[stride * bitmapImage.PixelHeight];
             bitmapImage.CopyPixels(pixelValues, stride, 0);
             var wb = new WriteableBitmap(bitmapImage.PixelWidth, bitmapImage.PixelHeight, bitmapImage.DpiX,
@@ -159,7 +159,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Utils.Converters
             inputImage.Save(ms);
             var dec = new IconBitmapDecoder(ms, BitmapCreateOptions.None, BitmapCacheOption.None);
             //find frame which matches the width
-            var result = dec.Frames.SingleOrDefault(f => f.Width == imageWidth) ?? dec.Frames.OrderBy(f => f.Width).First();
+            var result = dec.Frames.FirstOrDefault(f => f.Width == imageWidth) ?? dec.Frames.OrderBy(f => f.Width).First();
             result.Freeze();
             return result;
         }
