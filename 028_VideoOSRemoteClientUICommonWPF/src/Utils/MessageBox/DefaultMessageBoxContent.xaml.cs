@@ -114,6 +114,10 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Utils.MessageBox
             {
                 UpdateUI(configuration);
             }
+
+            // Set fixed strings
+            _detailsHyperLink.Inlines.Add(Strings.MessageBoxShowDetails);
+
             // Show correct buttons
             DataContext = data;
         }
