@@ -21,7 +21,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Utils.MessageBox
 
         public static readonly DependencyProperty ContentProperty = ContentControl.ContentProperty.AddOwner(typeof(WpfMessageBoxElement), new FrameworkPropertyMetadata(null, ContentPropertyChanged));
 
-        public static readonly DependencyProperty TextProperty = TextBlock.TextProperty.AddOwner(typeof(WpfMessageBoxElement));
+        public static readonly DependencyProperty TextProperty = TextBlock.TextProperty.AddOwner(typeof(WpfMessageBoxElement), new FrameworkPropertyMetadata(string.Empty, TextPropertyChanged));
 
         public static readonly DependencyProperty IsOpenProperty = Popup.IsOpenProperty.AddOwner(typeof(WpfMessageBoxElement));
 
@@ -198,6 +198,12 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Utils.MessageBox
         {
             var messageBox = d as WpfMessageBoxElement;
             messageBox.IsOpenRequestedChanged();
+        }
+
+        private static void TextPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        {
+            var messageBox = d as WpfMessageBoxElement;
+            messageBox.OpenOrCloseMessageBox();
         }
     }
 }
