@@ -137,7 +137,15 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers
                         provideValueTarget.TargetProperty, provideValueTarget.TargetObject));
                 }
 
-                BindingResource.SetResourceBinding(ResourceKeyBinding, fw, dp);
+                var bindingResource = BindingResource.SetResourceBinding(ResourceKeyBinding, fw, dp);
+
+                // A key that is already known is returned as a resource reference, so the value
+                // assigned by the markup loader keeps following the resource.
+                if (bindingResource.ResourceKey != null)
+                    return new DynamicResourceExtension(bindingResource.ResourceKey).ProvideValue(serviceProvider);
+
+                // Otherwise no value is set; the resource reference is applied once the key resolves.
+                return DependencyProperty.UnsetValue;
             }
 
             // Null is returned as the initial value; the resource reference set up above replaces
