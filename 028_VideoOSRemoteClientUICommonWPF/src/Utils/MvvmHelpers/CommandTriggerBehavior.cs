@@ -81,6 +81,27 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers
             }
         }
 
+        protected override void OnAttached()
+        {
+            base.OnAttached();
+            var trigger = CommandTrigger;
+            if (trigger != null)
+            {
+                trigger.CommandTriggered -= trigger_CommandTriggered;
+                trigger.CommandTriggered += trigger_CommandTriggered;
+            }
+        }
+
+        protected override void OnDetaching()
+        {
+            var trigger = CommandTrigger;
+            if (trigger != null)
+            {
+                trigger.CommandTriggered -= trigger_CommandTriggered;
+            }
+            base.OnDetaching();
+        }
+
         void trigger_CommandTriggered(object sender, System.EventArgs e)
         {
             ExecuteCommandCore();
