@@ -131,10 +131,9 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers
 		/// </summary>
 		private static void FrameworkElement_PreviewMouseDown(object sender, MouseButtonEventArgs e)
 		{
-			if (sender is FrameworkElement frameworkElement && !frameworkElement.IsFocused)
+			if (sender is FrameworkElement frameworkElement && !frameworkElement.IsFocused && frameworkElement.Focus())
 			{
 				e.Handled = true;
-				frameworkElement.Focus();
 			}
 		}
 
