@@ -83,16 +83,15 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers
             foreach (var entry in _conditionEntries)
             {
                 var equal = false;
-                // An entry without a Condition can only match a null Value here, because a value
-                // is never equal to the entry object itself; that includes an entry used as the
-                // fallback.
+                // An entry without a Condition matches any Value, so it serves as the fallback;
+                // an entry with a Condition never matches a null Value.
                 if (value != null && entry.Condition != null)
                 {
                     equal = string.Compare(value.ToString(), entry.Condition.ToString(), System.StringComparison.OrdinalIgnoreCase) == 0;
                 }
                 else
                 {
-                    equal = value == entry;
+                    equal = entry.Condition == null;
                 }
 
                 if (equal)
