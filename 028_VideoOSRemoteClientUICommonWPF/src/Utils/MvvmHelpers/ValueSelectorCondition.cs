@@ -34,12 +34,15 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers
 
         /// <summary>
         /// When a condition's bound Value changes, the owning selector is run again so the target
-        /// picks up the new value. This throws if no ValueSelector ancestor is found.
+        /// picks up the new value. Nothing is run if no ValueSelector ancestor is found.
         /// </summary>
         private static void ValuePropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
             var matchingAncestor = d.GetAncestors<ValueSelector>().FirstOrDefault();
-            matchingAncestor.OnValueChanged();
+            if (matchingAncestor != null)
+            {
+                matchingAncestor.OnValueChanged();
+            }
         }
 
         protected override DependencyObject GetUIParentCore()
