@@ -51,10 +51,17 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers
 				if (((Control)instance).IsLoaded)
 					VisualStateManager.GoToState((FrameworkElement)instance, e.NewValue.ToString(), true);
 				else
-					((Control)instance).Loaded += (s, args) =>
+				{
+					RoutedEventHandler handler = null;
+					handler = (s, args) =>
 					{
-						VisualStateManager.GoToState((FrameworkElement)instance, e.NewValue.ToString(), true);
+						((Control)instance).Loaded -= handler;
+						var state = instance.GetValue(ControlStateProperty);
+						if (state != null)
+							VisualStateManager.GoToState((FrameworkElement)instance, state.ToString(), true);
 					};
+					((Control)instance).Loaded += handler;
+				}
 			}
 		}
 
