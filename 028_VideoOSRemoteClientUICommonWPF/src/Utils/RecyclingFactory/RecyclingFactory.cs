@@ -45,7 +45,11 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Utils.RecyclingFactory
             CleanupIfNeeded();
             // The timer is one-shot (period -1) and re-armed after each check, so a slow cleanup
             // never overlaps the next tick.
-            _timer.Change(_maxIdleTimeBeforeCleanup, TimeSpan.FromMilliseconds(-1));
+            lock (this)
+            {
+                if (!_disposed)
+                    _timer.Change(_maxIdleTimeBeforeCleanup, TimeSpan.FromMilliseconds(-1));
+            }
         }
 
         [MethodImpl(MethodImplOptions.Synchronized)]
