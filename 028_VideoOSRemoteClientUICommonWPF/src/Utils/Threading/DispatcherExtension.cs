@@ -162,7 +162,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Utils.Threading
                 method.DynamicInvoke(args);
                 return;
             }
-            dispatcher.Invoke(method, args);
+            dispatcher.BeginInvoke(method, args);
         }
 
         public static void BeginInvokeOrCall(this Dispatcher dispatcher, Delegate method, DispatcherPriority priority, params object[] args)
@@ -172,7 +172,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Utils.Threading
                 method.DynamicInvoke(args);
                 return;
             }
-            dispatcher.Invoke(method, priority, args);
+            dispatcher.BeginInvoke(method, priority, args);
         }
 
         #region BeginInvoke Aliases
