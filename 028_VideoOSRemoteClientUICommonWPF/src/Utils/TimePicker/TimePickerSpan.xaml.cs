@@ -60,7 +60,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Utils.TimePicker
             {
                 // Only the hour limit comes from the value. The minute and second parts live in
                 // _minTime and are applied by TimeValidated.
-                _hour.MinValue = value.Hours;
+                _hour.MinValue = value.Hours + 24 * value.Days;
                 _minutes.MinValue = 0;
                 _seconds.MinValue = 0;
                 _minTime = value;
@@ -113,7 +113,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Utils.TimePicker
                 // The seconds minimum is raised only at exactly the minimum hour and minute. With
                 // a minimum of 0:05:30, 0:05 allows seconds from 30, and 0:06 allows seconds from
                 // 0.
-                if (_hour.Value == _minTime.Hours && _minutes.Value == _minTime.Minutes)
+                if (_hour.Value == (int)_minTime.TotalHours && _minutes.Value == _minTime.Minutes)
                 {
                     _seconds.MinValue = _minTime.Seconds;
                 }
@@ -128,6 +128,12 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Utils.TimePicker
                     // Clamps the whole value. Example: with a maximum of 1:30:00, entering 1:45:10
                     // becomes 1:30:00.
                     this.Time = _maxTime;
+                }
+
+                // Limit to min time
+                if (validatedTime < _minTime)
+                {
+                    this.Time = _minTime;
                 }
 
                 _isValidating = false;
