@@ -266,6 +266,7 @@ namespace VideoOS.EventServer.Events.Client
             // target are left out of event sessions.
             switch (condition.Target)
             {
+                case Target.Modified:
                 case Target.SourceId:
                 case Target.SourceType:
                 case Target.Message:
