@@ -277,9 +277,9 @@ public class OdDg2dConstraintsDataXAttr : OdDgConstraintsDataXAttr {
   }
 
   private void SwigDirectorMethodsetData(IntPtr binData) {
-    // The wrapper is created as owner, so the native binary data is freed when the wrapper passed
-    // to the override is disposed.
-    setData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(binData, true));
+    // The wrapper is created without ownership, so native code keeps ownership of the binary data
+    // and frees it itself.
+    setData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(binData, false));
   }
 
   private bool SwigDirectorMethodisCorrupted() {
