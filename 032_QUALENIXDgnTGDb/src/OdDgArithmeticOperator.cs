@@ -239,9 +239,9 @@ public delegate void SwigDelegateOdDgArithmeticOperator_11(int uType);
   }
 
   private void SwigDirectorMethodsetItemData(IntPtr binData) {
-    // The binary data wrapper owns the native buffer passed in, so it is freed when this wrapper
-    // is disposed.
-    setItemData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(binData, true));
+    // The binary data wrapper does not own the native buffer passed in, so disposing this wrapper
+    // leaves the buffer to native code.
+    setItemData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(binData, false));
   }
 
   private uint SwigDirectorMethodgetOperandCount() {
