@@ -258,9 +258,9 @@ public class OdDgBinXMLNode : OdDgBinXMLItem {
   }
 
   private void SwigDirectorMethodsetChildItem__SWIG_0(uint uIndex, IntPtr pItem) {
-    // This wrapper is created as owner of the native item, unlike the value and node overloads, so
-    // disposing or finalizing it deletes the native item.
-    setChildItem(uIndex, new OdDgBinXMLItem(pItem, true));
+    // This wrapper does not own the native item, like the value and node overloads, so disposing
+    // or finalizing it leaves the native item in place.
+    setChildItem(uIndex, new OdDgBinXMLItem(pItem, false));
   }
 
   private void SwigDirectorMethodsetChildItem__SWIG_1(uint uIndex, IntPtr xmlValue) {
@@ -273,8 +273,8 @@ public class OdDgBinXMLNode : OdDgBinXMLItem {
   }
 
   private void SwigDirectorMethodaddChildItem__SWIG_0(IntPtr pItem) {
-    // This wrapper owns the native item, as in the setChildItem item overload above.
-    addChildItem(new OdDgBinXMLItem(pItem, true));
+    // This wrapper does not own the native item, as in the setChildItem item overload above.
+    addChildItem(new OdDgBinXMLItem(pItem, false));
   }
 
   private void SwigDirectorMethodaddChildItem__SWIG_1(IntPtr xmlValue) {
