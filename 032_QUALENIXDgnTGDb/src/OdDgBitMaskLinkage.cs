@@ -219,7 +219,7 @@ public class OdDgBitMaskLinkage : OdDgAttributeLinkage {
   }
 
   private void SwigDirectorMethodgetData(IntPtr data) {
-    getData(new OdBinaryData(data, true));
+    getData(new OdBinaryData(data, false));
   }
 
   private IntPtr SwigDirectorMethodgetLinkageHeader__SWIG_0(bool bRecalculateSize) {
@@ -264,7 +264,7 @@ public class OdDgBitMaskLinkage : OdDgAttributeLinkage {
   }
 
   private void SwigDirectorMethodsetBitMaskData(IntPtr binData) {
-    setBitMaskData(new OdBinaryData(binData, true));
+    setBitMaskData(new OdBinaryData(binData, false));
   }
 
   public delegate IntPtr QueryXDelegate(IntPtr protocolClass);
