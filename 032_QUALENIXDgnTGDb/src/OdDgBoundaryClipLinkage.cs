@@ -224,8 +224,8 @@ public class OdDgBoundaryClipLinkage : OdDgAttributeLinkage {
   }
 
   private void SwigDirectorMethodgetData(IntPtr data) {
-    // Unlike the other callbacks, this wraps the native buffer as owning.
-    getData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, true));
+    // Like the other callbacks, this wraps the native buffer as non-owning.
+    getData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, false));
   }
 
   private IntPtr SwigDirectorMethodgetLinkageHeader__SWIG_0(bool bRecalculateSize) {
