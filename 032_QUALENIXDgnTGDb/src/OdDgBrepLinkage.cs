@@ -248,8 +248,8 @@ public class OdDgBrepLinkage : OdDgAttributeLinkage {
   }
 
   private void SwigDirectorMethodgetData(IntPtr data) {
-    // The buffer wrapper is created with ownership of the native pointer passed in by the caller.
-    getData(new OdBinaryData(data, true));
+    // The buffer wrapper is created without ownership, so the native caller keeps its buffer.
+    getData(new OdBinaryData(data, false));
   }
 
   private IntPtr SwigDirectorMethodgetLinkageHeader__SWIG_0(bool bRecalculateSize) {
