@@ -346,9 +346,9 @@ public class OdDgByLevelOrGradientDataGeometryCacheAction : OdDgGeometryCacheAct
   }
 
   private bool SwigDirectorMethodsetProxyData(global::System.IntPtr binData) {
-    // Unlike the other callbacks, this one wraps the incoming binary data as an owner, so the
-    // managed wrapper's disposal frees it.
-    return setProxyData(new global::QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(binData, true));
+    // The incoming binary data is wrapped without ownership, so native code keeps managing its
+    // memory.
+    return setProxyData(new global::QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(binData, false));
   }
 
   private bool SwigDirectorMethodisCorrupted() {
