@@ -41,6 +41,9 @@ namespace QUALENIX.Dgn.TG_Db {
     /// transaction ownership is left with the transaction, so Dispose does not delete it.
     /// </summary>
     public OdDgCommandContext() : this(TG_Db_GlobalsPINVOKE.new_OdDgCommandContext(), QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction() == null) {
+      QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction mtr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+      if (mtr != null)
+        mtr.AddObject(new OdDgCommandContext(swigCPtr.Handle, true));
       // Director callbacks must be wired after swigCPtr is set by the chained constructor, because
       // the connect call passes swigCPtr to native code.
       SwigDirectorConnect();
