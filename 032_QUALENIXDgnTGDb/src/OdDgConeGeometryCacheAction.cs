@@ -411,9 +411,9 @@ namespace QUALENIX.Dgn.TG_Db {
         public delegate bool SwigDelegateOdDgConeGeometryCacheAction_5(global::System.IntPtr binData);
         
         private bool SwigDirectorMethodsetProxyData(global::System.IntPtr binData) {
-            // Unlike the other callbacks, the binary data argument is wrapped with ownership
-            // (true). The C# wrapper is therefore responsible for releasing that native buffer.
-            return setProxyData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(binData, true));
+            // Like the other callbacks, the binary data argument is wrapped without ownership
+            // (false). Native code keeps and releases that buffer.
+            return setProxyData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(binData, false));
         }
         
         public delegate bool SwigDelegateOdDgConeGeometryCacheAction_6();
