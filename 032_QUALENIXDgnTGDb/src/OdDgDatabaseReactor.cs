@@ -63,6 +63,10 @@ namespace QUALENIX.Dgn.TG_Db
     /// transaction is current, ownership is left to that transaction.
     /// </summary>
     public OdDgDatabaseReactor() : this(TG_Db_GlobalsPINVOKE.new_OdDgDatabaseReactor(), QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction() == null) {
+      QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction mtr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+      if (mtr != null) {
+        mtr.AddObject(new OdDgDatabaseReactor(swigCPtr.Handle, true));
+      }
       // The director must be connected before the delegates are handed to DelegateHolder. Only
       // after SwigDirectorConnect have the swigDelegate fields been filled.
       SwigDirectorConnect();
