@@ -356,9 +356,9 @@ namespace QUALENIX.Dgn.TG_Db
         }
 
         private void SwigDirectorMethodgetData(IntPtr data) {
-            // Wraps the native buffer with ownership flag true, so the managed wrapper takes
-            // ownership of the buffer.
-            getData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, true));
+            // Wraps the native buffer with ownership flag false, because native code still owns
+            // the buffer during the callback.
+            getData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, false));
         }
 
         private IntPtr SwigDirectorMethodgetLinkageHeader__SWIG_0(bool bRecalculateSize) {
