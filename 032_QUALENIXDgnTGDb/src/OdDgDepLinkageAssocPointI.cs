@@ -290,8 +290,8 @@ namespace QUALENIX.Dgn.TG_Db {
         }
 
         private void SwigDirectorMethodgetData(global::System.IntPtr data) {
-            // The binary data wrapper here is created as owning its pointer.
-            getData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, true));
+            // The binary data wrapper here is created without owning its pointer.
+            getData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, false));
         }
 
         private global::System.IntPtr SwigDirectorMethodgetLinkageHeader__SWIG_0(bool bRecalculateSize) {
@@ -387,7 +387,7 @@ namespace QUALENIX.Dgn.TG_Db {
         }
 
         private void SwigDirectorMethodsetAt(uint index, global::System.IntPtr data) {
-            setAt(index, new OdDgAssocPointIData(data, true));
+            setAt(index, new OdDgAssocPointIData(data, false));
         }
 
         private void SwigDirectorMethoddeleteAt(uint index) {
