@@ -434,8 +434,8 @@ public class OdDgDimensionOverallLinkage : OdDgDimensionLinkage {
   }
 
   private void SwigDirectorMethodgetData(IntPtr data) {
-    // This data wrapper is created as owning the pointer it receives from native code.
-    getData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, true));
+    // This data wrapper does not own the pointer it receives from native code.
+    getData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, false));
   }
 
   private IntPtr SwigDirectorMethodgetLinkageHeader__SWIG_0(bool bRecalculateSize) {
