@@ -203,9 +203,9 @@ public class OdDgDoubleArrayLinkage : OdDgAttributeLinkage {
   }
 
   private void SwigDirectorMethodgetData(IntPtr data) {
-    // The binary-data wrapper is created as owning here, so the managed side takes responsibility
-    // for that native buffer.
-    getData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, true));
+    // The binary-data wrapper does not own its pointer, so the native caller keeps and frees the
+    // buffer.
+    getData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, false));
   }
 
   private IntPtr SwigDirectorMethodgetLinkageHeader__SWIG_0(bool bRecalculateSize) {
