@@ -235,6 +235,11 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy.Cache {
 
             public void Dispose()
             {
+                for (int i = _parentCache._accessHandles.Count - 1; i >= 0; i--)
+                {
+                    if (_parentCache._accessHandles[i].Target == this)
+                        _parentCache._accessHandles.RemoveAt(i);
+                }
                 _readerWriterLock.Dispose();
             }
             public void InitConfig(TimelineCacheSettings timelineCacheSettings)
