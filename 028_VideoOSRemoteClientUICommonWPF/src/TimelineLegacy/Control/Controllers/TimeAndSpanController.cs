@@ -675,11 +675,11 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy.Control.Controllers
             {
                 // Divides the span evenly across pixels; e.g. a 60-minute span (36,000,000,000
                 // ticks) over 1200 pixels gives 30,000,000 ticks (3 s) per pixel. A span shorter
-                // than the pixel count in ticks makes this zero and the next line divides by zero.
+                // than the pixel count in ticks makes this zero, and both values then stay zero.
                 pixelTimeIntervalTicks = TimelineSpan.Ticks / _pixelCount;
                 // Rounds the left edge down to a whole multiple of the pixel interval, so each
                 // pixel keeps the same time while panning and only the first pixel shifts.
-                firstPixelTimeTicks = (GetTimelineMinTime().Ticks / pixelTimeIntervalTicks) * pixelTimeIntervalTicks;
+                firstPixelTimeTicks = pixelTimeIntervalTicks == 0 ? 0 : (GetTimelineMinTime().Ticks / pixelTimeIntervalTicks) * pixelTimeIntervalTicks;
             }
 
             // Reports a change only when the mapping moved, so TimelinePixelTimesChanged fires
