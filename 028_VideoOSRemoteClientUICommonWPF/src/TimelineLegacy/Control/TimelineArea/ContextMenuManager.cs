@@ -285,7 +285,9 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy.Control.TimelineArea
         }
         else
         {
-          if (_contextMenu.Items.Contains(menuItem.Value))
+          if (_contextMenu.Items.Contains(menuItem.Value) &&
+              !_customMenuItems.Exists(p => p.Value == menuItem.Value &&
+                (p.Key == contextMenuMode || p.Key == ContextMenuMode.TimelineAll)))
           {
             _contextMenu.Items.Remove(menuItem.Value);
           }
