@@ -38,16 +38,15 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy.QueryDispatcher
             {
                 Trace.WriteLine(string.Format(CultureInfo.InvariantCulture,"Query {0}", query));
                 var sourceData = SourceData.GetSourceData(query.Source);
-                // A null dispatcher means the callback, and so SequencesRetrieved, runs on a
-                // thread-pool thread.
+                // A null dispatcher means the callback runs on a thread-pool thread, so the result
+                // is queued and SequencesRetrieved is raised by the timer on the UI thread.
                 sourceData.BeginGetSequences(query, (q, sequences) =>
                     {
                         var result = new SourceQueryResult(q)
                             {
                                 Sequences = sequences.GetAllIntersecting(DateTime.UtcNow, s => new Sequence(s))
                             };
-                        OnSequencesRetrieved(
-                            new SequencesEventArgs(result));
+                        _sequenceListQueue.Enqueue(result);
                     }, null
                     );
             }
