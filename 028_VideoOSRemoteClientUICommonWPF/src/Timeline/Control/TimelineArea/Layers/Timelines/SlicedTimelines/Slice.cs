@@ -274,13 +274,13 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.TimelineArea.Layer
 						// never replaces the drawing.
 						task.ContinueWith(t => StreamDrawingObject = t.Result, _buildDrawingObjectCancellation.Token, TaskContinuationOptions.OnlyOnRanToCompletion, TaskScheduler.FromCurrentSynchronizationContext());
 						// A failed build clears the drawing rather than leaving an image that no
-						// longer matches the current settings.
+						// longer matches the current settings, also through the UI thread's scheduler.
 						task.ContinueWith(t =>
 						{
 							StreamGeometryDrawingObject drawingObject = null;
 							StreamDrawingObject = null;
 							return (drawingObject);
-						}, TaskContinuationOptions.OnlyOnFaulted);
+						}, CancellationToken.None, TaskContinuationOptions.OnlyOnFaulted, TaskScheduler.FromCurrentSynchronizationContext());
 						// The build runs on the shared background dispatcher thread, not on the
 						// thread pool.
 						task.Start(_backgroundTaskScheduler);
