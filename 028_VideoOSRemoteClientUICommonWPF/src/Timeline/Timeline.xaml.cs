@@ -639,9 +639,8 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline
         /// <param name="toTime">End time of the time interval</param>
         public void InvalidateSequences(IEnumerable<Guid> sourceIds, DateTime fromTime, DateTime toTime)
         {
-            // Unlike the overload taking sources, these times are passed through without UTC
-            // conversion, so callers must already supply UTC values.
-            _timelineCache.InvalidateSequences(sourceIds, fromTime, toTime);
+            // Like the overload taking sources, these times are converted to UTC.
+            _timelineCache.InvalidateSequences(sourceIds, fromTime.ToUniversalTime(), toTime.ToUniversalTime());
         }
 
         /// <summary>
