@@ -183,11 +183,10 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Frontpage.ServerLogin
                     // Switching to a Windows password, remove domain name if provided
                     UserName = ServerLoginModelHelper.RemoveDomainFromUserName(UserName);
                 }
-                else if (value.Type == AuthenticationType.Simple)
+                else if (value.Type == AuthenticationType.Simple && !string.IsNullOrEmpty(UserName) && !UserName.Contains("\\"))
                 {
-                    // Prepends the domain to the name as it stands, so each switch to Basic adds
-                    // another prefix, e.g. "dom\\bob" selected twice becomes "dom\\dom\\bob" if
-                    // the helper returns "dom" both times.
+                    // Prepends the domain only to a name without one, so switching to Basic again
+                    // does not add another prefix and an empty name stays empty.
                     UserName = ServerLoginModelHelper.GetDomainNameFromUsrName(UserName) + "\\" + UserName;
                 }
                 // Raises "SelectedAuthenticationType", not the name of this property, so a binding
