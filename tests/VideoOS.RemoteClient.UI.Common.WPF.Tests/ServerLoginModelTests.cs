@@ -1,3 +1,4 @@
+using System.Linq;
 using VideoOS.AccessControl.Common.Login;
 using VideoOS.RemoteClient.UI.Common.WPF.Frontpage.Common;
 using VideoOS.RemoteClient.UI.Common.WPF.Frontpage.EventArgs;
@@ -33,6 +34,21 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Tests
             Assert.Equal(VideoOS.RemoteClient.UI.Common.WPF.Frontpage.resources.Strings.URIError, status.Message);
             Assert.True(model.SelectedServerAddressIsFocused);
             Assert.True(model.ConnectEnabled);
+        }
+
+        [Fact]
+        public void ConnectKeepsTheSecureSchemeTheUserTyped()
+        {
+            using (var model = new ServerLoginModel())
+            {
+                model.SelectedAuthenticationInfo = model.AuthenticationTypes.First(a => a.Type == AuthenticationType.Simple);
+                model.UserName = "bob";
+                model.SelectedServerAddress = "https://127.0.0.1:1";
+
+                model.Connect();
+
+                Assert.Equal("https", model.UiConnectionInfo.ServerAddress.Scheme);
+            }
         }
     }
 }
