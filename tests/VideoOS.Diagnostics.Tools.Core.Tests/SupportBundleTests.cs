@@ -2,8 +2,10 @@ using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Text.RegularExpressions;
 using VideoOS.Diagnostics.Tools.Core.Commandline;
 using VideoOS.Diagnostics.Tools.Core.Creators;
+using VideoOS.Diagnostics.Tools.Core.Managers;
 using Xunit;
 
 namespace VideoOS.Diagnostics.Tools.Core.Tests
@@ -44,6 +46,28 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
             }
         }
     
+        [Fact]
+        public void PatternCopyTakesEveryMatchingFileOfEachFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            string source = Path.Combine(folder, "source");
+            Directory.CreateDirectory(Path.Combine(source, "sub"));
+            foreach (string name in new[] { "a.config", "b.config", "c.txt", Path.Combine("sub", "d.config"), Path.Combine("sub", "e.config") })
+                File.WriteAllText(Path.Combine(source, name), name);
+            string target = Path.Combine(folder, "target");
+            try
+            {
+                IOManager.Instance.GetAndCopyFilesRecursive(source, new Regex(@"\.config"), target);
+
+                Assert.Equal(new[] { "a.config", "b.config", "d.config", "e.config" },
+                    Directory.GetFiles(target).Select(Path.GetFileName).OrderBy(n => n));
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
         [Fact]
         public void CommandLineCollectionZipsTheFilesOfTheIncludeList()
         {
