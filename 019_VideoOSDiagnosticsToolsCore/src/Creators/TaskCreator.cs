@@ -221,7 +221,7 @@ namespace VideoOS.Diagnostics.Tools.Core.Creators
                     ConsoleManager.Instance.ExecuteToFileDirect(tasklistLocation, "/C tasklist /svc");
                     // Like the other commands this is prefixed with "/C"; dxdiag writes its
                     // report itself with /t and the temp file only holds console output.
-                    ConsoleManager.Instance.ExecuteToFileDirect(tempDxdiagLocation, string.Format("/C dxdiag /dontskip  /whql:off /t {0}", dxdiagLocation));
+                    ConsoleManager.Instance.ExecuteToFileDirect(tempDxdiagLocation, string.Format("/C dxdiag /dontskip  /whql:off /t \"{0}\"", dxdiagLocation));
                 }
             });
         }
