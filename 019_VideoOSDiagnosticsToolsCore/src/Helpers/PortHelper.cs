@@ -43,9 +43,10 @@ namespace VideoOS.Diagnostics.Tools.Core.Helpers
 
                     StreamReader sr = process.StandardOutput;
                     StreamReader se = process.StandardError;
-                    // Stdout is read fully before stderr; with both redirected, stderr output
-                    // large enough to fill its pipe could stall the child.
-                    string tokens = sr.ReadToEnd() + se.ReadToEnd();
+                    // Stderr is read in the background while stdout is read fully, so neither
+                    // pipe can fill and stall the child.
+                    var errorRead = se.ReadToEndAsync();
+                    string tokens = sr.ReadToEnd() + errorRead.Result;
 
                     // Waiting only after reading avoids blocking on a full stdout pipe.
                     process.WaitForExit();
