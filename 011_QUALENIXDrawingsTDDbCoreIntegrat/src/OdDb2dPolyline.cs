@@ -640,14 +640,14 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     /// pCopy is wrapped first so that the override can replace it through the ref parameter.
     /// </summary>
     private int SwigDirectorMethodsubGetTransformedCopy(IntPtr xfm, IntPtr pCopy) {
-      OdDbEntity resultPtr = new OdDbEntity(pCopy, false);
+      OdDbEntity resultPtr = new OdDbEntity(Marshal.ReadIntPtr(pCopy), false);
       try {
         OdResult resultRetVal = subGetTransformedCopy(new QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d(xfm, false), ref resultPtr);
         return (int)resultRetVal;
       } finally {
         // This runs in finally, so the handle of whatever resultPtr holds is read back even when
         // the override throws.
-        pCopy = OdDbEntity.getCPtr(resultPtr).Handle;
+        Marshal.WriteIntPtr(pCopy, OdDbEntity.getCPtr(resultPtr).Handle);
       }
     }
 

@@ -575,11 +575,11 @@ public partial class OdDb3dPolyline : OdDbCurve {
   private int SwigDirectorMethodsubGetTransformedCopy(IntPtr xfm, IntPtr pCopy) {
 {
       // The wrapper does not own the incoming entity (false).
-      OdDbEntity pCopy_local = new OdDbEntity(pCopy, false);
+      OdDbEntity pCopy_local = new OdDbEntity(Marshal.ReadIntPtr(pCopy), false);
       try {
         return (int)subGetTransformedCopy(new OdGeMatrix3d(xfm, false), ref pCopy_local);
       } finally {
-        pCopy = OdDbEntity.getCPtr(pCopy_local).Handle;
+        Marshal.WriteIntPtr(pCopy, OdDbEntity.getCPtr(pCopy_local).Handle);
       }
     }
   }

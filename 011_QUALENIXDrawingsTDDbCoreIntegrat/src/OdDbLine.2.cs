@@ -474,12 +474,12 @@ partial class OdDbLine : OdDbCurve {
   }
 
   int SwigDirectorMethodsubGetTransformedCopy(nint xfm, nint pCopy) {
-    OdDbEntity tmpPopCopy = new OdDbEntity(pCopy, false);
+    OdDbEntity tmpPopCopy = new OdDbEntity(Marshal.ReadIntPtr(pCopy), false);
     try {
       int rv = (int)subGetTransformedCopy(new OdGeMatrix3d(xfm, false), ref tmpPopCopy);
       return rv;
     } finally {
-      pCopy = OdDbEntity.getCPtr(tmpPopCopy).Handle;
+      Marshal.WriteIntPtr(pCopy, OdDbEntity.getCPtr(tmpPopCopy).Handle);
     }
   }
 

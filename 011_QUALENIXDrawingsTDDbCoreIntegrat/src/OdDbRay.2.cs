@@ -530,12 +530,12 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated
     /// entity.
     /// </summary>
     private int SwigDirectorMethodsubGetTransformedCopy(IntPtr xfm, IntPtr pCopy) {
-      OdDbEntity pCopy_local = new OdDbEntity(pCopy, false);
+      OdDbEntity pCopy_local = new OdDbEntity(Marshal.ReadIntPtr(pCopy), false);
       try {
         // The finally block below runs whether the override returns normally or throws.
         return (int)subGetTransformedCopy(new OdGeMatrix3d(xfm, false), ref pCopy_local);
       } finally {
-        pCopy = OdDbEntity.getCPtr(pCopy_local).Handle;
+        Marshal.WriteIntPtr(pCopy, OdDbEntity.getCPtr(pCopy_local).Handle);
       }
     }
 

@@ -520,13 +520,13 @@ public partial class OdDbSpline : global::QUALENIX.Drawings.TD_DbCoreIntegrated.
   /// through the ref parameter.
   /// </summary>
   private int SwigDirectorMethodsubGetTransformedCopy(global::System.IntPtr xfm, global::System.IntPtr pCopy) {
-    OdDbEntity pCopyInst = new OdDbEntity(pCopy, false);
+    OdDbEntity pCopyInst = new OdDbEntity(global::System.Runtime.InteropServices.Marshal.ReadIntPtr(pCopy), false);
     try {
       return (int)subGetTransformedCopy(new QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d(xfm, false), ref pCopyInst);
     } finally {
       // This runs in finally, so it also runs when the override throws. It reads the handle of
       // whichever wrapper pCopyInst holds at that point.
-      pCopy = OdDbEntity.getCPtr(pCopyInst).Handle;
+      global::System.Runtime.InteropServices.Marshal.WriteIntPtr(pCopy, OdDbEntity.getCPtr(pCopyInst).Handle);
     }
   }
 
