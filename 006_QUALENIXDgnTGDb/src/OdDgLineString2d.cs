@@ -7,6 +7,7 @@ namespace QUALENIX.Dgn.TG_Db
         public virtual QUALENIX.Kernel.TD_RootIntegrated.OdResult SubExplode(QUALENIX.Kernel.TD_RootIntegrated.OdRxObjectPtrArray entitySet)
         {
             QUALENIX.Kernel.TD_RootIntegrated.OdResult ret = (QUALENIX.Kernel.TD_RootIntegrated.OdResult)TG_Db_GlobalsPINVOKE.OdDgLineString2d_SubExplode(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxObjectPtrArray.getCPtr(entitySet).Handle);
+            GC.KeepAlive(entitySet);
             // The native call only records an error, so this check must come right after it;
             // skipping it would return a stale result and leave the pending exception to surface
             // at some unrelated later call.

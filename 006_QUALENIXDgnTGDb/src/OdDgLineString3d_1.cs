@@ -17,6 +17,7 @@ namespace QUALENIX.Dgn.TG_Db {
     // The native code result is cast straight to OdResult, so the enum values must match the
     // native ones.
     QUALENIX.Kernel.TD_RootIntegrated.OdResult ret = (QUALENIX.Kernel.TD_RootIntegrated.OdResult)TG_Db_GlobalsPINVOKE.OdDgLineString3d_SubExplode(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxObjectPtrArray.getCPtr(entitySet).Handle);
+    GC.KeepAlive(entitySet);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -285,6 +285,7 @@ public partial class OdDbHatch : OdDbEntity {
     // Exploded entities are appended to the array the caller supplies. Failure shows only in the
     // returned code.
     int ret = TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbHatch_SubExplode(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxObjectPtrArray.getCPtr(entitySet).Handle);
+    GC.KeepAlive(entitySet);
     if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return (QUALENIX.Kernel.TD_RootIntegrated.OdResult)ret;
   }

@@ -74,9 +74,10 @@ public partial class OdDbProxyEntity : OdDbEntity {
   }
 
   public virtual QUALENIX.Kernel.TD_RootIntegrated.OdResult SubExplode(QUALENIX.Kernel.TD_RootIntegrated.OdRxObjectPtrArray entitySet) {
-    // Only the raw handle of the array is passed; the caller keeps entitySet alive for the
+    // Only the raw handle of the array is passed, so entitySet is kept alive explicitly for the
     // duration of the call.
     int ret = TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbProxyEntity_SubExplode(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxObjectPtrArray.getCPtr(entitySet).Handle);
+    GC.KeepAlive(entitySet);
     if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return (QUALENIX.Kernel.TD_RootIntegrated.OdResult)ret;
   }

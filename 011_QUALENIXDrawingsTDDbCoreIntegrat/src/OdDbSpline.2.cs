@@ -156,6 +156,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
             // The array's native handle is passed so the native side fills the caller's array in
             // place with the exploded entities.
             int ret = TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbSpline_SubExplode(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxObjectPtrArray.getCPtr(entitySet).Handle);
+            GC.KeepAlive(entitySet);
             if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return (QUALENIX.Kernel.TD_RootIntegrated.OdResult)ret;
         }

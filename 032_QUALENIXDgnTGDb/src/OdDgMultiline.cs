@@ -380,10 +380,10 @@ public class OdDgMultiline : OdDgGraphicsElement {
   }
 
   public virtual OdResult SubExplode(OdRxObjectPtrArray entitySet) {
-    // The array is passed as its raw handle rather than a HandleRef, so nothing here keeps
-    // entitySet alive for the duration of the call. The caller must hold a reference until it
-    // returns.
+    // The array is passed as its raw handle rather than a HandleRef, so entitySet is kept alive
+    // explicitly until the call returns.
     OdResult ret = (OdResult)TG_Db_GlobalsPINVOKE.OdDgMultiline_SubExplode(swigCPtr, OdRxObjectPtrArray.getCPtr(entitySet).Handle);
+    GC.KeepAlive(entitySet);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
