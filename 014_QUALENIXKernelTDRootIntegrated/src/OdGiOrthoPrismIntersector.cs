@@ -418,27 +418,27 @@ public class OdGiOrthoPrismIntersector : OdGiConveyorNode {
   }
 
   private void SwigDirectorMethodset__SWIG_5(IntPtr points, bool bClipLowerZ, double dLowerZ, bool bClipUpperZ, double dUpperZ) {
-    set(new OdGePoint2dArray(points, true), bClipLowerZ, dLowerZ, bClipUpperZ, dUpperZ);
+    set(new OdGePoint2dArray(points, false), bClipLowerZ, dLowerZ, bClipUpperZ, dUpperZ);
   }
 
   private void SwigDirectorMethodset__SWIG_6(IntPtr points, bool bClipLowerZ, double dLowerZ, bool bClipUpperZ) {
-    set(new OdGePoint2dArray(points, true), bClipLowerZ, dLowerZ, bClipUpperZ);
+    set(new OdGePoint2dArray(points, false), bClipLowerZ, dLowerZ, bClipUpperZ);
   }
 
   private void SwigDirectorMethodset__SWIG_7(IntPtr points, bool bClipLowerZ, double dLowerZ) {
-    set(new OdGePoint2dArray(points, true), bClipLowerZ, dLowerZ);
+    set(new OdGePoint2dArray(points, false), bClipLowerZ, dLowerZ);
   }
 
   private void SwigDirectorMethodset__SWIG_8(IntPtr points, bool bClipLowerZ) {
-    set(new OdGePoint2dArray(points, true), bClipLowerZ);
+    set(new OdGePoint2dArray(points, false), bClipLowerZ);
   }
 
   private void SwigDirectorMethodset__SWIG_9(IntPtr points) {
-    set(new OdGePoint2dArray(points, true));
+    set(new OdGePoint2dArray(points, false));
   }
 
   private void SwigDirectorMethodget(IntPtr points, bool bClipLowerZ, double dLowerZ, bool bClipUpperZ, double dUpperZ) {
-    get(new OdGePoint2dArray(points, true), out bClipLowerZ, out dLowerZ, out bClipUpperZ, out dUpperZ);
+    get(new OdGePoint2dArray(points, false), out bClipLowerZ, out dLowerZ, out bClipUpperZ, out dUpperZ);
   }
 
   private void SwigDirectorMethodsetDeviation__SWIG_0(IntPtr deviations) {
