@@ -59,6 +59,10 @@ namespace QUALENIX.Dgn.TG_Db {
     /// after the base constructor has set swigCPtr, because it passes that pointer to native code.
     /// </summary>
     public OdDgGripPointsPE() : this(TG_Db_GlobalsPINVOKE.new_OdDgGripPointsPE(), (QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction() == null)) {
+      QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction mtr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+      if (mtr != null) {
+        mtr.AddObject(new OdDgGripPointsPE(swigCPtr.Handle, true));
+      }
       SwigDirectorConnect();
       QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgGripPointsPE>(this);
     }

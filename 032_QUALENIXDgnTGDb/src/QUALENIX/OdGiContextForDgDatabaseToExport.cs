@@ -62,6 +62,10 @@ public class OdGiContextForDgDatabaseToExport : OdGiContextForDgDatabaseToPlotSt
   /// ownership is left to the transaction.
   /// </summary>
   public OdGiContextForDgDatabaseToExport() : this(TG_Db_GlobalsPINVOKE.new_OdGiContextForDgDatabaseToExport(), QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction() == null) {
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction mtr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    if (mtr != null) {
+      mtr.AddObject(new OdGiContextForDgDatabaseToExport(swigCPtr.Handle, true));
+    }
     // Must run after construction so that GetType() reports the most-derived type. Only methods
     // that the subclass overrides are wired to native code.
     SwigDirectorConnect();
