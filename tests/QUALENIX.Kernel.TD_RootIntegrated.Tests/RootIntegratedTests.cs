@@ -68,5 +68,25 @@ namespace QUALENIX.Kernel.TD_RootIntegrated.Tests
             while (ex is TypeInitializationException) ex = ex.InnerException;
             Assert.IsType<DllNotFoundException>(ex);
         }
+
+        // An override that is done with the engine's point array once it returns.
+        private class Detector : OdGiRectIntersDetector
+        {
+            private Detector() : base(IntPtr.Zero, false) { }
+            public override void set(OdGePoint2dArray points) { points.Dispose(); }
+        }
+
+        [Fact]
+        public void PointArrayCallbackLeavesTheEnginesArrayToTheEngine()
+        {
+            // The native engine is absent, so its constructors can't run: the overriding instance is made without them.
+            Detector detector = (Detector)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(Detector));
+            GC.SuppressFinalize(detector);
+            System.Reflection.MethodInfo callback = typeof(OdGiRectIntersDetector).GetMethod("SwigDirectorMethodset__SWIG_9", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+            // A release that reached the engine would fail with the runtime's error.
+            Exception ex = Record.Exception(() => callback.Invoke(detector, new object[] { new IntPtr(1) }));
+            Assert.Null(ex);
+        }
     }
 }
