@@ -31,12 +31,13 @@ namespace VideoOS.Installer.Setup
         }
 
         /// <summary>
-        /// Returns null on success or an error message on failure. On failure the whole extract
-        /// folder is deleted, including a user-given one.
+        /// Returns null on success or an error message on failure. On failure the extract folder is
+        /// deleted, except a user-given one that already existed.
         /// </summary>
         public string ValidateAndExtractExternalZipFile()
         {
             string error = null;
+            var folderExisted = Directory.Exists(_extractFolder);
             var zipFile = InitialData.ExternalZipSpecification.ZipFileName;
             // With an external zip, extraction reads the validator's stream rather than reopening
             // the file.
@@ -61,7 +62,7 @@ namespace VideoOS.Installer.Setup
                 error = Extract.ExtractEmbeddedZip(_extractFolder, _progressBar);
             }
 
-            if (error != null && Directory.Exists(_extractFolder))
+            if (error != null && (ExtractToDefaultPath || !folderExisted) && Directory.Exists(_extractFolder))
             {
                 Directory.Delete(_extractFolder, true);
             }
