@@ -30,6 +30,12 @@ namespace VideoOS.Installer.Tests
             public void Report(T value) => Values.Add(value);
         }
 
+        // Makes the unpacking fail, as a full disk would.
+        private sealed class FailingProgress : IProgress<int>
+        {
+            public void Report(int value) => throw new IOException("There is not enough space on the disk.");
+        }
+
         private string MakeZip(string entryName)
         {
             var path = Path.Combine(_folder, "archive.zip");
@@ -103,6 +109,18 @@ namespace VideoOS.Installer.Tests
             Assert.Null(execute.ValidateAndExtractExternalZipFile());
             Assert.True(Directory.Exists(target));
             Assert.Equal(new[] { "Unpacking" }, status.Values);
+        }
+
+        [Fact]
+        public void FailedUnpackKeepsAGivenFolderThatAlreadyHeldFiles()
+        {
+            var target = Path.Combine(_folder, "out");
+            Directory.CreateDirectory(target);
+            File.WriteAllText(Path.Combine(target, "mine.txt"), "own");
+            var execute = new Execute(new InstallerOptions { ExtractPath = target }, new FailingProgress(), new Recorder<string>());
+
+            Assert.NotNull(execute.ValidateAndExtractExternalZipFile());
+            Assert.Equal("own", File.ReadAllText(Path.Combine(target, "mine.txt")));
         }
     }
 }
