@@ -67,5 +67,22 @@ namespace VideoOS.Diagnostics.Tool.Tests
                 Directory.Delete(folder, true);
             }
         }
+
+        [Fact]
+        public void LoneSwitchIsReadAsASwitch()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(folder);
+            try
+            {
+                // ExitCodes.WrongCommandlineArgument, not the help's -11
+                Assert.Equal(1, RunTool(folder, "/COLOUR:blue"));
+                Assert.Empty(Directory.GetFiles(folder));
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
     }
 }
