@@ -54,11 +54,11 @@ namespace VideoOS.EventServer.Common.RestApi.Client.Tests
         }
 
         [Fact]
-        public void AfterTheLastRetryTheCallerGetsNull()
+        public void AfterTheLastRetryTheCallerGetsTheError()
         {
             _server.Answer(401, "").Answer(401, "").Answer(401, "").Answer(200, "{\"array\":[\"too late\"]}");
 
-            Assert.Null(GetMessagesWithRetry());
+            Assert.Equal(401, Assert.Throws<ApiException>(() => GetMessagesWithRetry()).StatusCode);
             Assert.Equal(3, _server.Requests.Count);
         }
 
