@@ -179,7 +179,7 @@ namespace VideoOS.EventServer.Alarms.Client.Tests
 
             _client.UpdateAlarm(_id, "done", 11, 7, DateTime.UtcNow, "Ann");
 
-            Assert.Equal("{\"state\":\"" + Constants.StateClosed + "\",\"priority\":\"" + Constants.PriorityLow + "\",\"assignedToDisplayName\":\"Ann\"}", _server.Requests[1].Body);
+            Assert.Equal("{\"state\":\"" + Constants.StateClosed + "\",\"priority\":\"" + Constants.PriorityLow + "\",\"assignedToDisplayName\":\"Ann\",\"comment\":\"done\"}", _server.Requests[1].Body);
         }
 
         [Fact]
