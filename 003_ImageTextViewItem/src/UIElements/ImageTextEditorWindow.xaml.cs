@@ -156,9 +156,9 @@ namespace ImageTextViewItem.UIElements
             // on are handled normally.
             _initializing = false;
 
-            // This is the inverse of the manager's setting, and the toggle handler treats checked
-            // as Stretch.Fill, so checked stretches the image and unchecked keeps its proportions.
-            MaintainAspectRatio = !_viewItemManager.MaintainImageAspectRatio;
+            // This is the manager's setting as is, and the toggle handler treats checked as
+            // Stretch.Uniform, so checked keeps the image's proportions and unchecked stretches it.
+            MaintainAspectRatio = _viewItemManager.MaintainImageAspectRatio;
             _embedImage = _viewItemManager.EmbedImage;
             ImageFileName = _viewItemManager.ImageFileName;
             IsImageSelected = !string.IsNullOrEmpty(ImageFileName);
@@ -1160,9 +1160,9 @@ namespace ImageTextViewItem.UIElements
             if (toggle != null)
             {
                 var isChecked = toggle.IsChecked.GetValueOrDefault();
-                // Checked means Fill here, which stretches the image; AddBackgroundImage uses the
-                // same mapping.
-                BackgroundImage.Stretch = isChecked ? Stretch.Fill : Stretch.Uniform;
+                // Checked means Uniform here, which keeps the image's proportions; AddBackgroundImage
+                // uses the same mapping.
+                BackgroundImage.Stretch = isChecked ? Stretch.Uniform : Stretch.Fill;
                 MaintainAspectRatio = isChecked;
             }
         }
@@ -1185,14 +1185,14 @@ namespace ImageTextViewItem.UIElements
             BackgroundImage.Visibility = Visibility.Collapsed;
             ImageFileName = null;
             IsImageSelected = false;
-            MaintainAspectRatio = false;
+            MaintainAspectRatio = true;
             ErrorMessage = string.Empty;
         }
 
         private void AddBackgroundImage(string fileName)
         {
-            // MaintainAspectRatio true gives Fill, the same mapping as the toggle handler.
-            BackgroundImage.Stretch = MaintainAspectRatio ? Stretch.Fill : Stretch.Uniform;
+            // MaintainAspectRatio true gives Uniform, the same mapping as the toggle handler.
+            BackgroundImage.Stretch = MaintainAspectRatio ? Stretch.Uniform : Stretch.Fill;
             if (_embedImage && _viewItemManager.EmbeddedImage != null)
             {
                 IsImageSelected = true;
