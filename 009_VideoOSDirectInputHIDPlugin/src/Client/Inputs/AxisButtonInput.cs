@@ -39,6 +39,11 @@ namespace VideoOS.DirectInputHID.Plugin.Client.Inputs
 
 		public void UpdateValue(JoystickState joystickState)
 		{
+			if (joystickState == null)
+			{
+				_hidButtonInput.Value = HidButtonValueData.Released;
+				return;
+			}
 			// Periodically initial values are seen as max and not at the rest position
 			// since it only happens on some axes it must be caused by the device
 			double hardwareValue = 0;
