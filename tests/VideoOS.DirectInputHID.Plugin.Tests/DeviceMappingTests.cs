@@ -104,5 +104,30 @@ namespace VideoOS.DirectInputHID.Plugin.Tests
                 await instance.DisconnectAsync(CancellationToken.None);
             }
         }
+
+        [Fact]
+        public async Task LostDeviceCentresAxesAndReleasesTheirEnds()
+        {
+            var joystick = Joystick(JoystickObjectId.X, JoystickObjectId.Button);
+            joystick.State = new JoystickState { X = 1000000 };
+            joystick.Buttons = new List<byte> { 0x80 };
+            var instance = new DirectInputHidInstance(joystick, new UnknownDevice());
+
+            var inputs = (await instance.ConnectAsync("stick", null, CancellationToken.None)).Inputs;
+            try
+            {
+                var axis = inputs.OfType<HidAxisInput>().Single();
+                var buttons = inputs.OfType<HidButtonInput>().ToList();
+                Assert.Equal(3, buttons.Count);
+                WaitFor(() => axis.Value == 1 && buttons.Count(b => b.Value.IsPressed) == 2);
+
+                joystick.State = null;
+                WaitFor(() => axis.Value == 0 && buttons.All(b => !b.Value.IsPressed));
+            }
+            finally
+            {
+                await instance.DisconnectAsync(CancellationToken.None);
+            }
+        }
     }
 }
