@@ -137,5 +137,25 @@ namespace VideoOS.EventServer.Tests
             Assert.Equal(new object[] { _id, "Gate camera", "Motion started" }, new object[] { delta.Deleted.Single(), delta.Inserted.Single().SourceName, delta.Inserted.Single().Message });
             Assert.Equal($"DELETE /API/rest/events/v1/eventSessions/{session}", Call(3));
         }
+
+        [Fact]
+        public void EventLineSessionKeepsTheModifiedTimeRange()
+        {
+            _server.Answer(200, "{\"id\":\"" + Guid.NewGuid() + "\"}");
+            var filter = new EventFilter
+            {
+                Conditions = new[]
+                {
+                    new Condition { Target = Target.Modified, Operator = Operator.GreaterThan, Value = new DateTime(2024, 5, 1, 10, 0, 0, DateTimeKind.Utc) },
+                    new Condition { Target = Target.Modified, Operator = Operator.LessThan, Value = new DateTime(2024, 5, 2, 10, 0, 0, DateTimeKind.Utc) }
+                },
+                Orders = new OrderBy[0]
+            };
+
+            Create().StartEventLineSession(filter);
+
+            Assert.Equal("{\"filterBy\":[{\"target\":\"modified\",\"operator\":\"gt\",\"value\":\"2024-05-01T10:00:00Z\"},"
+                + "{\"target\":\"modified\",\"operator\":\"lt\",\"value\":\"2024-05-02T10:00:00Z\"}],\"orderBy\":[]}", _server.Requests[0].Body);
+        }
     }
 }
