@@ -51,6 +51,27 @@ namespace VideoOS.AccessControl.Common.Login.Tests
         }
 
         [Fact]
+        public void PasswordNotRememberedIsSavedEmptyForANameInOtherLetterCase()
+        {
+            var file = NewHistoryFile();
+            var saved = new UIConnectionInfo(null) { HistoryFile = file };
+            saved.AuthenticationType = AuthenticationType.Simple;
+            saved.UserName = "alice";
+            saved.Password = "secret";
+            saved.PersistPassword = true;
+            saved.SaveToFile();
+
+            var again = new UIConnectionInfo(null) { HistoryFile = file };
+            again.UserName = "Alice";
+            again.Password = "secret";
+            again.PersistPassword = false;
+            again.SaveToFile();
+
+            var loaded = new UIConnectionInfo(null) { HistoryFile = file };
+            Assert.Equal(string.Empty, loaded.UserNameHistory["alice"]);
+        }
+
+        [Fact]
         public void UnsecureConnectionOptionIsKeptPerUser()
         {
             var file = NewHistoryFile();
