@@ -1,10 +1,17 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Threading.Tasks;
 using Autofac;
 using VideoOS.Platform;
+using VideoOS.Platform.Client.Hid;
+using VideoOS.RemoteClient.Application.Actions;
 using VideoOS.RemoteClient.Application.Util.Persistance;
+using VideoOS.RemoteClient.Plugin.HIDSupport.Configuration;
 using VideoOS.RemoteClient.Plugin.HIDSupport.Devices;
+using VideoOS.RemoteClient.Plugin.HIDSupport.Input.Handlers;
+using VideoOS.RemoteClient.Plugin.HIDSupport.IoC.Proxies;
 using Xunit;
 
 namespace VideoOS.RemoteClient.Plugin.HIDSupport.Tests
@@ -35,6 +42,41 @@ namespace VideoOS.RemoteClient.Plugin.HIDSupport.Tests
                 manager.Close();
                 EnvironmentManager.Instance.AllPluginDefinitions.Remove(definition);
             }
+        }
+
+        [Fact]
+        public void ButtonParametersAreConvertedToTheTypesOfItsAction()
+        {
+            var actionsManager = new ActionsManagerProxy();
+            var button = new ButtonConfiguration(Guid.NewGuid(), actionsManager) { Action = GoToPreset, ActionParameter = "3;true" };
+
+            new HidDeviceButtonInputHandler(actionsManager).HandleInput(HidButtonValueData.Pressed, button);
+
+            Assert.Equal(new[] { (3, true) }, GoToPreset.Moves);
+        }
+
+        private static readonly GoToPresetAction GoToPreset = Registered(new GoToPresetAction());
+
+        private static T Registered<T>(T action) where T : IAction
+        {
+            ActionsManager.Register(action);
+            return action;
+        }
+
+        /// <summary>A client action that takes a preset number and whether to move there at once, noting each call.</summary>
+        internal class GoToPresetAction : ActionBase, IButtonAction, IParameterAction
+        {
+            internal List<(int Preset, bool AtOnce)> Moves { get; } = new List<(int, bool)>();
+
+            public override Guid Id { get; } = Guid.NewGuid();
+
+            public override IActionGroup Group => ActionGroupManager.PtzGroup;
+
+            public override MethodInfo MethodInfo => typeof(GoToPresetAction).GetMethod(nameof(GoTo));
+
+            public List<Type> Types => new List<Type> { typeof(int), typeof(bool) };
+
+            public void GoTo(int preset, bool atOnce) => Moves.Add((preset, atOnce));
         }
     }
 }
