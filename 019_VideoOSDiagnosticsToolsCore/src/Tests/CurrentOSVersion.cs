@@ -280,10 +280,8 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
                                 // server edition on such a build is reported as plain Windows 11.
                                 switch (edition)
                                 {
-                                    // The home basic code is taken as the Home edition. The
-                                    // PRODUCT_CORE code is not matched, so a machine reporting it
-                                    // falls to the default.
                                     case PRODUCT_EDITION.PRODUCT_HOME_BASIC:
+                                    case PRODUCT_EDITION.PRODUCT_CORE:
                                         version = OSVersion.Windows11Home; break;
                                     case PRODUCT_EDITION.PRODUCT_PROFESSIONAL:
                                         version = OSVersion.Windows11Pro; break;
