@@ -135,8 +135,9 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
                     }
                     _stringBuilder.AppendLine();
 
-                    /* Set as warning */
-                    SetStatus(TestStatus.Warning);
+                    /* Set as warning, unless already failed */
+                    if (applicationPoolsNotInAdministratorRole.Count() == 0)
+                        SetStatus(TestStatus.Warning);
                 }
 
                 // Were there any not as errors
