@@ -14,8 +14,7 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
 	{
     /// <summary>
     /// Checks that every recording server host name returned by the database resolves to an
-    /// address. Results accumulate in instance fields, so one instance holds the results of only
-    /// one run.
+    /// address. Results are kept in instance fields, which are cleared at the start of each run.
     /// </summary>
     public class ResolvingRecorderAddressesTest : TestBase
     {
@@ -80,6 +79,9 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
         {
             try
             {
+                _resolved.Clear();
+                _notResolved.Clear();
+                AdditionalInformation = string.Empty;
                 List<string> hostnames = new List<string>();
                 // The script's first column of each row is read as the host name; any other
                 // columns are ignored.
