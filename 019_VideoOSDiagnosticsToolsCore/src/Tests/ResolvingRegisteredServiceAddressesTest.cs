@@ -60,6 +60,9 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
         {
             try
             {
+                _resolved.Clear();
+                _notResolved.Clear();
+                AdditionalInformation = string.Empty;
                 Dictionary<string, string> registeredServices = new Dictionary<string, string>();
                 string getRegisteredServicesScriptArgs = Scripts.Scripts.GetScriptByName("get_registered_services_host_names");
                 SqlManager sqlManager = new SqlManager(SqlConnectionServerType.ManagementServer)
