@@ -58,6 +58,8 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
         {
             try
             {
+                _notRunning.Clear();
+                AdditionalInformation = string.Empty;
                 // Get Application Pool List
                 List<ApplicationPool> appPoolList = ApplicationPoolHelper.GetApplicationPoolInformation(siteAddress)
                     ?.Where(app => app.Status != Microsoft.Web.Administration.ObjectState.Started)
@@ -68,8 +70,6 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
 
                     foreach (ApplicationPool appPool in appPoolList)
                     {
-                        // _notRunning is never cleared. Running the same instance twice therefore
-                        // lists earlier pools again.
                         _notRunning.Add(appPool.Name);
                     }
 
