@@ -76,6 +76,8 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
         {
             try
             {
+                _defaultPasswordHardware.Clear();
+                AdditionalInformation = string.Empty;
                 /* Import list with known default passwords */
                 List<string> paswordList = AssemblyHelper.GetEmbededFileContentRows(@"VideoOS.Diagnostics.Tools.Core.Tests.TestFiles.Credentials.txt");
 
