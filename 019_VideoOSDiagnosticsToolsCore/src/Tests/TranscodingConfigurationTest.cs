@@ -17,8 +17,7 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
     internal class TranscodingConfigurationTest : TestBase
     {
         /// <summary>
-        /// Set on the first non-default view item and never cleared, so it carries over if Run is
-        /// called again on the same instance.
+        /// Set on the first non-default view item; cleared at the start of each run.
         /// </summary>
         private bool isTranscodingEnabled;
         public override string Name => "Transcoding Configuration Test";
@@ -41,6 +40,8 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
             // Run the script and get the list of views
             try
             {
+                isTranscodingEnabled = false;
+                AdditionalInformation = string.Empty;
                 string sqlCommand = Scripts.Scripts.GetScriptByName("get_all_videowall_views");
                 var sqlManager = new SqlManager(Utilities.Database.SqlConnectionServerType.Server) {Query = sqlCommand};
                 // Each returned row is expected to hold one column with the view item definition
