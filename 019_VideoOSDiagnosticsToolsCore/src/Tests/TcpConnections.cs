@@ -111,7 +111,15 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
                 var localIp = $"{connection.LocalAddr0}.{connection.LocalAddr1}.{connection.LocalAddr2}.{connection.LocalAddr3}";
                 var localPort = connection.LocalPort0 * 256 + connection.LocalPort1;
 
-                var process = Process.GetProcessById(connection.OwningPid);
+                Process process;
+                try
+                {
+                    process = Process.GetProcessById(connection.OwningPid);
+                }
+                catch (ArgumentException)
+                {
+                    continue;
+                }
                 string processFileName;
                 try
                 {
@@ -280,6 +288,13 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
                 try
                 {
                     ret = NativeMethods.GetExtendedUdpTable(buffTable, ref buffSize, true, AF_INET, NativeMethods.UDP_TABLE_CLASS.UDP_TABLE_OWNER_PID, 0);
+                    while (ret == ERROR_INSUFFICIENT_BUFFER)
+                    {
+                        Marshal.FreeHGlobal(buffTable);
+                        buffTable = IntPtr.Zero;
+                        buffTable = Marshal.AllocHGlobal(buffSize);
+                        ret = NativeMethods.GetExtendedUdpTable(buffTable, ref buffSize, true, AF_INET, NativeMethods.UDP_TABLE_CLASS.UDP_TABLE_OWNER_PID, 0);
+                    }
                     if (ret == NO_ERROR)
                     {
                         MIB_UDPTABLE_OWNER_PID tab = (MIB_UDPTABLE_OWNER_PID)Marshal.PtrToStructure(buffTable, typeof(MIB_UDPTABLE_OWNER_PID));
