@@ -27,7 +27,7 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
                 // The key is opened read-only. A missing key makes OpenSubKey return null and the GetValue
                 // call then throws.
                 var fipsStatus = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("System\\CurrentControlSet\\Control\\Lsa\\FIPSAlgorithmPolicy", false).GetValue("Enabled");
-                // If the Enabled value is absent, no status is set at all.
+                // If the Enabled value is absent, the policy is not enabled and the test passes.
                 if (fipsStatus != null)
                 {
                     // A value that is not a DWORD makes this cast throw, which ends as
@@ -47,6 +47,10 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
                     {
                         SetStatus(TestStatus.Failed);
                     }
+                }
+                else
+                {
+                    SetStatus(TestStatus.Passed);
                 }
             }
             catch (Exception ex)
