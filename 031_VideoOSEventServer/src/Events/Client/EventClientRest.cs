@@ -293,6 +293,7 @@ namespace VideoOS.EventServer.Events.Client
             // sort on the same targets.
             switch (orderBy.Target)
             {
+                case Target.Modified:
                 case Target.SourceId:
                 case Target.SourceType:
                 case Target.Message:
@@ -327,7 +328,7 @@ namespace VideoOS.EventServer.Events.Client
             ExtractFilters(EventFilter eventFilter)
         {
             // Conditions are not screened with IsValidEventCondition here, unlike
-            // StartEventLineSession, so Modified and Case conditions still reach the query
+            // StartEventLineSession, so Case conditions still reach the query
             // parameters. An operator or target the mappers reject makes the whole call throw.
             var conditionFilters = eventFilter.Conditions.Select(x => new EventSessionFilter()
             {
