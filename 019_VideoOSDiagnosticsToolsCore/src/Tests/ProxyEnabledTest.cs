@@ -93,9 +93,10 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
                     process.Start();
                     StreamReader sOutput = process.StandardOutput;
                     StreamReader sErrors = process.StandardError;
-                    // Standard output is read to the end before standard error. If the error
-                    // stream filled its pipe first, both processes could block.
-                    string result = sOutput.ReadToEnd() + sErrors.ReadToEnd();
+                    // Standard error is read in the background while output is read to the end,
+                    // so neither pipe can fill and block the other.
+                    var errorRead = sErrors.ReadToEndAsync();
+                    string result = sOutput.ReadToEnd() + errorRead.Result;
 
                     // Splitting only on CRLF matches netsh's Windows line endings; the match below
                     // is a case-sensitive substring test on the English text.
