@@ -319,9 +319,9 @@ public class OdDgEllipse3dGeometryCacheAction : OdDgGeometryCacheAction {
   }
 
   private bool SwigDirectorMethodsetProxyData(IntPtr binData) {
-    // The binary data handed in is wrapped as owning, so disposing that wrapper frees the native
+    // The binary data handed in is wrapped without ownership, because native code still owns the
     // buffer.
-    return setProxyData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(binData, true));
+    return setProxyData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(binData, false));
   }
 
   private bool SwigDirectorMethodisCorrupted() {
