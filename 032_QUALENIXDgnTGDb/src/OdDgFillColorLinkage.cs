@@ -201,9 +201,9 @@ public class OdDgFillColorLinkage : OdDgAttributeLinkage {
   }
 
   private void SwigDirectorMethodgetData(IntPtr data) {
-    // This wrapper takes ownership of the data pointer, unlike the header and class wrappers,
-    // which are passed non-owning.
-    getData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, true));
+    // The data buffer belongs to the native caller. Like the header and class wrappers, this
+    // wrapper is passed non-owning.
+    getData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, false));
   }
 
   private IntPtr SwigDirectorMethodgetLinkageHeader__SWIG_0(bool bRecalculateSize) {
