@@ -255,8 +255,8 @@ public class OdDgFilterMemberLinkage : OdDgAttributeLinkage {
   }
 
   void SwigDirectorMethodgetData(IntPtr data) {
-    // This wrapper is created as owning the data pointer that native code passes in.
-    getData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, true));
+    // This wrapper is created without ownership of the data pointer that native code passes in.
+    getData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, false));
   }
 
   IntPtr SwigDirectorMethodgetLinkageHeader__SWIG_0(bool bRecalculateSize) {
