@@ -229,9 +229,9 @@ public class OdDgInfiniteLineLinkage : OdDgAttributeLinkage {
   }
 
   private void SwigDirectorMethodgetData(IntPtr data) {
-    // This wrapper is created owning the buffer, so the managed object may delete native memory
-    // that the caller passed in.
-    getData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, true));
+    // This wrapper does not own the buffer, so the native caller keeps responsibility for the
+    // memory it passed in.
+    getData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, false));
   }
 
   private IntPtr SwigDirectorMethodgetLinkageHeader__SWIG_0(bool bRecalculateSize) {
