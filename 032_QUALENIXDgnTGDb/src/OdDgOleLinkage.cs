@@ -422,7 +422,7 @@ namespace QUALENIX.Dgn.TG_Db {
     }
 
     private void SwigDirectorMethodgetData(global::System.IntPtr data) {
-      getData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, true));
+      getData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, false));
     }
 
     /// <summary>
