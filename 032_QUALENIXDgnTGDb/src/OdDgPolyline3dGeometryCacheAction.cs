@@ -226,9 +226,9 @@ public class OdDgPolyline3dGeometryCacheAction : OdDgGeometryCacheAction {
   }
 
   private bool SwigDirectorMethodsetProxyData(IntPtr binData) {
-    // This wrapper is created as owning, unlike the other callback arguments, so disposing it
-    // frees the native data passed in.
-    return setProxyData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(binData, true));
+    // This wrapper is created without ownership, like the other callback arguments, because native
+    // code still owns the data passed in.
+    return setProxyData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(binData, false));
   }
 
   private bool SwigDirectorMethodisCorrupted() {
