@@ -226,13 +226,13 @@ public class OdDgProxyXAttribute : OdDgXAttribute {
   }
 
   private void SwigDirectorMethodreadData__SWIG_0(IntPtr data, IntPtr pDb) {
-    // The binary data wrapper is built with ownership true while the database wrapper is not, so
-    // the two native arguments are handled differently when these wrappers are released.
-    readData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, true), (OdDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDatabase), pDb, false));
+    // Neither the binary data wrapper nor the database wrapper is built with ownership, so
+    // releasing these wrappers leaves both native arguments to the caller.
+    readData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, false), (OdDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDatabase), pDb, false));
   }
 
   private void SwigDirectorMethodreadData__SWIG_1(IntPtr data) {
-    readData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, true));
+    readData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, false));
   }
 
   private void SwigDirectorMethodwriteData(IntPtr data) {
