@@ -367,14 +367,14 @@ public class OdDgRelationshipFarElementIdExtNode : OdDgRelationshipNode {
   }
 
   private bool SwigDirectorMethodsetProxyData__SWIG_0(IntPtr binData, ushort uFlags, bool bSizeUnknown) {
-    // The binary data wrapper is created as owning over binData, so disposing it frees that native
-    // buffer.
-    return setProxyData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(binData, true), uFlags, bSizeUnknown);
+    // The binary data wrapper is created as non-owning over binData, so disposing it leaves that
+    // native buffer to native code.
+    return setProxyData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(binData, false), uFlags, bSizeUnknown);
   }
 
   private bool SwigDirectorMethodsetProxyData__SWIG_1(IntPtr binData, ushort uFlags) {
-    // Same ownership as the three-argument overload: the wrapper owns binData.
-    return setProxyData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(binData, true), uFlags);
+    // Same ownership as the three-argument overload: the wrapper does not own binData.
+    return setProxyData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(binData, false), uFlags);
   }
 
   private bool SwigDirectorMethodgetUseHandlerNameFlag() {
