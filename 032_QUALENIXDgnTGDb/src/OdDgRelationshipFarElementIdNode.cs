@@ -341,13 +341,13 @@ public class OdDgRelationshipFarElementIdNode : OdDgRelationshipNode {
   }
 
   private bool SwigDirectorMethodsetProxyData__SWIG_0(IntPtr binData, ushort uFlags, bool bSizeUnknown) {
-    // The binary data wrapper is created with ownership set to true. Whatever the override does
-    // with it, the wrapper's disposal will act on the native buffer.
-    return setProxyData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(binData, true), uFlags, bSizeUnknown);
+    // The binary data wrapper is created without ownership. Whatever the override does with it,
+    // the wrapper's disposal leaves the native buffer to the caller.
+    return setProxyData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(binData, false), uFlags, bSizeUnknown);
   }
 
   private bool SwigDirectorMethodsetProxyData__SWIG_1(IntPtr binData, ushort uFlags) {
-    return setProxyData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(binData, true), uFlags);
+    return setProxyData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(binData, false), uFlags);
   }
 
   private bool SwigDirectorMethodgetUseHandlerNameFlag() {
