@@ -339,9 +339,9 @@ public class OdDgRowTableElementSchema : OdDgPrototypeBasedElementSchema {
       mt.AddObject(((OdDgPrototypeElement)(Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgPrototypeElement),hc, true))));
       needRelease = false;
     }
-    // The binary data wrapper takes ownership of binData here, unlike the schema item variants
+    // The binary data wrapper does not take ownership of binData here, like the schema item variants
     // below, which are wrapped without ownership.
-    return loadFromPrototype((OdDgPrototypeElement)(Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgPrototypeElement),hc, needRelease)), new OdBinaryData(binData, true));
+    return loadFromPrototype((OdDgPrototypeElement)(Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgPrototypeElement),hc, needRelease)), new OdBinaryData(binData, false));
   }
 
   private bool SwigDirectorMethodsynchronizeDataWithPrototype(IntPtr pPrototype) {
