@@ -403,8 +403,8 @@ public class OdDgSchemaDescriptionXAttribute : OdDgXAttribute {
 
   private void SwigDirectorMethodreadData__SWIG_0(IntPtr data, IntPtr pDb) {
     // The database pointer is wrapped without ownership because the database belongs to the native
-    // caller. The binary data wrapper is created with its ownership flag set.
-    readData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, true), (OdDgDatabase)(object)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDatabase), pDb, false));
+    // caller. The binary data wrapper is also created without ownership, as the buffer belongs to the caller.
+    readData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, false), (OdDgDatabase)(object)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDatabase), pDb, false));
   }
 
   private void SwigDirectorMethodreadData__SWIG_1(IntPtr data) {
