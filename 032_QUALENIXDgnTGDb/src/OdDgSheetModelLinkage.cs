@@ -479,7 +479,7 @@ if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOK
   }
 
   private void SwigDirectorMethodgetData(IntPtr data) {
-    getData(new OdBinaryData(data, true));
+    getData(new OdBinaryData(data, false));
   }
 
   /// <summary>
@@ -618,7 +618,7 @@ if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOK
   }
 
   private void SwigDirectorMethodsetSheetUnits(IntPtr units) {
-    setSheetUnits(new OdDgModel.UnitDescription(units, true));
+    setSheetUnits(new OdDgModel.UnitDescription(units, false));
   }
 
   /// <summary>
