@@ -240,9 +240,9 @@ public class OdDgSpecialConstant : OdDgExpressionItem {
 
   private static System.Type[] swigMethodTypes5 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData) };
   private void SwigDirectorMethodsetItemData(nint binData) {
-    // The native binary data is wrapped with ownership true, so this managed wrapper frees it when
-    // it is disposed.
-    setItemData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(binData, true));
+    // The native binary data is wrapped with ownership false, so the native caller keeps it and
+    // this managed wrapper never frees it.
+    setItemData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(binData, false));
   }
 
   private static System.Type[] swigMethodTypes6 = new System.Type[] {  };
@@ -282,9 +282,9 @@ public class OdDgSpecialConstant : OdDgExpressionItem {
 
   private static System.Type[] swigMethodTypes10 = new System.Type[] { typeof(MapVariableId), typeof(OdDgVariableValueVariant) };
   private bool SwigDirectorMethodcalculate(nint mapVariableId_Value, nint retVal) {
-    // The variable map is taken with ownership, while the result variant is not owned. The variant
+    // Neither the variable map nor the result variant is owned; both stay with native code. The variant
     // is an out slot that native code keeps and reads after the override fills it in.
-    return calculate(new MapVariableId(mapVariableId_Value, true), new OdDgVariableValueVariant(retVal, false));
+    return calculate(new MapVariableId(mapVariableId_Value, false), new OdDgVariableValueVariant(retVal, false));
   }
 
   private static System.Type[] swigMethodTypes11 = new System.Type[] {  };
