@@ -13404,6 +13404,9 @@ class TG_Db_GlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("TG_Db", EntryPoint="OdDgTerrainOptionsSourceBreakLine_createObject")]
   public static extern global::System.IntPtr OdDgTerrainOptionsSourceBreakLine_createObject();
 
+  [global::System.Runtime.InteropServices.DllImport("TG_Db", EntryPoint="OdDgTerrainOptionsSourceBreakLine_getTypeSwigExplicitOdDgTerrainOptionsSourceBreakLine")]
+  public static extern int OdDgTerrainOptionsSourceBreakLine_getTypeSwigExplicitOdDgTerrainOptionsSourceBreakLine(global::System.Runtime.InteropServices.HandleRef jarg1);
+
   [global::System.Runtime.InteropServices.DllImport("TG_Db", EntryPoint="OdDgTerrainOptionsSourceBreakLine_getType")]
   public static extern int OdDgTerrainOptionsSourceBreakLine_getType(global::System.Runtime.InteropServices.HandleRef jarg1);
 

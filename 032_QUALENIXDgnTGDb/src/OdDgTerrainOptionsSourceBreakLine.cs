@@ -144,7 +144,7 @@ public class OdDgTerrainOptionsSourceBreakLine : OdDgTerrainOptions {
 
   public override global::QUALENIX.Dgn.TG_Db.OdDgTerrainOptions_OdDgTerrainOptionsType getType() {
     // The native value is cast directly to the enum, so the numbering on both sides must agree.
-    global::QUALENIX.Dgn.TG_Db.OdDgTerrainOptions_OdDgTerrainOptionsType ret = (global::QUALENIX.Dgn.TG_Db.OdDgTerrainOptions_OdDgTerrainOptionsType)TG_Db_GlobalsPINVOKE.OdDgTerrainOptionsSourceBreakLine_getType(swigCPtr);
+    global::QUALENIX.Dgn.TG_Db.OdDgTerrainOptions_OdDgTerrainOptionsType ret = (global::QUALENIX.Dgn.TG_Db.OdDgTerrainOptions_OdDgTerrainOptionsType)(SwigDerivedClassHasMethod("getType", swigMethodTypes3) ? TG_Db_GlobalsPINVOKE.OdDgTerrainOptionsSourceBreakLine_getTypeSwigExplicitOdDgTerrainOptionsSourceBreakLine(swigCPtr) : TG_Db_GlobalsPINVOKE.OdDgTerrainOptionsSourceBreakLine_getType(swigCPtr));
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
