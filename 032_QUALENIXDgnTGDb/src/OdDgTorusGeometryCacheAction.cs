@@ -376,9 +376,9 @@ public class OdDgTorusGeometryCacheAction : OdDgGeometryCacheAction {
 
   private static Type[] swigMethodTypes5 = new Type[] { typeof(OdBinaryData) };
   private bool SwigDirectorMethodsetProxyData(IntPtr binData) {
-    // This wrapper is created as owning the incoming binary data, unlike the other callbacks here,
-    // so disposing it frees the native buffer.
-    return setProxyData(new OdBinaryData(binData, true));
+    // This wrapper does not own the incoming binary data, like the other callbacks here,
+    // so disposing it leaves the native buffer to its caller.
+    return setProxyData(new OdBinaryData(binData, false));
   }
 
   private static Type[] swigMethodTypes6 = new Type[] {  };
