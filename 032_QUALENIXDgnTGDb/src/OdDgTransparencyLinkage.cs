@@ -199,8 +199,8 @@ public class OdDgTransparencyLinkage : OdDgAttributeLinkage {
   }
 
   private void SwigDirectorMethodgetData(IntPtr data) {
-    // The binary data wrapper is created as owning the pointer native code passes in here.
-    getData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, true));
+    // The binary data wrapper does not own the pointer native code passes in here.
+    getData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, false));
   }
 
   private IntPtr SwigDirectorMethodgetLinkageHeader__SWIG_0(bool bRecalculateSize) {
