@@ -223,9 +223,8 @@ public class OdDgBeginComplexGeometryCacheAction : OdDgGeometryCacheAction {
   }
 
   private bool SwigDirectorMethodsetProxyData(IntPtr binData) {
-    // This wrapper takes ownership of the native binary data, so the managed side deletes it when
-    // disposed.
-    return setProxyData(new global::QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(binData, true));
+    // The binary data is borrowed from the native caller and is not deleted by the wrapper.
+    return setProxyData(new global::QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(binData, false));
   }
 
   private bool SwigDirectorMethodisCorrupted() {
