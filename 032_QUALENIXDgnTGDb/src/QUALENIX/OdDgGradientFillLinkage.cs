@@ -313,7 +313,7 @@ DelegateHolder.OnHoldSwigDirectorDelegates(this);
   }
 
   private void SwigDirectorMethodgetData(IntPtr data) {
-    getData(new OdBinaryData(data, true));
+    getData(new OdBinaryData(data, false));
   }
 				
   /// <summary>
