@@ -458,11 +458,11 @@ public class OdDgTagDefinition : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject {
   /// The native buffer is wrapped and handed to the managed override, which fills it in place.
   /// </summary>
   private void SwigDirectorMethodgetBinaryData(IntPtr data) {
-    getBinaryData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, true));
+    getBinaryData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, false));
   }
 
   private void SwigDirectorMethodsetBinaryData(IntPtr data) {
-    setBinaryData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, true));
+    setBinaryData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, false));
   }
 
   private bool SwigDirectorMethodgetDisplayTagFlag() {
