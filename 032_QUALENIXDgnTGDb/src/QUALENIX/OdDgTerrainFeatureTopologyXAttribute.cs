@@ -332,15 +332,15 @@ public class OdDgTerrainFeatureTopologyXAttribute : OdDgXAttribute {
   /// this wrapper.
   /// </summary>
   private void SwigDirectorMethodreadData__SWIG_0(IntPtr data, IntPtr pDb) {
-    readData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, true), (OdDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDatabase), pDb, false));
+    readData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, false), (OdDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDatabase), pDb, false));
   }
 
   private void SwigDirectorMethodreadData__SWIG_1(IntPtr data) {
-    readData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, true));
+    readData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, false));
   }
 
   private void SwigDirectorMethodwriteData(IntPtr data) {
-    writeData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, true));
+    writeData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, false));
   }
 
   private uint SwigDirectorMethodgetFeatureTopologyItemCount() {
