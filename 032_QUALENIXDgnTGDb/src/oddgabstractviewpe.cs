@@ -940,16 +940,16 @@ public class OdDgAbstractViewPE : QUALENIX.Kernel.TD_RootIntegrated.OdAbstractVi
 
   private static System.Type[] swigMethodTypes40 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdDbStubPtrArray) };
   /// <summary>
-  /// The array wrapper is created as owning, so it frees its native array when collected or
-  /// disposed. The override must not keep it after returning.
+  /// The array wrapper is created as non-owning, so the caller's native array is never freed from
+  /// here. The override must not keep it after returning.
   /// </summary>
   private void SwigDirectorMethodFrozenLayers(IntPtr pViewport, IntPtr frozenLayers) {
-    FrozenLayers((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), new QUALENIX.Kernel.TD_RootIntegrated.OdDbStubPtrArray(frozenLayers, true));
+    FrozenLayers((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), new QUALENIX.Kernel.TD_RootIntegrated.OdDbStubPtrArray(frozenLayers, false));
   }
 
   private static System.Type[] swigMethodTypes41 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdDbStubPtrArray) };
   /// <summary>
-  /// The array wrapper owns its native array, as in FrozenLayers.
+  /// The array wrapper owns its native array.
   /// </summary>
   private void SwigDirectorMethodsetFrozenLayers(IntPtr pViewport, IntPtr frozenLayers) {
     setFrozenLayers((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), new QUALENIX.Kernel.TD_RootIntegrated.OdDbStubPtrArray(frozenLayers, true));
