@@ -296,12 +296,12 @@ namespace VideoOS.RemoteClient.UI.Common.Data.SequenceRetriever.SequenceCursors
                             DateTime localPrevTime = prevTime;
                             // At the start of an entry the previous slice lies in an earlier
                             // entry, so step to the last snapped slice of the nearest entry ending
-                            // before this time.
+                            // at or before this time.
                             if (localPrevTime == prevSequence.TimeBegin)
                             {
-                                // Last() throws if no entry ends before this time; the boundary
+                                // Last() throws if no entry ends at or before this time; the boundary
                                 // check above is expected to rule that out.
-                                ISequenceEntry tempSequence = timeSequence.Last(seqEntry => seqEntry.TimeEnd < localPrevTime);
+                                ISequenceEntry tempSequence = timeSequence.Last(seqEntry => seqEntry.TimeEnd <= localPrevTime);
                                 tempTime = SnapToTimeSliceBackwards(tempSequence.TimeEnd, jobState);
                             }
                             else
@@ -632,7 +632,7 @@ namespace VideoOS.RemoteClient.UI.Common.Data.SequenceRetriever.SequenceCursors
                         }
                         // An empty temporary list is filled as Initial, since the Backward and
                         // Forward paths use its first or last entry.
-                        ok = tmpTimeSequence.AddOrdered(seqArray, (tmpTimeSequence.Count > 0) ? taskInfo.Direction : SequenceDirection.Initial);
+                        ok = tmpTimeSequence.AddOrdered(seqArray, (tmpTimeSequence.Count > 0) ? taskInfo.Direction : SequenceDirection.Initial) || tmpTimeSequence.Count > 0;
                     }
                     seqArray = tmpTimeSequence.ToArray();
                     lock (commonLock)
