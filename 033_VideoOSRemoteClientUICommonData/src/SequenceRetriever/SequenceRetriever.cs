@@ -453,6 +453,17 @@ namespace VideoOS.RemoteClient.UI.Common.Data.SequenceRetriever
 				// Thumbs are sorted by image time and then by camera, and the sorted position i
 				// becomes the result index. Null thumbs sort first.
 				thumbs.Sort(new Comparison<ThumbData>(CompareTimeForThumbData));
+				// The thumbs come in the order they finished, not in the order of the entries, so
+				// each thumb takes an entry of its own camera; null thumbs, sorted first, take the
+				// entries left over.
+				List<ISequenceEntry> unpaired = new List<ISequenceEntry>(e.Request.SequenceEntries);
+				ISequenceEntry[] entries = new ISequenceEntry[thumbs.Count];
+				for (int i = thumbs.Count - 1; i >= 0; i--)
+				{
+					int k = thumbs[i] != null ? unpaired.FindLastIndex(entry => entry.CameraId == thumbs[i].CameraId) : unpaired.Count - 1;
+					entries[i] = unpaired[k];
+					unpaired.RemoveAt(k);
+				}
 				ResultsReadyEventArgs.Result[] results = new ResultsReadyEventArgs.Result[thumbs.Count];
 				for (int i = 0; i < thumbs.Count; i++)
 				{
@@ -460,12 +471,12 @@ namespace VideoOS.RemoteClient.UI.Common.Data.SequenceRetriever
 					if (jobState.CursorParameters.Movement == CursorParameters.CursorMovement.TimeInterval)
 					{
 						DateTime startSnapped = SubCursor.SnapToTimeSliceBackwards(e.Request.RequestTime, jobState);
-						interval = new Interval(startSnapped, thumbs[i].ImageTime, startSnapped + jobState.CursorParameters.TimeSpan);
+						interval = new Interval(startSnapped, thumbs[i] != null ? thumbs[i].ImageTime : e.Request.RequestTime, startSnapped + jobState.CursorParameters.TimeSpan);
 					}
 					else
-						interval = new Interval(e.Request.SequenceEntries[i].Entry);
+						interval = new Interval(entries[i].Entry);
 
-					results[i] = new ResultsReadyEventArgs.Result(e.Request.StartIndex + i, thumbs[i], e.Request.SequenceEntries[i].Entry, interval);
+					results[i] = new ResultsReadyEventArgs.Result(e.Request.StartIndex + i, thumbs[i], entries[i].Entry, interval);
 				}
 				AddToEventQueue(new ResultsReadyEventArgs(e.Request.JobId, results));
 			}
