@@ -233,12 +233,21 @@ namespace VideoOS.RemoteClient.UI.Common.Data.SequenceRetriever
                             // Items of one request can finish on workers of different cameras.
                             // AddProcessedItem serialises them, and the event is raised on the
                             // worker thread that completes the request.
-                            thumbRequestJobItemState.OwnerJobState.AddProcessedItem(thumbData);
+                            ThumbData[] completedItems = null;
+                            lock (thumbRequestJobItemState.OwnerJobState.ProcessedItems)
+                            {
+                                var wasComplete = thumbRequestJobItemState.OwnerJobState.IsComplete;
+                                thumbRequestJobItemState.OwnerJobState.AddProcessedItem(thumbData);
+                                if (!wasComplete && thumbRequestJobItemState.OwnerJobState.IsComplete)
+                                {
+                                    completedItems = thumbRequestJobItemState.OwnerJobState.ProcessedItems.ToArray();
+                                }
+                            }
 
                             // Notify if the job is completed
-                            if (thumbRequestJobItemState.OwnerJobState.IsComplete)
+                            if (completedItems != null)
                             {
-                                FireThumbsLoadedEvent(new ThumbsLoadedEventArgs(thumbRequestJobItemState.OwnerJobState.Request, thumbRequestJobItemState.OwnerJobState.ProcessedItems.ToArray()));
+                                FireThumbsLoadedEvent(new ThumbsLoadedEventArgs(thumbRequestJobItemState.OwnerJobState.Request, completedItems));
                             }
                         }
                     }
