@@ -70,7 +70,7 @@ namespace VideoOS.Plugins.Blurring.SC.Presentation.Views
 		private void SetTimerString()
 		{
 			string text = "-";
-			if (_timer.IsEnabled && _time > TimeSpan.Zero)
+			if (_timer != null && _timer.IsEnabled && _time > TimeSpan.Zero)
 			{
 				string format = (_time.TotalHours >= 1.0) ? "hh\\:mm\\:ss" : "mm\\:ss";
 				text = _time.ToString(format, CultureInfo.InvariantCulture);
