@@ -35,8 +35,8 @@ namespace VideoOS.RemoteClient.SharedComponent
 
                 }
                 // Indexes viewItemInfoList by the layout count. If there are fewer view items than
-                // layout slots, this throws ArgumentOutOfRangeException.
-                for (int i=0;i<view.ViewLayout.ViewItems.Count;i++)
+                // layout slots, only the existing items get a size and location.
+                for (int i=0;i<view.ViewLayout.ViewItems.Count && i<viewItemInfoList.Count;i++)
                 {
                     viewItemInfoList[i].SetSizeAndLocation(new SizeAndLocation(view.ViewLayout.ViewItems[i].Size, view.ViewLayout.ViewItems[i].Position, i));
                 }
