@@ -19,7 +19,7 @@ namespace VideoOS.RemoteClient.SharedComponent
         /// </summary>
         private ViewGroup _viewGroup;
         /// <summary>
-        /// This list mirrors _viewGroup.Groups. It is filled by AddGroupData or by ReadXml.
+        /// This list mirrors _viewGroup.Groups. It is filled by AddGroupData, by ReadXml or by setting PartialXML.
         /// </summary>
         private List<GroupData> _groups = new List<GroupData>();
 
@@ -56,12 +56,17 @@ namespace VideoOS.RemoteClient.SharedComponent
             {
                 XmlReader reader = XmlReader.Create(new StringReader(value));
                 _viewGroup.ReadXml(reader);
+                _groups.Clear();
+                foreach (Group xmlGroup in _viewGroup.Groups)
+                {
+                    _groups.Add(new GroupData(xmlGroup));
+                }
             }
         }
 
         /// <summary>
-        /// The private XML constructor does not fill _groups, so Groups stays empty even if the XML
-        /// defines groups.
+        /// The private XML constructor fills _groups through PartialXML, so Groups matches the groups
+        /// the XML defines.
         /// </summary>
         private ViewGroupData(string partialXML)
         {
