@@ -503,9 +503,8 @@ namespace VideoOS.RemoteClient.SharedComponent
 
         private static void ReadGroups(IViewGroups viewGroups, GroupData viewGroupData, List<Guid> idOnObjectsToUpdate)
         {
-            // Sibling groups are read concurrently, so the order in which they are added to the
-            // parent GroupData is not fixed from run to run.
-            Parallel.ForEach(viewGroups, viewGroup =>
+            // Sibling groups are read one after another, in enumeration order.
+            foreach (IViewGroup viewGroup in viewGroups)
             {
                 string customProperty = GetCustomProperty(viewGroup.CustomProperties);
 
@@ -513,8 +512,8 @@ namespace VideoOS.RemoteClient.SharedComponent
                 if (string.IsNullOrWhiteSpace(customProperty))
                 {
                     // This is used when a group has no stored definition. It builds the group
-                    // element by string formatting.
-                    customProperty = string.Format(CultureInfo.InvariantCulture, "<group id=\"{0}\" displayname=\"{1}\" shortcut=\"\"><properties /></group>", viewGroup.Id, viewGroup.Name);
+                    // element with XmlWriter.
+                    customProperty = CreateGroupXml(viewGroup.Id, viewGroup.Name);
                 }
 
                 GroupData data = viewGroupData.AddGroupData(customProperty);
@@ -522,7 +521,7 @@ namespace VideoOS.RemoteClient.SharedComponent
 
                 ReadGroups(viewGroup.ViewGroups, data, idOnObjectsToUpdate);
                 ReadViews(viewGroup.Views, data, idOnObjectsToUpdate);
-            });
+            }
         }
 
         private static void ReadViews(IViews views, GroupData group, List<Guid> idOnObjectsToUpdate)
