@@ -1450,7 +1450,7 @@ namespace VideoOS.AccessControl.ClientPlugin
                 // lock, so a receiver must return quickly.
                 foreach (AccessControlStateChange accessControlStateChange in accessControlStateChanges)
                 {
-                     lock (_stateChangedSubscription)
+                     lock (_stateChangedSubscriptionLock)
                     {
                         if (_stateChangedSubscription.ContainsKey(accessControlStateChange.AccessControlOperationableInstance.Id))
                         {
