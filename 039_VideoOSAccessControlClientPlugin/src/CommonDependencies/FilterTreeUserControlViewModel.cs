@@ -137,7 +137,7 @@ namespace VideoOS.AccessControl.ClientPlugin.CommonDependencies
                 {
                     parentNode = TraverseParent(currentNode.Parent, filterItems);
                 }
-                else if (currentNode.TopLevelParent != null && _topLevelParentsDictionary.ContainsKey(currentNode.TopLevelParent.Id))
+                else if (currentNode.TopLevelParent != null && currentNode.TopLevelParent.Id != currentNode.Id && _topLevelParentsDictionary.ContainsKey(currentNode.TopLevelParent.Id))
                 {                    
                     parentNode = TraverseParent(currentNode.TopLevelParent, filterItems);
                 }
