@@ -163,6 +163,7 @@ namespace VideoOS.AccessControl.ClientPlugin.CommonDependencies.SearchTextBoxCon
         {
             TextLocked = false;
             // Clearing reports at once, without waiting for the typing delay.
+            _searchTextBox.Text = string.Empty;
             SetCurrentValue(SearchTextProperty, string.Empty);
             _dispatcherTimer.Stop();
             SearchTextChangedDelayed.Invoke(this, EventArgs.Empty);
