@@ -55,8 +55,8 @@ namespace VideoOS.AccessControl.ClientPlugin.CommonDependencies.Utils.MessageBox
                 UpdateUI(configuration);
             }
 
-            // The details link starts empty in the XAML, so the "show" text is added here; the
-            // inline constructor does not add it, so its link has no text until clicked.
+            // The details link starts empty in the XAML, so the "show" text is added here, as it
+            // is in the inline constructor.
             _detailsHyperLink.Inlines.Add(CommonStrings.MessageBoxShowDetails);
 
             DataContext = data;
@@ -92,6 +92,8 @@ namespace VideoOS.AccessControl.ClientPlugin.CommonDependencies.Utils.MessageBox
             {
                 UpdateUI(configuration);
             }
+
+            _detailsHyperLink.Inlines.Add(CommonStrings.MessageBoxShowDetails);
 
             DataContext = data;
         }
