@@ -67,7 +67,13 @@ public class VisualState : DependencyObject
             }
             else
             {
-                control.Loaded += (_, _) => VisualStateManager.GoToState(control, e.NewValue.ToString(), true);
+                RoutedEventHandler handler = null!;
+                handler = (_, _) =>
+                {
+                    control.Loaded -= handler;
+                    VisualStateManager.GoToState(control, e.NewValue.ToString(), true);
+                };
+                control.Loaded += handler;
             }
         }
     }
