@@ -124,7 +124,8 @@ namespace VideoOS.AccessControl.ClientPlugin.DrarivelPlugins
         /// </summary>
         public override void Close()
         {
-            // The settings panel collection is not cleared here, unlike the other lists.
+            // The settings panel collection is cleared here, like the other lists.
+            _settingsPanelPlugins.Clear();
             _loginPlugins.Clear();
             _workSpacePlugins.Clear();
             _viewItemPlugins.Clear();
