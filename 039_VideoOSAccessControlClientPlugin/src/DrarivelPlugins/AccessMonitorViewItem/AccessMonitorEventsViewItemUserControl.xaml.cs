@@ -675,7 +675,7 @@ namespace VideoOS.AccessControl.ClientPlugin.DrarivelPlugins.AccessMonitorViewIt
                                 // Even after Close the field is reset and the info text is
                                 // refreshed, so a pending search does not leave the control
                                 // looking as if it were still searching.
-                                if (!_closed)
+                                if (!_closed && t.Status == System.Threading.Tasks.TaskStatus.RanToCompletion)
                                 {
                                     // The server returns the newest events first (descending by
                                     // Time). Walking them oldest-first through
