@@ -64,8 +64,7 @@ namespace VideoOS.AccessControl.ClientPlugin.SoundAlertManager
                 {
                     soundData = new byte[stream.Length];
                     var c = await stream.ReadAsync(soundData, 0, (int) stream.Length);
-                    // An empty file falls through to a download; CreateNew below then fails with
-                    // IOException because the file exists.
+                    // An empty file falls through to a download, which then overwrites the file.
                     if (c > 0)
                     {
                         return soundData;
@@ -89,9 +88,9 @@ namespace VideoOS.AccessControl.ClientPlugin.SoundAlertManager
                     {
                         Directory.CreateDirectory(_diskSoundCachePath);
                     }
-                    // CreateNew throws IOException if another caller wrote the same file first;
-                    // only missing-directory and missing-file errors are caught here.
-                    using (var stream = new FileStream(path, FileMode.CreateNew, FileAccess.Write))
+                    // Writing the disk copy is best effort; the downloaded data is returned even if
+                    // another caller holds the same file open.
+                    using (var stream = new FileStream(path, FileMode.Create, FileAccess.Write))
                     {
                         await stream.WriteAsync(soundDataNotFoundInDisk, 0, soundDataNotFoundInDisk.Length);
                     }
@@ -103,6 +102,10 @@ namespace VideoOS.AccessControl.ClientPlugin.SoundAlertManager
                 catch (FileNotFoundException)
                 {
                     // file does not exist
+                }
+                catch (IOException)
+                {
+                    // file is in use by another caller writing the same sound
                 }
 
                 return soundDataNotFoundInDisk;
