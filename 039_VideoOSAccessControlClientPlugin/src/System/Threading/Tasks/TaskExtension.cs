@@ -97,12 +97,33 @@ namespace System.Threading.Tasks
             {
                 await Task.Delay(_delayMilliseconds);
                 if (previousAttempt != null)
-                    await previousAttempt;
+                {
+                    try
+                    {
+                        await previousAttempt;
+                    }
+                    catch
+                    {
+                        // The previous run's failure belongs to that run's callers.
+                    }
+                }
 
                 if (token.IsCancellationRequested)
                     return;
 
-                await _asyncAction(token);
+                try
+                {
+                    await _asyncAction(token);
+                }
+                catch (Exception ex)
+                {
+                    lock (_lock)
+                    {
+                        if (!token.IsCancellationRequested)
+                            tcs.TrySetException(ex);
+                    }
+                    return;
+                }
 
                 lock (_lock)
                 {
