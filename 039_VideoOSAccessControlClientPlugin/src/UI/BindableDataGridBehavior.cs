@@ -160,9 +160,8 @@ namespace VideoOS.AccessControl.ClientPlugin.UI
             // ordinary sort.
             if (sender is DataGrid dataGrid && dataGrid.ItemsSource is ListCollectionView view)
             {
-                // Uses the column direction before the toggle, so with custom sorting the comparer
-                // gets the previous direction.
-                view.CustomSort = new AlphaNumericComparer() {Direction = e.Column.SortDirection ?? ListSortDirection.Ascending };
+                // Uses the column direction after the toggle, matching the direction set in OnSorting.
+                view.CustomSort = new AlphaNumericComparer() {Direction = e.Column.SortDirection == ListSortDirection.Ascending ? ListSortDirection.Descending : ListSortDirection.Ascending };
             }
             OnSorting(e);
         }
