@@ -90,6 +90,7 @@ namespace VideoOS.AccessControl.ClientPlugin.UI
 
             // Applies values that were set before the control was loaded.
             UpdateCameraControl();
+            _cameraUserControl.IsListening = IsListening;
         }
 
         private void CameraControl_Unloaded(object sender, RoutedEventArgs e)
