@@ -34,6 +34,7 @@ namespace VideoOS.AccessControl.ClientPlugin.UI
         {
             base.OnAttached();
             AssociatedObject.Unloaded += AssociatedObject_Unloaded;
+            Update();
         }
 
         private void AssociatedObject_Unloaded(object sender, RoutedEventArgs e)
@@ -80,7 +81,7 @@ namespace VideoOS.AccessControl.ClientPlugin.UI
 
         private void Update()
         {
-            if (IsActive && !_isStoryboardActive)
+            if (IsActive && !_isStoryboardActive && Storyboard != null && AssociatedObject != null)
             {
                 // Begin as controllable so Stop on the same object can end it later.
                 Storyboard.Begin(AssociatedObject, true);
