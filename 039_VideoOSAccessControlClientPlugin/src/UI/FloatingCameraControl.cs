@@ -64,10 +64,12 @@ namespace VideoOS.AccessControl.ClientPlugin.UI
         protected override Size MeasureOverride(Size availableSize)
         {
             // Measure reports the full available size so the floating window can cover all of it;
-            // an infinite size would fail the nonzero checks differently.
+            // an unbounded dimension is reported as zero.
             base.MeasureOverride(availableSize);
-            UpdateUI(availableSize);
-            return availableSize;
+            Size size = new Size(double.IsInfinity(availableSize.Width) ? 0D : availableSize.Width,
+                double.IsInfinity(availableSize.Height) ? 0D : availableSize.Height);
+            UpdateUI(size);
+            return size;
         }
 
         private void FloatingCameraControl_IsVisibleChanged(object sender, DependencyPropertyChangedEventArgs e)
@@ -93,6 +95,7 @@ namespace VideoOS.AccessControl.ClientPlugin.UI
             _cameraUserControl.AutoSelectFirstCamera = false;
             _cameraUserControl.SelectedCameraChanged += _cameraUserControl_SelectedCameraChanged;
             _cameraUserControl.FlowDirection = FlowDirection;
+            _cameraUserControl.IsListening = IsListening;
 
             UpdateUI(this.DesiredSize);
         }
