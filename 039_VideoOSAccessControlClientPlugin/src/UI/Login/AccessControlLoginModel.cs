@@ -169,7 +169,12 @@ namespace VideoOS.AccessControl.ClientPlugin.UI.Login
 
         private void Initialize()
         {
-            GotoNextSystem();
+            // The constructor has already loaded the first system; moving on again here would
+            // skip it without a login.
+            if (CurrentAccessControlSystem == null)
+            {
+                GotoNextSystem();
+            }
         }
 
         /// <summary>
@@ -321,6 +326,7 @@ namespace VideoOS.AccessControl.ClientPlugin.UI.Login
                         ProgressMessage = string.Empty;
                         ErrorMessage = string.Empty;
                         Progress = 0;
+                        ClientSessionManager.RemoveHeartbeatData(CurrentAccessControlSystem.ServerId, userCredentialsHeartbeatData);
                         return;
                     }
 
