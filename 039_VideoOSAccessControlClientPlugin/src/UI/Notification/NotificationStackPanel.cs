@@ -128,7 +128,7 @@ namespace VideoOS.AccessControl.ClientPlugin.UI.Notification
                         DoubleAnimation animation = CreateContentHeightAnimation(child, 0.0);
                         storyboard.Children.Add(animation);
                     }
-                    else if (isOpen && contentHeightRatio == 0.0)
+                    else if (isOpen && contentHeightRatio < 1.0)
                     {
                         DoubleAnimation animation = CreateContentHeightAnimation(child, 1.0);
                         storyboard.Children.Add(animation);
@@ -157,6 +157,11 @@ namespace VideoOS.AccessControl.ClientPlugin.UI.Notification
                 if (!Equals(_storyboard, null))
                 {
                     _storyboard.Completed -= _storyboard_Completed;
+                    // Current ratios become local values so stopping does not drop them to zero.
+                    foreach (UIElement child in InternalChildren)
+                    {
+                        SetItemContentHeightRatio(child, GetItemContentHeightRatio(child));
+                    }
                     _storyboard.Stop(this);
                 }
                 // Begun as controllable so it can be stopped when the next update replaces it.
