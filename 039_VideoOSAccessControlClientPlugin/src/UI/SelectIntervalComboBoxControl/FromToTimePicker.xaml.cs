@@ -58,10 +58,10 @@ namespace VideoOS.AccessControl.ClientPlugin.UI.SelectIntervalComboBoxControl
         {
             get
             {
-                // With no date picked the value stays DateTime.MaxValue and the time of day is not
-                // added, since adding to MaxValue would overflow.
-                DateTime dateTime = _fromCalendar.SelectedDate ?? DateTime.MaxValue;
-                if (dateTime != DateTime.MaxValue)
+                // With no date picked the value stays DateTime.MinValue and the time of day is not
+                // added, so an unset start stays open.
+                DateTime dateTime = _fromCalendar.SelectedDate ?? DateTime.MinValue;
+                if (dateTime != DateTime.MinValue)
                 {
                     dateTime = dateTime.Add(_fromTime.Time);
                 }
