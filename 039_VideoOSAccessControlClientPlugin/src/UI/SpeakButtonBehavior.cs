@@ -201,15 +201,16 @@ namespace VideoOS.AccessControl.ClientPlugin.UI
 
         private void Loaded(object sender, System.EventArgs e)
         {
+            if (_audioRelay == null)
+                SetupAudioRelay();
             Update(SpeakerId);
         }
 
         private void Unloaded(object sender, RoutedEventArgs e)
         {
             Update(SpeakerId);
-            // Detaching on unload disposes the relay, so a reloaded button needs the behavior
-            // attached again.
-            Detach();
+            // Unloading disposes the relay; Loaded creates a new one when the button is reloaded.
+            CleanupAudioRelay();
         }
 
         private static void SpeakerIdChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
