@@ -103,7 +103,7 @@ namespace VideoOS.AccessControl.ClientPlugin.ViewModel
 			{
 				var windowData = new ShowCamerasInFloatingWindowData();
 				windowData.Cameras = Cameras.Select(r => r.CameraItem);
-				windowData.Mode = Mode.ClientSetup;
+				windowData.Mode = Mode.ClientLive;
 				EnvironmentManager.Instance.SendMessage(new Message("SmartClient.ShowCamerasInFloatingWindowCommand", windowData), null, null);
 			}
 		}
