@@ -217,9 +217,9 @@ namespace VideoOS.AccessControl.ClientPlugin.ViewModel
 
         private async Task ShowMoreResultsAsync()
         {
-            // The current count becomes the offset. For example 50 rows loaded gives offset 50,
+            // The rows already shown become the offset. For example 50 rows loaded gives offset 50,
             // the request becomes 100, and only rows 51 to 100 are appended.
-            int offset = _currentCardholderRequestCount;
+            int offset = SearchResult.Count(r => r != _showMoreResultsLink);
             _currentCardholderRequestCount += _initialCardholderRequestCount;
             await GuardedDoSearchAsync(offset);
         }
@@ -295,6 +295,9 @@ namespace VideoOS.AccessControl.ClientPlugin.ViewModel
                     EnvironmentManager.Instance.PostMessage(drarivelMessage);
                 }
             }
+
+            if (cancelled.IsCancellationRequested)
+                return;
 
             // The link row is removed and then added back at the end, so it is always the last row
             // and never appears twice.
