@@ -51,9 +51,9 @@ namespace VideoOS.AccessControl.ClientPlugin.ViewModel
                     AccessControlManagerCore.Instance.GetAccessControlSystemManagers(true);
             // The system row is shown only when there are several access control systems or the
             // event's system differs from the one listed; with a single matching system it would
-            // add nothing. First() throws if the list is empty.
+            // add nothing. An empty list counts as a differing system.
             if (accessControlSystemManagers.Count > 1 ||
-                accessControlSystemManagers.First().Name != EventViewModel.SourceSystemName)
+                accessControlSystemManagers.FirstOrDefault()?.Name != EventViewModel.SourceSystemName)
             {
                 var accessControlSystemLabel = Strings.ACCESS_CONTROL_SYSTEM_LABEL;
                 if (accessControlSystemLabel.EndsWith(":"))
