@@ -1431,6 +1431,7 @@ namespace VideoOS.AccessControl.ClientPlugin.ViewModel
             }
             catch (Exception)
             {
+                SearchError = true;
             }
 
             SearchInProgress = false;
