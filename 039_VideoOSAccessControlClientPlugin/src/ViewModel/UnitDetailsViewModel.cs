@@ -102,7 +102,7 @@ namespace VideoOS.AccessControl.ClientPlugin.ViewModel
                 ShowCamerasInFloatingWindowData data = new ShowCamerasInFloatingWindowData();
                 // Deferred projection over the list as it stands when the message is consumed.
                 data.Cameras = RelatedCameras.Select(r => r.CameraItem);
-                data.Mode = Mode.ClientSetup;
+                data.Mode = Mode.ClientLive;
                 EnvironmentManager.Instance.SendMessage(new VideoOS.Platform.Messaging.Message(MessageId.SmartClient.ShowCamerasInFloatingWindowCommand, data), null, null);
             }
         }
