@@ -658,7 +658,7 @@ namespace VideoOS.AccessControl.ClientPlugin.ViewModel
             {
                 if (StateTypeElementIds.Any())
                 {
-                    StateTypeElementIds = new ReadOnlyCollection<Guid>(new List<Guid>());
+                    SetProperty(ref __stateTypeElementIds, new ReadOnlyCollection<Guid>(new List<Guid>()), () => StateTypeElementIds);
                 }
 
                 InvalidateFilter();
