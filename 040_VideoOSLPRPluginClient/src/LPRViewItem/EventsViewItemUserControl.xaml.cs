@@ -242,17 +242,14 @@ namespace VideoOS.LPR.Plugin.Client.LPRViewItem
 
                                              if (WindowInformation.Mode == Mode.ActiveOutput)
                                              {
-                                                 if (_currentImageViewerAddOn != null)
+                                                 // During independent playback the list stays frozen
+                                                 // so the entry being reviewed does not shift. It is
+                                                 // rebuilt when playback returns to live.
+                                                 if (_currentImageViewerAddOn == null || !_currentImageViewerAddOn.IndependentPlaybackEnabled)
                                                  {
-                                                     // During independent playback the list stays frozen
-                                                     // so the entry being reviewed does not shift. It is
-                                                     // rebuilt when playback returns to live.
-                                                     if (!_currentImageViewerAddOn.IndependentPlaybackEnabled)
-                                                     {
-                                                         AddLPREventToList(e.LPREvent, true);
+                                                     AddLPREventToList(e.LPREvent, true);
 
-                                                         UpdateInfoText();
-                                                     }
+                                                     UpdateInfoText();
                                                  }
                                              }
                                          });
@@ -279,6 +276,11 @@ namespace VideoOS.LPR.Plugin.Client.LPRViewItem
             // the image.
             if (_overlayBitmap != null)
             {
+                if (_overlayApplied)
+                {
+                    _currentImageViewerAddOn.ClearOverlay(OverLayId);
+                    _overlayApplied = false;
+                }
                 _overlayBitmap.Dispose();
                 _overlayBitmap = null;
             }
@@ -783,6 +785,12 @@ namespace VideoOS.LPR.Plugin.Client.LPRViewItem
                 {
                     _currentImageViewerAddOn.IndependentPlaybackModeChangedEvent +=
                         CurrentImageViewerAddOn_OnIndependentPlaybackModeChangedEvent;
+                    if (_currentImageViewerAddOn.IndependentPlaybackEnabled)
+                    {
+                        _currentIndependentPlaybackController = _currentImageViewerAddOn.IndependentPlaybackController;
+                        _currentIndependentPlaybackController.PlaybackTimeChangedEvent +=
+                            CurrentIndependentPlaybackControllerOnPlaybackTimeChangedEvent;
+                    }
                 }
             }
         }
