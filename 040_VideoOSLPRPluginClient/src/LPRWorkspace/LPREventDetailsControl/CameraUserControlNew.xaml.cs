@@ -52,8 +52,8 @@ namespace VideoOS.LPR.Plugin.Client.LPRWorkspace.LPREventDetailsControl
         /// <summary>
         /// Shows recorded video at the event time, then fetches the analytics event off the UI
         /// thread to draw the overlay. Clearing the old event and overlay first keeps a previous
-        /// event's shapes from showing on the new video. A null view model is dereferenced by the
-        /// Task.Run lambda.
+        /// event's shapes from showing on the new video. A null view model skips the fetch, and a
+        /// result for an event no longer shown is dropped.
         /// </summary>
         internal async void  UpdateUI(LPREventLineViewModel lprEventLineViewModel)
         {
@@ -90,9 +90,11 @@ namespace VideoOS.LPR.Plugin.Client.LPRWorkspace.LPREventDetailsControl
                 ? Visibility.Visible
                 : Visibility.Collapsed;
 
-            _analyticsEvent = await Task
+            AnalyticsEvent analyticsEvent = lprEventLineViewModel == null ? null : await Task
                 .Run(() => GetAnalyticsEvent(lprEventLineViewModel.SiteId, lprEventLineViewModel.Id))
                 .ConfigureAwait(true);
+            if (!ReferenceEquals(_lprEventLineViewModel, lprEventLineViewModel)) return;
+            _analyticsEvent = analyticsEvent;
 
             // Returning to the UI thread matters here, because the overlay code touches the video
             // control.
