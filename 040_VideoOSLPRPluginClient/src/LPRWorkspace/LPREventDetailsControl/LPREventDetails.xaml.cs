@@ -113,8 +113,8 @@ namespace VideoOS.LPR.Plugin.Client.LPRWorkspace.LPREventDetailsControl
                 Dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Normal, new ThreadStart(() =>
                 {
                     // Comparing the plate number drops results that belong to an event shown
-                    // earlier. A faulted task throws when Result is read here.
-                    if (_lprEventLineViewModel != null && t.Result != null && registrationNumber == _lprEventLineViewModel.Number)
+                    // earlier. A faulted or cancelled task leaves the custom fields empty.
+                    if (_lprEventLineViewModel != null && t.Status == TaskStatus.RanToCompletion && t.Result != null && registrationNumber == _lprEventLineViewModel.Number)
                         itemsSource.AddRange(t.Result);
                     _customFieldsListView.ItemsSource = itemsSource;
                 }));
