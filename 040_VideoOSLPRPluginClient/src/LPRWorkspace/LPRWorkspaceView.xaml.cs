@@ -322,6 +322,13 @@ namespace VideoOS.LPR.Plugin.Client.LPRWorkspace
             // A column clicked for the first time has no direction, so Timestamp starts Descending
             // (newest first) and other columns start Ascending; later clicks toggle. The grid's
             // own sorting is cancelled because results are sorted and paged by the server search.
+            foreach (var column in _searchResultsDataGrid.Columns)
+            {
+                if (column != e.Column)
+                {
+                    column.SortDirection = null;
+                }
+            }
             e.Column.SortDirection = e.Column.SortMemberPath == nameof(LPREventLineViewModel.Timestamp)
                 ? e.Column.SortDirection == ListSortDirection.Descending ? ListSortDirection.Ascending : ListSortDirection.Descending
                 : e.Column.SortDirection == ListSortDirection.Ascending ? ListSortDirection.Descending : ListSortDirection.Ascending;
