@@ -127,6 +127,11 @@ namespace VideoOS.LPR.Plugin.Client.LPRWorkspace.Report
                     // This loop ends on the first SettingsUserData element with a non-blank path;
                     // MoveToContent does not move the reader past a node it is already on.
                     loop = string.IsNullOrWhiteSpace(path);
+                    if (loop)
+                    {
+                        path = string.Empty;
+                        reader.Read();
+                    }
                 }
             }
             return path;
