@@ -194,8 +194,8 @@ namespace VideoOS.LPR.Plugin.Client.MatchLists
         {
             // Only the items on the current page are collected, so duplicates on other pages are
             // not passed to the add window.
-            var currentAliasViewModel = MatchListItemsGrid.ItemsSource.OfType<MatchListItemViewModel>().Where(vm => vm.MatchListItemType == MatchListItemType.Alias).Select(vm => vm.Value).ToList();
-            var currentViewModel = MatchListItemsGrid.ItemsSource.OfType<MatchListItemViewModel>().Where(vm => vm.MatchListItemType == MatchListItemType.Exact ||
+            var currentAliasViewModel = (MatchListItemsGrid.ItemsSource ?? Array.Empty<MatchListItemViewModel>()).OfType<MatchListItemViewModel>().Where(vm => vm.MatchListItemType == MatchListItemType.Alias).Select(vm => vm.Value).ToList();
+            var currentViewModel = (MatchListItemsGrid.ItemsSource ?? Array.Empty<MatchListItemViewModel>()).OfType<MatchListItemViewModel>().Where(vm => vm.MatchListItemType == MatchListItemType.Exact ||
                                                                                                                      vm.MatchListItemType == MatchListItemType.StartsWith ||
                                                                                                                      vm.MatchListItemType == MatchListItemType.EndsWith ||
                                                                                                                      vm.MatchListItemType == MatchListItemType.Contains ||
@@ -325,19 +325,19 @@ namespace VideoOS.LPR.Plugin.Client.MatchLists
 
         private void SetPageSizeToDefault()
         {
-            _pageSize = DefaultPlatesPerPage;
             PlatesPerPageComboBox.SelectedIndex = 2;
+            _pageSize = DefaultPlatesPerPage;
         }
 
         private void MatchListItemsGrid_OnPreviewKeyDown(object sender, KeyEventArgs e)
         {
-            if (e.Key == Key.Delete)
+            if (e.Key == Key.Delete && DeleteButton.IsEnabled)
             {
                 // Reuses the button handlers, which act on the first selected item; the delete and
-                // edit handlers do not check their button's enabled state.
+                // edit handlers do not check their button's enabled state, so it is checked here.
                 DeleteButton_OnClick(null, null);
             }
-            else if (e.Key == Key.F2)
+            else if (e.Key == Key.F2 && EditButton.IsEnabled)
             {
                 EditButton_OnClick(null, null);
             }
