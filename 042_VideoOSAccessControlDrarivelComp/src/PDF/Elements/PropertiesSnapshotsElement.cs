@@ -106,7 +106,7 @@ namespace VideoOS.AccessControl.DrarivelComponents.Report.PDF.Elements
                             var xOffset = _imageTableXOffset + _imageTileWidth * j;
 
                             var cameraNameBounds = new RectangleF(xOffset, drawingPosition.Offset, _imageWidth, ImageTileHeaderHeight);
-                            DrawCellText(FitText(snapshot.CameraItem.Name, cameraNameBounds.Width, reportSettings.DefaultFont, CameraNamePdfStringFormat), PageHelper.GetPage(doc, drawingPosition.Page).Graphics, cameraNameBounds, reportSettings.DefaultFont);
+                            DrawCellText(FitText(snapshot.CameraItem.Name, cameraNameBounds.Width, reportSettings.DefaultFont, CameraNamePdfStringFormat), PageHelper.GetPage(doc, drawingPosition.Page).Graphics, cameraNameBounds, reportSettings.DefaultFont, CameraNamePdfStringFormat);
 
                             var imageBounds = new RectangleF(xOffset, drawingPosition.Offset + ImageTileHeaderHeight, _imageWidth, _imageHeight);
                             PageHelper.GetPage(doc, drawingPosition.Page).Graphics.DrawRectangle(PdfBrushes.LightGray, imageBounds);
@@ -186,11 +186,11 @@ namespace VideoOS.AccessControl.DrarivelComponents.Report.PDF.Elements
             return null;
         }
 
-        private static void DrawCellText(string text, PdfGraphics graphics, RectangleF bounds, PdfFont font)
+        private static void DrawCellText(string text, PdfGraphics graphics, RectangleF bounds, PdfFont font, PdfStringFormat format)
         {
             if (text != null)
             {
-                graphics.DrawString(text, font, PdfBrushes.Black, bounds.X, bounds.Y);
+                graphics.DrawString(text, font, PdfBrushes.Black, new RectangleF(bounds.X, bounds.Y, bounds.Width, 0), format);
             }
         }
 
