@@ -192,13 +192,13 @@ namespace VideoOS.AccessControl.DrarivelComponents.Report
                 return new PdfCjkStandardFont(PdfCjkFontFamily.SinoTypeSongLight, size, pdfFontStyle);
 
             var fStyle = FontStyle.Regular;
-            if (pdfFontStyle == PdfFontStyle.Bold)
+            if ((pdfFontStyle & PdfFontStyle.Bold) == PdfFontStyle.Bold)
                 fStyle = fStyle | FontStyle.Bold;
-            if (pdfFontStyle == PdfFontStyle.Italic)
+            if ((pdfFontStyle & PdfFontStyle.Italic) == PdfFontStyle.Italic)
                 fStyle = fStyle | FontStyle.Italic;
-            if (pdfFontStyle == PdfFontStyle.Strikeout)
+            if ((pdfFontStyle & PdfFontStyle.Strikeout) == PdfFontStyle.Strikeout)
                 fStyle = fStyle | FontStyle.Strikeout;
-            if (pdfFontStyle == PdfFontStyle.Underline)
+            if ((pdfFontStyle & PdfFontStyle.Underline) == PdfFontStyle.Underline)
                 fStyle = fStyle | FontStyle.Underline;
 
             // The second argument selects Unicode encoding, so installed families can draw text
