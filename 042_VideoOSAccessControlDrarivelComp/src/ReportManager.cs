@@ -149,7 +149,7 @@ namespace VideoOS.AccessControl.DrarivelComponents.Report
                     model.EstimatedReportSize = t.Result.ReportSize;
                     model.ShowReportSizeWarning = t.Result.ShowReportSizeWarning;
                 }));
-            });
+            }, TaskContinuationOptions.OnlyOnRanToCompletion);
             
             // Blocks until the dialog closes. A false or null result counts as cancelled.
             var retVal = dialog.ShowDialog().GetValueOrDefault();
