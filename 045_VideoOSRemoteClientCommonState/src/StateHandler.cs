@@ -30,6 +30,9 @@ namespace VideoOS.RemoteClient.Common.State
 		private readonly ILogger _clientLogger;
 		private IStateManager InternalServerStateManager;
 		private IStateManager InternalCameraStateManager;
+		private Func<IStateManager> _createServerStateManager;
+		private Func<IStateManager> _createCameraStateManager;
+		private bool _managersDisposed;
 		private IStateThreadFactory _threadFactory;
 		private IThread _cameraStatesThread;
 		private IThread _serverStatesThread;
@@ -81,8 +84,10 @@ namespace VideoOS.RemoteClient.Common.State
 				throw new ArgumentNullException(nameof(logger));
 			}
 			// A null address or token cache is rejected by the factory, not by this constructor.
-			InternalCameraStateManager = managerFactory.CreateCameraStateManager(baseServerAddress, tokenCache);
-			InternalServerStateManager = managerFactory.CreateServerStateManager(baseServerAddress, tokenCache);
+			_createCameraStateManager = () => managerFactory.CreateCameraStateManager(baseServerAddress, tokenCache);
+			_createServerStateManager = () => managerFactory.CreateServerStateManager(baseServerAddress, tokenCache);
+			InternalCameraStateManager = _createCameraStateManager();
+			InternalServerStateManager = _createServerStateManager();
 			_threadFactory = new StateHandlerThreadFactory();
 			_clientLogger = logger;
 		}
@@ -107,8 +112,10 @@ namespace VideoOS.RemoteClient.Common.State
 				throw new ArgumentNullException(nameof(logger));
 			}
 
-			InternalCameraStateManager = managerFactory.CreateCameraStateManager(baseServerAddress);
-			InternalServerStateManager = managerFactory.CreateServerStateManager(baseServerAddress);
+			_createCameraStateManager = () => managerFactory.CreateCameraStateManager(baseServerAddress);
+			_createServerStateManager = () => managerFactory.CreateServerStateManager(baseServerAddress);
+			InternalCameraStateManager = _createCameraStateManager();
+			InternalServerStateManager = _createServerStateManager();
 			_threadFactory = new StateHandlerThreadFactory();
 			_clientLogger = logger;
 		}
@@ -134,8 +141,10 @@ namespace VideoOS.RemoteClient.Common.State
 			{
 				throw new ArgumentNullException(nameof(logger));
 			}
-			InternalCameraStateManager = managerFactory.CreateCameraStateManager(baseServerAddress, userName, password);
-			InternalServerStateManager = managerFactory.CreateServerStateManager(baseServerAddress, userName, password);
+			_createCameraStateManager = () => managerFactory.CreateCameraStateManager(baseServerAddress, userName, password);
+			_createServerStateManager = () => managerFactory.CreateServerStateManager(baseServerAddress, userName, password);
+			InternalCameraStateManager = _createCameraStateManager();
+			InternalServerStateManager = _createServerStateManager();
 			_threadFactory = new StateHandlerThreadFactory();
 			_clientLogger = logger;
 		}
@@ -162,8 +171,10 @@ namespace VideoOS.RemoteClient.Common.State
 			{
 				throw new ArgumentNullException(nameof(logger));
 			}
-			InternalCameraStateManager = managerFactory.CreateCameraStateManager(baseServerAddress, userName, password, domain);
-			InternalServerStateManager = managerFactory.CreateServerStateManager(baseServerAddress, userName, password, domain);
+			_createCameraStateManager = () => managerFactory.CreateCameraStateManager(baseServerAddress, userName, password, domain);
+			_createServerStateManager = () => managerFactory.CreateServerStateManager(baseServerAddress, userName, password, domain);
+			InternalCameraStateManager = _createCameraStateManager();
+			InternalServerStateManager = _createServerStateManager();
 			_threadFactory = new StateHandlerThreadFactory();
 			_clientLogger = logger;
 		}
@@ -190,8 +201,10 @@ namespace VideoOS.RemoteClient.Common.State
 			}
 			// Test managers are given a placeholder local address because the factory requires a
 			// non-null URI.
-			InternalCameraStateManager = managerFactory.CreateCameraStateManager(new Uri("http://localhost"));
-			InternalServerStateManager = managerFactory.CreateServerStateManager(new Uri("http://localhost"));
+			_createCameraStateManager = () => managerFactory.CreateCameraStateManager(new Uri("http://localhost"));
+			_createServerStateManager = () => managerFactory.CreateServerStateManager(new Uri("http://localhost"));
+			InternalCameraStateManager = _createCameraStateManager();
+			InternalServerStateManager = _createServerStateManager();
 			_threadFactory = stateThreadFactory;
 			_clientLogger = logger;
 		}
@@ -217,6 +230,13 @@ namespace VideoOS.RemoteClient.Common.State
 			// Calling Start while already running does nothing, so a second pair of threads is
 			// never created.
 			if (!_stop) return;
+			// Managers disposed by an earlier Stop are created again from the same settings.
+			if (_managersDisposed)
+			{
+				InternalCameraStateManager = _createCameraStateManager();
+				InternalServerStateManager = _createServerStateManager();
+				_managersDisposed = false;
+			}
 			// After a restart the initial flags are set again, so entries that went stale while
 			// stopped get reset on the first load.
 			_initialCameraStates = true;
@@ -489,6 +509,7 @@ namespace VideoOS.RemoteClient.Common.State
 				}
 				finally
 				{
+					_managersDisposed = true;
 					InternalCameraStateManager.Dispose();
 					InternalServerStateManager.Dispose();
 				}
