@@ -171,10 +171,8 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Control.UI.DigitalZoom
                     _storyBoard.Children.Add(_translateYAnimation);
                 }
 
-                // The running storyboard is stopped before From is read, so each new animation
-                // starts from the transforms' base values.
-                _storyBoard.Stop();
-
+                // From is read before the running storyboard is stopped, so each new animation
+                // starts from the transforms' current values.
                 _scaleXAnimation.From = _scaleTransform.ScaleX;
                 _scaleXAnimation.To = scaleX;
                 _scaleYAnimation.From = _scaleTransform.ScaleY;
@@ -183,8 +181,14 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Control.UI.DigitalZoom
                 _translateXAnimation.To = translateX;
                 _translateYAnimation.From = _translateTransform.Y;
                 _translateYAnimation.To = translateY;
-                // The storyboard keeps holding its final values after Begin, so the transform
-                // shows the target even though its base values are not assigned.
+                _storyBoard.Stop();
+
+                _scaleTransform.ScaleX = scaleX;
+                _scaleTransform.ScaleY = scaleY;
+                _translateTransform.X = translateX;
+                _translateTransform.Y = translateY;
+                // The storyboard keeps holding its final values after Begin, and the base values
+                // are assigned the same target, so the transform shows the target.
                 _storyBoard.Begin();
             }
             else
