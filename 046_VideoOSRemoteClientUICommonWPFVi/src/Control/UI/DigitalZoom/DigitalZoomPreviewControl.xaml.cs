@@ -23,13 +23,24 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Control.UI.DigitalZoom
         private Model.MainModel Model => DataContext as Model.MainModel;
 
         /// <summary>
-        /// A handler is added on every DataContext change and never removed, so each change adds
-        /// another subscription.
+        /// On every DataContext change the handlers are removed from the previous model and added
+        /// to the new one, if it is a MainModel.
         /// </summary>
         private void DigitalZoomPreviewControl_OnDataContextChanged(object sender, DependencyPropertyChangedEventArgs e)
         {
-            Model.DigitalZoomModel.ActualZoomRectangleChanged += DigitalZoomModel_ActualZoomRectangleChanged;
-            Model.BehaviourModel.ControlsMarginChanged += BehaviourModel_ControlsMarginChanged;
+            var oldModel = e.OldValue as Model.MainModel;
+            if (oldModel != null)
+            {
+                oldModel.DigitalZoomModel.ActualZoomRectangleChanged -= DigitalZoomModel_ActualZoomRectangleChanged;
+                oldModel.BehaviourModel.ControlsMarginChanged -= BehaviourModel_ControlsMarginChanged;
+            }
+            var model = Model;
+            if (model == null)
+            {
+                return;
+            }
+            model.DigitalZoomModel.ActualZoomRectangleChanged += DigitalZoomModel_ActualZoomRectangleChanged;
+            model.BehaviourModel.ControlsMarginChanged += BehaviourModel_ControlsMarginChanged;
         }
 
         private void DigitalZoomModel_ActualZoomRectangleChanged(object sender, EventArgs e)
