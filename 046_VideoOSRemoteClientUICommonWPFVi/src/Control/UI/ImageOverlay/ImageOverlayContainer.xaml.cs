@@ -27,6 +27,10 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Control.UI.ImageOverlay
         {
             // Assumes ImageOverlayItems is assigned before the DataContext is set; handlers are
             // added again on each change.
+            if (Model == null)
+            {
+                return;
+            }
             ImageOverlayItems.CollectionChanged += ImageOverlayItems_CollectionChanged;
             Model.VideoFeedModel.ImageInfoChanged += VideoFeedModel_ImageInfoChanged;
             UpdateOverlays();
