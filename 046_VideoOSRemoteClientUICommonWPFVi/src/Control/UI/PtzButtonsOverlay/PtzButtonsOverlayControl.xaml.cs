@@ -30,8 +30,19 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Control.UI.PtzButtonsOv
         
         private void PtzButtonsOverlayControl_OnDataContextChanged(object sender, DependencyPropertyChangedEventArgs e)
         {
-            // Assumes a MainModel is set; these handlers are added again on every DataContext
-            // change and never removed.
+            // Moves the handlers from the previous MainModel, if any, to the new one, if any.
+            var oldModel = e.OldValue as MainModel;
+            if (oldModel != null)
+            {
+                oldModel.PtzModel.ModeChanged -= PtzModel_ModeChanged;
+                oldModel.PtzModel.ButtonsModeChanged -= PtzModel_ButtonsModeChanged;
+                oldModel.BehaviourModel.ControlsMarginChanged -= BehaviourModel_ControlsMarginChanged;
+                oldModel.BehaviourModel.IsMouseOverChanged -= BehaviourModel_IsMouseOverChanged;
+            }
+            if (Model == null)
+            {
+                return;
+            }
             Model.PtzModel.ModeChanged += PtzModel_ModeChanged;
             Model.PtzModel.ButtonsModeChanged += PtzModel_ButtonsModeChanged;
             Model.BehaviourModel.ControlsMarginChanged += BehaviourModel_ControlsMarginChanged;
