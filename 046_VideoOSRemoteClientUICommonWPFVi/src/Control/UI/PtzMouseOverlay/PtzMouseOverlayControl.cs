@@ -90,8 +90,19 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Control.UI.PtzMouseOver
 		/// </summary>
 		private void PtzMouseOverlayControl_OnDataContextChanged(object sender, DependencyPropertyChangedEventArgs e)
 		{
-			// Subscriptions are added on each DataContext change and are not removed, so the model
-			// must be set once.
+			// The handlers move from the previous model to the new one, so a model the control no
+			// longer shows does not reach handlers that read the new, possibly null, Model.
+			var oldModel = e.OldValue as MainModel;
+			if (oldModel != null)
+			{
+				oldModel.PtzModel.ModeChanged -= PtzModel_ModeChanged;
+				oldModel.BehaviourModel.IsMouseOverChanged -= BehaviourModel_IsMouseOverChanged;
+			}
+			if (Model == null)
+			{
+				return;
+			}
+
 			Model.PtzModel.ModeChanged += PtzModel_ModeChanged;
 			Model.BehaviourModel.IsMouseOverChanged += BehaviourModel_IsMouseOverChanged;
 		}
