@@ -26,6 +26,12 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Control.UI.ShapesOverla
 		/// </summary>
 		private MainModel Model => DataContext as MainModel;
 
+		/// <summary>
+		/// The collection whose changes are followed; ShapesOverlayItems may already hold the next model's collection
+		/// when the DataContext changes.
+		/// </summary>
+		private System.Collections.ObjectModel.ObservableCollection<ShapesOverlayItemModel> _subscribedShapesOverlayItems;
+
 		#endregion
 
 		#region Private events
@@ -37,9 +43,18 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Control.UI.ShapesOverla
 		/// <param name="e"></param>
 		private void ShapesOverlayContainer_OnDataContextChanged(object sender, DependencyPropertyChangedEventArgs e)
 		{
-			// Both subscriptions are added on every DataContext change and never removed, so each
-			// change adds another handler that rebuilds the overlays.
-			ShapesOverlayItems.CollectionChanged += ShapesOverlayItems_CollectionChanged;
+			// Subscriptions from the previous DataContext are removed before subscribing again, so
+			// only one handler rebuilds the overlays.
+			if (_subscribedShapesOverlayItems != null)
+				_subscribedShapesOverlayItems.CollectionChanged -= ShapesOverlayItems_CollectionChanged;
+			_subscribedShapesOverlayItems = null;
+			var oldModel = e.OldValue as MainModel;
+			if (oldModel != null)
+				oldModel.VideoFeedModel.ImageInfoChanged -= VideoFeedModel_ImageInfoChanged;
+			if (Model == null)
+				return;
+			_subscribedShapesOverlayItems = ShapesOverlayItems;
+			_subscribedShapesOverlayItems.CollectionChanged += ShapesOverlayItems_CollectionChanged;
 			Model.VideoFeedModel.ImageInfoChanged += VideoFeedModel_ImageInfoChanged;
 			UpdateOverlays();
 		}
