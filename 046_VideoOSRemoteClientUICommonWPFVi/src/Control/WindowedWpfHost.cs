@@ -228,6 +228,26 @@ internal class WindowedWpfHost
         if (PresentationSource.FromVisual(_placementTarget) == null)
             return;
 
+        var parentWindow = Window.GetWindow(_placementTarget);
+        if (parentWindow != null && parentWindow != _window)
+        {
+            _window.LocationChanged -= _window_LocationChanged;
+            _window.StateChanged -= _window_StateChanged;
+            _window.Closing -= _window_Closing;
+            _windowHwndSource?.RemoveHook(WindowWndProc);
+
+            _window = parentWindow;
+            _window.LocationChanged += _window_LocationChanged;
+            _window.StateChanged += _window_StateChanged;
+            _window.Closing += _window_Closing;
+
+            _ownerHandle = new WindowInteropHelper(parentWindow).Handle;
+            _isInSizeMove = false;
+            _isParentHidden = false;
+            _windowHwndSource = HwndSource.FromHwnd(_ownerHandle);
+            _windowHwndSource?.AddHook(WindowWndProc);
+        }
+
         ClaimWindowFromPool();
         UpdatePlacementAndSize();
     }
