@@ -141,9 +141,9 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Toolkit.VideoImage
 
                 foreach (VideoImage videoImage in videoImages)
                 {
-                    // Video images on this surface are removed from the mapper entirely, not just
-                    // unmapped, so they must be added again before Map accepts them.
-                    _videoImageToD3DImageMap.Remove(videoImage);
+                    // Video images on this surface are unmapped but stay in the mapper, so Map
+                    // still accepts them.
+                    _videoImageToD3DImageMap[videoImage] = null;
                 }
 
                 _d3dImageToVideoImagesMap.Remove(d3DImage);
