@@ -45,9 +45,9 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Util
 
             try
             {
-                var counters_should_exist = true;
+                var counters_should_exist = PerformanceCounterCategory.Exists(CategoryName, MachineName);
                 foreach (var counter_info in performanceCounterInfos)
-                    if (!PerformanceCounterCategory.CounterExists(counter_info.Name, CategoryName, MachineName))
+                    if (!counters_should_exist || !PerformanceCounterCategory.CounterExists(counter_info.Name, CategoryName, MachineName))
                     {
                         counters_should_exist = false;
                         break;
