@@ -26,7 +26,7 @@ namespace VideoOS.RemoteClient.Common.Login
         /// <summary>
         /// Server type id.
         /// </summary>
-        public override Guid ServerTypeId { get { return XPServerType.GetServerTypeId(); } }
+        public override Guid ServerTypeId { get { return GetServerTypeId(); } }
 
         /// <summary>
         /// Default authentication type.

@@ -50,7 +50,6 @@ namespace VideoOS.RemoteClient.Common.Login
         /// </summary>
         public static Guid GetServerTypeId()
         {
-            // DualAuthType reports this same id, so the id alone does not tell the two apart.
             return new Guid("5D049AA5-ADB5-4A1C-8027-5B01734F5277");
         }
     }
