@@ -410,7 +410,7 @@ public class OdDgSchemaDescriptionXAttribute : OdDgXAttribute {
   private void SwigDirectorMethodreadData__SWIG_1(IntPtr data) {
     // This is the single-argument overload. It is routed separately from the overload that also
     // takes a database.
-    readData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, true));
+    readData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, false));
   }
 
   private void SwigDirectorMethodwriteData(IntPtr data) {
