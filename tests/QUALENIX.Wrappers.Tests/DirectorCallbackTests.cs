@@ -49,6 +49,34 @@ namespace QUALENIX.Wrappers.Tests
             Assert.Null(CallBack(linkage, typeof(OdDgBitMaskLinkage), "SwigDirectorMethodsetBitMaskData", new IntPtr(1)));
         }
 
+        // Overrides that are done with the engine's unit description, variable map and layer array once they return.
+        private class SheetModel : OdDgSheetModelLinkage
+        {
+            public override void setSheetUnits(OdDgModel.UnitDescription units) { units.Dispose(); }
+        }
+
+        private class Constant : OdDgSpecialConstant
+        {
+            public override bool calculate(MapVariableId mapVariableId_Value, OdDgVariableValueVariant retVal)
+            {
+                mapVariableId_Value.Dispose();
+                return true;
+            }
+        }
+
+        private class ViewPE : OdDgAbstractViewPE
+        {
+            public override void FrozenLayers(OdRxObject pViewport, OdDbStubPtrArray frozenLayers) { frozenLayers.Dispose(); }
+        }
+
+        [Fact]
+        public void DgnCallbacksLeaveTheEnginesArgumentsToTheEngine()
+        {
+            Assert.Null(CallBack(Director<SheetModel>(), typeof(OdDgSheetModelLinkage), "SwigDirectorMethodsetSheetUnits", new IntPtr(1)));
+            Assert.Null(CallBack(Director<Constant>(), typeof(OdDgSpecialConstant), "SwigDirectorMethodcalculate", new IntPtr(1), new IntPtr(1)));
+            Assert.Null(CallBack(Director<ViewPE>(), typeof(OdDgAbstractViewPE), "SwigDirectorMethodFrozenLayers", IntPtr.Zero, new IntPtr(1)));
+        }
+
         [Fact]
         public void DrawingCallbackLeavesTheEnginesBufferToTheEngine()
         {
