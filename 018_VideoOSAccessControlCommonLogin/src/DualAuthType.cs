@@ -13,11 +13,7 @@ namespace VideoOS.AccessControl.Common.Login
             authenticationList = GenerateAuthenticationList();
         }
 
-        /// <summary>
-        /// Reports the XPServerType id, not the Guid returned by its own GetServerTypeId, so
-        /// connections store it under that id.
-        /// </summary>
-        public override Guid ServerTypeId => XPServerType.GetServerTypeId();
+        public override Guid ServerTypeId => GetServerTypeId();
 
         public override AuthenticationType DefaultAuthenticationType => AuthenticationType.Windows;
 

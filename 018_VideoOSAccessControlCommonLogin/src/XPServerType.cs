@@ -5,8 +5,7 @@ using System.Collections.ObjectModel;
 namespace VideoOS.AccessControl.Common.Login
 {
     /// <summary>
-    /// Offers current-user Windows sign-in and basic user sign-in, defaulting to basic user. The
-    /// Guid returned here is also used by DualAuthType.
+    /// Offers current-user Windows sign-in and basic user sign-in, defaulting to basic user.
     /// </summary>
     public class XPServerType : ServerType
     {

@@ -96,7 +96,7 @@ namespace VideoOS.AccessControl.Common.Login.Tests
             var xp = new XPServerType("xp");
             Assert.Equal(AuthenticationType.Simple, xp.DefaultAuthenticationType);
             Assert.Equal(new[] { AuthenticationType.WindowsDefault, AuthenticationType.Simple }, xp.AuthenticationTypes.Select(a => a.Type).ToArray());
-            Assert.Equal(xp.ServerTypeId, new DualAuthType("dual").ServerTypeId);
+            Assert.Equal(DualAuthType.GetServerTypeId(), new DualAuthType("dual").ServerTypeId);
             Assert.Equal(4, new UnknownServerType().AuthenticationTypes.Count);
             Assert.Equal("Basic", xp.AuthenticationTypes[1].Name);
             Assert.Throws<InvalidOperationException>(() => xp.AuthenticationTypes[0].Enabled = false);
