@@ -76,6 +76,49 @@ namespace VideoOS.RemoteClient.UI.Common.Data.Tests
             Assert.Equal(a, cursor.GetSequencesAtCurrentTime().Single().CameraId);
         }
 
+        /// <summary>Gives around a time only the sequences that end after it.</summary>
+        private class EndingAfterLoader : ISequenceLoader
+        {
+            private readonly ListLoader _loader;
+            public EndingAfterLoader(ListLoader loader) { _loader = loader; }
+
+            public ISequenceEntry[] SequencesGetAroundTime(Guid endPointId, ISequenceLoaderFilter filter, DateTime time, TimeSpan timeLimit, int countLimit)
+                => _loader.SequencesGetAroundTime(endPointId, filter, time, timeLimit, countLimit).Where(s => s.TimeEnd > time).ToArray();
+
+            public ISequenceEntry[] SequencesGetFromSequence(Guid endPointId, ISequenceLoaderFilter filter, ISequenceEntry fromEntry, TimeSpan timeLimit, int countLimit)
+                => _loader.SequencesGetFromSequence(endPointId, filter, fromEntry, timeLimit, countLimit);
+        }
+
+        [Fact]
+        public void TimeSlicesStepBackFromTheBeginOfASequenceIntoTheOneEndingThere()
+        {
+            Guid a = Guid.NewGuid();
+            var cursor = new MasterCursor(new EndingAfterLoader(new ListLoader().Add(a, 0, 5)), new SequenceRetrieverSettings());
+            var endPoints = new Dictionary<Guid, ISequenceLoaderFilter> { { a, null } };
+            Assert.True(cursor.Initialize(new JobState(Ten.AddMinutes(5), endPoints, 0, 10, CursorParameters.GetTimeInterval(TimeSpan.FromMinutes(1)))));
+            Assert.Equal(Ten.AddMinutes(5), cursor.GetSequencesAtCurrentTime().Single().TimeBegin);
+
+            Assert.True(cursor.MovePrev());
+            Assert.Equal(Ten.AddMinutes(5), cursor.CurrentTime);
+            Assert.Equal(Ten, cursor.GetSequencesAtCurrentTime().Single().TimeBegin);
+            Assert.True(cursor.MovePrev());
+            Assert.Equal(Ten.AddMinutes(4), cursor.CurrentTime);
+        }
+
+        [Fact]
+        public void TimeSlicesReachTheLastSequenceWhenNothingFollowsIt()
+        {
+            Guid a = Guid.NewGuid();
+            var cursor = new MasterCursor(new ListLoader().Add(a, 0, 5, 10), new SequenceRetrieverSettings(minLoadCountSequencesOnly: 1));
+            var endPoints = new Dictionary<Guid, ISequenceLoaderFilter> { { a, null } };
+            Assert.True(cursor.Initialize(new JobState(Ten, endPoints, 0, 2, CursorParameters.GetTimeInterval(TimeSpan.FromMinutes(5)))));
+
+            var times = new List<int> { (int)(cursor.CurrentTime - Ten).TotalMinutes };
+            while (cursor.MoveNext())
+                times.Add((int)(cursor.CurrentTime - Ten).TotalMinutes);
+            Assert.Equal(new[] { 0, 5, 10, 15 }, times.ToArray());
+        }
+
         [Fact]
         public void TimeSlicesSnapToTheGridOfTheBaseTime()
         {
