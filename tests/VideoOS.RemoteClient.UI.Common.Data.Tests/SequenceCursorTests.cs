@@ -12,7 +12,7 @@ namespace VideoOS.RemoteClient.UI.Common.Data.Tests
         private static readonly DateTime Ten = new DateTime(2024, 1, 1, 10, 0, 0, DateTimeKind.Utc);
 
         /// <summary>In-memory recordings: each sequence lasts 5 minutes and triggers after 1.</summary>
-        private class ListLoader : ISequenceLoader
+        internal class ListLoader : ISequenceLoader
         {
             private readonly Dictionary<Guid, List<ISequenceEntry>> _sequences = new Dictionary<Guid, List<ISequenceEntry>>();
 

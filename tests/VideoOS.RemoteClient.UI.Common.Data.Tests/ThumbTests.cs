@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using VideoOS.RemoteClient.UI.Common.Data.SequenceRetriever;
 using VideoOS.RemoteClient.UI.Common.Data.SequenceRetriever.SequenceCursors;
@@ -34,6 +35,49 @@ namespace VideoOS.RemoteClient.UI.Common.Data.Tests
             }
 
             public void Close() => Interlocked.Increment(ref Closes);
+        }
+
+        /// <summary>Gives each camera's image its own time after the time asked for; the first camera answers last.</summary>
+        private class LateFirstCamera : IThumbLoader
+        {
+            public Guid First, Second;
+
+            public ThumbData GetThumb(Guid cameraId, DateTime requestTime)
+            {
+                if (cameraId == First)
+                    Thread.Sleep(300);
+                return new ThumbData(cameraId, requestTime, requestTime.AddSeconds(cameraId == First ? 2 : 1), new byte[] { 1 }, ThumbData.ErrorFlagEnum.NoError);
+            }
+
+            public void Reset() { }
+            public void Close() { }
+        }
+
+        private class Retriever : SequenceRetriever.SequenceRetriever
+        {
+            public Retriever(ISequenceLoader sequenceLoader, IThumbLoader thumbLoader) : base(new SequenceRetrieverSettings(), sequenceLoader, thumbLoader) { }
+            public void Start(Dictionary<Guid, ISequenceLoaderFilter> endPoints) => Initialize(Ten, endPoints, 0, 10, CursorParameters.GetEventInRecordingSequence(TimeSpan.Zero));
+        }
+
+        [Fact]
+        public void ThumbsSortedByImageTimeKeepTheSequenceOfTheirCamera()
+        {
+            var thumbs = new LateFirstCamera { First = new Guid("11111111-0000-0000-0000-000000000000"), Second = new Guid("22222222-0000-0000-0000-000000000000") };
+            var sequences = new SequenceCursorTests.ListLoader().Add(thumbs.First, 0).Add(thumbs.Second, 0);
+            var retriever = new Retriever(sequences, thumbs);
+            var results = new List<ResultsReadyEventArgs.Result>();
+            retriever.ResultsReadyEvent += (s, e) => results.AddRange(e.Results);
+            retriever.Start(new Dictionary<Guid, ISequenceLoaderFilter> { { thumbs.First, null }, { thumbs.Second, null } });
+            // Results reach the handler through the WinForms context of this thread.
+            for (int i = 0; i < 100 && results.Count < 2; i++)
+            {
+                System.Windows.Forms.Application.DoEvents();
+                Thread.Sleep(50);
+            }
+            retriever.Close();
+
+            Assert.Equal(new[] { thumbs.Second, thumbs.First }, results.Take(2).Select(r => r.Thumb.CameraId).ToArray());
+            Assert.All(results, r => Assert.Equal(r.Thumb.CameraId, r.Entry.DeviceId));
         }
 
         [Fact]
