@@ -53,6 +53,17 @@ namespace VideoOS.RemoteClient.SharedComponent.Tests
         }
 
         [Fact]
+        public void ViewStoredWithFewerItemsThanItsLayoutHasSlotsListsTheItemsItHas()
+        {
+            var item = ViewHandling.CreateViewItem(ViewItemType.Camera, Guid.NewGuid(), "Door", Guid.NewGuid(), "Door camera");
+            var view = ViewData.CreateFromXML("<view id=\"" + Guid.NewGuid() + "\" displayname=\"Entrance\" shortcut=\"\" viewlayouttype=\"" + Layout2x2 + "\"><viewitems>" + item.PartialXML + "</viewitems><properties /></view>");
+
+            var items = view.ViewItemsInfo;
+            Assert.Equal(item.Id, items.Single().ViewItemData.Id);
+            Assert.Equal(new Size(500, 500), items[0].SizeAndLocation.Size);
+        }
+
+        [Fact]
         public void ResizeGrowsTheViewWithEmptyItemsButNeverShrinksIt()
         {
             var view = ViewHandling.CreateViewDataFromViewLayout(LayoutXml(Layout2x2), "Grid");
