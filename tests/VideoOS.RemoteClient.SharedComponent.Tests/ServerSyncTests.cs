@@ -116,5 +116,20 @@ namespace VideoOS.RemoteClient.SharedComponent.Tests
             ViewHandling.SetViewGroupData(root.Id, new ViewGroupData(), top);
             Assert.Empty(root.GroupList);
         }
+
+        [Fact]
+        public void ServerGroupsWithoutAStoredDefinitionAreReadInTheirOrderWithTheirNames()
+        {
+            var root = new Group { Id = Guid.NewGuid(), Name = "Private" };
+            var site = root.NewViewGroup("Site", Guid.NewGuid());
+            site.Create();
+            var names = new[] { "Doors & gates", "Yard", "\"Loading\" <bay>", "Roof", "Hall" };
+            foreach (var name in names)
+                site.NewViewGroup(name, Guid.NewGuid()).Create();
+
+            var read = ViewGroupData.CreateFromXML(ViewHandling.GetViewGroupData(root)).Groups.Single().Groups;
+            Assert.Equal(names, read.Select(g => g.Name).ToArray());
+            Assert.Equal(((Group)site).GroupList.Select(g => g.Id).ToArray(), read.Select(g => g.Id).ToArray());
+        }
     }
 }
