@@ -112,6 +112,36 @@ namespace VideoOS.RemoteClient.Common.State.Tests
             }
         }
 
+        [Fact]
+        public void StateHandlerPollsAgainAfterARestart()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var address = new Uri("http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/");
+            listener.Stop();
+
+            var service = new StateService();
+            var host = new ServiceHost(service, address);
+            host.AddServiceEndpoint(typeof(IStateService), new BasicHttpBinding(), "ManagementServer/StateServiceOAuth.svc");
+            host.Open();
+
+            var handler = new StateHandlerFactory().StartNewStateHandler(address, new TokenCache(), NullLogger.Instance);
+            try
+            {
+                WaitFor(() => handler.ObservableStatesCollection.Count == 3);
+                handler.Stop();
+
+                service.NextStates = new[] { new CurrentState { Id = service.Camera, ParentId = service.Recorder, StateType = MonitorStateTypes.CameraLiveFps, State = CounterState.Critical } };
+                handler.Start();
+                WaitFor(() => handler.ObservableStatesCollection.Single(s => s.Id == service.Camera).State == (int)CounterState.Critical);
+            }
+            finally
+            {
+                handler.Stop();
+                host.Abort();
+            }
+        }
+
         private class ScriptedService : IStateService
         {
             public readonly List<string> Calls = new List<string>();
