@@ -114,7 +114,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.FilterTree
                 {
                     directAncestor = this.TraverseParent(currentNode.Parent, filterItem);
                 }
-                else if (currentNode.TopLevelParent != null && _topLevelParentsDictionary.ContainsKey(currentNode.TopLevelParent.Id))
+                else if (currentNode.TopLevelParent != null && currentNode.TopLevelParent.Id != currentNode.Id && _topLevelParentsDictionary.ContainsKey(currentNode.TopLevelParent.Id))
                 {
                     directAncestor = this.TraverseParent(currentNode.TopLevelParent, filterItem);
                 }
