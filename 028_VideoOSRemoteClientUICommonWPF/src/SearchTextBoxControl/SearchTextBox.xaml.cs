@@ -177,6 +177,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.SearchTextBoxControl
         {
             // Unlocks first so the box is editable again once the text is cleared.
             TextLocked = false;
+            _searchTextBox.Text = string.Empty;
             // SetCurrentValue updates the value without replacing a binding on SearchText.
             SetCurrentValue(SearchTextProperty, string.Empty);
             _dispatcherTimer.Stop();
