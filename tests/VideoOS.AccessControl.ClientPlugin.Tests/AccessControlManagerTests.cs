@@ -2,12 +2,16 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using VideoOS.EventServer.Communication.AccessControl;
 using VideoOS.EventServer.Communication.AccessControl.Client;
 using VideoOS.Platform;
+using VideoOS.Platform.AccessControl.Internal.Message;
+using VideoOS.Platform.AccessControl.Message;
 using VideoOS.Platform.AccessControl.Internal.AccessControlElements;
 using VideoOS.Platform.AccessControl.Internal.Data;
 using VideoOS.Platform.Data;
+using VideoOS.Platform.Messaging;
 using Xunit;
 
 namespace VideoOS.AccessControl.ClientPlugin.Tests
@@ -68,6 +72,32 @@ namespace VideoOS.AccessControl.ClientPlugin.Tests
             var asked = _eventServer.Call<GetStatesParams>("GetStates");
             Assert.Equal(_systemId, asked.AccessControlSystemId);
             Assert.Equal(new[] { _door.Id }, asked.AccessControlOperationableInstanceIds);
+        }
+
+        [Fact]
+        public async Task AReceiverMaySubscribeWhileAStateChangeIsDispatched()
+        {
+            Task subscribing = null;
+            _manager.SubscribeAccessControlState(_door.Id, new Receiver(() =>
+            {
+                // Another thread subscribes while the change is handed to this receiver.
+                subscribing = Task.Run(() => _manager.SubscribeAccessControlState(_door.Id, new Receiver(() => { })));
+                subscribing.Wait(200);
+            }));
+            var change = new StateChangedInfo { NewAccessControlState = new AccessControlState { AccessControlSystemId = _systemId, AccessControlOperationableInstanceId = _door.Id, SeqNo = 1 } };
+
+            MessageCommunicationManager.Get(_eventServer.ServerId).TransmitMessage(new Message(AccessControlMessageId.StatesChangedIndication, new StatesChangedData { StateChangedInfos = new[] { change } }), null, null, null);
+
+            await subscribing;
+        }
+
+        private sealed class Receiver : IStateChangeReceiver
+        {
+            private readonly Action _stateChanged;
+
+            public Receiver(Action stateChanged) => _stateChanged = stateChanged;
+
+            public void StateChanged(AccessControlStateChange accessControlStateChange) => _stateChanged();
         }
 
         [Fact]
