@@ -78,6 +78,25 @@ namespace VideoOS.AccessControl.ClientPlugin.Tests
             Assert.Equal(new[] { "Doors", "Gates" }, actions.Groups[1].Groups.Select(g => g.Name));
         }
 
+        [Fact]
+        public void InitializingTheViewKeepsTheFirstSystemForItsLogin()
+        {
+            PluginContainer.Start(_dataPath);
+            var doors = new AccessControlSystem { Id = Guid.NewGuid(), Name = "Doors", PersonalizedLoginEnabled = true };
+            var loginInfo = new AccessControlLoginInfo();
+            loginInfo.EventServerIds.Add(_eventServer.ServerId);
+            loginInfo.ServerConfiguredAccessControlSystemsDictionary[_eventServer.ServerId] = new List<AccessControlSystem> { doors };
+            var model = new AccessControlLoginModel(loginInfo, "operator", false);
+            var completed = false;
+            model.Complete += (s, e) => completed = true;
+
+            // The view initializes the model once it is shown.
+            model.InitializeCommand.Execute(null);
+
+            Assert.Equal("Doors", model.CurrentAccessControlSystem.Name);
+            Assert.False(completed);
+        }
+
         public void Dispose()
         {
             _definition?.Close();
