@@ -61,14 +61,15 @@ namespace VideoOS.RestrictedMedia.Plugin.SC.ViewModels.SelectIntervalComboBoxCon
 
         /// <summary>
         /// Calendar date plus time-of-day, read as a time in the selected zone and returned in UTC.
-        /// With no date selected, DateTime.MaxValue is converted instead, with no time added.
+        /// With no date selected, DateTime.MinValue is converted instead, with no time added, so an
+        /// unset start stays open.
         /// </summary>
         private DateTime FromTime
         {
             get
             {
-                var dateTime = _fromCalendar.SelectedDate ?? DateTime.MaxValue;
-                if (dateTime != DateTime.MaxValue)
+                var dateTime = _fromCalendar.SelectedDate ?? DateTime.MinValue;
+                if (dateTime != DateTime.MinValue)
                 {
                     dateTime = dateTime.Add(_fromTime.Time);
                 }
