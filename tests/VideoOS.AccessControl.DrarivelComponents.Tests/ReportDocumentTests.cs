@@ -5,6 +5,8 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
+using Syncfusion.Pdf;
+using Syncfusion.Pdf.Graphics;
 using VideoOS.AccessControl.DrarivelComponents.Report;
 using VideoOS.AccessControl.DrarivelComponents.Report.PDF;
 using VideoOS.Platform;
@@ -122,6 +124,16 @@ namespace VideoOS.AccessControl.DrarivelComponents.Tests
             Assert.Contains("Lobby camera", text);
             Assert.Contains("No image available", text);
             Assert.Equal(1, Poppler("pdfimages", "-list").Split('\n').Count(x => x.Contains(" image ")));
+        }
+
+        [Fact]
+        public void InstalledFontKeepsBoldAndItalicTogether()
+        {
+            var document = new PdfDocument();
+            document.Pages.Add().Graphics.DrawString("Jane Doe", ReportFont.DefaultFont.GetPdfFont(8, PdfFontStyle.Bold | PdfFontStyle.Italic), PdfBrushes.Black, 0, 0);
+            document.Save(PdfPath);
+
+            Assert.Matches("Bold(Italic|Oblique)", Poppler("pdffonts", string.Empty));
         }
 
         private class UnknownReportElement : ReportElement
