@@ -98,6 +98,27 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Tests
         }
 
         [Fact]
+        public void VideoImageOfARemovedSurfaceStaysInTheMapperAndMapsToAnother()
+        {
+            // The video image's view can't be built under Mono; the mapper only keys on it.
+            var mapper = new VideoImageToD3DImageMapper();
+            var videoImage = (VideoImage)FormatterServices.GetUninitializedObject(typeof(VideoImage));
+            var removed = new VideoImageToD3DImageMapper.D3DImageInfo(new IntPtr(1), null);
+            var other = new VideoImageToD3DImageMapper.D3DImageInfo(new IntPtr(2), null);
+            mapper.AddVideoImage(videoImage);
+            mapper.AddD3DImage(removed);
+            mapper.AddD3DImage(other);
+            mapper.Map(videoImage, removed);
+
+            mapper.RemoveD3DImage(removed);
+
+            Assert.Equal(1, mapper.VideoImageCount);
+            Assert.Null(mapper.GetD3DImage(videoImage));
+            mapper.Map(videoImage, other);
+            Assert.True(mapper.IsMapped(videoImage, other));
+        }
+
+        [Fact]
         public void ResolutionLabelShowsTheResolution()
         {
             // Built as the overlay's handler builds it; the toolkit source hands the resolution as one string.
