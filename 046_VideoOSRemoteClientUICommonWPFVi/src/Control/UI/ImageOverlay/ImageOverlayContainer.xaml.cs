@@ -15,6 +15,12 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Control.UI.ImageOverlay
 
         internal ObservableCollection<ImageOverlayItemModel> ImageOverlayItems { get; set; }
 
+        /// <summary>
+        /// The collection whose changes are followed; ImageOverlayItems may already hold the next
+        /// model's collection when the DataContext changes.
+        /// </summary>
+        private ObservableCollection<ImageOverlayItemModel> _subscribedImageOverlayItems;
+
         private MainModel Model
         {
             get
@@ -25,13 +31,25 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Control.UI.ImageOverlay
 
         private void ImageOverlayContainer_OnDataContextChanged(object sender, DependencyPropertyChangedEventArgs e)
         {
-            // Assumes ImageOverlayItems is assigned before the DataContext is set; handlers are
-            // added again on each change.
+            // Assumes ImageOverlayItems is assigned before the DataContext is set; the handlers
+            // of the previous DataContext are removed first, so only one handler rebuilds the
+            // overlays.
+            if (_subscribedImageOverlayItems != null)
+            {
+                _subscribedImageOverlayItems.CollectionChanged -= ImageOverlayItems_CollectionChanged;
+            }
+            _subscribedImageOverlayItems = null;
+            var oldModel = e.OldValue as MainModel;
+            if (oldModel != null)
+            {
+                oldModel.VideoFeedModel.ImageInfoChanged -= VideoFeedModel_ImageInfoChanged;
+            }
             if (Model == null)
             {
                 return;
             }
-            ImageOverlayItems.CollectionChanged += ImageOverlayItems_CollectionChanged;
+            _subscribedImageOverlayItems = ImageOverlayItems;
+            _subscribedImageOverlayItems.CollectionChanged += ImageOverlayItems_CollectionChanged;
             Model.VideoFeedModel.ImageInfoChanged += VideoFeedModel_ImageInfoChanged;
             UpdateOverlays();
         }
