@@ -24,6 +24,12 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Control.UI.FrameworkEle
 		internal ObservableCollection<FrameworkElementsOverlayItemModel> FrameworkElementsOverlayItems
 		{ get; set; }
 
+		/// <summary>
+		/// The collection whose changes are followed; FrameworkElementsOverlayItems may already hold
+		/// the next model's collection when the DataContext changes.
+		/// </summary>
+		private ObservableCollection<FrameworkElementsOverlayItemModel> _subscribedFrameworkElementsOverlayItems;
+
 		private MainModel Model
 		{
 			get
@@ -34,10 +40,24 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Control.UI.FrameworkEle
 
 		private void FrameworkElementsOverlayContainer_OnDataContextChanged(object sender, DependencyPropertyChangedEventArgs e)
 		{
-			// Handlers are added on every DataContext change and the old ones are never removed,
-			// so each change adds another subscription. FrameworkElementsOverlayItems must be set
-			// and DataContext must be a MainModel by then.
-			FrameworkElementsOverlayItems.CollectionChanged += this.FrameworkElementsOverlayItems_CollectionChanged;
+			// The handlers of the previous DataContext are removed before new ones are added, and
+			// none are added unless DataContext is a MainModel. FrameworkElementsOverlayItems must be
+			// set by then.
+			if (_subscribedFrameworkElementsOverlayItems != null)
+			{
+				_subscribedFrameworkElementsOverlayItems.CollectionChanged -= this.FrameworkElementsOverlayItems_CollectionChanged;
+			}
+			_subscribedFrameworkElementsOverlayItems = null;
+			if (e.OldValue is MainModel oldModel)
+			{
+				oldModel.VideoFeedModel.ImageInfoChanged -= this.VideoFeedModel_ImageInfoChanged;
+			}
+			if (this.Model == null)
+			{
+				return;
+			}
+			_subscribedFrameworkElementsOverlayItems = FrameworkElementsOverlayItems;
+			_subscribedFrameworkElementsOverlayItems.CollectionChanged += this.FrameworkElementsOverlayItems_CollectionChanged;
 			this.Model.VideoFeedModel.ImageInfoChanged += this.VideoFeedModel_ImageInfoChanged;
 
 			UpdateOverlays();
