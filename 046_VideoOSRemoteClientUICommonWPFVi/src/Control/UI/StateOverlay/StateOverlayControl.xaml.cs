@@ -105,11 +105,25 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Control.UI.StateOverlay
         }
 
         /// <summary>
-        /// Subscribes to the model events and then brings every part of the overlay up to date with
-        /// the new model at once.
+        /// Moves the model event handlers from the previous MainModel, if any, to the new one, if
+        /// any, and then brings every part of the overlay up to date with the new model at once.
         /// </summary>
         private void StateOverlayControl_OnDataContextChanged(object sender, DependencyPropertyChangedEventArgs e)
         {
+            var oldModel = e.OldValue as MainModel;
+            if (oldModel != null)
+            {
+                oldModel.VideoFeedModel.ConnectionStateChanged -= VideoFeedModel_ConnectionStateChanged;
+                oldModel.VideoFeedModel.ImageInfoChanged -= VideoFeedModel_ImageInfoChanged;
+                oldModel.VideoFeedModel.VideoDiagnosticInfoChanged -= VideoFeedModel_VideoDiagnosticInfoChanged;
+                oldModel.VideoFeedModel.LiveStatusDataChanged -= VideoFeedModel_LiveStatusDataChanged;
+                oldModel.StateTextModel.StateTextAppearanceChanged -= StateTextModel_StateTextAppearanceChanged;
+                oldModel.DigitalZoomModel.ActualZoomRectangleChanged -= DigitalZoomModel_ActualZoomRectangleChanged;
+            }
+            if (Model == null)
+            {
+                return;
+            }
             Model.VideoFeedModel.ConnectionStateChanged += VideoFeedModel_ConnectionStateChanged;
             Model.VideoFeedModel.ImageInfoChanged += VideoFeedModel_ImageInfoChanged;
             Model.VideoFeedModel.VideoDiagnosticInfoChanged += VideoFeedModel_VideoDiagnosticInfoChanged;
