@@ -34,11 +34,13 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Control
         private MainModel Model { get { return DataContext as MainModel; } }
 
         /// <summary>
-        /// Assumes DataContext is a MainModel; another value or null would make Model null and
-        /// throw here.
+        /// Hands the overlay containers the collections of a new MainModel; another value or null
+        /// leaves them as they are.
         /// </summary>
         private void VideoPlayerContent_OnDataContextChanged(object sender, DependencyPropertyChangedEventArgs e)
         {
+            if (Model == null)
+                return;
             _imageOverlayFollowDigitalZoomContainer.ImageOverlayItems = Model.ImageOverlayModel.ImageOverlaysFollowDigitalZoom;
             _imageOverlayFixedContainer.ImageOverlayItems = Model.ImageOverlayModel.ImageOverlaysFixed;
             _shapesOverlayFollowDigitalZoomContainer.ShapesOverlayItems = Model.ShapesOverlayModel.ShapesOverlaysFollowDigitalZoom;
