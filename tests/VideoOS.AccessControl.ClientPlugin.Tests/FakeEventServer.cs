@@ -12,7 +12,7 @@ using VideoOS.Platform;
 namespace VideoOS.AccessControl.ClientPlugin.Tests
 {
     /// <summary>
-    /// An event server's access-control API on 127.0.0.1: the test fills the answers per call and reads the calls made.
+    /// An event server's access-control and configuration APIs on 127.0.0.1: the test fills the answers per call and reads the calls made.
     /// </summary>
     internal sealed class FakeEventServer : IDisposable
     {
@@ -27,7 +27,7 @@ namespace VideoOS.AccessControl.ClientPlugin.Tests
             probe.Stop();
             ServerId = new ServerId("EventServer", "127.0.0.1", port, Guid.NewGuid());
             Answers["version"] = version;
-            _listener.Prefixes.Add($"http://127.0.0.1:{port}/rest/accesscontrol/v1/");
+            _listener.Prefixes.Add($"http://127.0.0.1:{port}/rest/");
             _listener.Start();
             Task.Run(Serve);
         }
