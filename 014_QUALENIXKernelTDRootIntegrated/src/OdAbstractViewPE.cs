@@ -404,13 +404,13 @@ public class OdAbstractViewPE : OdRxObject {
   }
 
   public virtual OdRxObject plotDataObject(OdRxObject pViewport, bool bOpenForWrite) {
-    OdRxObject ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), TD_RootIntegrated_GlobalsPINVOKE.OdAbstractViewPE_plotDataObject(swigCPtr, OdRxObject.getCPtr(pViewport), bOpenForWrite), false);
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), TD_RootIntegrated_GlobalsPINVOKE.OdAbstractViewPE_plotDataObject(swigCPtr, OdRxObject.getCPtr(pViewport), bOpenForWrite), false);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual OdRxObject plotDataObject(OdRxObject pViewport) {
-    OdRxObject ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), TD_RootIntegrated_GlobalsPINVOKE.OdAbstractViewPE_plotDataObject__SWIG_1(swigCPtr, OdRxObject.getCPtr(pViewport)), false);
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), TD_RootIntegrated_GlobalsPINVOKE.OdAbstractViewPE_plotDataObject__SWIG_1(swigCPtr, OdRxObject.getCPtr(pViewport)), false);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -41,7 +41,7 @@ public class OdEdCommandContext : OdRxObject {
   }
 
   public virtual OdRxObject baseDatabase() {
-    OdRxObject ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), TD_RootIntegrated_GlobalsPINVOKE.OdEdCommandContext_baseDatabase(swigCPtr), false);
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), TD_RootIntegrated_GlobalsPINVOKE.OdEdCommandContext_baseDatabase(swigCPtr), false);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -52,7 +52,7 @@ public class OdEdCommandContext : OdRxObject {
   }
 
   public virtual OdRxObject arbitraryData(string szPathName) {
-    OdRxObject ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), TD_RootIntegrated_GlobalsPINVOKE.OdEdCommandContext_arbitraryData(swigCPtr, szPathName), false);
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), TD_RootIntegrated_GlobalsPINVOKE.OdEdCommandContext_arbitraryData(swigCPtr, szPathName), false);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -29,7 +29,7 @@ public class OdGiContext : OdRxObject {
     }
   }
   public virtual OdRxObject database() {
-    OdRxObject ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), TD_RootIntegrated_GlobalsPINVOKE.OdGiContext_database(swigCPtr), false);
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), TD_RootIntegrated_GlobalsPINVOKE.OdGiContext_database(swigCPtr), false);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -246,7 +246,7 @@ public class OdGiContext : OdRxObject {
   }
 
   public virtual OdRxObject getDatabaseByStub(OdDbStub objectId) {
-    OdRxObject ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), TD_RootIntegrated_GlobalsPINVOKE.OdGiContext_getDatabaseByStub(swigCPtr, OdDbStub.getCPtr(objectId)), false);
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), TD_RootIntegrated_GlobalsPINVOKE.OdGiContext_getDatabaseByStub(swigCPtr, OdDbStub.getCPtr(objectId)), false);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

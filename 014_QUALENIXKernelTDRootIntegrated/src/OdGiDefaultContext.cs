@@ -29,7 +29,7 @@ public class OdGiDefaultContext : OdGiContext {
     }
   }
   public virtual OdRxObject database() {
-    OdRxObject ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), TD_RootIntegrated_GlobalsPINVOKE.OdGiDefaultContext_database(swigCPtr), false);
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), TD_RootIntegrated_GlobalsPINVOKE.OdGiDefaultContext_database(swigCPtr), false);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -303,7 +303,7 @@ public class OdGiDefaultContext : OdGiContext {
   }
 
   public virtual OdRxObject getDatabaseByStub(OdDbStub objectId) {
-    OdRxObject ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), TD_RootIntegrated_GlobalsPINVOKE.OdGiDefaultContext_getDatabaseByStub(swigCPtr, OdDbStub.getCPtr(objectId)), false);
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), TD_RootIntegrated_GlobalsPINVOKE.OdGiDefaultContext_getDatabaseByStub(swigCPtr, OdDbStub.getCPtr(objectId)), false);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -99,7 +99,7 @@ public class OdGiOrthoPrismIntersector : OdGiConveyorNode {
   public override OdRxObject queryX(OdRxClass protocolClass) {
     // Uses the same explicit-versus-virtual choice as isA, for the same reason. The returned
     // OdRxObject does not own the native object.
-    OdRxObject ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_RootIntegrated_GlobalsPINVOKE.OdGiOrthoPrismIntersector_queryXSwigExplicitOdGiOrthoPrismIntersector(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_RootIntegrated_GlobalsPINVOKE.OdGiOrthoPrismIntersector_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_RootIntegrated_GlobalsPINVOKE.OdGiOrthoPrismIntersector_queryXSwigExplicitOdGiOrthoPrismIntersector(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_RootIntegrated_GlobalsPINVOKE.OdGiOrthoPrismIntersector_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -379,7 +379,7 @@ public class OdGiOrthoPrismIntersector : OdGiConveyorNode {
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
     // Wraps the source without ownership, so releasing this temporary wrapper never deletes the
     // caller's object.
-    copyFrom((OdRxObject) Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
+    copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
   }
 
   private IntPtr SwigDirectorMethodinput() {

@@ -386,7 +386,7 @@ TD_RootIntegrated_GlobalsPINVOKE.OdGiRectIntersDetector_set__SWIG_4(swigCPtr, pt
     setDeviation(new OdDoubleArray(deviations, false));
   }
   private void SwigDirectorMethodsetDeviation__SWIG_1(IntPtr pDeviation) {
-    setDeviation((OdGiDeviation)new OdGiDeviation_Internal(pDeviation, false));
+    setDeviation(new OdGiDeviation_Internal(pDeviation, false));
   }
   private void SwigDirectorMethodsetDrawContext(IntPtr pDrawCtx) {
     setDrawContext(new OdGiConveyorContext_Internal(pDrawCtx, false));

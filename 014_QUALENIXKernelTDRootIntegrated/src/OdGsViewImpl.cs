@@ -25,7 +25,7 @@ public partial class OdGsViewImpl : OdGsView {
   private void SwigDirectorMethodcopyFrom(global::System.IntPtr pSource) {
     // The source object is wrapped as a non-owning OdRxObject. The override may read it during the
     // call, but the wrapper must not free it.
-    copyFrom(Helpers.odrxCreateObjectInternalUniversal((typeof(OdRxObject)), (pSource), false) as OdRxObject);
+    copyFrom(Helpers.odrxCreateObjectInternalUniversal((typeof(OdRxObject)), (pSource), false));
   }
 
   private global::System.IntPtr SwigDirectorMethoddevice() {
@@ -93,7 +93,7 @@ public partial class OdGsViewImpl : OdGsView {
   }
 
   private void SwigDirectorMethodsetViewportClipRegion__SWIG_1(global::System.IntPtr numContours) {
-    ((OdGsView)this).setViewportClipRegion(Helpers.UnMarshalDCClipRegion(numContours));
+    this.setViewportClipRegion(Helpers.UnMarshalDCClipRegion(numContours));
   }
 
   /// <summary>
@@ -256,8 +256,7 @@ public partial class OdGsViewImpl : OdGsView {
   }
 
   private int SwigDirectorMethodmode() {
-    // The enum is returned as its underlying int so the native side can read it directly.
-    return (int)mode();
+    return mode();
   }
 
   private bool SwigDirectorMethodadd(global::System.IntPtr sceneGraph, global::System.IntPtr model) {
@@ -386,7 +385,7 @@ public partial class OdGsViewImpl : OdGsView {
   }
 
   private void SwigDirectorMethodselect__SWIG_0(global::System.IntPtr points, global::System.IntPtr pReactor, int mode) {
-    ((OdGsView)this).select(Helpers.UnMarshalOdGsDCPointArray(points), (pReactor == global::System.IntPtr.Zero) ? null : new OdGsSelectionReactor(pReactor, false), (OdGsView_SelectionMode)mode);
+    this.select(Helpers.UnMarshalOdGsDCPointArray(points), (pReactor == global::System.IntPtr.Zero) ? null : new OdGsSelectionReactor(pReactor, false), (OdGsView_SelectionMode)mode);
   }
 
   private void SwigDirectorMethoddolly__SWIG_0(global::System.IntPtr dollyVector) {
@@ -677,7 +676,7 @@ public partial class OdGsViewImpl : OdGsView {
   }
 
   private int SwigDirectorMethodgetRegenType() {
-    return (int)getRegenType();
+    return getRegenType();
   }
 
   private double SwigDirectorMethodgetDeviation__SWIG_0(int deviationType, global::System.IntPtr pointOnCurve, bool bRecalculate) {
@@ -749,8 +748,7 @@ public partial class OdGsViewImpl : OdGsView {
   }
 
   private int SwigDirectorMethodcullingVolumeIntersectWith(global::System.IntPtr prim) {
-    // The intersection result enum is returned as its int value.
-    return (int)cullingVolumeIntersectWith(new OdGsCullingPrimitiveImpl(prim, false));
+    return cullingVolumeIntersectWith(new OdGsCullingPrimitiveImpl(prim, false));
   }
 
   private void SwigDirectorMethodcullingVolumeTransformBy(global::System.IntPtr xfm) {
