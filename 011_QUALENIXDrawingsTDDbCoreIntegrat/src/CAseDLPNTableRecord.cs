@@ -45,7 +45,7 @@ public class CAseDLPNTableRecord : OdDbObject {
     // The owning one goes to the transaction, which disposes it. The non-owning one is returned,
     // so the caller's object must not be used after the transaction ends.
     if (mt != null) { 
-      mt.AddObject((System.IDisposable)(CAseDLPNTableRecord)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(CAseDLPNTableRecord), ret, true)); 
+      mt.AddObject((CAseDLPNTableRecord)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(CAseDLPNTableRecord), ret, true)); 
       retObj = (CAseDLPNTableRecord)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(CAseDLPNTableRecord), ret, false);
     }  else {
       // With no active transaction, the returned wrapper owns the native object, and disposing it
@@ -103,7 +103,7 @@ public class CAseDLPNTableRecord : OdDbObject {
       // Same ownership split as in cast. Under a transaction the caller gets a non-owning view,
       // and the transaction's wrapper owns the new native object.
       if(mt != null) { 
-        mt.AddObject((System.IDisposable)(CAseDLPNTableRecord)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(CAseDLPNTableRecord), ret, true));
+        mt.AddObject((CAseDLPNTableRecord)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(CAseDLPNTableRecord), ret, true));
         retObj = (CAseDLPNTableRecord)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(CAseDLPNTableRecord), ret, false);
       } else {
         retObj = (CAseDLPNTableRecord)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(CAseDLPNTableRecord),  ret, true);

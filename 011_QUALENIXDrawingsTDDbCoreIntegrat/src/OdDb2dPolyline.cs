@@ -35,7 +35,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     }
 
     private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-      copyFrom((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
+      copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
     }
 
     /// <summary>
@@ -566,7 +566,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     }
 
     private int SwigDirectorMethodcollisionType() {
-      return (int)collisionType();
+      return collisionType();
     }
 
     private bool SwigDirectorMethodisPlanar() {
@@ -579,7 +579,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     /// directly. Planarity is forwarded as an out argument.
     /// </summary>
     private int SwigDirectorMethodgetPlane(IntPtr plane, OdDb_Planarity planarity) {
-      OdResult resultRetVal = (OdResult)getPlane(new QUALENIX.Kernel.TD_RootIntegrated.OdGePlane(plane, false), out planarity);
+      OdResult resultRetVal = getPlane(new QUALENIX.Kernel.TD_RootIntegrated.OdGePlane(plane, false), out planarity);
       return (int)resultRetVal;
     }
 

@@ -503,7 +503,7 @@ public partial class OdDb3dPolyline : OdDbCurve {
   }
 
   private int SwigDirectorMethodcollisionType() {
-    return (int)collisionType();
+    return collisionType();
   }
 
   private bool SwigDirectorMethodisPlanar() {

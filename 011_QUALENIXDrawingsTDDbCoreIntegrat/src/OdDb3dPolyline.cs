@@ -153,8 +153,8 @@ public partial class OdDb3dPolyline : OdDbCurve {
   }
 
   public override bool isPlanar() {
-    bool ret = (bool)(
-      SwigDerivedClassHasMethod("isPlanar", swigMethodTypes101) ? TD_DbCoreIntegrated_GlobalsPINVOKE.OdDb3dPolyline_isPlanarSwigExplicitOdDb3dPolyline(swigCPtr) : TD_DbCoreIntegrated_GlobalsPINVOKE.OdDb3dPolyline_isPlanar(swigCPtr));
+    bool ret =
+      SwigDerivedClassHasMethod("isPlanar", swigMethodTypes101) ? TD_DbCoreIntegrated_GlobalsPINVOKE.OdDb3dPolyline_isPlanarSwigExplicitOdDb3dPolyline(swigCPtr) : TD_DbCoreIntegrated_GlobalsPINVOKE.OdDb3dPolyline_isPlanar(swigCPtr);
     if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -171,15 +171,15 @@ public partial class OdDb3dPolyline : OdDbCurve {
   }
 
   public override bool isClosed() {
-    bool ret = (bool)(
-      SwigDerivedClassHasMethod("isClosed", swigMethodTypes150) ? TD_DbCoreIntegrated_GlobalsPINVOKE.OdDb3dPolyline_isClosedSwigExplicitOdDb3dPolyline(swigCPtr) : TD_DbCoreIntegrated_GlobalsPINVOKE.OdDb3dPolyline_isClosed(swigCPtr));
+    bool ret =
+      SwigDerivedClassHasMethod("isClosed", swigMethodTypes150) ? TD_DbCoreIntegrated_GlobalsPINVOKE.OdDb3dPolyline_isClosedSwigExplicitOdDb3dPolyline(swigCPtr) : TD_DbCoreIntegrated_GlobalsPINVOKE.OdDb3dPolyline_isClosed(swigCPtr);
     if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public override bool isPeriodic() {
-    bool ret = (bool)(
-      SwigDerivedClassHasMethod("isPeriodic", swigMethodTypes151) ? TD_DbCoreIntegrated_GlobalsPINVOKE.OdDb3dPolyline_isPeriodicSwigExplicitOdDb3dPolyline(swigCPtr) : TD_DbCoreIntegrated_GlobalsPINVOKE.OdDb3dPolyline_isPeriodic(swigCPtr));
+    bool ret =
+      SwigDerivedClassHasMethod("isPeriodic", swigMethodTypes151) ? TD_DbCoreIntegrated_GlobalsPINVOKE.OdDb3dPolyline_isPeriodicSwigExplicitOdDb3dPolyline(swigCPtr) : TD_DbCoreIntegrated_GlobalsPINVOKE.OdDb3dPolyline_isPeriodic(swigCPtr);
     if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

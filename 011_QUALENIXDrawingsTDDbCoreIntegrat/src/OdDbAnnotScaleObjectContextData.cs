@@ -342,7 +342,7 @@ public class OdDbAnnotScaleObjectContextData : OdDbObjectContextData {
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {  
     // Native arguments are wrapped without ownership in all these callbacks. Disposing such a
     // wrapper in an override therefore does not release an object the native caller still uses.
-    copyFrom((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false)); 
+    copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false)); 
   }
 
   private int SwigDirectorMethoddrawableType() {    

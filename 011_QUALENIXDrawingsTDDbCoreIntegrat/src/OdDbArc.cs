@@ -49,7 +49,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated
 	{
 		// The source object stays owned by the native caller. The override must not keep the
 		// wrapper beyond this call and expect the pointee to remain alive.
-		copyFrom((OdRxObject)(odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false)));
+		copyFrom(odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
 	}
 
 	private int SwigDirectorMethoddrawableType()
@@ -715,7 +715,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated
 	{
 		var ourResult =
 		collisionType();
-		return (int)ourResult;
+		return ourResult;
 	}
 
 	private bool SwigDirectorMethodisPlanar()

@@ -93,7 +93,7 @@ public class OdDbBackground : OdDbObject {
   public override OdRxObject queryX(OdRxClass protocolClass) {
     // Same routing as isA: the explicit entry is used only when a subclass overrides queryX, so a
     // base call from the override cannot loop back into it.
-    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbBackground_queryXSwigExplicitOdDbBackground(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbBackground_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false) as OdRxObject;
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbBackground_queryXSwigExplicitOdDbBackground(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbBackground_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
     if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -429,7 +429,7 @@ public class OdDbBackground : OdDbObject {
   }
 
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-    copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false) as OdRxObject);
+    copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
   }
 
   private int SwigDirectorMethoddrawableType() {
@@ -439,7 +439,7 @@ public class OdDbBackground : OdDbObject {
 
   private bool SwigDirectorMethodisPersistent() {
     bool ret = isPersistent();
-    return (bool)ret;
+    return ret;
   }
 
   private IntPtr SwigDirectorMethodid() {
@@ -460,12 +460,12 @@ public class OdDbBackground : OdDbObject {
 
   private uint SwigDirectorMethodsubViewportDrawLogicalFlags(IntPtr vd) {
     uint ret = subViewportDrawLogicalFlags((OdGiViewportDraw)Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiViewportDraw), vd, false));
-    return (uint)ret;
+    return ret;
   }
 
   private uint SwigDirectorMethodsubRegenSupportFlags() {
     uint ret = subRegenSupportFlags();
-    return (uint)ret;
+    return ret;
   }
 
   private void SwigDirectorMethodsetOwnerId(IntPtr ownerId) {
@@ -485,7 +485,7 @@ public class OdDbBackground : OdDbObject {
 
   private int SwigDirectorMethodsubErase(bool erasing) {
     // The override's result enum is returned to native code as its int value.
-    return (int)subErase((bool)erasing);
+    return (int)subErase(erasing);
   }
 
   private void SwigDirectorMethodsubHandOverTo(IntPtr pNewObject) {
@@ -497,11 +497,11 @@ public class OdDbBackground : OdDbObject {
   /// independently. Overriding one overload does not route the other two through managed code.
   /// </summary>
   private void SwigDirectorMethodsubSwapIdWith__SWIG_0(IntPtr otherId, bool swapXdata, bool swapExtDict) {
-    subSwapIdWith(new OdDbObjectId(otherId, false), (bool)swapXdata, (bool)swapExtDict);
+    subSwapIdWith(new OdDbObjectId(otherId, false), swapXdata, swapExtDict);
   }
 
   private void SwigDirectorMethodsubSwapIdWith__SWIG_1(IntPtr otherId, bool swapXdata) {
-    subSwapIdWith(new OdDbObjectId(otherId, false), (bool)swapXdata);
+    subSwapIdWith(new OdDbObjectId(otherId, false), swapXdata);
   }
 
   private void SwigDirectorMethodsubSwapIdWith__SWIG_2(IntPtr otherId) {
@@ -548,7 +548,7 @@ public class OdDbBackground : OdDbObject {
 
   private int SwigDirectorMethodmergeStyle() {
     int ret = (int)mergeStyle();
-    return (int)ret;
+    return ret;
   }
 
   /// <summary>
@@ -599,7 +599,7 @@ public class OdDbBackground : OdDbObject {
   }
 
   private void SwigDirectorMethoderased__SWIG_0(IntPtr pObject, bool erasing) {
-    erased((OdDbObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false), (bool)erasing);
+    erased((OdDbObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false), erasing);
   }
 
   private void SwigDirectorMethoderased__SWIG_1(IntPtr pObject) {

@@ -374,7 +374,7 @@ public class OdDbBlkRefObjectContextData : OdDbAnnotScaleObjectContextData {
   /// object.
   /// </summary>
   private void SwigDirectorMethodcopyFrom(IntPtr arg0) {
-    copyFrom((OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), arg0, false));
+    copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), arg0, false));
   }
 
   /// <summary>

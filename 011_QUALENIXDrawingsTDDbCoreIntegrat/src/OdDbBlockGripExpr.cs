@@ -311,7 +311,7 @@ public class OdDbBlockGripExpr : OdDbEvalExpr {
   /// native source intact.
   /// </summary>
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-    copyFrom((TDA.OdRxObject)TDA.Helpers.odrxCreateObjectInternalUniversal(typeof(TDA.OdRxObject), pSource, false));
+    copyFrom(TDA.Helpers.odrxCreateObjectInternalUniversal(typeof(TDA.OdRxObject), pSource, false));
   }
 
   private int SwigDirectorMethoddrawableType() {

@@ -104,7 +104,7 @@ public class OdDbBlockRepresentationData : OdDbObject {
       // one passed to AddObject owns the native object and is released when the transaction
       // disposes it. The returned one does not own it, so the caller must not use it after the
       // transaction ends.
-      memoryTransaction.AddObject((global::System.IDisposable)((OdDbBlockRepresentationData)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockRepresentationData), __result, true)));
+      memoryTransaction.AddObject((OdDbBlockRepresentationData)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockRepresentationData), __result, true));
       // This wrapper is created with ownership false, so disposing or finalizing it never releases
       // the native object. Only the wrapper registered with the transaction does that.
       ret = (OdDbBlockRepresentationData)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockRepresentationData), __result, false);
@@ -223,7 +223,7 @@ public class OdDbBlockRepresentationData : OdDbObject {
     global::System.IntPtr __result = TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbBlockRepresentationData_createObject();
     OdDbBlockRepresentationData ret = null;
     if (memoryTransaction != null) {
-      memoryTransaction.AddObject((global::System.IDisposable)((OdDbBlockRepresentationData)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockRepresentationData), __result, true)));
+      memoryTransaction.AddObject((OdDbBlockRepresentationData)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockRepresentationData), __result, true));
       ret = (OdDbBlockRepresentationData)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockRepresentationData), __result, false);
     }
     else {
@@ -401,7 +401,7 @@ public class OdDbBlockRepresentationData : OdDbObject {
   }
 
   private void SwigDirectorMethodcopyFrom(global::System.IntPtr pSource) {
-    copyFrom((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
+    copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
   }
 
   private int SwigDirectorMethoddrawableType() {

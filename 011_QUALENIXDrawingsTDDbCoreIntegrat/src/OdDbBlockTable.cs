@@ -161,7 +161,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public override QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) {
       // The override dispatch follows the same rule as isA. protocolClass is passed by pointer,
       // and a null wrapper becomes a zero pointer. The result wrapper is non-owning.
-      QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal((typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)), SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbBlockTable_queryXSwigExplicitOdDbBlockTable(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbBlockTable_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)), false); 
+      QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal((typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)), SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbBlockTable_queryXSwigExplicitOdDbBlockTable(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbBlockTable_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)), false); 
       if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -593,7 +593,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     }
 
     private void SwigDirectorMethodcopyFrom(System.IntPtr pSource) {
-      copyFrom(((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal((typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)), pSource, false)));
+      copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal((typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)), pSource, false));
     }
 
     private int SwigDirectorMethoddrawableType() {

@@ -1015,7 +1015,7 @@ public virtual OdResult SubGetClassID(System.IntPtr pClsid) { OdResult ret = (Od
   }
 
   private void SwigDirectorMethodcopyFrom(IntPtr p) {
-    copyFrom((OdRxObject) Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), p, false));
+    copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), p, false));
   }
 
   private int SwigDirectorMethoddrawableType() {

@@ -467,7 +467,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated
     }
 
     private int SwigDirectorMethodcollisionType() {
-      return (int)this.collisionType();
+      return this.collisionType();
     }
 
     private bool SwigDirectorMethodisPlanar() {

@@ -396,7 +396,7 @@ public class OdDbColor : OdDbObject {
   }
 
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-    copyFrom((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
+    copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
   }
 
   private int SwigDirectorMethoddrawableType() {

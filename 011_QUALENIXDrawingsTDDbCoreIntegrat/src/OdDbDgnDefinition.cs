@@ -142,7 +142,7 @@ public static OdDbDgnDefinition cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObjec
         // Same dispatch rule as isA. An override in a derived class makes this call the explicit
         // native queryX so the call does not loop back into managed code. The result wrapper does
         // not own the returned object.
-        QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0)) ? TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbDgnDefinition_queryXSwigExplicitOdDbDgnDefinition(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbDgnDefinition_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)), false, new object[]{}) as QUALENIX.Kernel.TD_RootIntegrated.OdRxObject;
+        QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0)) ? TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbDgnDefinition_queryXSwigExplicitOdDbDgnDefinition(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbDgnDefinition_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)), false, new object[]{});
         if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
@@ -380,7 +380,7 @@ public static OdDbDgnDefinition cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObjec
     /// must not dispose or keep these wrappers beyond the call as owners of the objects.
     /// </summary>
     private void SwigDirectorMethodcopyFrom(global::System.IntPtr pSource) {
-      copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false, new object[]{}) as QUALENIX.Kernel.TD_RootIntegrated.OdRxObject);
+      copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false, new object[]{}));
     }
 
     /// <summary>

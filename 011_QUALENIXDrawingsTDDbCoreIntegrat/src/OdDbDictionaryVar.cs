@@ -110,7 +110,7 @@ public class OdDbDictionaryVar : OdDbObject {
       // With an active memory transaction, the owning wrapper (ownership flag true) is handed to
       // the transaction. That wrapper's disposal is tied to the transaction rather than to the
       // caller.
-      _txn.AddObject((IDisposable)(OdDbDictionaryVar)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDictionaryVar), ptr, true));
+      _txn.AddObject((OdDbDictionaryVar)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDictionaryVar), ptr, true));
       // The returned wrapper points at the same native object but does not own it, so disposing it
       // does not release the object a second time.
       ret = (OdDbDictionaryVar)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDictionaryVar), ptr, false);
@@ -297,7 +297,7 @@ public class OdDbDictionaryVar : OdDbObject {
     OdDbDictionaryVar ret = null;
     if (_txn != null) {
       // Same ownership split as cast: the transaction gets the owning wrapper when one is active.
-      _txn.AddObject((IDisposable)(OdDbDictionaryVar)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDictionaryVar), ptr, true));
+      _txn.AddObject((OdDbDictionaryVar)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDictionaryVar), ptr, true));
       // Non-owning wrapper returned to the caller, so the native object is released once, through
       // the transaction.
       ret = (OdDbDictionaryVar)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDictionaryVar), ptr, false);

@@ -9,7 +9,7 @@ public partial class OdDbDimension : OdDbEntity {
     // reports whether a subclass below OdDbDimension declares it. If no method matches, GetMethod
     // returns null and the DeclaringType access throws, so the names and type arrays passed in
     // must match a real overload.
-    return ((global::System.Reflection.MethodInfo)this.GetType().GetMethod(methodName, global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, methodTypes, null)).DeclaringType.IsSubclassOf(typeof(OdDbDimension));
+    return this.GetType().GetMethod(methodName, global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, methodTypes, null).DeclaringType.IsSubclassOf(typeof(OdDbDimension));
   }
 
   /// <summary>
@@ -18,7 +18,7 @@ public partial class OdDbDimension : OdDbEntity {
   /// must keep the native object alive after this method returns.
   /// </summary>
   private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
-    return QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(queryX((QUALENIX.Kernel.TD_RootIntegrated.OdRxClass)(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass), protocolClass, false))))).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(queryX((QUALENIX.Kernel.TD_RootIntegrated.OdRxClass)(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass), protocolClass, false)))).Handle;
   }
 
   private IntPtr SwigDirectorMethodisA() {
@@ -28,7 +28,7 @@ public partial class OdDbDimension : OdDbEntity {
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
     // The source object is wrapped without ownership, so copyFrom must copy values rather than
     // keep the wrapper.
-    copyFrom((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false)));
+    copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
   }
 
   private int SwigDirectorMethoddrawableType() {
@@ -502,7 +502,7 @@ public partial class OdDbDimension : OdDbEntity {
   }
 
   private int SwigDirectorMethodcollisionType() {
-    return (int)collisionType();
+    return collisionType();
   }
 
   private bool SwigDirectorMethodisPlanar() {
@@ -625,7 +625,7 @@ public partial class OdDbDimension : OdDbEntity {
   private int SwigDirectorMethodsubMoveStretchPointsAt(IntPtr indices, IntPtr offset) {
     // The indices refer to the points produced by subGetStretchPoints, in the order they were
     // returned.
-    return (int)subMoveStretchPointsAt(new QUALENIX.Kernel.TD_RootIntegrated.OdIntArray(indices, true), new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(offset, false));
+    return subMoveStretchPointsAt(new QUALENIX.Kernel.TD_RootIntegrated.OdIntArray(indices, true), new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(offset, false));
   }
 
 }

@@ -27,7 +27,7 @@ public partial class OdDbDwfDefinition : OdDbUnderlayDefinition {
     OdDbDwfDefinition ret = null;
 
     if (mt != null) {
-      mt.AddObject(((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdDbDwfDefinition)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDwfDefinition), cPtr, true)));
+      mt.AddObject((OdDbDwfDefinition)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDwfDefinition), cPtr, true));
       ret = (OdDbDwfDefinition)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDwfDefinition), cPtr, false);
     } else {
       ret = (OdDbDwfDefinition)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDwfDefinition), cPtr, true);
@@ -58,7 +58,7 @@ public partial class OdDbDwfDefinition : OdDbUnderlayDefinition {
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) {
     // The explicit base entry point is chosen for the same reason as in isA.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), ((SwigDerivedClassHasMethod("queryX", swigMethodTypes0)) ? TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbDwfDefinition_queryXSwigExplicitOdDbDwfDefinition(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbDwfDefinition_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), ((SwigDerivedClassHasMethod("queryX", swigMethodTypes0)) ? TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbDwfDefinition_queryXSwigExplicitOdDbDwfDefinition(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbDwfDefinition_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false);
     if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -84,7 +84,7 @@ public partial class OdDbDwfDefinition : OdDbUnderlayDefinition {
     OdDbDwfDefinition ret = null;
 
     if (mt != null) {
-      mt.AddObject(((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdDbDwfDefinition)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDwfDefinition), cPtr, true)));
+      mt.AddObject((OdDbDwfDefinition)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDwfDefinition), cPtr, true));
       ret = (OdDbDwfDefinition)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDwfDefinition), cPtr, false);
     } else {
       ret = (OdDbDwfDefinition)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDwfDefinition), cPtr, true);

@@ -172,7 +172,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
             // Same dispatch rule as isA. The explicit entry is chosen only when a subclass
             // overrides queryX, so a base call from that override reaches native code instead of
             // looping through the director.
-            QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbDynamicBlockProxyNode_queryXSwigExplicitOdDbDynamicBlockProxyNode(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbDynamicBlockProxyNode_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false);
+            QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbDynamicBlockProxyNode_queryXSwigExplicitOdDbDynamicBlockProxyNode(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbDynamicBlockProxyNode_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false);
             if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
@@ -426,7 +426,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
 
         private bool SwigDirectorMethodisPersistent() {
             {
-            return (bool)isPersistent();
+            return isPersistent();
             }
         }
 
@@ -865,7 +865,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
 
         private bool SwigDirectorMethodisActivatable() {
             {
-            return (bool)isActivatable();
+            return isActivatable();
             }
         }
 

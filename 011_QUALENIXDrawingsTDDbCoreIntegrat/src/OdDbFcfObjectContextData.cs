@@ -81,7 +81,7 @@ public class OdDbFcfObjectContextData : OdDbAnnotScaleObjectContextData {
   public override OdRxObject queryX(OdRxClass protocolClass) {
     // Uses the same dispatch rule as isA. A null protocolClass is passed to native code as a zero
     // pointer.
-    OdRxObject ret = (OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbFcfObjectContextData_queryXSwigExplicitOdDbFcfObjectContextData(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbFcfObjectContextData_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
+    OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbFcfObjectContextData_queryXSwigExplicitOdDbFcfObjectContextData(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbFcfObjectContextData_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
     if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -524,7 +524,7 @@ public class OdDbFcfObjectContextData : OdDbAnnotScaleObjectContextData {
   }
 
   private void SwigDirectorMethodcopyFrom(IntPtr arg0) {
-    copyFrom((OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), arg0, false));
+    copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), arg0, false));
   }
 
   private int SwigDirectorMethoddrawableType() {

@@ -146,7 +146,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
         }
         
         public override QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) {
-            QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal( typeof( QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ), SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbGroundPlaneBackground_queryXSwigExplicitOdDbGroundPlaneBackground(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbGroundPlaneBackground_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)), false) as QUALENIX.Kernel.TD_RootIntegrated.OdRxObject;
+            QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal( typeof( QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ), SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbGroundPlaneBackground_queryXSwigExplicitOdDbGroundPlaneBackground(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbGroundPlaneBackground_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)), false);
             if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
@@ -471,7 +471,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
         /// static type.
         /// </summary>
         private void SwigDirectorMethodcopyFrom(System.IntPtr pSource) {
-            copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal( typeof( QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ), pSource, false) as QUALENIX.Kernel.TD_RootIntegrated.OdRxObject);
+            copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal( typeof( QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ), pSource, false));
         }
         
         private int SwigDirectorMethoddrawableType() {

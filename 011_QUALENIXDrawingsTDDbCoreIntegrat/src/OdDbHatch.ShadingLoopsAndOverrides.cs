@@ -129,7 +129,7 @@ public partial class OdDbHatch : OdDbEntity {
     // it, so disposing it leaves the region alive. Without a transaction the returned wrapper owns
     // the region, and the caller must dispose it.
     if (oldMemoryTr != null) {
-      oldMemoryTr.AddObject((System.IDisposable)(OdDbRegion) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbRegion), cPtr, true));
+      oldMemoryTr.AddObject((OdDbRegion) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbRegion), cPtr, true));
       ret = (OdDbRegion) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbRegion), cPtr, false);
     }
     else {
@@ -248,7 +248,7 @@ public partial class OdDbHatch : OdDbEntity {
     // The transaction is read before the native call. A transaction started or ended between that
     // read and the call does not change which path is taken.
     if (oldMemoryTr != null) {
-      oldMemoryTr.AddObject((System.IDisposable)(OdDbHatch) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbHatch), cPtr, true));
+      oldMemoryTr.AddObject((OdDbHatch) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbHatch), cPtr, true));
       ret = (OdDbHatch) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbHatch), cPtr, false);
     }
     else {
@@ -315,7 +315,7 @@ public partial class OdDbHatch : OdDbEntity {
     IntPtr cPtr = TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbHatch_SubSubentPtr(swigCPtr, OdDbFullSubentPath.getCPtr(path));
     OdDbEntity ret = null;
     if (oldMemoryTr != null) {
-      oldMemoryTr.AddObject((System.IDisposable)(OdDbEntity) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbEntity), cPtr, true));
+      oldMemoryTr.AddObject((OdDbEntity) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbEntity), cPtr, true));
       ret = (OdDbEntity) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbEntity), cPtr, false);
     }
     else {

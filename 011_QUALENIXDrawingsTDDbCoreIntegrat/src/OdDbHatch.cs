@@ -251,7 +251,7 @@ public partial class OdDbHatch : OdDbEntity {
     // native object is released with the transaction, and disposing the returned wrapper does not
     // release it.
     if (mtr != null) {
-      mtr.AddObject((IDisposable)(OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), intPtr, true));
+      mtr.AddObject((OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), intPtr, true));
       ret2 = (OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), intPtr, false);
     } else {
       // With no transaction, the returned wrapper owns the native object, so the caller is

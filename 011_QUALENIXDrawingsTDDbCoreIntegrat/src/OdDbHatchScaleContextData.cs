@@ -63,7 +63,7 @@ public class OdDbHatchScaleContextData : OdDbAnnotScaleObjectContextData {
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) {
     // Same dispatch rule as isA: with a managed override present, the explicit entry point keeps a
     // base call from looping back into the override.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject __ret = ((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(Kernel.TD_RootIntegrated.OdRxObject), SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbHatchScaleContextData_queryXSwigExplicitOdDbHatchScaleContextData(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbHatchScaleContextData_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)), false));
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject __ret = Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(Kernel.TD_RootIntegrated.OdRxObject), SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbHatchScaleContextData_queryXSwigExplicitOdDbHatchScaleContextData(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbHatchScaleContextData_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)), false);
     if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return __ret;
   }
@@ -455,7 +455,7 @@ public class OdDbHatchScaleContextData : OdDbAnnotScaleObjectContextData {
   }
 
   private void SwigDirectorMethodcopyFrom(System.IntPtr arg0) {
-    copyFrom(((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(Kernel.TD_RootIntegrated.OdRxObject), arg0, false)));
+    copyFrom(Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(Kernel.TD_RootIntegrated.OdRxObject), arg0, false));
   }
 
   private int SwigDirectorMethoddrawableType() {

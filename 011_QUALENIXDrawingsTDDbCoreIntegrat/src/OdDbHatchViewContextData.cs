@@ -106,7 +106,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
       // transaction and not the returned object.
       if (tr != null)
       {
-        tr.AddObject((System.IDisposable)(OdDbHatchViewContextData)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbHatchViewContextData), ret, true));
+        tr.AddObject((OdDbHatchViewContextData)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbHatchViewContextData), ret, true));
         result = (OdDbHatchViewContextData)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbHatchViewContextData), ret, false);
       }
       else
@@ -229,7 +229,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
       // a non-owning one over the same pointer.
       if (tr != null)
       {
-        tr.AddObject((System.IDisposable)(OdDbHatchViewContextData)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbHatchViewContextData), ret, true));
+        tr.AddObject((OdDbHatchViewContextData)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbHatchViewContextData), ret, true));
         result = (OdDbHatchViewContextData)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbHatchViewContextData), ret, false);
       }
       else
@@ -426,7 +426,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     }
 
     private void SwigDirectorMethodcopyFrom(System.IntPtr arg0) {
-      copyFrom((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), arg0, false));
+      copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), arg0, false));
     }
 
     private int SwigDirectorMethoddrawableType() {

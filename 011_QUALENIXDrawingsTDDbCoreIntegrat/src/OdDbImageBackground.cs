@@ -41,7 +41,7 @@ public class OdDbImageBackground : OdDbBackground {
     // The transaction is read before the native call, so an object created or cast while a
     // transaction is active is tied to that transaction.
     MemoryTransaction curTransaction = MemoryManager.GetMemoryManager().GetCurrentTransaction();
-    IntPtr ret = (IntPtr)TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbImageBackground_cast(OdRxObject.getCPtr(pObj));
+    IntPtr ret = TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbImageBackground_cast(OdRxObject.getCPtr(pObj));
     OdDbImageBackground objRet = null;
     if(curTransaction != null)
     {
@@ -254,7 +254,7 @@ public class OdDbImageBackground : OdDbBackground {
   /// </summary>
   public static OdDbImageBackground createObject() {
     MemoryTransaction curTransaction = MemoryManager.GetMemoryManager().GetCurrentTransaction();
-    IntPtr ret = (IntPtr)TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbImageBackground_createObject();
+    IntPtr ret = TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbImageBackground_createObject();
     OdDbImageBackground objRet = null;
     if(curTransaction != null)
     {

@@ -108,7 +108,7 @@ public class OdDbLayerIndex : OdDbIndex {
       // Two wrappers are made over one native pointer. The transaction receives the one created as
       // owner; the caller gets one created without ownership. Releasing the native object is
       // therefore left to the transaction's copy, not to the returned object.
-      transaction.AddObject((System.IDisposable)(OdDbLayerIndex)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbLayerIndex), cPtr, true));
+      transaction.AddObject((OdDbLayerIndex)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbLayerIndex), cPtr, true));
       ret = (OdDbLayerIndex)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbLayerIndex), cPtr, false);
     }
     else
@@ -157,7 +157,7 @@ public class OdDbLayerIndex : OdDbIndex {
     OdDbFilteredBlockIterator ret = null;
     if (transaction is object)
     {
-      transaction.AddObject((System.IDisposable)(OdDbFilteredBlockIterator)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFilteredBlockIterator), cPtr, true));
+      transaction.AddObject((OdDbFilteredBlockIterator)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFilteredBlockIterator), cPtr, true));
       ret = (OdDbFilteredBlockIterator)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFilteredBlockIterator), cPtr, false);
     }
     else
@@ -244,7 +244,7 @@ public class OdDbLayerIndex : OdDbIndex {
     OdDbLayerIndex ret = null;
     if (transaction is object)
     {
-      transaction.AddObject((System.IDisposable)(OdDbLayerIndex)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbLayerIndex), cPtr, true));
+      transaction.AddObject((OdDbLayerIndex)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbLayerIndex), cPtr, true));
       ret = (OdDbLayerIndex)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbLayerIndex), cPtr, false);
     }
     else
@@ -422,7 +422,7 @@ public class OdDbLayerIndex : OdDbIndex {
   }
 
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-    copyFrom((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
+    copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
   }
 
   private int SwigDirectorMethoddrawableType() {

@@ -30,7 +30,7 @@ partial class OdDbLine : OdDbCurve {
   }
 
   void SwigDirectorMethodcopyFrom(nint pSource) {
-    copyFrom((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
+    copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
   }
 
   int SwigDirectorMethoddrawableType() {
@@ -422,7 +422,7 @@ partial class OdDbLine : OdDbCurve {
   }
 
   int SwigDirectorMethodcollisionType() {
-    return (int)collisionType();
+    return collisionType();
   }
 
   bool SwigDirectorMethodisPlanar() {

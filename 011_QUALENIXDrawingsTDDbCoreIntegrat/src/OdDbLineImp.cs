@@ -22,39 +22,39 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     private int SwigDirectorMethodsubMoveStretchPointsAt(nint indices, nint offset) {
       // The indices wrapper takes ownership (true), while the offset stays owned by native code
       // (false).
-      return (int)subMoveStretchPointsAt(new OdIntArray(indices, true), new OdGeVector3d(offset, false));
+      return subMoveStretchPointsAt(new OdIntArray(indices, true), new OdGeVector3d(offset, false));
     }
 
     private int SwigDirectorMethodsubIntersectWith__SWIG_0(nint pEnt, int intType, nint points, nint thisGsMarker, nint otherGsMarker) {
       // The other entity is wrapped through the universal factory rather than a plain constructor,
       // so the managed object gets the runtime class of the native object. The cast to OdDbEntity
       // then holds for any entity subclass.
-      return (int)subIntersectWith((OdDbEntity)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbEntity), pEnt, false), (Intersect)intType, new OdGePoint3dArray(points, true), thisGsMarker, otherGsMarker);
+      return subIntersectWith((OdDbEntity)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbEntity), pEnt, false), (Intersect)intType, new OdGePoint3dArray(points, true), thisGsMarker, otherGsMarker);
     }
 
     private int SwigDirectorMethodsubIntersectWith__SWIG_1(nint pEnt, int intType, nint points, nint thisGsMarker) {
       // This overload lacks otherGsMarker, matching the native overload that leaves out that
       // trailing argument.
-      return (int)subIntersectWith((OdDbEntity)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbEntity), pEnt, false), (Intersect)intType, new OdGePoint3dArray(points, true), thisGsMarker);
+      return subIntersectWith((OdDbEntity)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbEntity), pEnt, false), (Intersect)intType, new OdGePoint3dArray(points, true), thisGsMarker);
     }
 
     private int SwigDirectorMethodsubIntersectWith__SWIG_2(nint pEnt, int intType, nint points) {
       // This is the shortest intersect overload, with no GS markers passed on.
-      return (int)subIntersectWith((OdDbEntity)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbEntity), pEnt, false), (Intersect)intType, new OdGePoint3dArray(points, true));
+      return subIntersectWith((OdDbEntity)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbEntity), pEnt, false), (Intersect)intType, new OdGePoint3dArray(points, true));
     }
 
     private int SwigDirectorMethodsubIntersectWith__SWIG_3(nint pEnt, int intType, nint projPlane, nint points, nint thisGsMarker, nint otherGsMarker) {
       // These projected variants also wrap the projection plane without ownership. Only the result
       // point array is wrapped with ownership true.
-      return (int)subIntersectWith((OdDbEntity)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbEntity), pEnt, false), (Intersect)intType, new OdGePlane(projPlane, false), new OdGePoint3dArray(points, true), thisGsMarker, otherGsMarker);
+      return subIntersectWith((OdDbEntity)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbEntity), pEnt, false), (Intersect)intType, new OdGePlane(projPlane, false), new OdGePoint3dArray(points, true), thisGsMarker, otherGsMarker);
     }
 
     private int SwigDirectorMethodsubIntersectWith__SWIG_4(nint pEnt, int intType, nint projPlane, nint points, nint thisGsMarker) {
-      return (int)subIntersectWith((OdDbEntity)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbEntity), pEnt, false), (Intersect)intType, new OdGePlane(projPlane, false), new OdGePoint3dArray(points, true), thisGsMarker);
+      return subIntersectWith((OdDbEntity)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbEntity), pEnt, false), (Intersect)intType, new OdGePlane(projPlane, false), new OdGePoint3dArray(points, true), thisGsMarker);
     }
 
     private int SwigDirectorMethodsubIntersectWith__SWIG_5(nint pEnt, int intType, nint projPlane, nint points) {
-      return (int)subIntersectWith((OdDbEntity)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbEntity), pEnt, false), (Intersect)intType, new OdGePlane(projPlane, false), new OdGePoint3dArray(points, true));
+      return subIntersectWith((OdDbEntity)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbEntity), pEnt, false), (Intersect)intType, new OdGePlane(projPlane, false), new OdGePoint3dArray(points, true));
     }
 
     private void SwigDirectorMethodsubHighlight__SWIG_0(bool bDoIt, nint pSubId, bool highlightAll) {
@@ -79,49 +79,47 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     }
 
     private int SwigDirectorMethodsubVisibility() {
-      // Enum results cross the boundary as int. An override's OdDb_Visibility value is passed
-      // through unchecked.
-      return (int)subVisibility();
+      return subVisibility();
     }
 
     private int SwigDirectorMethodsubSetVisibility__SWIG_0(int visibility, bool doSubents) {
       // The int from native is cast straight to OdDb_Visibility. Values outside the enum still
       // reach the override.
-      return (int)subSetVisibility((OdDb_Visibility)visibility, doSubents);
+      return subSetVisibility((OdDb_Visibility)visibility, doSubents);
     }
 
     private int SwigDirectorMethodsubSetVisibility__SWIG_1(int visibility) {
-      return (int)subSetVisibility((OdDb_Visibility)visibility);
+      return subSetVisibility((OdDb_Visibility)visibility);
     }
 
     private int SwigDirectorMethodsubDeleteSubentPaths(nint paths) {
-      return (int)subDeleteSubentPaths(new OdDbFullSubentPathArray(paths, false));
+      return subDeleteSubentPaths(new OdDbFullSubentPathArray(paths, false));
     }
 
     private int SwigDirectorMethodsubAddSubentPaths(nint paths) {
-      return (int)subAddSubentPaths(new OdDbFullSubentPathArray(paths, false));
+      return subAddSubentPaths(new OdDbFullSubentPathArray(paths, false));
     }
 
     private int SwigDirectorMethodsubMoveGripPointsAtSubentPaths(nint paths, nint gripAppData, nint offset, uint bitflags) {
-      return (int)subMoveGripPointsAtSubentPaths(new OdDbFullSubentPathArray(paths, false), new OdDbVoidPtrArray(gripAppData, false), new OdGeVector3d(offset, false), bitflags);
+      return subMoveGripPointsAtSubentPaths(new OdDbFullSubentPathArray(paths, false), new OdDbVoidPtrArray(gripAppData, false), new OdGeVector3d(offset, false), bitflags);
     }
 
     private int SwigDirectorMethodsubGetGripPointsAtSubentPath(nint path, nint grips, double curViewUnitSize, int gripSize, nint curViewDir, uint bitflags) {
-      return (int)subGetGripPointsAtSubentPath(new OdDbFullSubentPath(path, false), new OdDbGripDataPtrArray(grips, true), curViewUnitSize, gripSize, new OdGeVector3d(curViewDir, false), bitflags);
+      return subGetGripPointsAtSubentPath(new OdDbFullSubentPath(path, false), new OdDbGripDataPtrArray(grips, true), curViewUnitSize, gripSize, new OdGeVector3d(curViewDir, false), bitflags);
     }
 
     private int SwigDirectorMethodsubGetSubentPathsAtGsMarker__SWIG_0(int type, nint gsMark, nint pickPoint, nint xfm, nint subentPaths, nint pEntAndInsertStack) {
       // The insert stack is optional: a zero pointer becomes null. Every other pointer here is
       // always wrapped and is assumed non-zero.
-      return (int)subGetSubentPathsAtGsMarker((OdDb_SubentType)type, gsMark, new OdGePoint3d(pickPoint, false), new OdGeMatrix3d(xfm, false), new OdDbFullSubentPathArray(subentPaths, false), pEntAndInsertStack == IntPtr.Zero ? null : new OdDbObjectIdArray(pEntAndInsertStack, false));
+      return subGetSubentPathsAtGsMarker((OdDb_SubentType)type, gsMark, new OdGePoint3d(pickPoint, false), new OdGeMatrix3d(xfm, false), new OdDbFullSubentPathArray(subentPaths, false), pEntAndInsertStack == IntPtr.Zero ? null : new OdDbObjectIdArray(pEntAndInsertStack, false));
     }
 
     private int SwigDirectorMethodsubGetSubentPathsAtGsMarker__SWIG_1(int type, nint gsMark, nint pickPoint, nint xfm, nint subentPaths) {
-      return (int)subGetSubentPathsAtGsMarker((OdDb_SubentType)type, gsMark, new OdGePoint3d(pickPoint, false), new OdGeMatrix3d(xfm, false), new OdDbFullSubentPathArray(subentPaths, false));
+      return subGetSubentPathsAtGsMarker((OdDb_SubentType)type, gsMark, new OdGePoint3d(pickPoint, false), new OdGeMatrix3d(xfm, false), new OdDbFullSubentPathArray(subentPaths, false));
     }
 
     private int SwigDirectorMethodsubGetGsMarkersAtSubentPath(nint subPath, nint gsMarkers) {
-      return (int)subGetGsMarkersAtSubentPath(new OdDbFullSubentPath(subPath, false), new OdGsMarkerArray(gsMarkers, false));
+      return subGetGsMarkersAtSubentPath(new OdDbFullSubentPath(subPath, false), new OdGsMarkerArray(gsMarkers, false));
     }
 
     private nint SwigDirectorMethodsubSubentPtr(nint path) {
@@ -131,17 +129,17 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     }
 
     private int SwigDirectorMethodsubTransformSubentPathsBy(nint paths, nint xform) {
-      return (int)subTransformSubentPathsBy(new OdDbFullSubentPathArray(paths, false), new OdGeMatrix3d(xform, false));
+      return subTransformSubentPathsBy(new OdDbFullSubentPathArray(paths, false), new OdGeMatrix3d(xform, false));
     }
 
     private int SwigDirectorMethodsubGetSubentClassId(nint path, nint clsId) {
       // clsId is forwarded as a raw pointer with no wrapper, so the override writes through it
       // directly.
-      return (int)subGetSubentClassId(new OdDbFullSubentPath(path, false), clsId);
+      return subGetSubentClassId(new OdDbFullSubentPath(path, false), clsId);
     }
 
     private int SwigDirectorMethodsubGetSubentPathGeomExtents(nint path, nint extents) {
-      return (int)subGetSubentPathGeomExtents(new OdDbFullSubentPath(path, false), new OdGeExtents3d(extents, false));
+      return subGetSubentPathGeomExtents(new OdDbFullSubentPath(path, false), new OdGeExtents3d(extents, false));
     }
 
     private void SwigDirectorMethodsubSubentGripStatus(int status, nint subentity) {
@@ -190,11 +188,11 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     }
 
     private int SwigDirectorMethodgetDistAtPoint(nint pointOnCurve, double dist) {
-      return (int)getDistAtPoint(new OdGePoint3d(pointOnCurve, false), out dist);
+      return getDistAtPoint(new OdGePoint3d(pointOnCurve, false), out dist);
     }
 
     private int SwigDirectorMethodgetPointAtDist(double dist, nint pointOnCurve) {
-      return (int)getPointAtDist(dist, new OdGePoint3d(pointOnCurve, false));
+      return getPointAtDist(dist, new OdGePoint3d(pointOnCurve, false));
     }
 
     private int SwigDirectorMethodgetFirstDeriv(double param, nint firstDeriv) {
@@ -214,19 +212,19 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     }
 
     private int SwigDirectorMethodgetClosestPointTo__SWIG_0(nint givenPoint, nint pointOnCurve, bool extend) {
-      return (int)getClosestPointTo(new OdGePoint3d(givenPoint, false), new OdGePoint3d(pointOnCurve, false), extend);
+      return getClosestPointTo(new OdGePoint3d(givenPoint, false), new OdGePoint3d(pointOnCurve, false), extend);
     }
 
     private int SwigDirectorMethodgetClosestPointTo__SWIG_1(nint givenPoint, nint pointOnCurve) {
-      return (int)getClosestPointTo(new OdGePoint3d(givenPoint, false), new OdGePoint3d(pointOnCurve, false));
+      return getClosestPointTo(new OdGePoint3d(givenPoint, false), new OdGePoint3d(pointOnCurve, false));
     }
 
     private int SwigDirectorMethodgetClosestPointTo__SWIG_2(nint givenPoint, nint normal, nint pointOnCurve, bool extend) {
-      return (int)getClosestPointTo(new OdGePoint3d(givenPoint, false), new OdGeVector3d(normal, false), new OdGePoint3d(pointOnCurve, false), extend);
+      return getClosestPointTo(new OdGePoint3d(givenPoint, false), new OdGeVector3d(normal, false), new OdGePoint3d(pointOnCurve, false), extend);
     }
 
     private int SwigDirectorMethodgetClosestPointTo__SWIG_3(nint givenPoint, nint normal, nint pointOnCurve) {
-      return (int)getClosestPointTo(new OdGePoint3d(givenPoint, false), new OdGeVector3d(normal, false), new OdGePoint3d(pointOnCurve, false));
+      return getClosestPointTo(new OdGePoint3d(givenPoint, false), new OdGeVector3d(normal, false), new OdGePoint3d(pointOnCurve, false));
     }
 
     private int SwigDirectorMethodgetSpline(nint spline) {
@@ -234,7 +232,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
       // the original native spline in native hands.
       OdDbSpline splineObj = new OdDbSpline(spline, false);
       try {
-        return (int)getSpline(ref splineObj);
+        return getSpline(ref splineObj);
       } finally {
         // The handle is read in finally so it runs even when the override throws. getCPtr is
         // called on whatever object the override left in splineObj.
@@ -243,11 +241,11 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     }
 
     private int SwigDirectorMethodextend__SWIG_0(double param) {
-      return (int)extend(param);
+      return extend(param);
     }
 
     private int SwigDirectorMethodextend__SWIG_1(bool extendStart, nint toPoint) {
-      return (int)extend(extendStart, new OdGePoint3d(toPoint, false));
+      return extend(extendStart, new OdGePoint3d(toPoint, false));
     }
 
     private int SwigDirectorMethodgetArea(double area) {
@@ -259,7 +257,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
       // override may swap in a different curve.
       OdDbCurve projCurve = new OdDbCurve(pProjCurve, false);
       try {
-        return (int)getOrthoProjectedCurve(new OdGePlane(projPlane, false), ref projCurve);
+        return getOrthoProjectedCurve(new OdGePlane(projPlane, false), ref projCurve);
       } finally {
         // This runs after the override returns or throws, and reads the handle of the curve now
         // held in projCurve.
@@ -270,7 +268,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     private int SwigDirectorMethodgetProjectedCurve(nint projPlane, nint projDirection, nint pProjCurve) {
       OdDbCurve projCurve = new OdDbCurve(pProjCurve, false);
       try {
-        return (int)getProjectedCurve(new OdGePlane(projPlane, false), new OdGeVector3d(projDirection, false), ref projCurve);
+        return getProjectedCurve(new OdGePlane(projPlane, false), new OdGeVector3d(projDirection, false), ref projCurve);
       } finally {
         // The same pattern applies here: the projected curve handle is taken from the ref variable
         // in finally.
@@ -281,11 +279,11 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     private int SwigDirectorMethodgetOffsetCurves(double offsetDistance, nint offsetCurves) {
       // The output array is owned by this wrapper (true). The offset curves are appended as
       // generic OdRxObject entries.
-      return (int)getOffsetCurves(offsetDistance, new OdRxObjectPtrArray(offsetCurves, true));
+      return getOffsetCurves(offsetDistance, new OdRxObjectPtrArray(offsetCurves, true));
     }
 
     private int SwigDirectorMethodgetOffsetCurvesGivenPlaneNormal(nint normal, double offsetDistance, nint offsetCurves) {
-      return (int)getOffsetCurvesGivenPlaneNormal(new OdGeVector3d(normal, false), offsetDistance, new OdRxObjectPtrArray(offsetCurves, true));
+      return getOffsetCurvesGivenPlaneNormal(new OdGeVector3d(normal, false), offsetDistance, new OdRxObjectPtrArray(offsetCurves, true));
     }
 
     private int SwigDirectorMethodgetSplitCurves__SWIG_0(nint params_, nint curveSegments) {
@@ -294,7 +292,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     }
 
     private int SwigDirectorMethodgetSplitCurves__SWIG_1(nint points, nint curveSegments) {
-      return (int)getSplitCurves(new OdGePoint3dArray(points, true), new OdRxObjectPtrArray(curveSegments, true));
+      return getSplitCurves(new OdGePoint3dArray(points, true), new OdRxObjectPtrArray(curveSegments, true));
     }
 
     private int SwigDirectorMethodreverseCurve() {

@@ -93,7 +93,7 @@ public class OdDbMLeaderObjectContextData : OdDbAnnotScaleObjectContextData {
   /// protocolClass reaches native code as a null pointer through getCPtr.
   /// </summary>
   public override OdRxObject queryX(OdRxClass protocolClass) {
-    OdRxObject ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0)) ? TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbMLeaderObjectContextData_queryXSwigExplicitOdDbMLeaderObjectContextData(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbMLeaderObjectContextData_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass)), false);
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0)) ? TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbMLeaderObjectContextData_queryXSwigExplicitOdDbMLeaderObjectContextData(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbMLeaderObjectContextData_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass)), false);
     if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -340,7 +340,7 @@ public class OdDbMLeaderObjectContextData : OdDbAnnotScaleObjectContextData {
   }
 
   private void SwigDirectorMethodcopyFrom(IntPtr arg0) {
-    copyFrom((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), arg0, false));
+    copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), arg0, false));
   }
 
   private int SwigDirectorMethoddrawableType() {

@@ -51,7 +51,7 @@ public class OdDbObjectContextAlDimPE : OdDbObjectContextDimPE {
 
     // Same ownership split as in createContextData: the transaction owns, the caller borrows.
     if (mtr != null) {
-      mtr.AddObject((global::System.IDisposable)((OdDbObjectContextAlDimPE)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObjectContextAlDimPE), cPtr, true)));
+      mtr.AddObject((OdDbObjectContextAlDimPE)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObjectContextAlDimPE), cPtr, true));
       ret = (OdDbObjectContextAlDimPE)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObjectContextAlDimPE), cPtr, false);
     } else {
       ret = (OdDbObjectContextAlDimPE)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObjectContextAlDimPE), cPtr, true);
@@ -80,7 +80,7 @@ public class OdDbObjectContextAlDimPE : OdDbObjectContextDimPE {
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) {
     // Same split as isA: the explicit native entry point keeps a managed override of queryX from
     // being re-entered through the native virtual.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbObjectContextAlDimPE_queryXSwigExplicitOdDbObjectContextAlDimPE(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbObjectContextAlDimPE_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbObjectContextAlDimPE_queryXSwigExplicitOdDbObjectContextAlDimPE(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbObjectContextAlDimPE_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false);
     if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -96,7 +96,7 @@ public class OdDbObjectContextAlDimPE : OdDbObjectContextDimPE {
     // to the transaction, so the native object lives until the transaction ends; the caller gets a
     // non-owning view that must not be used after that.
     if (mtr != null) {
-      mtr.AddObject((global::System.IDisposable)((OdDbObjectContextData)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObjectContextData), cPtr, true)));
+      mtr.AddObject((OdDbObjectContextData)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObjectContextData), cPtr, true));
       ret = (OdDbObjectContextData)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObjectContextData), cPtr, false);
     } else {
       // With no transaction, the caller receives the owning wrapper and decides the native
@@ -123,7 +123,7 @@ public class OdDbObjectContextAlDimPE : OdDbObjectContextDimPE {
 
     // Same ownership split as in createContextData, applied to the new native instance.
     if (mtr != null) {
-      mtr.AddObject((global::System.IDisposable)((OdDbObjectContextAlDimPE)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObjectContextAlDimPE), cPtr, true)));
+      mtr.AddObject((OdDbObjectContextAlDimPE)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObjectContextAlDimPE), cPtr, true));
       ret = (OdDbObjectContextAlDimPE)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObjectContextAlDimPE), cPtr, false);
     } else {
       ret = (OdDbObjectContextAlDimPE)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObjectContextAlDimPE), cPtr, true);
@@ -182,7 +182,7 @@ public class OdDbObjectContextAlDimPE : OdDbObjectContextDimPE {
   }
 
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-    copyFrom((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
+    copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
   }
 
   /// <summary>

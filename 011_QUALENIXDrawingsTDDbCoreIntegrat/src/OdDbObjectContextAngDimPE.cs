@@ -23,7 +23,7 @@ public class OdDbObjectContextAngDimPE : OdDbObjectContextDimPE {
     // Inside a memory transaction, two wrappers share one native pointer. The owning wrapper goes
     // to the transaction, which frees the object when it is disposed. The caller gets a non-owning
     // wrapper, so it must not be used after the transaction ends.
-    mgrTransaction.AddObject((System.IDisposable)(OdDbObjectContextAngDimPE)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObjectContextAngDimPE), cPtr, true));
+    mgrTransaction.AddObject((OdDbObjectContextAngDimPE)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObjectContextAngDimPE), cPtr, true));
     ret = (OdDbObjectContextAngDimPE)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObjectContextAngDimPE), cPtr, false);
   }
   else
@@ -69,7 +69,7 @@ public class OdDbObjectContextAngDimPE : OdDbObjectContextDimPE {
     OdDbObjectContextData ret;
     if (mgrTransaction != null)
     {
-    mgrTransaction.AddObject((System.IDisposable)(OdDbObjectContextData)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObjectContextData), cPtr, true));
+    mgrTransaction.AddObject((OdDbObjectContextData)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObjectContextData), cPtr, true));
     ret = (OdDbObjectContextData)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObjectContextData), cPtr, false);
   }
   else
@@ -100,7 +100,7 @@ public class OdDbObjectContextAngDimPE : OdDbObjectContextDimPE {
     OdDbObjectContextAngDimPE ret;
     if (mgrTransaction != null)
     {
-    mgrTransaction.AddObject((System.IDisposable)(OdDbObjectContextAngDimPE)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObjectContextAngDimPE), cPtr, true));
+    mgrTransaction.AddObject((OdDbObjectContextAngDimPE)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObjectContextAngDimPE), cPtr, true));
     ret = (OdDbObjectContextAngDimPE)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObjectContextAngDimPE), cPtr, false);
   }
   else
@@ -167,7 +167,7 @@ public class OdDbObjectContextAngDimPE : OdDbObjectContextDimPE {
   }
 
   private void SwigDirectorMethodcopyFrom(System.IntPtr pSource) {
-    copyFrom((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
+    copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
   }
 
   /// <summary>

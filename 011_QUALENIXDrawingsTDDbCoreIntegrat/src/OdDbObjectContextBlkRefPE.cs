@@ -239,7 +239,7 @@ public class OdDbObjectContextBlkRefPE : OdDbObjectContextPE {
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
  // The source object is wrapped without ownership, so the managed override must not keep it beyond
  // the call.
- copyFrom((Kernel.TD_RootIntegrated.OdRxObject)Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
+ copyFrom(Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
   }
 
   private bool SwigDirectorMethodsupportsCollection(IntPtr arg0, [MarshalAs(UnmanagedType.LPWStr)] string arg1) {

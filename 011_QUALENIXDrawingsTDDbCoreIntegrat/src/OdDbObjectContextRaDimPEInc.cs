@@ -146,7 +146,7 @@ public partial class OdDbObjectContextRaDimPE : OdDbObjectContextDimPE {
   }
 
   private void SwigDirectorMethodcopyFrom(System.IntPtr pSource) {
-    copyFrom((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
+    copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
   }
 
   private bool SwigDirectorMethodsupportsCollection(System.IntPtr arg0, [MarshalAs(UnmanagedType.LPWStr)] string arg1) {

@@ -39,7 +39,7 @@ public partial class OdDbProxyEntity : OdDbEntity {
   }
 
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-    copyFrom(((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false)));
+    copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
   }
 
   private int SwigDirectorMethoddrawableType() {
@@ -477,7 +477,7 @@ public partial class OdDbProxyEntity : OdDbEntity {
   }
 
   private int SwigDirectorMethodcollisionType() {
-    return (int)collisionType();
+    return collisionType();
   }
 
   private bool SwigDirectorMethodisPlanar() {

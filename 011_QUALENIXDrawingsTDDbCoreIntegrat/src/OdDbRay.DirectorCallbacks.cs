@@ -30,7 +30,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated
     }
 
     private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-      copyFrom((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
+      copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
     }
 
     private int SwigDirectorMethoddrawableType() {
@@ -463,7 +463,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated
     }
 
     private int SwigDirectorMethodcollisionType() {
-      return (int)collisionType();
+      return collisionType();
     }
 
     private bool SwigDirectorMethodisPlanar() {

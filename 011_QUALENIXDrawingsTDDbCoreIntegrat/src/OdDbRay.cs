@@ -81,7 +81,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
                         // before a failure would have no managed owner at all.
                         QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction memoryTransaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
                         if (memoryTransaction != null)
-                            memoryTransaction.AddObject((IDisposable)(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odCreateObjectInternal<QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d>(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d),cPtr, true)));
+                            memoryTransaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odCreateObjectInternal<QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d>(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d),cPtr, true));
                     // Exactly one wrapper owns the native curve: with an active transaction the
                     // wrapper registered there owns it and the returned wrapper does not, so
                     // disposing the transaction frees the curve and the caller's copy must not be
@@ -102,7 +102,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
             } finally {
                         QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction memoryTransaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
                         if (memoryTransaction != null)
-                            memoryTransaction.AddObject((IDisposable)(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odCreateObjectInternal<QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d>(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d),cPtr, true)));
+                            memoryTransaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odCreateObjectInternal<QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d>(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d),cPtr, true));
                     pGeCurve = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odCreateObjectInternal<QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d>(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d), cPtr, memoryTransaction == null);}
         }
         /// <summary>
@@ -183,7 +183,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
             // invalid after that point.
             if (transaction != null)
             {
-                transaction.AddObject((IDisposable)(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbRay)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbRay), cPtr, true));
+                transaction.AddObject((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbRay)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbRay), cPtr, true));
                 ret = (QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbRay)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbRay), cPtr, false);
             }
             else

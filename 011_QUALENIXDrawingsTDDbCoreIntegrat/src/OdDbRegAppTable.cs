@@ -394,7 +394,7 @@ public class OdDbRegAppTable : OdDbSymbolTable {
   }
 
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-    copyFrom(((OdRxObject) Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false)));
+    copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
   }
 
   private int SwigDirectorMethoddrawableType() {

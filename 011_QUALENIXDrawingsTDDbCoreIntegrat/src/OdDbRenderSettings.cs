@@ -109,7 +109,7 @@ public class OdDbRenderSettings : OdDbObject {
         // the current memory transaction, and the one returned to the caller is created with
         // false. Keep this pairing: creating the caller's wrapper with true as well would give two
         // wrappers the same claim on one native object.
-        memoryTr.AddObject((IDisposable)(OdDbRenderSettings)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbRenderSettings), cPtr, true));
+        memoryTr.AddObject((OdDbRenderSettings)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbRenderSettings), cPtr, true));
         ret = (OdDbRenderSettings)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbRenderSettings), cPtr, false);
     }
     else
@@ -347,7 +347,7 @@ public class OdDbRenderSettings : OdDbObject {
     global::System.IntPtr cPtr = TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbRenderSettings_castByClassName(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(obj));
     OdDbRenderSettings ret = null;
     if (memoryTr != null) {
-        memoryTr.AddObject((IDisposable)(OdDbRenderSettings)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbRenderSettings), cPtr, true));
+        memoryTr.AddObject((OdDbRenderSettings)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbRenderSettings), cPtr, true));
         ret = (OdDbRenderSettings)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbRenderSettings), cPtr, false);
     }
     else
@@ -383,7 +383,7 @@ public class OdDbRenderSettings : OdDbObject {
     global::System.IntPtr cPtr = TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbRenderSettings_createObject();
     OdDbRenderSettings ret = null;
     if (memoryTr != null) {
-        memoryTr.AddObject((IDisposable)(OdDbRenderSettings)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbRenderSettings), cPtr, true));
+        memoryTr.AddObject((OdDbRenderSettings)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbRenderSettings), cPtr, true));
         ret = (OdDbRenderSettings)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbRenderSettings), cPtr, false);
     }
     else
@@ -561,7 +561,7 @@ public class OdDbRenderSettings : OdDbObject {
   }
 
   private void SwigDirectorMethodcopyFrom(global::System.IntPtr pSource) {
-    copyFrom((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
+    copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
   }
 
   private int SwigDirectorMethoddrawableType() {

@@ -454,7 +454,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     }
 
     private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-      copyFrom((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
+      copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
     }
 
     private int SwigDirectorMethoddrawableType() {

@@ -543,7 +543,7 @@ public class OdDbSpatialIndex : OdDbIndex {
   /// wrappers never release them. The managed result goes back as a raw handle.
   /// </summary>
   IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
-    OdRxObject pObject = queryX((OdRxClass)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxClass), protocolClass, false)));
+    OdRxObject pObject = queryX((OdRxClass)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxClass), protocolClass, false));
     // A null result becomes IntPtr.Zero through getCPtr, so native code sees a null pointer rather
     // than an error.
     return OdRxObject.getCPtr(pObject).Handle;
@@ -576,7 +576,7 @@ public class OdDbSpatialIndex : OdDbIndex {
   }
 
   void SwigDirectorMethodsetGsNode(IntPtr pNode) {
-    setGsNode((OdGsCache)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdGsCache), pNode, false)));
+    setGsNode((OdGsCache)Helpers.odrxCreateObjectInternalUniversal(typeof(OdGsCache), pNode, false));
   }
 
   IntPtr SwigDirectorMethodgsNode() {
@@ -585,7 +585,7 @@ public class OdDbSpatialIndex : OdDbIndex {
   }
 
   uint SwigDirectorMethodsubViewportDrawLogicalFlags(IntPtr vd) {
-    uint result = subViewportDrawLogicalFlags((OdGiViewportDraw)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiViewportDraw), vd, false)));
+    uint result = subViewportDrawLogicalFlags((OdGiViewportDraw)Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiViewportDraw), vd, false));
     return result;
   }
 
@@ -615,7 +615,7 @@ public class OdDbSpatialIndex : OdDbIndex {
   }
 
   void SwigDirectorMethodsubHandOverTo(IntPtr pNewObject) {
-    subHandOverTo((OdDbObject)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pNewObject, false)));
+    subHandOverTo((OdDbObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pNewObject, false));
   }
 
   void SwigDirectorMethodsubSwapIdWith__SWIG_0(IntPtr otherId, bool swapXdata, bool swapExtDict) {
@@ -637,39 +637,39 @@ public class OdDbSpatialIndex : OdDbIndex {
   }
 
   int SwigDirectorMethoddxfIn(IntPtr pFiler) {
-    OdResult result = dxfIn((OdDbDxfFiler)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDxfFiler), pFiler, false)));
+    OdResult result = dxfIn((OdDbDxfFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDxfFiler), pFiler, false));
     return (int)result;
   }
 
   void SwigDirectorMethoddxfOut(IntPtr pFiler) {
-    dxfOut((OdDbDxfFiler)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDxfFiler), pFiler, false)));
+    dxfOut((OdDbDxfFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDxfFiler), pFiler, false));
   }
 
   int SwigDirectorMethoddwgInFields(IntPtr pFiler) {
-    OdResult result = dwgInFields((OdDbDwgFiler)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDwgFiler), pFiler, false)));
+    OdResult result = dwgInFields((OdDbDwgFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDwgFiler), pFiler, false));
     return (int)result;
   }
 
   void SwigDirectorMethoddwgOutFields(IntPtr pFiler) {
-    dwgOutFields((OdDbDwgFiler)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDwgFiler), pFiler, false)));
+    dwgOutFields((OdDbDwgFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDwgFiler), pFiler, false));
   }
 
   int SwigDirectorMethoddxfInFields(IntPtr pFiler) {
-    OdResult result = dxfInFields((OdDbDxfFiler)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDxfFiler), pFiler, false)));
+    OdResult result = dxfInFields((OdDbDxfFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDxfFiler), pFiler, false));
     return (int)result;
   }
 
   void SwigDirectorMethoddxfOutFields(IntPtr pFiler) {
-    dxfOutFields((OdDbDxfFiler)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDxfFiler), pFiler, false)));
+    dxfOutFields((OdDbDxfFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDxfFiler), pFiler, false));
   }
 
   int SwigDirectorMethoddxfInFields_R12(IntPtr pFiler) {
-    OdResult result = dxfInFields_R12((OdDbDxfFiler)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDxfFiler), pFiler, false)));
+    OdResult result = dxfInFields_R12((OdDbDxfFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDxfFiler), pFiler, false));
     return (int)result;
   }
 
   void SwigDirectorMethoddxfOutFields_R12(IntPtr pFiler) {
-    dxfOutFields_R12((OdDbDxfFiler)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDxfFiler), pFiler, false)));
+    dxfOutFields_R12((OdDbDxfFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDxfFiler), pFiler, false));
   }
 
   int SwigDirectorMethodmergeStyle() {
@@ -690,11 +690,11 @@ public class OdDbSpatialIndex : OdDbIndex {
   }
 
   void SwigDirectorMethodsetXData(IntPtr pRb) {
-    setXData((OdResBuf)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdResBuf), pRb, false)));
+    setXData((OdResBuf)Helpers.odrxCreateObjectInternalUniversal(typeof(OdResBuf), pRb, false));
   }
 
   void SwigDirectorMethodapplyPartialUndo(IntPtr pUndoFiler, IntPtr pClassObj) {
-    applyPartialUndo((OdDbDwgFiler)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDwgFiler), pUndoFiler, false)), (OdRxClass)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxClass), pClassObj, false)));
+    applyPartialUndo((OdDbDwgFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDwgFiler), pUndoFiler, false), (OdRxClass)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxClass), pClassObj, false));
   }
 
   void SwigDirectorMethodaddPersistentReactor(IntPtr objId) {
@@ -706,7 +706,7 @@ public class OdDbSpatialIndex : OdDbIndex {
   }
 
   void SwigDirectorMethodrecvPropagateModify(IntPtr pSubObj) {
-    recvPropagateModify((OdDbObject)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pSubObj, false)));
+    recvPropagateModify((OdDbObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pSubObj, false));
   }
 
   void SwigDirectorMethodxmitPropagateModify() {
@@ -714,51 +714,51 @@ public class OdDbSpatialIndex : OdDbIndex {
   }
 
   void SwigDirectorMethodappendToOwner(IntPtr idPair, IntPtr pOwnerObject, IntPtr idMap) {
-    appendToOwner(new OdDbIdPair(idPair, false), (OdDbObject)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pOwnerObject, false)), (OdDbIdMapping)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbIdMapping), idMap, false)));
+    appendToOwner(new OdDbIdPair(idPair, false), (OdDbObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pOwnerObject, false), (OdDbIdMapping)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbIdMapping), idMap, false));
   }
 
   void SwigDirectorMethodcopied(IntPtr pObject, IntPtr pNewObject) {
-    copied((OdDbObject)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false)), (OdDbObject)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pNewObject, false)));
+    copied((OdDbObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false), (OdDbObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pNewObject, false));
   }
 
   void SwigDirectorMethoderased__SWIG_0(IntPtr pObject, bool erasing) {
-    erased((OdDbObject)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false)), erasing);
+    erased((OdDbObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false), erasing);
   }
 
   void SwigDirectorMethoderased__SWIG_1(IntPtr pObject) {
-    erased((OdDbObject)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false)));
+    erased((OdDbObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
   void SwigDirectorMethodgoodbye(IntPtr pObject) {
-    goodbye((OdDbObject)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false)));
+    goodbye((OdDbObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
   void SwigDirectorMethodopenedForModify(IntPtr pObject) {
-    openedForModify((OdDbObject)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false)));
+    openedForModify((OdDbObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
   void SwigDirectorMethodmodified(IntPtr pObject) {
-    modified((OdDbObject)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false)));
+    modified((OdDbObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
   void SwigDirectorMethodsubObjModified(IntPtr pObject, IntPtr pSubObj) {
-    subObjModified((OdDbObject)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false)), (OdDbObject)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pSubObj, false)));
+    subObjModified((OdDbObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false), (OdDbObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pSubObj, false));
   }
 
   void SwigDirectorMethodmodifyUndone(IntPtr pObject) {
-    modifyUndone((OdDbObject)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false)));
+    modifyUndone((OdDbObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
   void SwigDirectorMethodmodifiedXData(IntPtr pObject) {
-    modifiedXData((OdDbObject)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false)));
+    modifiedXData((OdDbObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
   void SwigDirectorMethodunappended(IntPtr pObject) {
-    unappended((OdDbObject)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false)));
+    unappended((OdDbObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
   void SwigDirectorMethodreappended(IntPtr pObject) {
-    reappended((OdDbObject)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false)));
+    reappended((OdDbObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
   void SwigDirectorMethodobjectClosed(IntPtr objectId) {
@@ -766,18 +766,18 @@ public class OdDbSpatialIndex : OdDbIndex {
   }
 
   void SwigDirectorMethodmodifiedGraphics(IntPtr pObject) {
-    modifiedGraphics((OdDbObject)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false)));
+    modifiedGraphics((OdDbObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
   int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
     // getObjectSaveVersion is declared with an out parameter, so the incoming pMaintVer value is
     // not visible to the override.
-    OdResult result = getObjectSaveVersion((OdDbFiler)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false)), out pMaintVer);
+    OdResult result = getObjectSaveVersion((OdDbFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
     return (int)result;
   }
 
   int SwigDirectorMethodgetObjectSaveVersion__SWIG_1(IntPtr pFiler) {
-    OdResult result = getObjectSaveVersion((OdDbFiler)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false)));
+    OdResult result = getObjectSaveVersion((OdDbFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false));
     return (int)result;
   }
 
@@ -805,7 +805,7 @@ public class OdDbSpatialIndex : OdDbIndex {
   IntPtr SwigDirectorMethodsetField([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField) {
     // The field name arrives as a wide string, and the field object is wrapped without ownership.
     // The returned id goes back as its raw handle.
-    OdDbObjectId pObject = setField(fieldName, (OdDbField)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbField), pField, false)));
+    OdDbObjectId pObject = setField(fieldName, (OdDbField)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbField), pField, false));
     return OdDbObjectId.getCPtr(pObject).Handle;
   }
 
@@ -820,7 +820,7 @@ public class OdDbSpatialIndex : OdDbIndex {
   }
 
   IntPtr SwigDirectorMethodsaveAsClass(IntPtr pClass) {
-    OdRxClass pObject = saveAsClass((OdRxClass)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxClass), pClass, false)));
+    OdRxClass pObject = saveAsClass((OdRxClass)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxClass), pClass, false));
     return OdRxClass.getCPtr(pObject).Handle;
   }
 
@@ -830,7 +830,7 @@ public class OdDbSpatialIndex : OdDbIndex {
   }
 
   IntPtr SwigDirectorMethodnewIterator(IntPtr pFilter) {
-    OdDbFilteredBlockIterator pObject = newIterator((OdDbFilter)((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFilter), pFilter, false)));
+    OdDbFilteredBlockIterator pObject = newIterator((OdDbFilter)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFilter), pFilter, false));
     return OdDbFilteredBlockIterator.getCPtr(pObject).Handle;
   }
 

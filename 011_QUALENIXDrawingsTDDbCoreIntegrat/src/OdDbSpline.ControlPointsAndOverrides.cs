@@ -183,7 +183,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
             {
               // This is the only owner while a transaction exists, so disposing the transaction
               // frees the native spline.
-              memoryTransaction.AddObject((IDisposable)((OdDbSpline)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbSpline), cPtr, true)));
+              memoryTransaction.AddObject((OdDbSpline)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbSpline), cPtr, true));
               odd = (OdDbSpline)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbSpline), cPtr, false);
             }
             else

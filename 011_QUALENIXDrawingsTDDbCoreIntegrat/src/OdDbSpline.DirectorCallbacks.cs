@@ -26,7 +26,7 @@ public partial class OdDbSpline : global::QUALENIX.Drawings.TD_DbCoreIntegrated.
   }
 
   private void SwigDirectorMethodcopyFrom(global::System.IntPtr pSource) {
-    copyFrom((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
+    copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
   }
 
   private int SwigDirectorMethoddrawableType() {
@@ -456,7 +456,7 @@ public partial class OdDbSpline : global::QUALENIX.Drawings.TD_DbCoreIntegrated.
   }
 
   private int SwigDirectorMethodcollisionType() {
-    return (int)collisionType();
+    return collisionType();
   }
 
   private bool SwigDirectorMethodisPlanar() {

@@ -142,7 +142,7 @@ public class OdDbSun : OdDbObject {
       // This owning wrapper (true) goes to the transaction, which disposes it and frees the native
       // object when the transaction ends. The wrapper returned to the caller does not own the
       // object and must not be used after that point.
-      memoryTr.AddObject((System.IDisposable)(OdDbSun)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbSun), cPtr, true));
+      memoryTr.AddObject((OdDbSun)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbSun), cPtr, true));
       // Non-owning (false): disposing or finalising this wrapper leaves the native object alone.
       // The transaction's wrapper stays the only owner, so the object is not freed twice.
       ret = (OdDbSun)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbSun), cPtr, false);
@@ -195,7 +195,7 @@ public class OdDbSun : OdDbObject {
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) {
     // The result is wrapped without ownership; the caller does not free the returned object
     // through this wrapper.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0)) ? TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbSun_queryXSwigExplicitOdDbSun(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbSun_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)), false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0)) ? TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbSun_queryXSwigExplicitOdDbSun(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbSun_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)), false);
     if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -458,7 +458,7 @@ public class OdDbSun : OdDbObject {
     OdDbSun ret = null;
   
     if(memoryTr != null) {
-      memoryTr.AddObject((System.IDisposable)(OdDbSun)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbSun), cPtr, true));
+      memoryTr.AddObject((OdDbSun)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbSun), cPtr, true));
       ret = (OdDbSun)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbSun), cPtr, false);
     } else {
       ret = (OdDbSun)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbSun), cPtr, true);
@@ -483,7 +483,7 @@ public class OdDbSun : OdDbObject {
     OdDbSun ret = null;
   
     if(memoryTr != null) {
-      memoryTr.AddObject((System.IDisposable)(OdDbSun)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbSun), cPtr, true));
+      memoryTr.AddObject((OdDbSun)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbSun), cPtr, true));
       ret = (OdDbSun)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbSun), cPtr, false);
     } else {
       ret = (OdDbSun)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbSun), cPtr, true);
@@ -507,7 +507,7 @@ public class OdDbSun : OdDbObject {
     OdDbSun ret = null;
   
     if(memoryTr != null) {
-      memoryTr.AddObject((System.IDisposable)(OdDbSun)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbSun), cPtr, true));
+      memoryTr.AddObject((OdDbSun)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbSun), cPtr, true));
       ret = (OdDbSun)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbSun), cPtr, false);
     } else {
       ret = (OdDbSun)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbSun), cPtr, true);
@@ -552,7 +552,7 @@ public class OdDbSun : OdDbObject {
     OdDbSun ret = null;
   
     if(memoryTr != null) {
-      memoryTr.AddObject((System.IDisposable)(OdDbSun)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbSun), cPtr, true));
+      memoryTr.AddObject((OdDbSun)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbSun), cPtr, true));
       ret = (OdDbSun)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbSun), cPtr, false);
     } else {
       ret = (OdDbSun)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbSun), cPtr, true);
@@ -771,7 +771,7 @@ public class OdDbSun : OdDbObject {
   }
 
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-    copyFrom((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
+    copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
   }
 
   /// <summary>

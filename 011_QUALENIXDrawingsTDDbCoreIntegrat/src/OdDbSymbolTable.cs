@@ -84,7 +84,7 @@ public class OdDbSymbolTable : OdDbObject {
   /// false here, like isA.
   /// </summary>
   public override OdRxObject queryX(OdRxClass protocolClass) {
-    OdRxObject ret = (OdRxObject)(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbSymbolTable_queryXSwigExplicitOdDbSymbolTable(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbSymbolTable_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false));
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbSymbolTable_queryXSwigExplicitOdDbSymbolTable(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbSymbolTable_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
     if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -626,7 +626,7 @@ public class OdDbSymbolTable : OdDbObject {
   }
 
   private void SwigDirectorMethodcopyFrom(global::System.IntPtr pSource) {
-    copyFrom(((OdRxObject)(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false))));
+    copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
   }
 
   private int SwigDirectorMethoddrawableType() {

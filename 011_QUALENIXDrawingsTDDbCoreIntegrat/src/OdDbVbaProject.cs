@@ -677,7 +677,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
 
     private int SwigDirectorMethodsubGetClassID(System.IntPtr  pClsid) {
       // The class-id pointer is handed to the override unchanged, without a wrapper.
-      return (int)subGetClassID((System.IntPtr)pClsid);
+      return (int)subGetClassID(pClsid);
     }
 
     /// <summary>

@@ -109,7 +109,7 @@ public class OdDbViewTableRecord : OdDbAbstractViewTableRecord {
       // one goes to the transaction, which releases it when the transaction is disposed. The
       // caller gets the non-owning one. Disposing the returned object therefore does not release
       // the native object, and the returned object cannot be relied on after the transaction ends.
-      t.AddObject((global::System.IDisposable)(OdDbViewTableRecord)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbViewTableRecord), cPtr, true));
+      t.AddObject((OdDbViewTableRecord)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbViewTableRecord), cPtr, true));
       ret = (OdDbViewTableRecord)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbViewTableRecord), cPtr, false);
     }
     else {
@@ -361,7 +361,7 @@ public class OdDbViewTableRecord : OdDbAbstractViewTableRecord {
     IntPtr cPtr = TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbViewTableRecord_annotationScale(swigCPtr);
     OdDbAnnotationScale ret = null;
     if (t != null) {
-      t.AddObject((global::System.IDisposable)(OdDbAnnotationScale)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbAnnotationScale), cPtr, true));
+      t.AddObject((OdDbAnnotationScale)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbAnnotationScale), cPtr, true));
       ret = (OdDbAnnotationScale)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbAnnotationScale), cPtr, false);
     }
     else {
@@ -402,7 +402,7 @@ public class OdDbViewTableRecord : OdDbAbstractViewTableRecord {
     IntPtr cPtr = TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbViewTableRecord_createObject();
     OdDbViewTableRecord ret = null;
     if (t != null) {
-      t.AddObject((global::System.IDisposable)(OdDbViewTableRecord)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbViewTableRecord), cPtr, true));
+      t.AddObject((OdDbViewTableRecord)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbViewTableRecord), cPtr, true));
       ret = (OdDbViewTableRecord)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbViewTableRecord), cPtr, false);
     }
     else {

@@ -37,7 +37,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     /// static type and must cast it before using members of a derived type.
     /// </summary>
     private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-      copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false) as OdRxObject);
+      copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
     }
 
     /// <summary>
@@ -519,7 +519,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     }
 
     private int SwigDirectorMethodcollisionType() {
-      return (int)collisionType();
+      return collisionType();
     }
 
     private bool SwigDirectorMethodisPlanar() {

@@ -114,7 +114,7 @@ public class OdDbVisualStyle : OdDbObject {
     // transaction, the caller's wrapper owns the object.
     if(trans != null)
     {
-    trans.AddObject((IDisposable)(OdDbVisualStyle)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbVisualStyle), ret, true));
+    trans.AddObject((OdDbVisualStyle)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbVisualStyle), ret, true));
     result = (OdDbVisualStyle)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbVisualStyle), ret, false);
     }
     else {
@@ -266,7 +266,7 @@ public class OdDbVisualStyle : OdDbObject {
     QUALENIX.Kernel.TD_RootIntegrated.OdGiFaceStyle result;
     if(trans != null)
     {
-    trans.AddObject((IDisposable)(QUALENIX.Kernel.TD_RootIntegrated.OdGiFaceStyle)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGiFaceStyle), ret, true));
+    trans.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdGiFaceStyle)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGiFaceStyle), ret, true));
     result = (QUALENIX.Kernel.TD_RootIntegrated.OdGiFaceStyle)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGiFaceStyle), ret, false);
     }
     else {
@@ -285,7 +285,7 @@ public class OdDbVisualStyle : OdDbObject {
     QUALENIX.Kernel.TD_RootIntegrated.OdGiEdgeStyle result;
     if(trans != null)
     {
-    trans.AddObject((IDisposable)(QUALENIX.Kernel.TD_RootIntegrated.OdGiEdgeStyle)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGiEdgeStyle), ret, true));
+    trans.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdGiEdgeStyle)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGiEdgeStyle), ret, true));
     result = (QUALENIX.Kernel.TD_RootIntegrated.OdGiEdgeStyle)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGiEdgeStyle), ret, false);
     }
     else {
@@ -304,7 +304,7 @@ public class OdDbVisualStyle : OdDbObject {
     QUALENIX.Kernel.TD_RootIntegrated.OdGiDisplayStyle result;
     if(trans != null)
     {
-    trans.AddObject((IDisposable)(QUALENIX.Kernel.TD_RootIntegrated.OdGiDisplayStyle)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGiDisplayStyle), ret, true));
+    trans.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdGiDisplayStyle)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGiDisplayStyle), ret, true));
     result = (QUALENIX.Kernel.TD_RootIntegrated.OdGiDisplayStyle)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGiDisplayStyle), ret, false);
     }
     else {
@@ -324,7 +324,7 @@ public class OdDbVisualStyle : OdDbObject {
     QUALENIX.Kernel.TD_RootIntegrated.OdGiVisualStyle result;
     if(trans != null)
     {
-    trans.AddObject((IDisposable)(QUALENIX.Kernel.TD_RootIntegrated.OdGiVisualStyle)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGiVisualStyle), ret, true));
+    trans.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdGiVisualStyle)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGiVisualStyle), ret, true));
     result = (QUALENIX.Kernel.TD_RootIntegrated.OdGiVisualStyle)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGiVisualStyle), ret, false);
     }
     else {
@@ -441,7 +441,7 @@ public class OdDbVisualStyle : OdDbObject {
     QUALENIX.Kernel.TD_RootIntegrated.OdGiVariant result;
     if(trans != null)
     {
-    trans.AddObject((IDisposable)(QUALENIX.Kernel.TD_RootIntegrated.OdGiVariant)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGiVariant), ret, true));
+    trans.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdGiVariant)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGiVariant), ret, true));
     result = (QUALENIX.Kernel.TD_RootIntegrated.OdGiVariant)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGiVariant), ret, false);
     }
     else {
@@ -460,7 +460,7 @@ public class OdDbVisualStyle : OdDbObject {
     QUALENIX.Kernel.TD_RootIntegrated.OdGiVariant result;
     if(trans != null)
     {
-    trans.AddObject((IDisposable)(QUALENIX.Kernel.TD_RootIntegrated.OdGiVariant)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGiVariant), ret, true));
+    trans.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdGiVariant)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGiVariant), ret, true));
     result = (QUALENIX.Kernel.TD_RootIntegrated.OdGiVariant)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGiVariant), ret, false);
     }
     else {
@@ -567,7 +567,7 @@ public class OdDbVisualStyle : OdDbObject {
     OdDbVisualStyle result;
     if(trans != null)
     {
-    trans.AddObject((IDisposable)(OdDbVisualStyle)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbVisualStyle), ret, true));
+    trans.AddObject((OdDbVisualStyle)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbVisualStyle), ret, true));
     result = (OdDbVisualStyle)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbVisualStyle), ret, false);
     }
     else {
@@ -736,7 +736,7 @@ public class OdDbVisualStyle : OdDbObject {
   }
 
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-    copyFrom((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
+    copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
   }
 
   private int SwigDirectorMethoddrawableType() {

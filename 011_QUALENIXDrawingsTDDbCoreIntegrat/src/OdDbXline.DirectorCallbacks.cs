@@ -481,7 +481,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated
 	  }
 
 	  private int SwigDirectorMethodcollisionType() {
-		return (int)collisionType();
+		return collisionType();
 	  }
 
 	  private bool SwigDirectorMethodisPlanar() {

@@ -192,12 +192,12 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
 			// itself. Every method below that returns a new wrapper follows this rule.
 			if(mt != null)
 			{
-				mt.AddObject((OdDbXrecord)(OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, true));
-				ret = (OdDbXrecord)(OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, false);
+				mt.AddObject((OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, true));
+				ret = (OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, false);
 			}
 			else
 			{
-				ret = (OdDbXrecord)(OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, true);
+				ret = (OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, true);
 			}
 			// The pending-exception check comes after the wrappers are built. If native code
 			// raised an error, the transaction already holds the flagged wrapper by the time the
@@ -248,12 +248,12 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
 			QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf ret = null;
 			if(mt != null)
 			{
-				mt.AddObject((OdResBuf)(OdResBuf)Helpers.odrxCreateObjectInternalUniversal(typeof(OdResBuf), cPtr, true));
-				ret = (OdResBuf)(OdResBuf)Helpers.odrxCreateObjectInternalUniversal(typeof(OdResBuf), cPtr, false);
+				mt.AddObject((OdResBuf)Helpers.odrxCreateObjectInternalUniversal(typeof(OdResBuf), cPtr, true));
+				ret = (OdResBuf)Helpers.odrxCreateObjectInternalUniversal(typeof(OdResBuf), cPtr, false);
 			}
 			else
 			{
-				ret = (OdResBuf)(OdResBuf)Helpers.odrxCreateObjectInternalUniversal(typeof(OdResBuf), cPtr, true);
+				ret = (OdResBuf)Helpers.odrxCreateObjectInternalUniversal(typeof(OdResBuf), cPtr, true);
 			}
 			if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
@@ -268,12 +268,12 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
 			QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf ret = null;
 			if(mt != null)
 			{
-				mt.AddObject((OdResBuf)(OdResBuf)Helpers.odrxCreateObjectInternalUniversal(typeof(OdResBuf), cPtr, true));
-				ret = (OdResBuf)(OdResBuf)Helpers.odrxCreateObjectInternalUniversal(typeof(OdResBuf), cPtr, false);
+				mt.AddObject((OdResBuf)Helpers.odrxCreateObjectInternalUniversal(typeof(OdResBuf), cPtr, true));
+				ret = (OdResBuf)Helpers.odrxCreateObjectInternalUniversal(typeof(OdResBuf), cPtr, false);
 			}
 			else
 			{
-				ret = (OdResBuf)(OdResBuf)Helpers.odrxCreateObjectInternalUniversal(typeof(OdResBuf), cPtr, true);
+				ret = (OdResBuf)Helpers.odrxCreateObjectInternalUniversal(typeof(OdResBuf), cPtr, true);
 			}
 			if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
@@ -288,12 +288,12 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
 			QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf ret = null;
 			if(mt != null)
 			{
-				mt.AddObject((OdResBuf)(OdResBuf)Helpers.odrxCreateObjectInternalUniversal(typeof(OdResBuf), cPtr, true));
-				ret = (OdResBuf)(OdResBuf)Helpers.odrxCreateObjectInternalUniversal(typeof(OdResBuf), cPtr, false);
+				mt.AddObject((OdResBuf)Helpers.odrxCreateObjectInternalUniversal(typeof(OdResBuf), cPtr, true));
+				ret = (OdResBuf)Helpers.odrxCreateObjectInternalUniversal(typeof(OdResBuf), cPtr, false);
 			}
 			else
 			{
-				ret = (OdResBuf)(OdResBuf)Helpers.odrxCreateObjectInternalUniversal(typeof(OdResBuf), cPtr, true);
+				ret = (OdResBuf)Helpers.odrxCreateObjectInternalUniversal(typeof(OdResBuf), cPtr, true);
 			}
 			if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
@@ -309,12 +309,12 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
 			QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbXrecordIterator ret = null;
 			if(mt != null)
 			{
-				mt.AddObject((OdDbXrecordIterator)(OdDbXrecordIterator)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecordIterator), cPtr, true));
-				ret = (OdDbXrecordIterator)(OdDbXrecordIterator)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecordIterator), cPtr, false);
+				mt.AddObject((OdDbXrecordIterator)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecordIterator), cPtr, true));
+				ret = (OdDbXrecordIterator)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecordIterator), cPtr, false);
 			}
 			else
 			{
-				ret = (OdDbXrecordIterator)(OdDbXrecordIterator)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecordIterator), cPtr, true);
+				ret = (OdDbXrecordIterator)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecordIterator), cPtr, true);
 			}
 			if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
@@ -326,12 +326,12 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
 			QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbXrecordIterator ret = null;
 			if(mt != null)
 			{
-				mt.AddObject((OdDbXrecordIterator)(OdDbXrecordIterator)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecordIterator), cPtr, true));
-				ret = (OdDbXrecordIterator)(OdDbXrecordIterator)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecordIterator), cPtr, false);
+				mt.AddObject((OdDbXrecordIterator)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecordIterator), cPtr, true));
+				ret = (OdDbXrecordIterator)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecordIterator), cPtr, false);
 			}
 			else
 			{
-				ret = (OdDbXrecordIterator)(OdDbXrecordIterator)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecordIterator), cPtr, true);
+				ret = (OdDbXrecordIterator)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecordIterator), cPtr, true);
 			}
 			if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
@@ -455,12 +455,12 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
 			QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbXrecord ret = null;
 			if(mt != null)
 			{
-				mt.AddObject((OdDbXrecord)(OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, true));
-				ret = (OdDbXrecord)(OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, false);
+				mt.AddObject((OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, true));
+				ret = (OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, false);
 			}
 			else
 			{
-				ret = (OdDbXrecord)(OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, true);
+				ret = (OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, true);
 			}
 			if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
@@ -472,12 +472,12 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
 			QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbXrecord ret = null;
 			if(mt != null)
 			{
-				mt.AddObject((OdDbXrecord)(OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, true));
-				ret = (OdDbXrecord)(OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, false);
+				mt.AddObject((OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, true));
+				ret = (OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, false);
 			}
 			else
 			{
-				ret = (OdDbXrecord)(OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, true);
+				ret = (OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, true);
 			}
 			if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
@@ -489,12 +489,12 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
 			QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbXrecord ret = null;
 			if(mt != null)
 			{
-				mt.AddObject((OdDbXrecord)(OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, true));
-				ret = (OdDbXrecord)(OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, false);
+				mt.AddObject((OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, true));
+				ret = (OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, false);
 			}
 			else
 			{
-				ret = (OdDbXrecord)(OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, true);
+				ret = (OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, true);
 			}
 			if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
@@ -509,12 +509,12 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
 			QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbXrecord ret = null;
 			if(mt != null)
 			{
-				mt.AddObject((OdDbXrecord)(OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, true));
-				ret = (OdDbXrecord)(OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, false);
+				mt.AddObject((OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, true));
+				ret = (OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, false);
 			}
 			else
 			{
-				ret = (OdDbXrecord)(OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, true);
+				ret = (OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, true);
 			}
 			if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
@@ -526,12 +526,12 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
 			QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbXrecord ret = null;
 			if(mt != null)
 			{
-				mt.AddObject((OdDbXrecord)(OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, true));
-				ret = (OdDbXrecord)(OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, false);
+				mt.AddObject((OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, true));
+				ret = (OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, false);
 			}
 			else
 			{
-				ret = (OdDbXrecord)(OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, true);
+				ret = (OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, true);
 			}
 			if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
@@ -543,12 +543,12 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
 			QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbXrecord ret = null;
 			if(mt != null)
 			{
-				mt.AddObject((OdDbXrecord)(OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, true));
-				ret = (OdDbXrecord)(OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, false);
+				mt.AddObject((OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, true));
+				ret = (OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, false);
 			}
 			else
 			{
-				ret = (OdDbXrecord)(OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, true);
+				ret = (OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, true);
 			}
 			if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
@@ -578,12 +578,12 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
 			QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbXrecord ret = null;
 			if(mt != null)
 			{
-				mt.AddObject((OdDbXrecord)(OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, true));
-				ret = (OdDbXrecord)(OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, false);
+				mt.AddObject((OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, true));
+				ret = (OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, false);
 			}
 			else
 			{
-				ret = (OdDbXrecord)(OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, true);
+				ret = (OdDbXrecord)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbXrecord), cPtr, true);
 			}
 			if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 			return ret;

@@ -103,7 +103,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
 
       private void SwigDirectorMethodcopyFrom(System.IntPtr pSource) {
         // The source object is wrapped without ownership, so the copy does not free native memory.
-        copyFrom((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
+        copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
       }
 
       private bool SwigDirectorMethoddone() {
