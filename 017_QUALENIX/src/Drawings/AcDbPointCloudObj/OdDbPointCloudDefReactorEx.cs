@@ -410,39 +410,35 @@ public class OdDbPointCloudDefReactorEx : OdDbObject {
     copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
   }
 
-  /// <summary>
-  /// The cast reaches the OdGiDrawable form of the member, which the plain name on this class may
-  /// not resolve to.
-  /// </summary>
   private int SwigDirectorMethoddrawableType() {
-    return (int)((OdGiDrawable)this).drawableType();
+    return (int)this.drawableType();
   }
 
   private bool SwigDirectorMethodisPersistent() {
-    return ((OdGiDrawable)this).isPersistent();
+    return this.isPersistent();
   }
 
   private IntPtr SwigDirectorMethodid() {
-    return OdDbStub.getCPtr(((OdGiDrawable)this).id()).Handle;
+    return OdDbStub.getCPtr(this.id()).Handle;
   }
 
   /// <summary>
   /// The graphics cache node is borrowed from the native side and is not owned by the wrapper.
   /// </summary>
   private void SwigDirectorMethodsetGsNode(IntPtr pNode) {
-    ((OdGiDrawable)this).setGsNode((OdGsCache)Helpers.odrxCreateObjectInternalUniversal(typeof(OdGsCache), pNode, false));
+    this.setGsNode((OdGsCache)Helpers.odrxCreateObjectInternalUniversal(typeof(OdGsCache), pNode, false));
   }
 
   private IntPtr SwigDirectorMethodgsNode() {
-    return OdGsCache.getCPtr(((OdGiDrawable)this).gsNode()).Handle;
+    return OdGsCache.getCPtr(this.gsNode()).Handle;
   }
 
   private uint SwigDirectorMethodsubViewportDrawLogicalFlags(IntPtr vd) {
-    return ((OdGiDrawable)this).subViewportDrawLogicalFlags((OdGiViewportDraw)Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiViewportDraw), vd, false));
+    return this.subViewportDrawLogicalFlags((OdGiViewportDraw)Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiViewportDraw), vd, false));
   }
 
   private uint SwigDirectorMethodsubRegenSupportFlags() {
-    return ((OdGiDrawable)this).subRegenSupportFlags();
+    return this.subRegenSupportFlags();
   }
 
   /// <summary>

@@ -59,7 +59,7 @@ namespace QUALENIX.Drawings.AcDbPointCloudObj {
           // ends, not when the caller's wrapper is disposed.
           if(mtr!=null)
           {
-  mtr.AddObject((IDisposable)(OdDbPointCloudExHostPE)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbPointCloudExHostPE), cPtr, true));
+  mtr.AddObject((OdDbPointCloudExHostPE)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbPointCloudExHostPE), cPtr, true));
      ret = (OdDbPointCloudExHostPE)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbPointCloudExHostPE), cPtr, false);
           }
           else
@@ -93,7 +93,7 @@ namespace QUALENIX.Drawings.AcDbPointCloudObj {
         public override QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) {
             // Same override check as in isA, to keep a managed queryX override from recursing
             // through the native side.
-            QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? AcDbPointCloudObj_GlobalsPINVOKE.OdDbPointCloudExHostPE_queryXSwigExplicitOdDbPointCloudExHostPE(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : AcDbPointCloudObj_GlobalsPINVOKE.OdDbPointCloudExHostPE_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false);
+            QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? AcDbPointCloudObj_GlobalsPINVOKE.OdDbPointCloudExHostPE_queryXSwigExplicitOdDbPointCloudExHostPE(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : AcDbPointCloudObj_GlobalsPINVOKE.OdDbPointCloudExHostPE_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false);
           if (AcDbPointCloudObj_GlobalsPINVOKE.SWIGPendingException.Pending) throw AcDbPointCloudObj_GlobalsPINVOKE.SWIGPendingException.Retrieve();
           return ret;
         }
@@ -104,7 +104,7 @@ namespace QUALENIX.Drawings.AcDbPointCloudObj {
           OdDbPointCloudExHostPE ret = null;
           if(mtr!=null)
           {
-  mtr.AddObject((IDisposable)(OdDbPointCloudExHostPE)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbPointCloudExHostPE), cPtr, true));
+  mtr.AddObject((OdDbPointCloudExHostPE)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbPointCloudExHostPE), cPtr, true));
      ret = (OdDbPointCloudExHostPE)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbPointCloudExHostPE), cPtr, false);
           }
           else
