@@ -84,10 +84,10 @@ OdTfAttribute obj = null;
     // which frees the native object when it ends, and the caller gets a non-owning one. Outside a
     // transaction the caller's wrapper owns the memory.
     if(mt != null) {
-      mt.AddObject((OdTfAttribute) ((object)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdTfAttribute), ret, true)));
-      obj = (OdTfAttribute) ((object)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdTfAttribute), ret, false));
+      mt.AddObject((OdTfAttribute) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdTfAttribute), ret, true));
+      obj = (OdTfAttribute) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdTfAttribute), ret, false);
     } else {
-    obj = (OdTfAttribute) ((object)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdTfAttribute), ret, true));
+    obj = (OdTfAttribute) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdTfAttribute), ret, true);
 }if (TD_TfCore_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_TfCore_GlobalsPINVOKE.SWIGPendingException.Retrieve();return obj;
 }
 
@@ -116,10 +116,10 @@ QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction mt = QUALENIX.Kernel.TD_Root
 global::System.IntPtr ret = TD_TfCore_GlobalsPINVOKE.OdTfAttribute_createObject();
 OdTfAttribute obj = null;
     if(mt != null) {
-      mt.AddObject((OdTfAttribute) ((object)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdTfAttribute), ret, true)));
-      obj = (OdTfAttribute) ((object)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdTfAttribute), ret, false));
+      mt.AddObject((OdTfAttribute) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdTfAttribute), ret, true));
+      obj = (OdTfAttribute) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdTfAttribute), ret, false);
     } else {
-    obj = (OdTfAttribute) ((object)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdTfAttribute), ret, true));
+    obj = (OdTfAttribute) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdTfAttribute), ret, true);
 }if (TD_TfCore_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_TfCore_GlobalsPINVOKE.SWIGPendingException.Retrieve();return obj;
 }
 

@@ -66,10 +66,10 @@ OdTfAttributesContainer obj = null;
     // Inside a transaction, the transaction holds the owning wrapper and the caller gets a
     // non-owning one. Otherwise the caller owns the memory.
     if(mt != null) {
-      mt.AddObject((OdTfAttributesContainer) ((object)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdTfAttributesContainer), ret, true)));
-      obj = (OdTfAttributesContainer) ((object)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdTfAttributesContainer), ret, false));
+      mt.AddObject((OdTfAttributesContainer) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdTfAttributesContainer), ret, true));
+      obj = (OdTfAttributesContainer) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdTfAttributesContainer), ret, false);
     } else {
-    obj = (OdTfAttributesContainer) ((object)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdTfAttributesContainer), ret, true));
+    obj = (OdTfAttributesContainer) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdTfAttributesContainer), ret, true);
 }if (TD_TfCore_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_TfCore_GlobalsPINVOKE.SWIGPendingException.Retrieve();return obj;
 }
 
@@ -98,10 +98,10 @@ QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction mt = QUALENIX.Kernel.TD_Root
 global::System.IntPtr ret = TD_TfCore_GlobalsPINVOKE.OdTfAttributesContainer_createObject();
 OdTfAttributesContainer obj = null;
     if(mt != null) {
-      mt.AddObject((OdTfAttributesContainer) ((object)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdTfAttributesContainer), ret, true)));
-      obj = (OdTfAttributesContainer) ((object)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdTfAttributesContainer), ret, false));
+      mt.AddObject((OdTfAttributesContainer) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdTfAttributesContainer), ret, true));
+      obj = (OdTfAttributesContainer) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdTfAttributesContainer), ret, false);
     } else {
-    obj = (OdTfAttributesContainer) ((object)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdTfAttributesContainer), ret, true));
+    obj = (OdTfAttributesContainer) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdTfAttributesContainer), ret, true);
 }if (TD_TfCore_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_TfCore_GlobalsPINVOKE.SWIGPendingException.Retrieve();return obj;
 }
 

@@ -79,7 +79,7 @@ public class OdTfClass : OdRxClass {
   }
 
   public override OdRxObject queryX(OdRxClass protocolClass) {
-    OdRxObject ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), TD_TfCore_GlobalsPINVOKE.OdTfClass_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass)), false);
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), TD_TfCore_GlobalsPINVOKE.OdTfClass_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass)), false);
     if (TD_TfCore_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_TfCore_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -40,7 +40,7 @@ namespace QUALENIX.Kernel.TD_TfCore {
       // non-owning one, so the native object is deleted only once. Using the returned object after
       // the transaction ends is therefore not covered by its own ownership.
       if (memoryTransaction != null) {
-        memoryTransaction.AddObject((global::System.IDisposable) ((OdTfPropertiesContainer)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdTfPropertiesContainer), cPtr, true)));
+        memoryTransaction.AddObject((OdTfPropertiesContainer)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdTfPropertiesContainer), cPtr, true));
         ret = (OdTfPropertiesContainer)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdTfPropertiesContainer), cPtr, false);
       }
       else
@@ -76,7 +76,7 @@ namespace QUALENIX.Kernel.TD_TfCore {
     public override global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) {
       // The same rule as isA applies. The explicit call avoids re-entering a managed override
       // through the director.
-      global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = (global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_TfCore_GlobalsPINVOKE.OdTfPropertiesContainer_queryXSwigExplicitOdTfPropertiesContainer(swigCPtr, global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TD_TfCore_GlobalsPINVOKE.OdTfPropertiesContainer_queryX(swigCPtr, global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false);
+      global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_TfCore_GlobalsPINVOKE.OdTfPropertiesContainer_queryXSwigExplicitOdTfPropertiesContainer(swigCPtr, global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TD_TfCore_GlobalsPINVOKE.OdTfPropertiesContainer_queryX(swigCPtr, global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false);
       if (TD_TfCore_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_TfCore_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -86,7 +86,7 @@ namespace QUALENIX.Kernel.TD_TfCore {
       global::System.IntPtr cPtr = TD_TfCore_GlobalsPINVOKE.OdTfPropertiesContainer_createObject();
       OdTfPropertiesContainer ret = null;
       if (memoryTransaction != null) {
-        memoryTransaction.AddObject((global::System.IDisposable) ((OdTfPropertiesContainer)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdTfPropertiesContainer), cPtr, true)));
+        memoryTransaction.AddObject((OdTfPropertiesContainer)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdTfPropertiesContainer), cPtr, true));
         ret = (OdTfPropertiesContainer)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdTfPropertiesContainer), cPtr, false);
       }
       else
@@ -164,7 +164,7 @@ namespace QUALENIX.Kernel.TD_TfCore {
       global::System.IntPtr cPtr = TD_TfCore_GlobalsPINVOKE.OdTfPropertiesContainer_iterator(swigCPtr);
       global::QUALENIX.Kernel.TD_RootIntegrated.OdRxIterator ret = null;
       if (memoryTransaction != null) {
-        memoryTransaction.AddObject((global::System.IDisposable) ((global::QUALENIX.Kernel.TD_RootIntegrated.OdRxIterator)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxIterator), cPtr, true)));
+        memoryTransaction.AddObject((global::QUALENIX.Kernel.TD_RootIntegrated.OdRxIterator)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxIterator), cPtr, true));
         ret = (global::QUALENIX.Kernel.TD_RootIntegrated.OdRxIterator)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxIterator), cPtr, false);
       }
       else
@@ -277,7 +277,7 @@ namespace QUALENIX.Kernel.TD_TfCore {
     /// disposal from deleting it.
     /// </summary>
     private void SwigDirectorMethodcopyFrom(global::System.IntPtr pSource) {
-      copyFrom((global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
+      copyFrom(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
     }
 
     private global::System.IntPtr SwigDirectorMethodowner() {

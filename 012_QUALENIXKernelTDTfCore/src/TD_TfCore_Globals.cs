@@ -63,7 +63,7 @@ namespace QUALENIX.Kernel.TD_TfCore
       // The wrapper turns the raw owner pointer into a managed OdRxObject, calls the user's
       // delegate, and hands back the resulting property array as a raw pointer. Because the lambda
       // captures pAttrsConstr, the user's delegate stays alive as long as the wrapper does.
-      OdTfAttributesConstructorTypeDelegateNative pAttrsConstrDelegate = null; if(pAttrsConstr != null) { pAttrsConstrDelegate = (IntPtr arg) => { return OdMarshalHelper.ObjectToPtr<OdArray_OdTfProperty__p_OdObjectsAllocator>(pAttrsConstr(OdMarshalHelper.PtrToObject<OdRxObject>((IntPtr)(arg)))); }; }
+      OdTfAttributesConstructorTypeDelegateNative pAttrsConstrDelegate = null; if(pAttrsConstr != null) { pAttrsConstrDelegate = (IntPtr arg) => { return OdMarshalHelper.ObjectToPtr<OdArray_OdTfProperty__p_OdObjectsAllocator>(pAttrsConstr(OdMarshalHelper.PtrToObject<OdRxObject>(arg))); }; }
       // Zero is passed when no callback is given, so native code sees a null function pointer. The
       // marshalled pointer is taken from the Cdecl wrapper, not from the caller's delegate,
       // because only the wrapper has the native signature.
@@ -72,7 +72,7 @@ namespace QUALENIX.Kernel.TD_TfCore
       // Native code holds only the raw function pointer, and a collected delegate would leave that
       // pointer dangling. When the callback is null, a null entry is still added.
       DelegateHolder.Add(pAttrsConstrDelegate);
-      OdTfPropertiesConstructorTypeDelegateNative pPropsConstrDelegate = null; if(pPropsConstr != null) { pPropsConstrDelegate = (IntPtr arg) => { return OdMarshalHelper.ObjectToPtr<OdArray_OdTfProperty__p_OdObjectsAllocator>(pPropsConstr(OdMarshalHelper.PtrToObject<OdTfClass>((IntPtr)(arg)))); }; }
+      OdTfPropertiesConstructorTypeDelegateNative pPropsConstrDelegate = null; if(pPropsConstr != null) { pPropsConstrDelegate = (IntPtr arg) => { return OdMarshalHelper.ObjectToPtr<OdArray_OdTfProperty__p_OdObjectsAllocator>(pPropsConstr(OdMarshalHelper.PtrToObject<OdTfClass>(arg))); }; }
       IntPtr pPropsConstrPtr = (pPropsConstr == null) ? System.IntPtr.Zero : Marshal.GetFunctionPointerForDelegate(pPropsConstrDelegate);
       DelegateHolder.Add(pPropsConstrDelegate);
       TD_RootIntegrated_Globals.OdPseudoConstructorTypeDelegateNative pConstrDelegate = null; if(pConstr != null) { pConstrDelegate = () => { return OdMarshalHelper.ObjectToPtr<OdRxObject>(pConstr()); }; }
@@ -93,10 +93,10 @@ namespace QUALENIX.Kernel.TD_TfCore
     /// identical.
     /// </summary>
     static public OdTfClass newOdTfClass(string name, OdRxClass pBaseClass, OdTfAttributesConstructorTypeDelegate pAttrsConstr, OdTfPropertiesConstructorTypeDelegate pPropsConstr, TD_RootIntegrated_Globals.OdPseudoConstructorTypeDelegate pConstr) {
-      OdTfAttributesConstructorTypeDelegateNative pAttrsConstrDelegate = null; if(pAttrsConstr != null) { pAttrsConstrDelegate = (IntPtr arg) => { return OdMarshalHelper.ObjectToPtr<OdArray_OdTfProperty__p_OdObjectsAllocator>(pAttrsConstr(OdMarshalHelper.PtrToObject<OdRxObject>((IntPtr)(arg)))); }; }
+      OdTfAttributesConstructorTypeDelegateNative pAttrsConstrDelegate = null; if(pAttrsConstr != null) { pAttrsConstrDelegate = (IntPtr arg) => { return OdMarshalHelper.ObjectToPtr<OdArray_OdTfProperty__p_OdObjectsAllocator>(pAttrsConstr(OdMarshalHelper.PtrToObject<OdRxObject>(arg))); }; }
       IntPtr pAttrsConstrPtr = (pAttrsConstr == null) ? System.IntPtr.Zero : Marshal.GetFunctionPointerForDelegate(pAttrsConstrDelegate);
       DelegateHolder.Add(pAttrsConstrDelegate);
-      OdTfPropertiesConstructorTypeDelegateNative pPropsConstrDelegate = null; if(pPropsConstr != null) { pPropsConstrDelegate = (IntPtr arg) => { return OdMarshalHelper.ObjectToPtr<OdArray_OdTfProperty__p_OdObjectsAllocator>(pPropsConstr(OdMarshalHelper.PtrToObject<OdTfClass>((IntPtr)(arg)))); }; }
+      OdTfPropertiesConstructorTypeDelegateNative pPropsConstrDelegate = null; if(pPropsConstr != null) { pPropsConstrDelegate = (IntPtr arg) => { return OdMarshalHelper.ObjectToPtr<OdArray_OdTfProperty__p_OdObjectsAllocator>(pPropsConstr(OdMarshalHelper.PtrToObject<OdTfClass>(arg))); }; }
       IntPtr pPropsConstrPtr = (pPropsConstr == null) ? System.IntPtr.Zero : Marshal.GetFunctionPointerForDelegate(pPropsConstrDelegate);
       DelegateHolder.Add(pPropsConstrDelegate);
       TD_RootIntegrated_Globals.OdPseudoConstructorTypeDelegateNative pConstrDelegate = null; if(pConstr != null) { pConstrDelegate = () => { return OdMarshalHelper.ObjectToPtr<OdRxObject>(pConstr()); }; }
@@ -143,7 +143,7 @@ namespace QUALENIX.Kernel.TD_TfCore
     /// it is omitted, and each wrapper is retained in DelegateHolder.
     /// </summary>
     static public OdTfProperty newOdTfProperty(string name, OdTfClass pOwner, OdTfVariant_Type type, OdTfAttributesConstructorTypeDelegate pAttrsConstr, OdTfVariantConstructorTypeDelegate pDefaultValueConstructor, OdTfPropertyGetterTypeDelegate pGetter, OdTfPropertySetterTypeDelegate pSetter) {
-      OdTfAttributesConstructorTypeDelegateNative pAttrsConstrDelegate = null; if(pAttrsConstr != null) { pAttrsConstrDelegate = (IntPtr arg) => { return OdMarshalHelper.ObjectToPtr<OdArray_OdTfProperty__p_OdObjectsAllocator>(pAttrsConstr(OdMarshalHelper.PtrToObject<OdRxObject>((IntPtr)(arg)))); }; }
+      OdTfAttributesConstructorTypeDelegateNative pAttrsConstrDelegate = null; if(pAttrsConstr != null) { pAttrsConstrDelegate = (IntPtr arg) => { return OdMarshalHelper.ObjectToPtr<OdArray_OdTfProperty__p_OdObjectsAllocator>(pAttrsConstr(OdMarshalHelper.PtrToObject<OdRxObject>(arg))); }; }
       IntPtr pAttrsConstrPtr = (pAttrsConstr == null) ? System.IntPtr.Zero : Marshal.GetFunctionPointerForDelegate(pAttrsConstrDelegate);
       DelegateHolder.Add(pAttrsConstrDelegate);
       OdTfVariantConstructorTypeDelegateNative pDefaultValueConstructorDelegate = null; if(pDefaultValueConstructor != null) { pDefaultValueConstructorDelegate = () => { return OdMarshalHelper.ObjectToPtr<OdTfVariant>(pDefaultValueConstructor()); }; }
@@ -151,10 +151,10 @@ namespace QUALENIX.Kernel.TD_TfCore
       DelegateHolder.Add(pDefaultValueConstructorDelegate);
       // The getter and setter return the user's OdResult unchanged. The object and the variant
       // reach them as managed wrappers over the native pointers that native code passes in.
-      OdTfPropertyGetterTypeDelegateNative pGetterDelegate = null; if(pGetter != null) { pGetterDelegate = (IntPtr arg1, IntPtr arg2) => { return pGetter(OdMarshalHelper.PtrToObject<OdTfObject>((IntPtr)(arg1)), OdMarshalHelper.PtrToObject<OdTfVariant>((IntPtr)(arg2))); }; }
+      OdTfPropertyGetterTypeDelegateNative pGetterDelegate = null; if(pGetter != null) { pGetterDelegate = (IntPtr arg1, IntPtr arg2) => { return pGetter(OdMarshalHelper.PtrToObject<OdTfObject>(arg1), OdMarshalHelper.PtrToObject<OdTfVariant>(arg2)); }; }
       IntPtr pGetterPtr = (pGetter == null) ? System.IntPtr.Zero : Marshal.GetFunctionPointerForDelegate(pGetterDelegate);
       DelegateHolder.Add(pGetterDelegate);
-      OdTfPropertySetterTypeDelegateNative pSetterDelegate = null; if(pSetter != null) { pSetterDelegate = (IntPtr arg1, IntPtr arg2) => { return pSetter(OdMarshalHelper.PtrToObject<OdTfObject>((IntPtr)(arg1)), OdMarshalHelper.PtrToObject<OdTfVariant>((IntPtr)(arg2))); }; }
+      OdTfPropertySetterTypeDelegateNative pSetterDelegate = null; if(pSetter != null) { pSetterDelegate = (IntPtr arg1, IntPtr arg2) => { return pSetter(OdMarshalHelper.PtrToObject<OdTfObject>(arg1), OdMarshalHelper.PtrToObject<OdTfVariant>(arg2)); }; }
       IntPtr pSetterPtr = (pSetter == null) ? System.IntPtr.Zero : Marshal.GetFunctionPointerForDelegate(pSetterDelegate);
       DelegateHolder.Add(pSetterDelegate);
       OdTfProperty ret = (OdTfProperty)Helpers.odrxCreateObjectInternalUniversal(typeof(OdTfProperty), TD_TfCore_GlobalsPINVOKE.newOdTfProperty(name, OdTfClass.getCPtr(pOwner), (int)type, pAttrsConstrPtr, pDefaultValueConstructorPtr, pGetterPtr, pSetterPtr), false);
@@ -176,10 +176,10 @@ namespace QUALENIX.Kernel.TD_TfCore
       OdTfVariantConstructorTypeDelegateNative pDefaultValueConstructorDelegate = null; if(pDefaultValueConstructor != null) { pDefaultValueConstructorDelegate = () => { return OdMarshalHelper.ObjectToPtr<OdTfVariant>(pDefaultValueConstructor()); }; }
       IntPtr pDefaultValueConstructorPtr = (pDefaultValueConstructor == null) ? System.IntPtr.Zero : Marshal.GetFunctionPointerForDelegate(pDefaultValueConstructorDelegate);
       DelegateHolder.Add(pDefaultValueConstructorDelegate);
-      OdTfPropertyGetterTypeDelegateNative pGetterDelegate = null; if(pGetter != null) { pGetterDelegate = (IntPtr arg1, IntPtr arg2) => { return pGetter(OdMarshalHelper.PtrToObject<OdTfObject>((IntPtr)(arg1)), OdMarshalHelper.PtrToObject<OdTfVariant>((IntPtr)(arg2))); }; }
+      OdTfPropertyGetterTypeDelegateNative pGetterDelegate = null; if(pGetter != null) { pGetterDelegate = (IntPtr arg1, IntPtr arg2) => { return pGetter(OdMarshalHelper.PtrToObject<OdTfObject>(arg1), OdMarshalHelper.PtrToObject<OdTfVariant>(arg2)); }; }
       IntPtr pGetterPtr = (pGetter == null) ? System.IntPtr.Zero : Marshal.GetFunctionPointerForDelegate(pGetterDelegate);
       DelegateHolder.Add(pGetterDelegate);
-      OdTfPropertySetterTypeDelegateNative pSetterDelegate = null; if(pSetter != null) { pSetterDelegate = (IntPtr arg1, IntPtr arg2) => { return pSetter(OdMarshalHelper.PtrToObject<OdTfObject>((IntPtr)(arg1)), OdMarshalHelper.PtrToObject<OdTfVariant>((IntPtr)(arg2))); }; }
+      OdTfPropertySetterTypeDelegateNative pSetterDelegate = null; if(pSetter != null) { pSetterDelegate = (IntPtr arg1, IntPtr arg2) => { return pSetter(OdMarshalHelper.PtrToObject<OdTfObject>(arg1), OdMarshalHelper.PtrToObject<OdTfVariant>(arg2)); }; }
       IntPtr pSetterPtr = (pSetter == null) ? System.IntPtr.Zero : Marshal.GetFunctionPointerForDelegate(pSetterDelegate);
       DelegateHolder.Add(pSetterDelegate);
       OdTfProperty ret = (OdTfProperty)Helpers.odrxCreateObjectInternalUniversal(typeof(OdTfProperty), TD_TfCore_GlobalsPINVOKE.initOdTfProperty(OdTfProperty.getCPtr(pProp), name, OdTfClass.getCPtr(pOwner), (int)type, OdArray_OdTfAttribute__p_OdObjectsAllocator.getCPtr(attributes), pDefaultValueConstructorPtr, pGetterPtr, pSetterPtr), false);
