@@ -50,7 +50,7 @@ public class ExDgCommandContext : OdDgCommandContext {
 
   public virtual QUALENIX.Kernel.TD_RootIntegrated.OdEdUserIO userIO() {
     // The returned wrapper does not own the native user IO object, which stays with this context.
-    QUALENIX.Kernel.TD_RootIntegrated.OdEdUserIO ret = (QUALENIX.Kernel.TD_RootIntegrated.OdEdUserIO)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdEdUserIO), (IntPtr) TG_Db_GlobalsPINVOKE.ExDgCommandContext_userIO(swigCPtr) , false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdEdUserIO ret = (QUALENIX.Kernel.TD_RootIntegrated.OdEdUserIO)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdEdUserIO), TG_Db_GlobalsPINVOKE.ExDgCommandContext_userIO(swigCPtr) , false);
     // Native errors are recorded rather than thrown across the boundary, so every call must check
     // and rethrow them here.
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
@@ -59,7 +59,7 @@ public class ExDgCommandContext : OdDgCommandContext {
 
   public virtual QUALENIX.Kernel.TD_RootIntegrated.OdEdFunctionIO funcIO() {
     // The returned wrapper does not own the native function IO object.
-    QUALENIX.Kernel.TD_RootIntegrated.OdEdFunctionIO ret = (QUALENIX.Kernel.TD_RootIntegrated.OdEdFunctionIO)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdEdFunctionIO), (IntPtr) TG_Db_GlobalsPINVOKE.ExDgCommandContext_funcIO(swigCPtr) , false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdEdFunctionIO ret = (QUALENIX.Kernel.TD_RootIntegrated.OdEdFunctionIO)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdEdFunctionIO), TG_Db_GlobalsPINVOKE.ExDgCommandContext_funcIO(swigCPtr) , false);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -191,7 +191,7 @@ public class ExDgCommandContext : OdDgCommandContext {
     // transaction and the caller gets a non-owning wrapper over the same pointer, so the tracker
     // lives until the transaction ends and the caller must not rely on it afterwards.
     QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction mt__SWIG = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
-    IntPtr resultPtr = (IntPtr) TG_Db_GlobalsPINVOKE.ExDgCommandContext_createRubberBand(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d.getCPtr(base_));
+    IntPtr resultPtr = TG_Db_GlobalsPINVOKE.ExDgCommandContext_createRubberBand(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d.getCPtr(base_));
     QUALENIX.Kernel.TD_RootIntegrated.OdEdPointDefTracker ret = null;
     if (mt__SWIG != null) {
       mt__SWIG.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdEdPointDefTracker)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdEdPointDefTracker), resultPtr, true));
@@ -212,7 +212,7 @@ public class ExDgCommandContext : OdDgCommandContext {
     // Same ownership split as createRubberBand: the transaction owns the tracker when one is
     // active, otherwise the returned wrapper owns it.
     QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction mt__SWIG = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
-    IntPtr resultPtr = (IntPtr) TG_Db_GlobalsPINVOKE.ExDgCommandContext_createRectFrame(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d.getCPtr(base_));
+    IntPtr resultPtr = TG_Db_GlobalsPINVOKE.ExDgCommandContext_createRectFrame(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d.getCPtr(base_));
     QUALENIX.Kernel.TD_RootIntegrated.OdEdPointDefTracker ret = null;
     if (mt__SWIG != null) {
       mt__SWIG.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdEdPointDefTracker)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdEdPointDefTracker), resultPtr, true));
@@ -322,7 +322,7 @@ public class ExDgCommandContext : OdDgCommandContext {
     // transaction holds the owning wrapper and the caller's selection set does not own the native
     // object.
     QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction mt__SWIG = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
-    IntPtr resultPtr = (IntPtr) TG_Db_GlobalsPINVOKE.ExDgCommandContext_select__SWIG_0(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGsView.getCPtr(pGsView), prompt, options, OdDgSelectionSet.getCPtr(pDefVal), keywords);
+    IntPtr resultPtr = TG_Db_GlobalsPINVOKE.ExDgCommandContext_select__SWIG_0(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGsView.getCPtr(pGsView), prompt, options, OdDgSelectionSet.getCPtr(pDefVal), keywords);
     OdDgSelectionSet ret = null;
     // Two wrappers share one native pointer here, and only the one handed to the transaction owns
     // it, so the set is freed exactly once.
@@ -341,7 +341,7 @@ public class ExDgCommandContext : OdDgCommandContext {
 
   public virtual OdDgSelectionSet select(QUALENIX.Kernel.TD_RootIntegrated.OdGsView pGsView, string prompt, int options, OdDgSelectionSet pDefVal) {
     QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction mt__SWIG = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
-    IntPtr resultPtr = (IntPtr) TG_Db_GlobalsPINVOKE.ExDgCommandContext_select__SWIG_1(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGsView.getCPtr(pGsView), prompt, options, OdDgSelectionSet.getCPtr(pDefVal));
+    IntPtr resultPtr = TG_Db_GlobalsPINVOKE.ExDgCommandContext_select__SWIG_1(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGsView.getCPtr(pGsView), prompt, options, OdDgSelectionSet.getCPtr(pDefVal));
     OdDgSelectionSet ret = null;
     if (mt__SWIG != null) {
       mt__SWIG.AddObject((OdDgSelectionSet)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgSelectionSet), resultPtr, true));
@@ -356,7 +356,7 @@ public class ExDgCommandContext : OdDgCommandContext {
 
   public virtual OdDgSelectionSet select(QUALENIX.Kernel.TD_RootIntegrated.OdGsView pGsView, string prompt, int options) {
     QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction mt__SWIG = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
-    IntPtr resultPtr = (IntPtr) TG_Db_GlobalsPINVOKE.ExDgCommandContext_select__SWIG_2(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGsView.getCPtr(pGsView), prompt, options);
+    IntPtr resultPtr = TG_Db_GlobalsPINVOKE.ExDgCommandContext_select__SWIG_2(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGsView.getCPtr(pGsView), prompt, options);
     OdDgSelectionSet ret = null;
     if (mt__SWIG != null) {
       mt__SWIG.AddObject((OdDgSelectionSet)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgSelectionSet), resultPtr, true));
@@ -371,7 +371,7 @@ public class ExDgCommandContext : OdDgCommandContext {
 
   public virtual OdDgSelectionSet select(QUALENIX.Kernel.TD_RootIntegrated.OdGsView pGsView, string prompt) {
     QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction mt__SWIG = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
-    IntPtr resultPtr = (IntPtr) TG_Db_GlobalsPINVOKE.ExDgCommandContext_select__SWIG_3(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGsView.getCPtr(pGsView), prompt);
+    IntPtr resultPtr = TG_Db_GlobalsPINVOKE.ExDgCommandContext_select__SWIG_3(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGsView.getCPtr(pGsView), prompt);
     OdDgSelectionSet ret = null;
     if (mt__SWIG != null) {
       mt__SWIG.AddObject((OdDgSelectionSet)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgSelectionSet), resultPtr, true));
@@ -386,7 +386,7 @@ public class ExDgCommandContext : OdDgCommandContext {
 
   public virtual OdDgSelectionSet select(QUALENIX.Kernel.TD_RootIntegrated.OdGsView pGsView) {
     QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction mt__SWIG = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
-    IntPtr resultPtr = (IntPtr) TG_Db_GlobalsPINVOKE.ExDgCommandContext_select__SWIG_4(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGsView.getCPtr(pGsView));
+    IntPtr resultPtr = TG_Db_GlobalsPINVOKE.ExDgCommandContext_select__SWIG_4(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGsView.getCPtr(pGsView));
     OdDgSelectionSet ret = null;
     if (mt__SWIG != null) {
       mt__SWIG.AddObject((OdDgSelectionSet)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgSelectionSet), resultPtr, true));

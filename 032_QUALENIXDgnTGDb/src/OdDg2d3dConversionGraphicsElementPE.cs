@@ -87,7 +87,7 @@ public class OdDg2d3dConversionGraphicsElementPE : QUALENIX.Kernel.TD_RootIntegr
   public override OdRxObject queryX(OdRxClass protocolClass) {
     OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject),
       SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDg2d3dConversionGraphicsElementPE_queryXSwigExplicitOdDg2d3dConversionGraphicsElementPE(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDg2d3dConversionGraphicsElementPE_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass)),
-      false) as OdRxObject;
+      false);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -217,7 +217,7 @@ public class OdDg2d3dConversionGraphicsElementPE : QUALENIX.Kernel.TD_RootIntegr
 
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
     copyFrom(
-      Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false) as OdRxObject);
+      Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
   }
 
   private bool SwigDirectorMethodis3d(IntPtr pObj) {

@@ -64,7 +64,7 @@ public class OdDg2dConstraintRepresentation : OdDgConstraintRepresentation {
       // With an active transaction, two wrappers share one native pointer: the owning one is
       // handed to the transaction to release when it ends, and the returned one does not own, so
       // disposing it never frees the native object.
-      mt.AddObject((IDisposable)((OdDg2dConstraintRepresentation)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDg2dConstraintRepresentation), retCPtr, true)));
+      mt.AddObject((OdDg2dConstraintRepresentation)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDg2dConstraintRepresentation), retCPtr, true));
       ret = (OdDg2dConstraintRepresentation)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDg2dConstraintRepresentation), retCPtr, false);
     }
     else
@@ -121,7 +121,7 @@ if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOK
     {
       // Same split as in cast: the transaction holds the owning wrapper, the caller gets a
       // non-owning one whose lifetime ends with the transaction.
-      mt.AddObject((IDisposable)((OdDg2dConstraintRepresentation)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDg2dConstraintRepresentation), retCPtr, true)));
+      mt.AddObject((OdDg2dConstraintRepresentation)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDg2dConstraintRepresentation), retCPtr, true));
       ret = (OdDg2dConstraintRepresentation)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDg2dConstraintRepresentation), retCPtr, false);
     }
     else

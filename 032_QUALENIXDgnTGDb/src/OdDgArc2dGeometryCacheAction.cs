@@ -72,7 +72,7 @@ namespace QUALENIX.Dgn.TG_Db {
          // which disposes it and releases the native object when the transaction ends. The caller
          // gets a second, non-owning wrapper over the same pointer, so the caller must not use it
          // after the transaction finishes.
-         mtr.AddObject(((global::System.IDisposable) (OdDgArc2dGeometryCacheAction) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgArc2dGeometryCacheAction), cPtr, true)));
+         mtr.AddObject((OdDgArc2dGeometryCacheAction) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgArc2dGeometryCacheAction), cPtr, true));
          // This wrapper is created with ownership false, so disposing it never deletes the native
          // object that the transaction still owns.
          ret = (OdDgArc2dGeometryCacheAction)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgArc2dGeometryCacheAction), cPtr, false);
@@ -105,7 +105,7 @@ namespace QUALENIX.Dgn.TG_Db {
     public override QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) {
       // The same rule as isA applies here: a derived class that overrides queryX gets the explicit
       // native implementation, which keeps base.queryX from recursing through the director.
-      QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), ((SwigDerivedClassHasMethod("queryX", swigMethodTypes0)) ? TG_Db_GlobalsPINVOKE.OdDgArc2dGeometryCacheAction_queryXSwigExplicitOdDgArc2dGeometryCacheAction(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgArc2dGeometryCacheAction_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false);
+      QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), ((SwigDerivedClassHasMethod("queryX", swigMethodTypes0)) ? TG_Db_GlobalsPINVOKE.OdDgArc2dGeometryCacheAction_queryXSwigExplicitOdDgArc2dGeometryCacheAction(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgArc2dGeometryCacheAction_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false);
       if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -118,7 +118,7 @@ namespace QUALENIX.Dgn.TG_Db {
       {
          // This is the same split as in cast: the transaction holds the owning wrapper and the
          // caller receives a non-owning one over the same pointer.
-         mtr.AddObject(((global::System.IDisposable) (OdDgArc2dGeometryCacheAction) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgArc2dGeometryCacheAction), cPtr, true)));
+         mtr.AddObject((OdDgArc2dGeometryCacheAction) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgArc2dGeometryCacheAction), cPtr, true));
          ret = (OdDgArc2dGeometryCacheAction)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgArc2dGeometryCacheAction), cPtr, false);
       }
       else
@@ -332,8 +332,7 @@ namespace QUALENIX.Dgn.TG_Db {
     }
 
     private int SwigDirectorMethodgetType() {
-      // The enum is passed as its underlying int, to match the delegate signature in slot 3.
-      return (int)getType();
+      return getType();
     }
 
     private global::System.IntPtr SwigDirectorMethodgetProxyData() {

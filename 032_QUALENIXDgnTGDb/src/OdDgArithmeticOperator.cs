@@ -51,7 +51,7 @@ public class OdDgArithmeticOperator : OdDgExpressionItem {
     if (mt != null)
     {      
       // for newly created ptr owned CPP side we 'own' object and add it to transaction queue
-      mt.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgArithmeticOperator), cPtr, true) as System.IDisposable);
+      mt.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgArithmeticOperator), cPtr, true));
       // create clone object with owning C#, because C++ part will control it's own ptr
       ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgArithmeticOperator), cPtr, false) as OdDgArithmeticOperator;
     }
@@ -86,7 +86,7 @@ public class OdDgArithmeticOperator : OdDgExpressionItem {
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) {
     // The explicit entry point is chosen when a subclass overrides queryX, so the native call runs
     // the base version and does not recurse through the director.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgArithmeticOperator_queryXSwigExplicitOdDgArithmeticOperator(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgArithmeticOperator_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false) as QUALENIX.Kernel.TD_RootIntegrated.OdRxObject;
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgArithmeticOperator_queryXSwigExplicitOdDgArithmeticOperator(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgArithmeticOperator_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -100,7 +100,7 @@ public class OdDgArithmeticOperator : OdDgExpressionItem {
     if (mt != null)
     {      
       // for newly created ptr owned CPP side we 'own' object and add it to transaction queue
-      mt.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgArithmeticOperator), cPtr, true) as System.IDisposable);
+      mt.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgArithmeticOperator), cPtr, true));
       // create clone object with owning C#, because C++ part will control it's own ptr
       ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgArithmeticOperator), cPtr, false) as OdDgArithmeticOperator;
     }
@@ -227,7 +227,7 @@ public delegate void SwigDelegateOdDgArithmeticOperator_11(int uType);
   }
 
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-    copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false) as QUALENIX.Kernel.TD_RootIntegrated.OdRxObject);
+    copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
   }
 
   private int SwigDirectorMethodgetType() {
@@ -263,7 +263,7 @@ public delegate void SwigDelegateOdDgArithmeticOperator_11(int uType);
     IntPtr tmp_pOperand = pOperand;
     if (mt != null)
     {
-      mt.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), tmp_pOperand, true) as System.IDisposable);
+      mt.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), tmp_pOperand, true));
       swigOwnInShell = false;
     }
     setOperand(uIndex, QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), tmp_pOperand, swigOwnInShell) as OdDgExpressionItem);

@@ -86,7 +86,7 @@ namespace QUALENIX.Dgn.TG_Db {
     }
 
     public override OdRxObject queryX(OdRxClass protocolClass) {
-      OdRxObject ret = (OdRxObject) Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgBRepEntityPE_queryXSwigExplicitOdDgBRepEntityPE(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgBRepEntityPE_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
+      OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgBRepEntityPE_queryXSwigExplicitOdDgBRepEntityPE(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgBRepEntityPE_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
       if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -91,7 +91,7 @@ namespace QUALENIX.Dgn.TG_Db {
       // directly.
       QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction odSharedMemoryTransaction_1 = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
       if(odSharedMemoryTransaction_1 != null) {
-        odSharedMemoryTransaction_1.AddObject((global::System.IDisposable) (global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction), tempvar, true));
+        odSharedMemoryTransaction_1.AddObject((global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction), tempvar, true));
         tempvar0 = (global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction), tempvar, false);
       } else tempvar0 = (global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction), tempvar, true);
       // A native failure is only recorded during the call. Checking here rethrows it on the
@@ -136,7 +136,7 @@ namespace QUALENIX.Dgn.TG_Db {
       global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction tempvar0 = null;
       QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction odSharedMemoryTransaction_1 = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
       if(odSharedMemoryTransaction_1 != null) {
-        odSharedMemoryTransaction_1.AddObject((global::System.IDisposable) (global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction), tempvar, true));
+        odSharedMemoryTransaction_1.AddObject((global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction), tempvar, true));
         tempvar0 = (global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction), tempvar, false);
       } else tempvar0 = (global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(global::QUALENIX.Dgn.TG_Db.OdDgBSplineCurve3dGeometryCacheAction), tempvar, true);
       if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
@@ -343,8 +343,7 @@ namespace QUALENIX.Dgn.TG_Db {
     }
 
     private int SwigDirectorMethodgetType() {
-      // The managed enum is returned to native code as its underlying int.
-      return (int)getType();
+      return getType();
     }
 
     private global::System.IntPtr SwigDirectorMethodgetProxyData() {

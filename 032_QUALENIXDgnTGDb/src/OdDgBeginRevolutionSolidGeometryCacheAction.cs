@@ -421,11 +421,8 @@ public class OdDgBeginRevolutionSolidGeometryCacheAction : OdDgGeometryCacheActi
     copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
   }
 
-  /// <summary>
-  /// The enum result is narrowed to int because the native callback signature returns int.
-  /// </summary>
   private int SwigDirectorMethodgetType() {
-    return (int)getType();
+    return getType();
   }
 
   private IntPtr SwigDirectorMethodgetProxyData() {

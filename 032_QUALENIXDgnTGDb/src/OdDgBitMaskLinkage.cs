@@ -211,7 +211,7 @@ public class OdDgBitMaskLinkage : OdDgAttributeLinkage {
   /// ownership false, so disposing that wrapper never deletes the native object.
   /// </summary>
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-    copyFrom((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
+    copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
   }
 
   private ushort SwigDirectorMethodgetPrimaryId() {

@@ -82,7 +82,7 @@ public class OdDgBrepLinkage : OdDgAttributeLinkage {
   public override OdRxObject queryX(OdRxClass protocolClass) {
     // The returned wrapper is created without ownership, so disposing it leaves the native object
     // alive.
-    OdRxObject ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), ((SwigDerivedClassHasMethod("queryX", swigMethodTypes0)) ? TG_Db_GlobalsPINVOKE.OdDgBrepLinkage_queryXSwigExplicitOdDgBrepLinkage(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgBrepLinkage_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), ((SwigDerivedClassHasMethod("queryX", swigMethodTypes0)) ? TG_Db_GlobalsPINVOKE.OdDgBrepLinkage_queryXSwigExplicitOdDgBrepLinkage(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgBrepLinkage_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -240,7 +240,7 @@ public class OdDgBrepLinkage : OdDgAttributeLinkage {
   }
 
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-    copyFrom((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource,  false ));
+    copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource,  false ));
   }
 
   private ushort SwigDirectorMethodgetPrimaryId() {

@@ -336,8 +336,7 @@ public class OdDgByLevelOrGradientDataGeometryCacheAction : OdDgGeometryCacheAct
   }
 
   private int SwigDirectorMethodgetType() {
-    // The managed enum travels to native code as its integer value.
-    return (int)getType();
+    return getType();
   }
 
   private global::System.IntPtr SwigDirectorMethodgetProxyData() {

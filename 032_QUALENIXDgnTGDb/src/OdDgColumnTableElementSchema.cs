@@ -266,9 +266,7 @@ public class OdDgColumnTableElementSchema : OdDgPrototypeBasedElementSchema {
   }
 
   private int SwigDirectorMethodgetType() {
-    // The enum returned by the override is passed as its integer value, which the native side
-    // reads as its own enum.
-    return (int)getType();
+    return getType();
   }
 
   private uint SwigDirectorMethodgetVersion() {

@@ -25,7 +25,7 @@ namespace QUALENIX.Dgn.TG_Db {
         {
             // HandleRef ties the native pointer to this wrapper, so the wrapper cannot be
             // collected while a native call that received the pointer is still running.
-            swigCPtr = new global::System.Runtime.InteropServices.HandleRef((object)this, cPtr);
+            swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -76,12 +76,12 @@ namespace QUALENIX.Dgn.TG_Db {
             // sole owner.
             if (memoryTransaction != null)
             {
-                memoryTransaction.AddObject((OdDgConditionOperator)(OdDgConditionOperator)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgConditionOperator), (global::System.IntPtr)intPtr, (bool)true));
-                result = (OdDgConditionOperator)(OdDgConditionOperator)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgConditionOperator), (global::System.IntPtr)intPtr, (bool)false);
+                memoryTransaction.AddObject((OdDgConditionOperator)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgConditionOperator), intPtr, true));
+                result = (OdDgConditionOperator)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgConditionOperator), intPtr, false);
             }
             else
             {
-                result = (OdDgConditionOperator)(OdDgConditionOperator)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgConditionOperator), (global::System.IntPtr)intPtr, (bool)true);
+                result = (OdDgConditionOperator)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgConditionOperator), intPtr, true);
             }
             // Native code cannot throw across the P/Invoke boundary, so it records the error and
             // it is rethrown here. This check must follow every native call, or the error surfaces
@@ -111,7 +111,7 @@ namespace QUALENIX.Dgn.TG_Db {
             // Same rule as isA. Once a subclass overrides queryX, the explicit entry point keeps
             // the native call from re-entering the managed override. The returned object is
             // wrapped without ownership.
-            QUALENIX.Kernel.TD_RootIntegrated.OdRxObject result = (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), ((SwigDerivedClassHasMethod("queryX", swigMethodTypes0)) ? TG_Db_GlobalsPINVOKE.OdDgConditionOperator_queryXSwigExplicitOdDgConditionOperator(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgConditionOperator_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false);
+            QUALENIX.Kernel.TD_RootIntegrated.OdRxObject result = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), ((SwigDerivedClassHasMethod("queryX", swigMethodTypes0)) ? TG_Db_GlobalsPINVOKE.OdDgConditionOperator_queryXSwigExplicitOdDgConditionOperator(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgConditionOperator_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false);
             if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return result;
         }
@@ -126,12 +126,12 @@ namespace QUALENIX.Dgn.TG_Db {
             OdDgConditionOperator result = null;
             if (memoryTransaction != null)
             {
-                memoryTransaction.AddObject((OdDgConditionOperator)(OdDgConditionOperator)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgConditionOperator), (global::System.IntPtr)intPtr, (bool)true));
-                result = (OdDgConditionOperator)(OdDgConditionOperator)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgConditionOperator), (global::System.IntPtr)intPtr, (bool)false);
+                memoryTransaction.AddObject((OdDgConditionOperator)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgConditionOperator), intPtr, true));
+                result = (OdDgConditionOperator)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgConditionOperator), intPtr, false);
             }
             else
             {
-                result = (OdDgConditionOperator)(OdDgConditionOperator)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgConditionOperator), (global::System.IntPtr)intPtr, (bool)true);
+                result = (OdDgConditionOperator)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgConditionOperator), intPtr, true);
             }
             if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return result;
@@ -147,12 +147,12 @@ namespace QUALENIX.Dgn.TG_Db {
             OdDgExpressionItem result = null;
             if (memoryTransaction != null)
             {
-                memoryTransaction.AddObject((OdDgExpressionItem)(OdDgExpressionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), (global::System.IntPtr)intPtr, (bool)true));
-                result = (OdDgExpressionItem)(OdDgExpressionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), (global::System.IntPtr)intPtr, (bool)false);
+                memoryTransaction.AddObject((OdDgExpressionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), intPtr, true));
+                result = (OdDgExpressionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), intPtr, false);
             }
             else
             {
-                result = (OdDgExpressionItem)(OdDgExpressionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), (global::System.IntPtr)intPtr, (bool)true);
+                result = (OdDgExpressionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), intPtr, true);
             }
             if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return result;
@@ -170,12 +170,12 @@ namespace QUALENIX.Dgn.TG_Db {
             OdDgExpressionItem result = null;
             if (memoryTransaction != null)
             {
-                memoryTransaction.AddObject((OdDgExpressionItem)(OdDgExpressionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), (global::System.IntPtr)intPtr, (bool)true));
-                result = (OdDgExpressionItem)(OdDgExpressionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), (global::System.IntPtr)intPtr, (bool)false);
+                memoryTransaction.AddObject((OdDgExpressionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), intPtr, true));
+                result = (OdDgExpressionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), intPtr, false);
             }
             else
             {
-                result = (OdDgExpressionItem)(OdDgExpressionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), (global::System.IntPtr)intPtr, (bool)true);
+                result = (OdDgExpressionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), intPtr, true);
             }
             if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return result;
@@ -192,12 +192,12 @@ namespace QUALENIX.Dgn.TG_Db {
             OdDgExpressionItem result = null;
             if (memoryTransaction != null)
             {
-                memoryTransaction.AddObject((OdDgExpressionItem)(OdDgExpressionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), (global::System.IntPtr)intPtr, (bool)true));
-                result = (OdDgExpressionItem)(OdDgExpressionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), (global::System.IntPtr)intPtr, (bool)false);
+                memoryTransaction.AddObject((OdDgExpressionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), intPtr, true));
+                result = (OdDgExpressionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), intPtr, false);
             }
             else
             {
-                result = (OdDgExpressionItem)(OdDgExpressionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), (global::System.IntPtr)intPtr, (bool)true);
+                result = (OdDgExpressionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), intPtr, true);
             }
             if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return result;
@@ -302,7 +302,7 @@ namespace QUALENIX.Dgn.TG_Db {
 
         private void SwigDirectorMethodcopyFrom(global::System.IntPtr pSource) {
             // pSource belongs to the native caller, so its wrapper does not own it.
-            copyFrom((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
+            copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
         }
 
         private int SwigDirectorMethodgetType() {
@@ -341,10 +341,10 @@ namespace QUALENIX.Dgn.TG_Db {
             global::System.IntPtr intPtr = pOperand;
             if (memoryTransaction != null)
             {
-                memoryTransaction.AddObject((OdDgExpressionItem)(OdDgExpressionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), (global::System.IntPtr)intPtr, (bool)true));
+                memoryTransaction.AddObject((OdDgExpressionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), intPtr, true));
                 cMemoryOwn = false;
             }
-            setOperand(uIndex, (OdDgExpressionItem)(OdDgExpressionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), (global::System.IntPtr)intPtr, (bool)cMemoryOwn));
+            setOperand(uIndex, (OdDgExpressionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), intPtr, cMemoryOwn));
         }
 
         /// <summary>
@@ -380,10 +380,10 @@ namespace QUALENIX.Dgn.TG_Db {
             global::System.IntPtr intPtr = pExpr;
             if (memoryTransaction != null)
             {
-                memoryTransaction.AddObject((OdDgExpressionItem)(OdDgExpressionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), (global::System.IntPtr)intPtr, (bool)true));
+                memoryTransaction.AddObject((OdDgExpressionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), intPtr, true));
                 cMemoryOwn = false;
             }
-            setCondition((OdDgExpressionItem)(OdDgExpressionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), (global::System.IntPtr)intPtr, (bool)cMemoryOwn));
+            setCondition((OdDgExpressionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), intPtr, cMemoryOwn));
         }
 
         private global::System.IntPtr SwigDirectorMethodgetPositiveCase() {
@@ -396,10 +396,10 @@ namespace QUALENIX.Dgn.TG_Db {
             global::System.IntPtr intPtr = pExpr;
             if (memoryTransaction != null)
             {
-                memoryTransaction.AddObject((OdDgExpressionItem)(OdDgExpressionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), (global::System.IntPtr)intPtr, (bool)true));
+                memoryTransaction.AddObject((OdDgExpressionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), intPtr, true));
                 cMemoryOwn = false;
             }
-            setPositiveCase((OdDgExpressionItem)(OdDgExpressionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), (global::System.IntPtr)intPtr, (bool)cMemoryOwn));
+            setPositiveCase((OdDgExpressionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), intPtr, cMemoryOwn));
         }
 
         private global::System.IntPtr SwigDirectorMethodgetNegativeCase() {
@@ -412,10 +412,10 @@ namespace QUALENIX.Dgn.TG_Db {
             global::System.IntPtr intPtr = pExpr;
             if (memoryTransaction != null)
             {
-                memoryTransaction.AddObject((OdDgExpressionItem)(OdDgExpressionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), (global::System.IntPtr)intPtr, (bool)true));
+                memoryTransaction.AddObject((OdDgExpressionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), intPtr, true));
                 cMemoryOwn = false;
             }
-            setNegativeCase((OdDgExpressionItem)(OdDgExpressionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), (global::System.IntPtr)intPtr, (bool)cMemoryOwn));
+            setNegativeCase((OdDgExpressionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), intPtr, cMemoryOwn));
         }
 
         /// <summary>

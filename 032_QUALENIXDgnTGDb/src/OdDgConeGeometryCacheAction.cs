@@ -398,8 +398,7 @@ namespace QUALENIX.Dgn.TG_Db {
         public delegate int SwigDelegateOdDgConeGeometryCacheAction_3();
         
         private int SwigDirectorMethodgetType() {
-            // The enum result is passed to native code as its underlying int value.
-            return (int) getType();
+            return getType();
         }
         
         public delegate global::System.IntPtr SwigDelegateOdDgConeGeometryCacheAction_4();

@@ -45,7 +45,7 @@ public class OdDgConstantValue : OdDgExpressionItem {
       // With a transaction open, two wrappers share one native pointer: the one added to the
       // transaction owns it and frees it when the transaction is disposed, while the returned one
       // does not own it. Disposing the returned object therefore never deletes the native object.
-      returnValueTransaction.AddObject((IDisposable)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgConstantValue), cPtr, true));
+      returnValueTransaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgConstantValue), cPtr, true));
       ret = (OdDgConstantValue)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgConstantValue), cPtr, false);
     }
     else
@@ -85,7 +85,7 @@ public class OdDgConstantValue : OdDgExpressionItem {
 
     if (returnValueTransaction!=null)
     {
-      returnValueTransaction.AddObject((IDisposable)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgConstantValue), cPtr, true));
+      returnValueTransaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgConstantValue), cPtr, true));
       ret = (OdDgConstantValue)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgConstantValue), cPtr, false);
     }
     else
@@ -222,7 +222,7 @@ public class OdDgConstantValue : OdDgExpressionItem {
     // then does not own it. With no transaction that wrapper owns it instead.
     if (pOperandTransaction!=null)
     {
-      pOperandTransaction.AddObject((IDisposable)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), vpOperand, true));
+      pOperandTransaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), vpOperand, true));
       pOperandInternalOwn = false;
     }
     

@@ -298,7 +298,7 @@ namespace QUALENIX.Dgn.TG_Db {
         private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
             // The source object belongs to the native caller, so the wrapper must not own it.
             // Owning it would delete the caller's object on dispose.
-            copyFrom(((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false)));
+            copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
         }
         
         private int SwigDirectorMethodgetFamily() {

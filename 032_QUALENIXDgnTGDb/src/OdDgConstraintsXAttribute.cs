@@ -68,7 +68,7 @@ public class OdDgConstraintsXAttribute : OdDgXAttribute {
     IntPtr p = TG_Db_GlobalsPINVOKE.OdDgConstraintsXAttribute_cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj));
     OdDgConstraintsXAttribute ret = null;
     if (guard0 != null) {
-      guard0.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdDgConstraintsXAttribute)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgConstraintsXAttribute), p, true) );
+      guard0.AddObject((OdDgConstraintsXAttribute)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgConstraintsXAttribute), p, true) );
       ret = (OdDgConstraintsXAttribute)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgConstraintsXAttribute), p, false);
     } else {
       ret = (OdDgConstraintsXAttribute)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgConstraintsXAttribute), p, true);
@@ -106,7 +106,7 @@ public class OdDgConstraintsXAttribute : OdDgXAttribute {
     IntPtr p = TG_Db_GlobalsPINVOKE.OdDgConstraintsXAttribute_createObject();
     OdDgConstraintsXAttribute ret = null;
     if (guard0 != null) {
-      guard0.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdDgConstraintsXAttribute)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgConstraintsXAttribute), p, true) );
+      guard0.AddObject((OdDgConstraintsXAttribute)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgConstraintsXAttribute), p, true) );
       ret = (OdDgConstraintsXAttribute)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgConstraintsXAttribute), p, false);
     } else {
       ret = (OdDgConstraintsXAttribute)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgConstraintsXAttribute), p, true);
@@ -135,7 +135,7 @@ public class OdDgConstraintsXAttribute : OdDgXAttribute {
     IntPtr p = TG_Db_GlobalsPINVOKE.OdDgConstraintsXAttribute_getXAttrData(swigCPtr);
     OdDgConstraintsDataXAttr ret = null;
     if (guard0 != null) {
-      guard0.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdDgConstraintsDataXAttr)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgConstraintsDataXAttr), p, true) );
+      guard0.AddObject((OdDgConstraintsDataXAttr)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgConstraintsDataXAttr), p, true) );
       ret = (OdDgConstraintsDataXAttr)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgConstraintsDataXAttr), p, false);
     } else {
       ret = (OdDgConstraintsDataXAttr)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgConstraintsDataXAttr), p, true);
@@ -263,7 +263,7 @@ public class OdDgConstraintsXAttribute : OdDgXAttribute {
     QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction guard1 = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     IntPtr cast1 = pData;
     if (guard1 != null) {
-      guard1.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdDgConstraintsDataXAttr)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgConstraintsDataXAttr), cast1, true) );
+      guard1.AddObject((OdDgConstraintsDataXAttr)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgConstraintsDataXAttr), cast1, true) );
       temp1 = false;
     }
     setXAttrData((OdDgConstraintsDataXAttr)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgConstraintsDataXAttr), cast1, temp1));

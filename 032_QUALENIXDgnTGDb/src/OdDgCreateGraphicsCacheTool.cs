@@ -72,7 +72,7 @@ public class OdDgCreateGraphicsCacheTool : IDisposable {
     IntPtr p = TG_Db_GlobalsPINVOKE.OdDgCreateGraphicsCacheTool_createGraphicsCache__SWIG_0(swigCPtr, OdDgGraphicsElement.getCPtr(pGraph), (int)regenType, uXAttrValue);
     OdDgXAttribute ret = null;
     if (guard0 != null) {
-      guard0.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdDgXAttribute)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgXAttribute), p, true) );
+      guard0.AddObject((OdDgXAttribute)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgXAttribute), p, true) );
       ret = (OdDgXAttribute)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgXAttribute), p, false);
     } else {
       ret = (OdDgXAttribute)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgXAttribute), p, true);
@@ -90,7 +90,7 @@ public class OdDgCreateGraphicsCacheTool : IDisposable {
     IntPtr p = TG_Db_GlobalsPINVOKE.OdDgCreateGraphicsCacheTool_createGraphicsCache__SWIG_1(swigCPtr, OdDgGraphicsElement.getCPtr(pGraph), (int)regenType);
     OdDgXAttribute ret = null;
     if (guard0 != null) {
-      guard0.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdDgXAttribute)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgXAttribute), p, true) );
+      guard0.AddObject((OdDgXAttribute)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgXAttribute), p, true) );
       ret = (OdDgXAttribute)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgXAttribute), p, false);
     } else {
       ret = (OdDgXAttribute)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgXAttribute), p, true);
@@ -107,7 +107,7 @@ public class OdDgCreateGraphicsCacheTool : IDisposable {
     IntPtr p = TG_Db_GlobalsPINVOKE.OdDgCreateGraphicsCacheTool_createGraphicsCache__SWIG_2(swigCPtr, OdDgGraphicsElement.getCPtr(pGraph));
     OdDgXAttribute ret = null;
     if (guard0 != null) {
-      guard0.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdDgXAttribute)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgXAttribute), p, true) );
+      guard0.AddObject((OdDgXAttribute)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgXAttribute), p, true) );
       ret = (OdDgXAttribute)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgXAttribute), p, false);
     } else {
       ret = (OdDgXAttribute)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgXAttribute), p, true);

@@ -272,7 +272,7 @@ namespace QUALENIX.Dgn.TG_Db
     }
 
     private void SwigDirectorMethodcopyFrom(nint pSource) {
-      copyFrom((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
+      copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
     }
 
     private void SwigDirectorMethodelementAppended(nint pDb, nint pElement) {

@@ -92,7 +92,7 @@ public class OdDgDefaultTextStyleXAttribute : OdDgXAttribute {
   public override OdRxObject queryX(OdRxClass protocolClass) {
     // Calls the explicit base implementation when a derived class overrides queryX, so the native
     // call does not loop back through the director.
-    OdRxObject ret = (OdRxObject) Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject ), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgDefaultTextStyleXAttribute_queryXSwigExplicitOdDgDefaultTextStyleXAttribute(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgDefaultTextStyleXAttribute_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject ), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgDefaultTextStyleXAttribute_queryXSwigExplicitOdDgDefaultTextStyleXAttribute(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgDefaultTextStyleXAttribute_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -220,7 +220,7 @@ public class OdDgDefaultTextStyleXAttribute : OdDgXAttribute {
   }
 
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-    copyFrom((OdRxObject) Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject ), pSource, false));
+    copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject ), pSource, false));
   }
 
   private uint SwigDirectorMethodgetHandlerId() {

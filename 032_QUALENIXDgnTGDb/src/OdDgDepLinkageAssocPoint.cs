@@ -408,9 +408,9 @@ namespace QUALENIX.Dgn.TG_Db
         }
 
         private int SwigDirectorMethodgetCopyOptions() {
-            // Enums cross the boundary as int. This cast, and the one in setCopyOptions, assume
+            // Enums cross the boundary as int. The cast in setCopyOptions assumes
             // the enum's values line up with the native ones.
-            return (int)getCopyOptions();
+            return getCopyOptions();
         }
 
         private void SwigDirectorMethodsetDeleteRootsFlag(bool bSet) {
@@ -434,7 +434,7 @@ namespace QUALENIX.Dgn.TG_Db
         }
 
         private int SwigDirectorMethodgetRootDataType() {
-            return (int)getRootDataType();
+            return getRootDataType();
         }
 
         private uint SwigDirectorMethodgetCount() {

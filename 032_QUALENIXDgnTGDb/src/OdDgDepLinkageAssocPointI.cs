@@ -343,7 +343,7 @@ namespace QUALENIX.Dgn.TG_Db {
         private int SwigDirectorMethodgetCopyOptions() {
             // Enums cross the boundary as int and are cast back on the managed side, so the
             // numeric values must match the native enum.
-            return (int)getCopyOptions();
+            return getCopyOptions();
         }
 
         private void SwigDirectorMethodsetDeleteRootsFlag(bool bSet) {
@@ -369,7 +369,7 @@ namespace QUALENIX.Dgn.TG_Db {
         }
 
         private int SwigDirectorMethodgetRootDataType() {
-            return (int)getRootDataType();
+            return getRootDataType();
         }
 
         private uint SwigDirectorMethodgetCount() {

@@ -455,8 +455,7 @@ public class OdDgDimensionOverallLinkage : OdDgDimensionLinkage {
   }
 
   private int SwigDirectorMethodgetType() {
-    // The enum is returned as int because the native callback signature uses int.
-    return (int)getType();
+    return getType();
   }
 
   private bool SwigDirectorMethodgetUseRefScaleFlag() {

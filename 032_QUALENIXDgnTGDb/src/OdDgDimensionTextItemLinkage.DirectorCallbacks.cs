@@ -20,7 +20,7 @@ public partial class OdDgDimensionTextItemLinkage : OdDgDimensionLinkage {
 
   private void SwigDirectorMethodcopyFrom(System.IntPtr pSource)
     {
-    copyFrom((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
+    copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
     }
 
   private ushort SwigDirectorMethodgetPrimaryId()
@@ -50,7 +50,7 @@ public partial class OdDgDimensionTextItemLinkage : OdDgDimensionLinkage {
 
   private int SwigDirectorMethodgetType()
     {
-    return (int)getType();
+    return getType();
     }
 
   private uint SwigDirectorMethodgetDimensionSegmentNumber()

@@ -257,7 +257,7 @@ public class OdDgDisplayStyleContextData : IDisposable {
     // Native pointers received in callbacks are wrapped with the ownership flag false. Disposing
     // or finalizing these temporary wrappers therefore never deletes objects that the native
     // caller still owns.
-    return getTrueColor((OdDgDatabase)((OdDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDatabase), pDb, false)), new OdDgCmEntityColor(trueColor, false));
+    return getTrueColor((OdDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDatabase), pDb, false), new OdDgCmEntityColor(trueColor, false));
   }
 
   private static Type[] swigMethodTypes1 = new Type[] { typeof(uint) };
@@ -347,7 +347,7 @@ public class OdDgDisplayStyleContextData : IDisposable {
 
   private static Type[] swigMethodTypes16 = new Type[] { typeof(OdDgDatabase), typeof(OdDgElementId) };
   private void SwigDirectorMethodinitFromDisplayStyle(IntPtr pDb, IntPtr idDisplayStyle) {
-    initFromDisplayStyle((OdDgDatabase)((OdDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDatabase), pDb, false)), new OdDgElementId(idDisplayStyle, false));
+    initFromDisplayStyle((OdDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDatabase), pDb, false), new OdDgElementId(idDisplayStyle, false));
   }
 
   /// <summary>

@@ -44,7 +44,7 @@ public class OdDgDisplayStyleGraphicsElementPE : QUALENIX.Kernel.TD_RootIntegrat
     IntPtr cPtr = TG_Db_GlobalsPINVOKE.OdDgDisplayStyleGraphicsElementPE_cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj));
     OdDgDisplayStyleGraphicsElementPE ret;
     if (transaction != null) {
-      transaction.AddObject((IDisposable) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDisplayStyleGraphicsElementPE), cPtr, true));
+      transaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDisplayStyleGraphicsElementPE), cPtr, true));
       ret = (OdDgDisplayStyleGraphicsElementPE) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDisplayStyleGraphicsElementPE), cPtr, false);
     } else {
       ret = (OdDgDisplayStyleGraphicsElementPE) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDisplayStyleGraphicsElementPE), cPtr, true);
@@ -100,7 +100,7 @@ public class OdDgDisplayStyleGraphicsElementPE : QUALENIX.Kernel.TD_RootIntegrat
     // to the caller. Outside a transaction the returned wrapper owns the pointer, so the caller
     // must dispose it.
     if (transaction != null) {
-      transaction.AddObject((IDisposable) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDisplayStyleTableRecord), cPtr, true));
+      transaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDisplayStyleTableRecord), cPtr, true));
       ret = (OdDgDisplayStyleTableRecord) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDisplayStyleTableRecord), cPtr, false);
     } else {
       ret = (OdDgDisplayStyleTableRecord) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDisplayStyleTableRecord), cPtr, true);
@@ -118,7 +118,7 @@ public class OdDgDisplayStyleGraphicsElementPE : QUALENIX.Kernel.TD_RootIntegrat
     IntPtr cPtr = (SwigDerivedClassHasMethod("getDispalyStyle", swigMethodTypes4) ? TG_Db_GlobalsPINVOKE.OdDgDisplayStyleGraphicsElementPE_getDispalyStyleSwigExplicitOdDgDisplayStyleGraphicsElementPE__SWIG_1(swigCPtr, OdDgGraphicsElement.getCPtr(obj)) : TG_Db_GlobalsPINVOKE.OdDgDisplayStyleGraphicsElementPE_getDispalyStyle__SWIG_1(swigCPtr, OdDgGraphicsElement.getCPtr(obj)));
     OdDgDisplayStyleTableRecord ret;
     if (transaction != null) {
-      transaction.AddObject((IDisposable) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDisplayStyleTableRecord), cPtr, true));
+      transaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDisplayStyleTableRecord), cPtr, true));
       ret = (OdDgDisplayStyleTableRecord) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDisplayStyleTableRecord), cPtr, false);
     } else {
       ret = (OdDgDisplayStyleTableRecord) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDisplayStyleTableRecord), cPtr, true);
@@ -151,7 +151,7 @@ public class OdDgDisplayStyleGraphicsElementPE : QUALENIX.Kernel.TD_RootIntegrat
     IntPtr cPtr = TG_Db_GlobalsPINVOKE.OdDgDisplayStyleGraphicsElementPE_createObject();
     OdDgDisplayStyleGraphicsElementPE ret;
     if (transaction != null) {
-      transaction.AddObject((IDisposable) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDisplayStyleGraphicsElementPE), cPtr, true));
+      transaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDisplayStyleGraphicsElementPE), cPtr, true));
       ret = (OdDgDisplayStyleGraphicsElementPE) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDisplayStyleGraphicsElementPE), cPtr, false);
     } else {
       ret = (OdDgDisplayStyleGraphicsElementPE) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDisplayStyleGraphicsElementPE), cPtr, true);
@@ -251,7 +251,7 @@ public class OdDgDisplayStyleGraphicsElementPE : QUALENIX.Kernel.TD_RootIntegrat
     var transaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     IntPtr intPtr = pDisplayStyle;
     if (transaction != null) {
-      transaction.AddObject((IDisposable)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDisplayStyleTableRecord), intPtr, true));
+      transaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDisplayStyleTableRecord), intPtr, true));
       pDisplayStyle_shouldRelease = false;
     }
     // The element wrapper is created with ownership false, since the element stays owned by the

@@ -192,7 +192,7 @@ public class OdDgDisplayStyleLegendXAttribute : OdDgZippedXAttribute {
   /// <summary>
   /// Fixed type identifier of this attribute. Keep it as native code defines it.
   /// </summary>
-  public const int kType = (int)(1491734529);
+  public const int kType = 1491734529;
   /// <summary>
   /// Construct C# wrapper object, disable user ability creating from IntPtr for OdRx objects
   /// </summary>
@@ -271,7 +271,7 @@ public class OdDgDisplayStyleLegendXAttribute : OdDgZippedXAttribute {
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) {
     // Same routing as isA. When queryX is overridden in a subclass, the explicit native version is
     // used to avoid calling back into managed code. The result is a non-owning wrapper.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) , (SwigDerivedClassHasMethod("queryX", swigMethodTypes0)) ? TG_Db_GlobalsPINVOKE.OdDgDisplayStyleLegendXAttribute_queryXSwigExplicitOdDgDisplayStyleLegendXAttribute(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgDisplayStyleLegendXAttribute_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) , false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) , (SwigDerivedClassHasMethod("queryX", swigMethodTypes0)) ? TG_Db_GlobalsPINVOKE.OdDgDisplayStyleLegendXAttribute_queryXSwigExplicitOdDgDisplayStyleLegendXAttribute(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgDisplayStyleLegendXAttribute_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) , false);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -726,7 +726,7 @@ public class OdDgDisplayStyleLegendXAttribute : OdDgZippedXAttribute {
   }
 
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-    copyFrom((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
+    copyFrom(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
   }
 
   private uint SwigDirectorMethodgetHandlerId() {

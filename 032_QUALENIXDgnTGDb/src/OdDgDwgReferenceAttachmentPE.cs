@@ -62,7 +62,7 @@ public class OdDgDwgReferenceAttachmentPE : QUALENIX.Kernel.TD_RootIntegrated.Od
     IntPtr cPtr_return = TG_Db_GlobalsPINVOKE.OdDgDwgReferenceAttachmentPE_cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj));
     OdDgDwgReferenceAttachmentPE ret_value = null;
     if (memory_transaction != null) {
-      memory_transaction.AddObject((global::System.IDisposable)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Dgn.TG_Db.OdDgDwgReferenceAttachmentPE), cPtr_return, true));
+      memory_transaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Dgn.TG_Db.OdDgDwgReferenceAttachmentPE), cPtr_return, true));
             
       ret_value = (QUALENIX.Dgn.TG_Db.OdDgDwgReferenceAttachmentPE)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Dgn.TG_Db.OdDgDwgReferenceAttachmentPE), cPtr_return, false); 
     } else {
@@ -93,7 +93,7 @@ public class OdDgDwgReferenceAttachmentPE : QUALENIX.Kernel.TD_RootIntegrated.Od
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) {
     // As in isA, an override gets the explicit base entry point to avoid re-entering itself
     // through the director.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret_value = (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgDwgReferenceAttachmentPE_queryXSwigExplicitOdDgDwgReferenceAttachmentPE(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgDwgReferenceAttachmentPE_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret_value = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgDwgReferenceAttachmentPE_queryXSwigExplicitOdDgDwgReferenceAttachmentPE(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgDwgReferenceAttachmentPE_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret_value;
   }
@@ -103,7 +103,7 @@ public class OdDgDwgReferenceAttachmentPE : QUALENIX.Kernel.TD_RootIntegrated.Od
     IntPtr cPtr_return = TG_Db_GlobalsPINVOKE.OdDgDwgReferenceAttachmentPE_createObject();
     OdDgDwgReferenceAttachmentPE ret_value = null;
     if (memory_transaction != null) {
-      memory_transaction.AddObject((global::System.IDisposable)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Dgn.TG_Db.OdDgDwgReferenceAttachmentPE), cPtr_return, true));
+      memory_transaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Dgn.TG_Db.OdDgDwgReferenceAttachmentPE), cPtr_return, true));
             
       ret_value = (QUALENIX.Dgn.TG_Db.OdDgDwgReferenceAttachmentPE)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Dgn.TG_Db.OdDgDwgReferenceAttachmentPE), cPtr_return, false); 
     } else {
@@ -124,11 +124,11 @@ public class OdDgDwgReferenceAttachmentPE : QUALENIX.Kernel.TD_RootIntegrated.Od
     IntPtr cPtr_return = TG_Db_GlobalsPINVOKE.OdDgDwgReferenceAttachmentPE_readFile__SWIG_0(swigCPtr, OdDgDatabase.getCPtr(pDb), fileName, (int)shareMode, bMTLoading);
     QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret_value = null;
     if (memory_transaction != null) {
-      memory_transaction.AddObject((global::System.IDisposable)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), cPtr_return, true));
+      memory_transaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), cPtr_return, true));
             
-      ret_value = (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), cPtr_return, false); 
+      ret_value = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), cPtr_return, false); 
     } else {
-      ret_value = (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), cPtr_return, true); 
+      ret_value = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), cPtr_return, true); 
     }
         
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
@@ -140,11 +140,11 @@ public class OdDgDwgReferenceAttachmentPE : QUALENIX.Kernel.TD_RootIntegrated.Od
     IntPtr cPtr_return = TG_Db_GlobalsPINVOKE.OdDgDwgReferenceAttachmentPE_readFile__SWIG_1(swigCPtr, OdDgDatabase.getCPtr(pDb), fileName, (int)shareMode);
     QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret_value = null;
     if (memory_transaction != null) {
-      memory_transaction.AddObject((global::System.IDisposable)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), cPtr_return, true));
+      memory_transaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), cPtr_return, true));
             
-      ret_value = (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), cPtr_return, false); 
+      ret_value = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), cPtr_return, false); 
     } else {
-      ret_value = (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), cPtr_return, true); 
+      ret_value = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), cPtr_return, true); 
     }
         
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
@@ -156,11 +156,11 @@ public class OdDgDwgReferenceAttachmentPE : QUALENIX.Kernel.TD_RootIntegrated.Od
     IntPtr cPtr_return = TG_Db_GlobalsPINVOKE.OdDgDwgReferenceAttachmentPE_readFile__SWIG_2(swigCPtr, OdDgDatabase.getCPtr(pDb), fileName);
     QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret_value = null;
     if (memory_transaction != null) {
-      memory_transaction.AddObject((global::System.IDisposable)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), cPtr_return, true));
+      memory_transaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), cPtr_return, true));
             
-      ret_value = (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), cPtr_return, false); 
+      ret_value = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), cPtr_return, false); 
     } else {
-      ret_value = (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), cPtr_return, true); 
+      ret_value = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), cPtr_return, true); 
     }
         
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
@@ -239,7 +239,7 @@ public class OdDgDwgReferenceAttachmentPE : QUALENIX.Kernel.TD_RootIntegrated.Od
       if (pDwgDb_bar_dispose != IntPtr.Zero && pDwgDb_bar_dispose != start_pDwgDb) {
         var memory_transaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
         if (memory_transaction != null) {
-          memory_transaction.AddObject((global::System.IDisposable)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odCreateObjectInternal<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pDwgDb_bar_dispose, true));
+          memory_transaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odCreateObjectInternal<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pDwgDb_bar_dispose, true));
         }
         pDwgDb = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odCreateObjectInternal<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pDwgDb_bar_dispose, memory_transaction == null);
       }
@@ -249,7 +249,7 @@ public class OdDgDwgReferenceAttachmentPE : QUALENIX.Kernel.TD_RootIntegrated.Od
       if (pDgLevelTable_bar_dispose != IntPtr.Zero && pDgLevelTable_bar_dispose != start_pDgLevelTable) {
         var memory_transaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
         if (memory_transaction != null) {
-          memory_transaction.AddObject((global::System.IDisposable)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odCreateObjectInternal<OdDgLevelTable>(typeof(OdDgLevelTable), pDgLevelTable_bar_dispose, true));
+          memory_transaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odCreateObjectInternal<OdDgLevelTable>(typeof(OdDgLevelTable), pDgLevelTable_bar_dispose, true));
         }
         pDgLevelTable = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odCreateObjectInternal<OdDgLevelTable>(typeof(OdDgLevelTable), pDgLevelTable_bar_dispose, memory_transaction == null);
       }
@@ -273,7 +273,7 @@ public class OdDgDwgReferenceAttachmentPE : QUALENIX.Kernel.TD_RootIntegrated.Od
       if (pDwgDb_bar_dispose != IntPtr.Zero && pDwgDb_bar_dispose != start_pDwgDb) {
         var memory_transaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
         if (memory_transaction != null) {
-          memory_transaction.AddObject((global::System.IDisposable)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odCreateObjectInternal<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pDwgDb_bar_dispose, true));
+          memory_transaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odCreateObjectInternal<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pDwgDb_bar_dispose, true));
         }
         pDwgDb = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odCreateObjectInternal<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pDwgDb_bar_dispose, memory_transaction == null);
       }
@@ -391,7 +391,7 @@ public class OdDgDwgReferenceAttachmentPE : QUALENIX.Kernel.TD_RootIntegrated.Od
   }
 
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-    copyFrom((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
+    copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
   }
 
   private IntPtr SwigDirectorMethodreadFile__SWIG_0(IntPtr pDb, [MarshalAs(UnmanagedType.LPWStr)] string fileName, int shareMode, bool bMTLoading) {
@@ -422,10 +422,10 @@ public class OdDgDwgReferenceAttachmentPE : QUALENIX.Kernel.TD_RootIntegrated.Od
       // With a transaction open, the transaction gets the owning wrapper, and the wrapper handed
       // to the override must not own. Otherwise the same native object would be released twice.
       if (memory_transaction != null) {
-        memory_transaction.AddObject((global::System.IDisposable)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), raw_dwgDatabase, true));
+        memory_transaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), raw_dwgDatabase, true));
         swigMemOwndwgDatabase = false;
       }
-      bool ret_value = worldDraw((OdDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDatabase), pDb, false), (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), raw_dwgDatabase, swigMemOwndwgDatabase), strLayoutName, bShowLineWeight, (QUALENIX.Kernel.TD_RootIntegrated.OdGiCommonDraw)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGiCommonDraw), pWd, false), (OdDgLevelTable)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTable), pLevelTable, false));
+      bool ret_value = worldDraw((OdDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDatabase), pDb, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), raw_dwgDatabase, swigMemOwndwgDatabase), strLayoutName, bShowLineWeight, (QUALENIX.Kernel.TD_RootIntegrated.OdGiCommonDraw)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGiCommonDraw), pWd, false), (OdDgLevelTable)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTable), pLevelTable, false));
     return ret_value;
   }
 
@@ -434,10 +434,10 @@ public class OdDgDwgReferenceAttachmentPE : QUALENIX.Kernel.TD_RootIntegrated.Od
       var memory_transaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
       IntPtr raw_dwgDatabase = dwgDatabase;
       if (memory_transaction != null) {
-        memory_transaction.AddObject((global::System.IDisposable)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), raw_dwgDatabase, true));
+        memory_transaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), raw_dwgDatabase, true));
         swigMemOwndwgDatabase = false;
       }
-      bool ret_value = worldDraw((OdDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDatabase), pDb, false), (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), raw_dwgDatabase, swigMemOwndwgDatabase), strLayoutName, bShowLineWeight, (QUALENIX.Kernel.TD_RootIntegrated.OdGiCommonDraw)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGiCommonDraw), pWd, false));
+      bool ret_value = worldDraw((OdDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDatabase), pDb, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), raw_dwgDatabase, swigMemOwndwgDatabase), strLayoutName, bShowLineWeight, (QUALENIX.Kernel.TD_RootIntegrated.OdGiCommonDraw)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGiCommonDraw), pWd, false));
     return ret_value;
   }
 
@@ -446,10 +446,10 @@ public class OdDgDwgReferenceAttachmentPE : QUALENIX.Kernel.TD_RootIntegrated.Od
       var memory_transaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
       IntPtr raw_dwgDatabase = dwgDatabase;
       if (memory_transaction != null) {
-        memory_transaction.AddObject((global::System.IDisposable)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), raw_dwgDatabase, true));
+        memory_transaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), raw_dwgDatabase, true));
         swigMemOwndwgDatabase = false;
       }
-      bool ret_value = worldDraw((OdDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDatabase), pDb, false), (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), raw_dwgDatabase, swigMemOwndwgDatabase), strLayoutName, bShowLineWeight);
+      bool ret_value = worldDraw((OdDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDatabase), pDb, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), raw_dwgDatabase, swigMemOwndwgDatabase), strLayoutName, bShowLineWeight);
     return ret_value;
   }
 
@@ -458,10 +458,10 @@ public class OdDgDwgReferenceAttachmentPE : QUALENIX.Kernel.TD_RootIntegrated.Od
       var memory_transaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
       IntPtr raw_dwgDatabase = dwgDatabase;
       if (memory_transaction != null) {
-        memory_transaction.AddObject((global::System.IDisposable)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), raw_dwgDatabase, true));
+        memory_transaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), raw_dwgDatabase, true));
         swigMemOwndwgDatabase = false;
       }
-      bool ret_value = worldDraw((OdDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDatabase), pDb, false), (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), raw_dwgDatabase, swigMemOwndwgDatabase), strLayoutName);
+      bool ret_value = worldDraw((OdDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDatabase), pDb, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), raw_dwgDatabase, swigMemOwndwgDatabase), strLayoutName);
     return ret_value;
   }
 
@@ -470,12 +470,12 @@ public class OdDgDwgReferenceAttachmentPE : QUALENIX.Kernel.TD_RootIntegrated.Od
       var memory_transaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
       IntPtr raw_dwgDatabase = dwgDatabase;
       if (memory_transaction != null) {
-        memory_transaction.AddObject((global::System.IDisposable)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), raw_dwgDatabase, true));
+        memory_transaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), raw_dwgDatabase, true));
         swigMemOwndwgDatabase = false;
       }
       // The extents wrapper never owns, because the native caller's output buffer must outlive
       // this call.
-      getGeomExtents((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), raw_dwgDatabase, swigMemOwndwgDatabase), new QUALENIX.Kernel.TD_RootIntegrated.OdGeExtents3d(extents, false));
+      getGeomExtents(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), raw_dwgDatabase, swigMemOwndwgDatabase), new QUALENIX.Kernel.TD_RootIntegrated.OdGeExtents3d(extents, false));
   }
 
   private double SwigDirectorMethodgetScale__SWIG_0(IntPtr pDatabase, IntPtr dwgDatabase, double dDefaultUnitScale) {
@@ -483,10 +483,10 @@ public class OdDgDwgReferenceAttachmentPE : QUALENIX.Kernel.TD_RootIntegrated.Od
       var memory_transaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
       IntPtr raw_dwgDatabase = dwgDatabase;
       if (memory_transaction != null) {
-        memory_transaction.AddObject((global::System.IDisposable)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), raw_dwgDatabase, true));
+        memory_transaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), raw_dwgDatabase, true));
         swigMemOwndwgDatabase = false;
       }
-      double ret_value = getScale((OdDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDatabase), pDatabase, false), (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), raw_dwgDatabase, swigMemOwndwgDatabase), dDefaultUnitScale);
+      double ret_value = getScale((OdDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDatabase), pDatabase, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), raw_dwgDatabase, swigMemOwndwgDatabase), dDefaultUnitScale);
     return ret_value;
   }
 
@@ -495,10 +495,10 @@ public class OdDgDwgReferenceAttachmentPE : QUALENIX.Kernel.TD_RootIntegrated.Od
       var memory_transaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
       IntPtr raw_dwgDatabase = dwgDatabase;
       if (memory_transaction != null) {
-        memory_transaction.AddObject((global::System.IDisposable)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), raw_dwgDatabase, true));
+        memory_transaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), raw_dwgDatabase, true));
         swigMemOwndwgDatabase = false;
       }
-      double ret_value = getScale((OdDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDatabase), pDatabase, false), (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), raw_dwgDatabase, swigMemOwndwgDatabase));
+      double ret_value = getScale((OdDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDatabase), pDatabase, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), raw_dwgDatabase, swigMemOwndwgDatabase));
     return ret_value;
   }
 
@@ -532,7 +532,7 @@ public class OdDgDwgReferenceAttachmentPE : QUALENIX.Kernel.TD_RootIntegrated.Od
      var memory_transaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
      IntPtr raw_pDgLevelTable = pDgLevelTable;
      if (memory_transaction != null) {
-       memory_transaction.AddObject((global::System.IDisposable)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTable), raw_pDgLevelTable, true));
+       memory_transaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTable), raw_pDgLevelTable, true));
        swigMemOwnpDgLevelTable = false;
      }
     try {

@@ -401,7 +401,7 @@ namespace QUALENIX.Dgn.TG_Db {
     /// native object.
     /// </summary>
     private void SwigDirectorMethodcopyFrom(global::System.IntPtr pSource) {
-      copyFrom((global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
+      copyFrom(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
     }
 
     /// <summary>
@@ -438,11 +438,8 @@ namespace QUALENIX.Dgn.TG_Db {
       setDescription(strDescription);
     }
 
-    /// <summary>
-    /// The enum leaves as its int value so the native signature stays a plain integer.
-    /// </summary>
     private global::System.Int32 SwigDirectorMethodgetType() {
-      return (int)getType();
+      return getType();
     }
 
     /// <summary>

@@ -56,7 +56,7 @@ public class OdDgECRelationshipXAttribute : OdDgXAttribute {
       // When a memory transaction is active, one wrapper owning the native object is handed to the
       // transaction and the returned wrapper does not own it, so the native object is released
       // once, when the transaction ends.
-      txn.AddObject((IDisposable)(OdDgECRelationshipXAttribute)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgECRelationshipXAttribute), cPtr, true));
+      txn.AddObject((OdDgECRelationshipXAttribute)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgECRelationshipXAttribute), cPtr, true));
       ret = (OdDgECRelationshipXAttribute)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgECRelationshipXAttribute), cPtr, false);
     } else {
       // With no transaction active, the returned wrapper owns the native object and the caller
@@ -98,7 +98,7 @@ public class OdDgECRelationshipXAttribute : OdDgXAttribute {
     IntPtr cPtr = TG_Db_GlobalsPINVOKE.OdDgECRelationshipXAttribute_createObject();
     OdDgECRelationshipXAttribute ret = null;
     if (txn != null) {
-      txn.AddObject((IDisposable)(OdDgECRelationshipXAttribute)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgECRelationshipXAttribute), cPtr, true));
+      txn.AddObject((OdDgECRelationshipXAttribute)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgECRelationshipXAttribute), cPtr, true));
       ret = (OdDgECRelationshipXAttribute)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgECRelationshipXAttribute), cPtr, false);
     } else {
       ret = (OdDgECRelationshipXAttribute)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgECRelationshipXAttribute), cPtr, true);
@@ -291,7 +291,7 @@ public class OdDgECRelationshipXAttribute : OdDgXAttribute {
     IntPtr cPtr = TG_Db_GlobalsPINVOKE.OdDgECRelationshipXAttribute_getRelationshipNode(swigCPtr, uIndex);
     OdDgRelationshipNode ret = null;
     if (txn != null) {
-      txn.AddObject((IDisposable)(OdDgRelationshipNode)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgRelationshipNode), cPtr, true));
+      txn.AddObject((OdDgRelationshipNode)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgRelationshipNode), cPtr, true));
       ret = (OdDgRelationshipNode)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgRelationshipNode), cPtr, false);
     } else {
       ret = (OdDgRelationshipNode)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgRelationshipNode), cPtr, true);
@@ -604,7 +604,7 @@ public class OdDgECRelationshipXAttribute : OdDgXAttribute {
     bool memoryOwn = true;
     global::QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction txn = global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     if (txn != null) {
-      txn.AddObject((IDisposable)(OdDgRelationshipNode)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgRelationshipNode), pNode, true));
+      txn.AddObject((OdDgRelationshipNode)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgRelationshipNode), pNode, true));
       memoryOwn = false;
     }
     setRelationshipNode(uIndex, (OdDgRelationshipNode)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgRelationshipNode), pNode, memoryOwn));
@@ -615,7 +615,7 @@ public class OdDgECRelationshipXAttribute : OdDgXAttribute {
     bool memoryOwn = true;
     global::QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction txn = global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     if (txn != null) {
-      txn.AddObject((IDisposable)(OdDgRelationshipNode)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgRelationshipNode), pNode, true));
+      txn.AddObject((OdDgRelationshipNode)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgRelationshipNode), pNode, true));
       memoryOwn = false;
     }
     addRelationshipNode((OdDgRelationshipNode)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgRelationshipNode), pNode, memoryOwn));

@@ -140,14 +140,14 @@ namespace QUALENIX.Dgn.TG_Db {
 		if (currTransaction != null) {
 			// The transaction receives the owning wrapper, so it is the one that frees the native
 			// object.
-			currTransaction.AddObject((OdDgEditorReactor)(OdDgEditorReactor)Helpers.odrxCreateObjectInternalUniversal(
+			currTransaction.AddObject((OdDgEditorReactor)Helpers.odrxCreateObjectInternalUniversal(
 				typeof(OdDgEditorReactor), tmp, true));
 			// The returned wrapper does not own the object, which prevents a double free when both
 			// it and the transaction's copy are disposed.
-			tmpObj = (OdDgEditorReactor)(OdDgEditorReactor)Helpers.odrxCreateObjectInternalUniversal(
+			tmpObj = (OdDgEditorReactor)Helpers.odrxCreateObjectInternalUniversal(
 				typeof(OdDgEditorReactor), tmp, false);
 		} else {
-			tmpObj = (OdDgEditorReactor)(OdDgEditorReactor)Helpers.odrxCreateObjectInternalUniversal(
+			tmpObj = (OdDgEditorReactor)Helpers.odrxCreateObjectInternalUniversal(
 				typeof(OdDgEditorReactor), tmp, true);
 		}
 		// Native code records exceptions instead of letting them cross the boundary. The pending
@@ -673,12 +673,12 @@ namespace QUALENIX.Dgn.TG_Db {
 		System.IntPtr tmp = TG_Db_GlobalsPINVOKE.OdDgEditorReactor_createObject();
 		OdDgEditorReactor tmpObj = null;
 		if (currTransaction != null) {
-			currTransaction.AddObject((OdDgEditorReactor)(OdDgEditorReactor)Helpers.odrxCreateObjectInternalUniversal(
+			currTransaction.AddObject((OdDgEditorReactor)Helpers.odrxCreateObjectInternalUniversal(
 				typeof(OdDgEditorReactor), tmp, true));
-			tmpObj = (OdDgEditorReactor)(OdDgEditorReactor)Helpers.odrxCreateObjectInternalUniversal(
+			tmpObj = (OdDgEditorReactor)Helpers.odrxCreateObjectInternalUniversal(
 				typeof(OdDgEditorReactor), tmp, false);
 		} else {
-			tmpObj = (OdDgEditorReactor)(OdDgEditorReactor)Helpers.odrxCreateObjectInternalUniversal(
+			tmpObj = (OdDgEditorReactor)Helpers.odrxCreateObjectInternalUniversal(
 				typeof(OdDgEditorReactor), tmp, true);
 		}
 		if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
@@ -894,7 +894,7 @@ namespace QUALENIX.Dgn.TG_Db {
 	  }
 
 	  private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-		copyFrom((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
+		copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
 	  }
 
 	  /// <summary>

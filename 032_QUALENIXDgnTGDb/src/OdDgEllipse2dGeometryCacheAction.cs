@@ -362,8 +362,7 @@ namespace QUALENIX.Dgn.TG_Db {
     }
 
     private int SwigDirectorMethodgetType() {
-      // The managed result is converted to int to cross the native boundary as a plain integer.
-      return (int)getType();
+      return getType();
     }
 
     private global::System.IntPtr SwigDirectorMethodgetProxyData() {

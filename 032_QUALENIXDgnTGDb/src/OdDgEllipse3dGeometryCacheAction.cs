@@ -310,8 +310,7 @@ public class OdDgEllipse3dGeometryCacheAction : OdDgGeometryCacheAction {
   }
 
   private int SwigDirectorMethodgetType() {
-    // The enum is passed to native code as its underlying int.
-    return (int)getType();
+    return getType();
   }
 
   private IntPtr SwigDirectorMethodgetProxyData() {

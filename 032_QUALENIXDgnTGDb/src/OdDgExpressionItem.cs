@@ -56,7 +56,7 @@ public class OdDgExpressionItem : OdRxObject {
       // Under an active memory transaction, one wrapper that owns the native object is registered
       // for disposal with the transaction. The returned wrapper does not own it, so the native
       // object is freed once, when the transaction ends, and not when the caller disposes.
-      swigCurrentTransaction.AddObject((IDisposable) Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), ret, true));
+      swigCurrentTransaction.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), ret, true));
       retVal = (OdDgExpressionItem) Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), ret, false);
     } else {
       // With no transaction, the returned wrapper owns the native object and must be disposed by
@@ -98,7 +98,7 @@ public class OdDgExpressionItem : OdRxObject {
     OdDgExpressionItem retVal = null;
 
     if (swigCurrentTransaction != null) {
-      swigCurrentTransaction.AddObject((IDisposable) Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), ret, true));
+      swigCurrentTransaction.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), ret, true));
       retVal = (OdDgExpressionItem) Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), ret, false);
     } else {
       retVal = (OdDgExpressionItem) Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), ret, true);
@@ -145,7 +145,7 @@ public class OdDgExpressionItem : OdRxObject {
     OdDgExpressionItem retVal = null;
 
     if (swigCurrentTransaction != null) {
-      swigCurrentTransaction.AddObject((IDisposable) Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), ret, true));
+      swigCurrentTransaction.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), ret, true));
       retVal = (OdDgExpressionItem) Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), ret, false);
     } else {
       retVal = (OdDgExpressionItem) Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), ret, true);
@@ -183,7 +183,7 @@ public class OdDgExpressionItem : OdRxObject {
     OdDgExpressionItem retVal = null;
 
     if (swigCurrentTransaction != null) {
-      swigCurrentTransaction.AddObject((IDisposable) Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), ret, true));
+      swigCurrentTransaction.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), ret, true));
       retVal = (OdDgExpressionItem) Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), ret, false);
     } else {
       retVal = (OdDgExpressionItem) Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), ret, true);
@@ -292,7 +292,7 @@ public class OdDgExpressionItem : OdRxObject {
     MemoryTransaction SWIG_t_pOperand = MemoryManager.GetMemoryManager().GetCurrentTransaction();
     IntPtr p_pOperand = pOperand;
     if (SWIG_t_pOperand != null) {
-      SWIG_t_pOperand.AddObject((IDisposable) Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), p_pOperand, true));
+      SWIG_t_pOperand.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), p_pOperand, true));
       SWIG_mem_pOperand = false;
     }
 

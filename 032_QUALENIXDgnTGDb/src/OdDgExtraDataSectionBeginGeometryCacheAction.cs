@@ -325,8 +325,7 @@ SwigDelegateOdDgExtraDataSectionBeginGeometryCacheAction_23 swigDelegate23;
   }
 
   private int SwigDirectorMethodgetType() {
-    // The override's enum result crosses to native code as its underlying int value.
-    return (int)getType();
+    return getType();
   }
 
   private IntPtr SwigDirectorMethodgetProxyData() {

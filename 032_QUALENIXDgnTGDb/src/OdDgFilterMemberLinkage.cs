@@ -67,7 +67,7 @@ public class OdDgFilterMemberLinkage : OdDgAttributeLinkage {
       // Inside a memory transaction two wrappers share one native pointer. The wrapper that owns
       // it goes to the transaction, which frees the object when it ends. The caller receives a
       // non-owning wrapper, so the pointer is released once, by the transaction.
-      memoryTransaction.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgFilterMemberLinkage), cPtr, true));
+      memoryTransaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgFilterMemberLinkage), cPtr, true));
       ret = (OdDgFilterMemberLinkage)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgFilterMemberLinkage), cPtr, false);
     }
     else
@@ -110,7 +110,7 @@ public class OdDgFilterMemberLinkage : OdDgAttributeLinkage {
     {
       // As in cast, the transaction keeps the owning wrapper and the caller gets a non-owning one
       // over the same native object. Disposing the returned wrapper does not free the object.
-      memoryTransaction.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgFilterMemberLinkage), cPtr, true));
+      memoryTransaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgFilterMemberLinkage), cPtr, true));
       ret = (OdDgFilterMemberLinkage)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgFilterMemberLinkage), cPtr, false);
     }
     else
@@ -247,7 +247,7 @@ public class OdDgFilterMemberLinkage : OdDgAttributeLinkage {
   }
 
   void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-    copyFrom((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
+    copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
   }
 
   ushort SwigDirectorMethodgetPrimaryId() {

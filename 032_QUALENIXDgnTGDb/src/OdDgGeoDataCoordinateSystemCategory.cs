@@ -43,10 +43,10 @@ public class OdDgGeoDataCoordinateSystemCategory : QUALENIX.Kernel.TD_RootIntegr
       // goes to the transaction, and the returned one does not own it. The native object's
       // lifetime therefore follows the transaction, not the returned object. Without a
       // transaction, the returned wrapper owns the pointer.
-      mt.AddObject(((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGeoDataCoordinateSystemCategory), ret, true)));
-      obj = ((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGeoDataCoordinateSystemCategory), ret, false)) as OdDgGeoDataCoordinateSystemCategory;
+      mt.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGeoDataCoordinateSystemCategory), ret, true));
+      obj = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGeoDataCoordinateSystemCategory), ret, false) as OdDgGeoDataCoordinateSystemCategory;
     } else {
-      obj = ((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGeoDataCoordinateSystemCategory), ret, true)) as OdDgGeoDataCoordinateSystemCategory;
+      obj = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGeoDataCoordinateSystemCategory), ret, true) as OdDgGeoDataCoordinateSystemCategory;
     }
     // Native exceptions are queued during the call and rethrown here. They surface only after the
     // wrapper has been built.
@@ -70,7 +70,7 @@ public class OdDgGeoDataCoordinateSystemCategory : QUALENIX.Kernel.TD_RootIntegr
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) {
     // The result is wrapped without ownership, so disposing it never releases the native object.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgGeoDataCoordinateSystemCategory_queryXSwigExplicitOdDgGeoDataCoordinateSystemCategory(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgGeoDataCoordinateSystemCategory_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgGeoDataCoordinateSystemCategory_queryXSwigExplicitOdDgGeoDataCoordinateSystemCategory(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgGeoDataCoordinateSystemCategory_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -144,10 +144,10 @@ public class OdDgGeoDataCoordinateSystemCategory : QUALENIX.Kernel.TD_RootIntegr
     if (mt != null) {
       // Same split as in cast: the transaction holds the owning wrapper and the caller gets a
       // non-owning view.
-      mt.AddObject(((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGeoDataCoordinateSystemCategory), ret, true)));
-      obj = ((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGeoDataCoordinateSystemCategory), ret, false)) as OdDgGeoDataCoordinateSystemCategory;
+      mt.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGeoDataCoordinateSystemCategory), ret, true));
+      obj = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGeoDataCoordinateSystemCategory), ret, false) as OdDgGeoDataCoordinateSystemCategory;
     } else {
-      obj = ((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGeoDataCoordinateSystemCategory), ret, true)) as OdDgGeoDataCoordinateSystemCategory;
+      obj = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGeoDataCoordinateSystemCategory), ret, true) as OdDgGeoDataCoordinateSystemCategory;
     }
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return obj;
@@ -166,10 +166,10 @@ public class OdDgGeoDataCoordinateSystemCategory : QUALENIX.Kernel.TD_RootIntegr
     if (mt != null) {
       // Same split as in cast: the transaction holds the owning wrapper and the caller gets a
       // non-owning view.
-      mt.AddObject(((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGeoDataCoordinateSystemCategory), ret, true)));
-      obj = ((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGeoDataCoordinateSystemCategory), ret, false)) as OdDgGeoDataCoordinateSystemCategory;
+      mt.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGeoDataCoordinateSystemCategory), ret, true));
+      obj = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGeoDataCoordinateSystemCategory), ret, false) as OdDgGeoDataCoordinateSystemCategory;
     } else {
-      obj = ((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGeoDataCoordinateSystemCategory), ret, true)) as OdDgGeoDataCoordinateSystemCategory;
+      obj = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGeoDataCoordinateSystemCategory), ret, true) as OdDgGeoDataCoordinateSystemCategory;
     }
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return obj;

@@ -107,7 +107,7 @@ public class OdDgGeoDataPE : OdRxObject {
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) {
     global::System.IntPtr cPtr = SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgGeoDataPE_queryXSwigExplicitOdDgGeoDataPE(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgGeoDataPE_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass));
     // The object returned by queryX is wrapped without ownership.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject),cPtr,false));
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject),cPtr,false);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -129,7 +129,7 @@ public class OdDgGeoDataPE : OdRxObject {
       // This runs even when a pending exception is thrown. A zero pointer coming back always
       // clears the caller's reference.
       if (cPtr == System.IntPtr.Zero)
-        pCoordSystem = (OdDgGeoDataCoordinateSystem)null;
+        pCoordSystem = null;
       // A new wrapper is made only when the pointer changed and is non-zero. If native code leaves
       // the same pointer, the caller's existing wrapper is kept as it is.
       if (cPtr != System.IntPtr.Zero && cPtr != cPtrBefore)
@@ -139,10 +139,10 @@ public class OdDgGeoDataPE : OdRxObject {
         {
           // With a transaction active, the transaction takes ownership of the returned coordinate
           // system, and the caller's ref receives a non-owning wrapper.
-          memoryTransaction.AddObject(((OdDgGeoDataCoordinateSystem)(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odCreateObjectInternal<OdDgGeoDataCoordinateSystem>(typeof(OdDgGeoDataCoordinateSystem), cPtr, true))));
+          memoryTransaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odCreateObjectInternal<OdDgGeoDataCoordinateSystem>(typeof(OdDgGeoDataCoordinateSystem), cPtr, true));
         }
         // The wrapper owns the native object only when no transaction is active.
-        pCoordSystem = ((OdDgGeoDataCoordinateSystem)(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odCreateObjectInternal<OdDgGeoDataCoordinateSystem>(typeof(OdDgGeoDataCoordinateSystem), cPtr, (memoryTransaction)==null)));
+        pCoordSystem = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odCreateObjectInternal<OdDgGeoDataCoordinateSystem>(typeof(OdDgGeoDataCoordinateSystem), cPtr, (memoryTransaction)==null);
       }
     }
   }
@@ -408,7 +408,7 @@ public class OdDgGeoDataPE : OdRxObject {
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
     // The source object belongs to the native caller, so the wrapper given to copyFrom does not
     // own it.
-    copyFrom((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject),pSource,false)));
+    copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject),pSource,false));
   }
 
   private int SwigDirectorMethodgetGeoDataByName([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string strName, IntPtr pCoordSystem, IntPtr datum, IntPtr ellipsoid) {

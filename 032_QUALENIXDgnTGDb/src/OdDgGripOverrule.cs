@@ -51,7 +51,7 @@ public class OdDgGripOverrule : QUALENIX.Kernel.TD_RootIntegrated.OdRxOverrule {
     // native object when the transaction ends. The caller gets a second, non-owning wrapper over
     // the same pointer, so exactly one of the two deletes it.
     if (memoryTransaction != null){
-    memoryTransaction.AddObject((global::System.IDisposable)(OdDgGripOverrule)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGripOverrule), cPtr, true));
+    memoryTransaction.AddObject((OdDgGripOverrule)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGripOverrule), cPtr, true));
     ret = (OdDgGripOverrule)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGripOverrule), cPtr, false);
     }
     else {
@@ -90,7 +90,7 @@ public class OdDgGripOverrule : QUALENIX.Kernel.TD_RootIntegrated.OdRxOverrule {
     // Same ownership split as in cast: under a transaction, the returned wrapper does not own the
     // native object.
     if (memoryTransaction != null){
-    memoryTransaction.AddObject((global::System.IDisposable)(OdDgGripOverrule)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGripOverrule), cPtr, true));
+    memoryTransaction.AddObject((OdDgGripOverrule)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGripOverrule), cPtr, true));
     ret = (OdDgGripOverrule)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGripOverrule), cPtr, false);
     }
     else {

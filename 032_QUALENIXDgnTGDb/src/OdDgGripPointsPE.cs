@@ -79,7 +79,7 @@ namespace QUALENIX.Dgn.TG_Db {
       OdDgGripPointsPE ret = null;
       if (memoryTransaction != null)
       {
-        memoryTransaction.AddObject(((OdDgGripPointsPE)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGripPointsPE), cPtr, true) as System.IDisposable));
+        memoryTransaction.AddObject((OdDgGripPointsPE)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGripPointsPE), cPtr, true));
 
         ret = (OdDgGripPointsPE)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGripPointsPE), cPtr, false);
       }
@@ -122,7 +122,7 @@ namespace QUALENIX.Dgn.TG_Db {
       global::System.IntPtr cPtr = (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgGripPointsPE_queryXSwigExplicitOdDgGripPointsPE(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgGripPointsPE_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)));
       // The object returned by queryX is wrapped without ownership. It may be null when the
       // protocol is not supported.
-      QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), cPtr, false);
+      QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), cPtr, false);
       if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending)
         throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
@@ -241,7 +241,7 @@ namespace QUALENIX.Dgn.TG_Db {
       OdDgGripPointsPE ret = null;
       if (memoryTransaction != null)
       {
-        memoryTransaction.AddObject(((OdDgGripPointsPE)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGripPointsPE), cPtr, true) as System.IDisposable));
+        memoryTransaction.AddObject((OdDgGripPointsPE)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGripPointsPE), cPtr, true));
 
         ret = (OdDgGripPointsPE)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGripPointsPE), cPtr, false);
       }
@@ -322,7 +322,7 @@ namespace QUALENIX.Dgn.TG_Db {
     /// The source object is wrapped without ownership, so native code remains responsible for it.
     /// </summary>
     private void SwigDirectorMethodcopyFrom(global::System.IntPtr pSource) {
-      copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false) as QUALENIX.Kernel.TD_RootIntegrated.OdRxObject);
+      copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
     }
 
     /// <summary>

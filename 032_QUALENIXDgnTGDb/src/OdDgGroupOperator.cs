@@ -82,7 +82,7 @@ public class OdDgGroupOperator : OdDgExpressionItem {
   // Under an active transaction, two wrappers share one pointer: the owning one is handed to the
   // transaction to free later, and the returned one does not own, so the native object is never
   // deleted twice.
-  mgdTr.AddObject((IDisposable)(OdDgGroupOperator)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGroupOperator), ptr, true));
+  mgdTr.AddObject((OdDgGroupOperator)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGroupOperator), ptr, true));
   ret = (OdDgGroupOperator)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGroupOperator), ptr, false);
     } else {
   ret = (OdDgGroupOperator)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGroupOperator), ptr, true);
@@ -110,7 +110,7 @@ public class OdDgGroupOperator : OdDgExpressionItem {
   public override OdRxObject queryX(OdRxClass protocolClass) {
     // Same as isA: an overridden queryX makes the call go to the explicit native implementation
     // instead of back through the director.
-    OdRxObject ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0)) ? TG_Db_GlobalsPINVOKE.OdDgGroupOperator_queryXSwigExplicitOdDgGroupOperator(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgGroupOperator_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass)), false);
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0)) ? TG_Db_GlobalsPINVOKE.OdDgGroupOperator_queryXSwigExplicitOdDgGroupOperator(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgGroupOperator_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass)), false);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -122,7 +122,7 @@ public class OdDgGroupOperator : OdDgExpressionItem {
     if (mgdTr != null) {
   // Same ownership split as in cast: the transaction owns the new native object and the returned
   // wrapper only borrows it.
-  mgdTr.AddObject((IDisposable)(OdDgGroupOperator)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGroupOperator), ptr, true));
+  mgdTr.AddObject((OdDgGroupOperator)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGroupOperator), ptr, true));
   ret = (OdDgGroupOperator)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGroupOperator), ptr, false);
     } else {
   ret = (OdDgGroupOperator)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGroupOperator), ptr, true);
@@ -208,7 +208,7 @@ return returnedValPtr;
   /// object the caller still owns.
   /// </summary>
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-    copyFrom((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
+    copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
   }
 
   private int SwigDirectorMethodgetType() {
@@ -245,7 +245,7 @@ return returnedValPtr;
     MemoryTransaction mgdTr_pOperand = MemoryManager.GetMemoryManager().GetCurrentTransaction();
     IntPtr pOperandPtr = pOperand;
     if (mgdTr_pOperand != null) {
-  mgdTr_pOperand.AddObject((IDisposable)(OdDgExpressionItem)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), pOperandPtr, true));
+  mgdTr_pOperand.AddObject((OdDgExpressionItem)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), pOperandPtr, true));
   pOperand_memown = false;
 }
 setOperand(uIndex, (OdDgExpressionItem)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), pOperandPtr, pOperand_memown));

@@ -192,7 +192,7 @@ namespace QUALENIX.Dgn.TG_Db {
     }
 
     private void SwigDirectorMethodcopyFrom(System.IntPtr pSource) {
-      copyFrom(((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false)));
+      copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
     }
 
     private double SwigDirectorMethodgetLineStyleScale(System.IntPtr obj) {

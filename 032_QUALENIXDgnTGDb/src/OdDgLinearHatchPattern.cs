@@ -242,11 +242,11 @@ public class OdDgLinearHatchPattern : OdDgHatchPattern {
   }
 
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-    copyFrom((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
+    copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
   }
 
   private int SwigDirectorMethodgetType() {
-    return (int)getType();
+    return getType();
   }
 
   private double SwigDirectorMethodgetTolerance() {
@@ -593,7 +593,7 @@ public class OdDgLinearHatchPattern : OdDgHatchPattern {
   public override OdRxObject queryX(OdRxClass protocolClass) {
     // Same choice as in isA: an override in a derived class makes this call the explicit native
     // queryX, so calling base.queryX from that override does not loop back into itself.
-    OdRxObject ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgLinearHatchPattern_queryXSwigExplicitOdDgLinearHatchPattern(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgLinearHatchPattern_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgLinearHatchPattern_queryXSwigExplicitOdDgLinearHatchPattern(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgLinearHatchPattern_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

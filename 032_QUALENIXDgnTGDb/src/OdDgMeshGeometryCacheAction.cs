@@ -129,7 +129,7 @@ namespace QUALENIX.Dgn.TG_Db {
     public override OdRxObject queryX(OdRxClass protocolClass) {
       // This follows the same rule as isA. Calling the explicit entry point when an override
       // exists keeps a subclass's base call from looping back through the director.
-      OdRxObject ret = ((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgMeshGeometryCacheAction_queryXSwigExplicitOdDgMeshGeometryCacheAction(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgMeshGeometryCacheAction_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass)), false));
+      OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgMeshGeometryCacheAction_queryXSwigExplicitOdDgMeshGeometryCacheAction(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgMeshGeometryCacheAction_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass)), false);
       if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -368,11 +368,11 @@ namespace QUALENIX.Dgn.TG_Db {
     }
 
     void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-      copyFrom(((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false)));
+      copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
     }
 
     int SwigDirectorMethodgetType() {
-      return (int)getType();
+      return getType();
     }
 
     IntPtr SwigDirectorMethodgetProxyData() {

@@ -227,7 +227,7 @@ namespace QUALENIX.Dgn.TG_Db {
     private void SwigDirectorMethodsetOperand(uint uIndex, IntPtr pOperand) {
       bool odrxCreateObjectInternalUniversal_OdDgExpressionItem_own = true;
       QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction odrxCreateObjectInternalUniversal_OdDgExpressionItem_memoryTransaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
-      IntPtr odrxCreateObjectInternalUniversal_OdDgExpressionItem_ptr = (IntPtr)pOperand;
+      IntPtr odrxCreateObjectInternalUniversal_OdDgExpressionItem_ptr = pOperand;
       if (odrxCreateObjectInternalUniversal_OdDgExpressionItem_memoryTransaction != null) {
         odrxCreateObjectInternalUniversal_OdDgExpressionItem_memoryTransaction.AddObject((OdDgExpressionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgExpressionItem), odrxCreateObjectInternalUniversal_OdDgExpressionItem_ptr, true));
         odrxCreateObjectInternalUniversal_OdDgExpressionItem_own = false;

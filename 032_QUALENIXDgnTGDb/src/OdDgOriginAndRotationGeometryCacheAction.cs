@@ -349,8 +349,7 @@ public class OdDgOriginAndRotationGeometryCacheAction : OdDgGeometryCacheAction 
   }
 
   private int SwigDirectorMethodgetType() {
-    // The enum is returned as int to match the delegate's marshalled signature.
-    return (int)getType();
+    return getType();
   }
 
   private global::System.IntPtr SwigDirectorMethodgetProxyData() {

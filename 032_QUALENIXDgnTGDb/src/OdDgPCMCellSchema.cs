@@ -51,7 +51,7 @@ public class OdDgPCMCellSchema : OdDgPrototypeBasedElementSchema {
         // the transaction, and the returned wrapper does not own it. The native object is then
         // released when the transaction ends, not when the caller's wrapper is disposed, so it is
         // released only once.
-        tr.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Dgn.TG_Db.OdDgPCMCellSchema),cPtr,true));
+        tr.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Dgn.TG_Db.OdDgPCMCellSchema),cPtr,true));
         ret = (OdDgPCMCellSchema)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Dgn.TG_Db.OdDgPCMCellSchema),cPtr,false);
       }
       else
@@ -87,7 +87,7 @@ public class OdDgPCMCellSchema : OdDgPrototypeBasedElementSchema {
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) {
     // This uses the same explicit-call rule as isA, so that an overriding queryX can reach the
     // native base behaviour without looping back through the director.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject),(SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgPCMCellSchema_queryXSwigExplicitOdDgPCMCellSchema(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgPCMCellSchema_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))),false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject),(SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgPCMCellSchema_queryXSwigExplicitOdDgPCMCellSchema(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgPCMCellSchema_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))),false);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -100,7 +100,7 @@ public class OdDgPCMCellSchema : OdDgPrototypeBasedElementSchema {
       OdDgPCMCellSchema ret = null;
       if(tr != null)
       {
-        tr.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Dgn.TG_Db.OdDgPCMCellSchema),cPtr,true));
+        tr.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Dgn.TG_Db.OdDgPCMCellSchema),cPtr,true));
         ret = (OdDgPCMCellSchema)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Dgn.TG_Db.OdDgPCMCellSchema),cPtr,false);
       }
       else
@@ -322,11 +322,11 @@ public class OdDgPCMCellSchema : OdDgPrototypeBasedElementSchema {
   }
 
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-    copyFrom((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject),pSource,false));
+    copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject),pSource,false));
   }
 
   private int SwigDirectorMethodgetType() {
-    return (int)getType();
+    return getType();
   }
 
   private uint SwigDirectorMethodgetVersion() {
@@ -379,7 +379,7 @@ IntPtr arg0 = pPrototype;
 // passed on does not own it. Outside a transaction, the wrapper passed to the override owns it.
 if(tr != null)
 {
-  tr.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Dgn.TG_Db.OdDgPrototypeElement),arg0,true));
+  tr.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Dgn.TG_Db.OdDgPrototypeElement),arg0,true));
   needToDelete0 = false;
 }
     return isDataSymchronized((OdDgPrototypeElement)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Dgn.TG_Db.OdDgPrototypeElement),arg0,needToDelete0));
@@ -391,7 +391,7 @@ bool needToDelete0 = true;
 IntPtr arg0 = pPrototype;
 if(tr != null)
 {
-  tr.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Dgn.TG_Db.OdDgPrototypeElement),arg0,true));
+  tr.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Dgn.TG_Db.OdDgPrototypeElement),arg0,true));
   needToDelete0 = false;
 }
     // Both the prototype and the binary data are wrapped as owning, so the override must not
@@ -405,7 +405,7 @@ bool needToDelete0 = true;
 IntPtr arg0 = pPrototype;
 if(tr != null)
 {
-  tr.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Dgn.TG_Db.OdDgPrototypeElement),arg0,true));
+  tr.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Dgn.TG_Db.OdDgPrototypeElement),arg0,true));
   needToDelete0 = false;
 }
     return synchronizeDataWithPrototype((OdDgPrototypeElement)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Dgn.TG_Db.OdDgPrototypeElement),arg0,needToDelete0));

@@ -82,7 +82,7 @@ public class OdDgPolygon2dGeometryCacheAction : OdDgGeometryCacheAction {
       // Inside a memory transaction, one owning wrapper is handed to the transaction, which
       // disposes it and releases the native object. The caller gets a second, non-owning wrapper
       // over the same pointer, so it must not be used after the transaction ends.
-      memTr.AddObject((System.IDisposable) (QUALENIX.Dgn.TG_Db.OdDgPolygon2dGeometryCacheAction) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Dgn.TG_Db.OdDgPolygon2dGeometryCacheAction), ret0, true));
+      memTr.AddObject((QUALENIX.Dgn.TG_Db.OdDgPolygon2dGeometryCacheAction) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Dgn.TG_Db.OdDgPolygon2dGeometryCacheAction), ret0, true));
       sharedRet0 = (QUALENIX.Dgn.TG_Db.OdDgPolygon2dGeometryCacheAction) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Dgn.TG_Db.OdDgPolygon2dGeometryCacheAction), ret0, false);
     }
     else {
@@ -111,7 +111,7 @@ public class OdDgPolygon2dGeometryCacheAction : OdDgGeometryCacheAction {
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) {
     // Same pattern as isA: the explicit call avoids re-entering a managed queryX override through
     // the director.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgPolygon2dGeometryCacheAction_queryXSwigExplicitOdDgPolygon2dGeometryCacheAction(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgPolygon2dGeometryCacheAction_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgPolygon2dGeometryCacheAction_queryXSwigExplicitOdDgPolygon2dGeometryCacheAction(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgPolygon2dGeometryCacheAction_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -127,7 +127,7 @@ public class OdDgPolygon2dGeometryCacheAction : OdDgGeometryCacheAction {
     if(memTr != null) {
       // Same ownership split as in cast: the transaction holds the owning wrapper and the caller
       // gets a borrowed one.
-      memTr.AddObject((System.IDisposable) (QUALENIX.Dgn.TG_Db.OdDgPolygon2dGeometryCacheAction) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Dgn.TG_Db.OdDgPolygon2dGeometryCacheAction), ret0, true));
+      memTr.AddObject((QUALENIX.Dgn.TG_Db.OdDgPolygon2dGeometryCacheAction) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Dgn.TG_Db.OdDgPolygon2dGeometryCacheAction), ret0, true));
       sharedRet0 = (QUALENIX.Dgn.TG_Db.OdDgPolygon2dGeometryCacheAction) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Dgn.TG_Db.OdDgPolygon2dGeometryCacheAction), ret0, false);
     }
     else {
@@ -323,11 +323,11 @@ public class OdDgPolygon2dGeometryCacheAction : OdDgGeometryCacheAction {
   }
 
   private void SwigDirectorMethodcopyFrom(global::System.IntPtr pSource) {
-    copyFrom((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
+    copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
   }
 
   private int SwigDirectorMethodgetType() {
-    return (int)getType();
+    return getType();
   }
 
   private global::System.IntPtr SwigDirectorMethodgetProxyData() {

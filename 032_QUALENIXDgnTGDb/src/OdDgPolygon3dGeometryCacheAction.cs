@@ -112,7 +112,7 @@ namespace QUALENIX.Dgn.TG_Db {
     }
 
     public override OdRxObject queryX(OdRxClass protocolClass) {
-      OdRxObject ret = (OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(
+      OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(
       typeof(OdRxObject),
       SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgPolygon3dGeometryCacheAction_queryXSwigExplicitOdDgPolygon3dGeometryCacheAction(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgPolygon3dGeometryCacheAction_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass)),
       false);
@@ -253,11 +253,11 @@ namespace QUALENIX.Dgn.TG_Db {
     }
 
     private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-      copyFrom((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
+      copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
     }
 
     private int SwigDirectorMethodgetType() {
-      return (int)getType();
+      return getType();
     }
 
     private IntPtr SwigDirectorMethodgetProxyData() {

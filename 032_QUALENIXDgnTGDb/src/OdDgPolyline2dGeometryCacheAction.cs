@@ -45,7 +45,7 @@ public class OdDgPolyline2dGeometryCacheAction : OdDgGeometryCacheAction {
       // Under a transaction two wrappers share one native pointer. The owning wrapper is handed to
       // the transaction, which releases the native object when it ends, and the returned wrapper
       // does not own it, so disposing it early never frees memory the transaction still holds.
-      mt.AddObject((IDisposable)(OdDgPolyline2dGeometryCacheAction)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgPolyline2dGeometryCacheAction), cPtr, true)); // no need to delete
+      mt.AddObject((OdDgPolyline2dGeometryCacheAction)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgPolyline2dGeometryCacheAction), cPtr, true)); // no need to delete
       // This wrapper does not own the pointer, so it must not outlive the transaction that holds
       // the owning one.
       ret = (OdDgPolyline2dGeometryCacheAction)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgPolyline2dGeometryCacheAction), cPtr, false);
@@ -91,7 +91,7 @@ public class OdDgPolyline2dGeometryCacheAction : OdDgGeometryCacheAction {
     if(mt != null) {
       // Same split as in cast: the transaction keeps the owning wrapper and the caller gets a
       // non-owning view of the same object.
-      mt.AddObject((IDisposable)(OdDgPolyline2dGeometryCacheAction)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgPolyline2dGeometryCacheAction), cPtr, true)); // no need to delete
+      mt.AddObject((OdDgPolyline2dGeometryCacheAction)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgPolyline2dGeometryCacheAction), cPtr, true)); // no need to delete
       ret = (OdDgPolyline2dGeometryCacheAction)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgPolyline2dGeometryCacheAction), cPtr, false);
     } else {
       ret = (OdDgPolyline2dGeometryCacheAction)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgPolyline2dGeometryCacheAction), cPtr, true);
@@ -245,7 +245,7 @@ public class OdDgPolyline2dGeometryCacheAction : OdDgGeometryCacheAction {
   }
 
   private int SwigDirectorMethodgetType() {
-    return (int)getType();
+    return getType();
   }
 
   private IntPtr SwigDirectorMethodgetProxyData() {

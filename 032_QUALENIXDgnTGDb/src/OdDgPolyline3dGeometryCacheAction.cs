@@ -69,7 +69,7 @@ public class OdDgPolyline3dGeometryCacheAction : OdDgGeometryCacheAction {
       // With an active transaction, one wrapper takes ownership and is handed to the transaction
       // to dispose, while the returned wrapper does not own the native object. The native object
       // is then released when the transaction ends, not when the caller disposes the result.
-      mt.AddObject((global::System.IDisposable)(OdDgPolyline3dGeometryCacheAction)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgPolyline3dGeometryCacheAction), cPtr, true));
+      mt.AddObject((OdDgPolyline3dGeometryCacheAction)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgPolyline3dGeometryCacheAction), cPtr, true));
       ret = (OdDgPolyline3dGeometryCacheAction)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgPolyline3dGeometryCacheAction), cPtr, false);
     } else {
       // Without a transaction, the caller's wrapper owns the native object and must be disposed to
@@ -110,7 +110,7 @@ public class OdDgPolyline3dGeometryCacheAction : OdDgGeometryCacheAction {
     IntPtr cPtr = TG_Db_GlobalsPINVOKE.OdDgPolyline3dGeometryCacheAction_createObject();
     OdDgPolyline3dGeometryCacheAction ret = null;
     if (mt != null) {
-      mt.AddObject((global::System.IDisposable)(OdDgPolyline3dGeometryCacheAction)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgPolyline3dGeometryCacheAction), cPtr, true));
+      mt.AddObject((OdDgPolyline3dGeometryCacheAction)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgPolyline3dGeometryCacheAction), cPtr, true));
       ret = (OdDgPolyline3dGeometryCacheAction)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgPolyline3dGeometryCacheAction), cPtr, false);
     } else {
       ret = (OdDgPolyline3dGeometryCacheAction)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgPolyline3dGeometryCacheAction), cPtr, true);
@@ -218,7 +218,7 @@ public class OdDgPolyline3dGeometryCacheAction : OdDgGeometryCacheAction {
   }
 
   private int SwigDirectorMethodgetType() {
-    return (int)getType();
+    return getType();
   }
 
   private IntPtr SwigDirectorMethodgetProxyData() {

@@ -117,7 +117,7 @@ public delegate void SwigDelegateOdDgPropertyValue_10([MarshalAs(UnmanagedType.L
   public override OdRxObject queryX(OdRxClass protocolClass) {
     // Same explicit-call rule as isA: a managed override of queryX must not be re-entered from
     // native code.
-    OdRxObject ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0)) ? TG_Db_GlobalsPINVOKE.OdDgPropertyValue_queryXSwigExplicitOdDgPropertyValue(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgPropertyValue_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass)), false);
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0)) ? TG_Db_GlobalsPINVOKE.OdDgPropertyValue_queryXSwigExplicitOdDgPropertyValue(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgPropertyValue_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass)), false);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -280,7 +280,7 @@ public delegate void SwigDelegateOdDgPropertyValue_10([MarshalAs(UnmanagedType.L
   }
 
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-      copyFrom((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
+      copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
   }
 
   private uint SwigDirectorMethodgetId() {

@@ -47,7 +47,7 @@ public class OdDgProxyGeometryCacheAction : OdDgGeometryCacheAction {
     OdDgProxyGeometryCacheAction ret = null;
     if (mt != null)
     {
-      mt.AddObject((IDisposable)((OdDgProxyGeometryCacheAction)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgProxyGeometryCacheAction), cPtr, true)));
+      mt.AddObject((OdDgProxyGeometryCacheAction)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgProxyGeometryCacheAction), cPtr, true));
       ret = ((OdDgProxyGeometryCacheAction)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgProxyGeometryCacheAction), cPtr, false));
     }
     else
@@ -91,7 +91,7 @@ public class OdDgProxyGeometryCacheAction : OdDgGeometryCacheAction {
     OdDgProxyGeometryCacheAction ret = null;
     if (mt != null)
     {
-      mt.AddObject((IDisposable)((OdDgProxyGeometryCacheAction)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgProxyGeometryCacheAction), cPtr, true)));
+      mt.AddObject((OdDgProxyGeometryCacheAction)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgProxyGeometryCacheAction), cPtr, true));
       ret = ((OdDgProxyGeometryCacheAction)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgProxyGeometryCacheAction), cPtr, false));
     }
     else
@@ -196,7 +196,7 @@ public class OdDgProxyGeometryCacheAction : OdDgGeometryCacheAction {
   }
 
   private int SwigDirectorMethodgetType() {
-    return (int)getType();
+    return getType();
   }
 
   private IntPtr SwigDirectorMethodgetProxyData() {

@@ -529,15 +529,11 @@ public class OdDgProxyHatchPattern : OdDgHatchPattern {
   /// deleted here.
   /// </summary>
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-    copyFrom((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
+    copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
   }
 
-  /// <summary>
-  /// The managed enum is passed back as its underlying int, which is the value the native side
-  /// receives.
-  /// </summary>
   private int SwigDirectorMethodgetType() {
-    return (int)getType();
+    return getType();
   }
 
   private double SwigDirectorMethodgetTolerance() {

@@ -226,8 +226,7 @@ protected static string getRealClassName(IntPtr ptr) {
     }
 
     private int SwigDirectorMethodgetType() {
-      // The enum value is passed to native code as its underlying integer.
-      return (int)getType();
+      return getType();
     }
 
     private IntPtr SwigDirectorMethodgetProxyData() {
@@ -250,7 +249,7 @@ protected static string getRealClassName(IntPtr ptr) {
 
     private uint SwigDirectorMethodgetDataSize() {
       // The size is narrowed to 32 bits for the native signature.
-      return (uint)getDataSize();
+      return getDataSize();
     }
 
     private void SwigDirectorMethodtransformBy(IntPtr matTransform) {

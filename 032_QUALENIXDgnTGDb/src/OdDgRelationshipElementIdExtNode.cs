@@ -284,8 +284,7 @@ public class OdDgRelationshipElementIdExtNode : OdDgRelationshipNode {
   }
 
   private int SwigDirectorMethodgetType() {
-    // The enum result crosses to native code as its underlying integer value.
-    return (int)getType();
+    return getType();
   }
 
   private IntPtr SwigDirectorMethodgetProxyData(ushort uFlags) {

@@ -48,7 +48,7 @@ public class OdDgRelationshipFarElementIdExtNode : OdDgRelationshipNode {
       // While a memory transaction is current, the transaction receives an owning wrapper and the
       // caller receives a non-owning one over the same pointer. The native object is then released
       // when the transaction ends, so the returned reference must not be used after that.
-      lock0.AddObject((IDisposable)(OdDgRelationshipFarElementIdExtNode)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgRelationshipFarElementIdExtNode), cPtr, true));
+      lock0.AddObject((OdDgRelationshipFarElementIdExtNode)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgRelationshipFarElementIdExtNode), cPtr, true));
       ret = (OdDgRelationshipFarElementIdExtNode)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgRelationshipFarElementIdExtNode), cPtr, false);
     } else {
       // With no current transaction, the returned wrapper owns the native object, and disposing it
@@ -89,9 +89,9 @@ public class OdDgRelationshipFarElementIdExtNode : OdDgRelationshipNode {
     // Same split as in isA: an overriding subclass reaches the native queryX through the explicit
     // entry so the call does not loop back into itself.
     if (SwigDerivedClassHasMethod("queryX", swigMethodTypes0)) {
-      ret = (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), TG_Db_GlobalsPINVOKE.OdDgRelationshipFarElementIdExtNode_queryXSwigExplicitOdDgRelationshipFarElementIdExtNode(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)), false);
+      ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), TG_Db_GlobalsPINVOKE.OdDgRelationshipFarElementIdExtNode_queryXSwigExplicitOdDgRelationshipFarElementIdExtNode(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)), false);
     } else {
-      ret = (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), TG_Db_GlobalsPINVOKE.OdDgRelationshipFarElementIdExtNode_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)), false);
+      ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), TG_Db_GlobalsPINVOKE.OdDgRelationshipFarElementIdExtNode_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)), false);
     }
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
@@ -106,7 +106,7 @@ public class OdDgRelationshipFarElementIdExtNode : OdDgRelationshipNode {
     IntPtr cPtr = TG_Db_GlobalsPINVOKE.OdDgRelationshipFarElementIdExtNode_createObject();
     OdDgRelationshipFarElementIdExtNode ret = null;
     if (lock0 != null) {
-      lock0.AddObject((IDisposable)(OdDgRelationshipFarElementIdExtNode)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgRelationshipFarElementIdExtNode), cPtr, true));
+      lock0.AddObject((OdDgRelationshipFarElementIdExtNode)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgRelationshipFarElementIdExtNode), cPtr, true));
       ret = (OdDgRelationshipFarElementIdExtNode)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgRelationshipFarElementIdExtNode), cPtr, false);
     } else {
       ret = (OdDgRelationshipFarElementIdExtNode)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgRelationshipFarElementIdExtNode), cPtr, true);
@@ -352,12 +352,11 @@ public class OdDgRelationshipFarElementIdExtNode : OdDgRelationshipNode {
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
     // The source object is wrapped without ownership, so disposing that wrapper does not delete
     // native data the caller still holds.
-    copyFrom((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
+    copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
   }
 
   private int SwigDirectorMethodgetType() {
-    // The enum value crosses the boundary as its underlying int.
-    return (int)getType();
+    return getType();
   }
 
   private IntPtr SwigDirectorMethodgetProxyData(ushort uFlags) {

@@ -51,7 +51,7 @@ public class OdDgRelationshipFarElementIdNode : OdDgRelationshipNode {
       // Inside a transaction, two wrappers share the same native pointer. The transaction gets the
       // one that owns the native object and will free it. The caller gets a non-owning view, so
       // disposing the caller's wrapper never deletes the object.
-      tranaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgRelationshipFarElementIdNode), cPtr, true) as IDisposable);
+      tranaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgRelationshipFarElementIdNode), cPtr, true));
       // This returned wrapper does not own the native memory. It must not be used after the
       // current transaction has disposed its owning twin.
       ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgRelationshipFarElementIdNode), cPtr, false) as OdDgRelationshipFarElementIdNode;
@@ -87,7 +87,7 @@ public class OdDgRelationshipFarElementIdNode : OdDgRelationshipNode {
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) {
     // Same routing as in isA: an overriding subclass gets the non-virtual native queryX, which
     // avoids endless recursion through the director.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgRelationshipFarElementIdNode_queryXSwigExplicitOdDgRelationshipFarElementIdNode(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgRelationshipFarElementIdNode_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false) as QUALENIX.Kernel.TD_RootIntegrated.OdRxObject;
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgRelationshipFarElementIdNode_queryXSwigExplicitOdDgRelationshipFarElementIdNode(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgRelationshipFarElementIdNode_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -103,7 +103,7 @@ public class OdDgRelationshipFarElementIdNode : OdDgRelationshipNode {
     OdDgRelationshipFarElementIdNode ret = null;
     if (tranaction != null)
     {
-      tranaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgRelationshipFarElementIdNode), cPtr, true) as IDisposable);
+      tranaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgRelationshipFarElementIdNode), cPtr, true));
       ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgRelationshipFarElementIdNode), cPtr, false) as OdDgRelationshipFarElementIdNode;
     }else
     {
@@ -328,12 +328,11 @@ public class OdDgRelationshipFarElementIdNode : OdDgRelationshipNode {
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
     // The source object arrives as a borrowed pointer, so it is wrapped without ownership and is
     // not freed when the wrapper is collected.
-    copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false) as QUALENIX.Kernel.TD_RootIntegrated.OdRxObject);
+    copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
   }
 
   private int SwigDirectorMethodgetType() {
-    // The enum result crosses the boundary as its underlying int value.
-    return (int)getType();
+    return getType();
   }
 
   private IntPtr SwigDirectorMethodgetProxyData(ushort uFlags) {

@@ -122,7 +122,7 @@ public class OdDgRowTableElementSchema : OdDgPrototypeBasedElementSchema {
   public override OdRxObject queryX(OdRxClass protocolClass) {
     // Same rule as isA: with a managed override present, the native base is called explicitly to
     // avoid an endless director round trip.
-    OdRxObject ret = (OdRxObject)(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgRowTableElementSchema_queryXSwigExplicitOdDgRowTableElementSchema(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgRowTableElementSchema_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false));
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgRowTableElementSchema_queryXSwigExplicitOdDgRowTableElementSchema(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgRowTableElementSchema_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -150,7 +150,7 @@ public class OdDgRowTableElementSchema : OdDgPrototypeBasedElementSchema {
   public virtual UInt32 getRowIndex() {
     UInt32 ret = TG_Db_GlobalsPINVOKE.OdDgRowTableElementSchema_getRowIndex(swigCPtr);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
-    return (UInt32)ret;
+    return ret;
   }
 
   public virtual void setRowIndex(UInt32 uIndex) {
@@ -262,11 +262,11 @@ public class OdDgRowTableElementSchema : OdDgPrototypeBasedElementSchema {
   }
 
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-    copyFrom((OdRxObject)(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false)));
+    copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
   }
 
   private int SwigDirectorMethodgetType() {
-    return (int)getType();
+    return getType();
   }
 
   private uint SwigDirectorMethodgetVersion() {

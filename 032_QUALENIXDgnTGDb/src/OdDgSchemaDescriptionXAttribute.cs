@@ -51,12 +51,12 @@ public class OdDgSchemaDescriptionXAttribute : OdDgXAttribute {
       // Inside a memory transaction two wrappers share one native pointer. The transaction holds
       // the owning wrapper and releases the object when the transaction ends. The caller gets a
       // non-owning wrapper that must not outlive that transaction.
-      memoryTransaction.AddObject((OdDgSchemaDescriptionXAttribute)(object)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgSchemaDescriptionXAttribute), cPtr, true));
-      ret = (OdDgSchemaDescriptionXAttribute)(object)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgSchemaDescriptionXAttribute), cPtr, false);
+      memoryTransaction.AddObject((OdDgSchemaDescriptionXAttribute)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgSchemaDescriptionXAttribute), cPtr, true));
+      ret = (OdDgSchemaDescriptionXAttribute)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgSchemaDescriptionXAttribute), cPtr, false);
     } else {
       // With no active transaction, the returned wrapper owns the native object and deletes it on
       // Dispose.
-      ret = (OdDgSchemaDescriptionXAttribute)(object)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgSchemaDescriptionXAttribute), cPtr, true);
+      ret = (OdDgSchemaDescriptionXAttribute)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgSchemaDescriptionXAttribute), cPtr, true);
     }
     // Native errors are queued rather than thrown across the boundary, so every call checks the
     // queue and rethrows on the managed side before returning a result.
@@ -66,7 +66,7 @@ public class OdDgSchemaDescriptionXAttribute : OdDgXAttribute {
 
   public static new QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() {
     // The class descriptor is wrapped without ownership because native code keeps it.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = (QUALENIX.Kernel.TD_RootIntegrated.OdRxClass)(object)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass), TG_Db_GlobalsPINVOKE.OdDgSchemaDescriptionXAttribute_desc(), false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = (QUALENIX.Kernel.TD_RootIntegrated.OdRxClass)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass), TG_Db_GlobalsPINVOKE.OdDgSchemaDescriptionXAttribute_desc(), false);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -75,7 +75,7 @@ public class OdDgSchemaDescriptionXAttribute : OdDgXAttribute {
     // When a derived class overrides isA, the explicit native base implementation is called
     // instead of the virtual one. Going through the virtual native entry would bounce back through
     // the director into the managed override and recurse without end.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = (QUALENIX.Kernel.TD_RootIntegrated.OdRxClass)(object)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass), ((SwigDerivedClassHasMethod("isA", swigMethodTypes1)) ? TG_Db_GlobalsPINVOKE.OdDgSchemaDescriptionXAttribute_isASwigExplicitOdDgSchemaDescriptionXAttribute(swigCPtr) : TG_Db_GlobalsPINVOKE.OdDgSchemaDescriptionXAttribute_isA(swigCPtr)), false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = (QUALENIX.Kernel.TD_RootIntegrated.OdRxClass)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass), ((SwigDerivedClassHasMethod("isA", swigMethodTypes1)) ? TG_Db_GlobalsPINVOKE.OdDgSchemaDescriptionXAttribute_isASwigExplicitOdDgSchemaDescriptionXAttribute(swigCPtr) : TG_Db_GlobalsPINVOKE.OdDgSchemaDescriptionXAttribute_isA(swigCPtr)), false);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -94,10 +94,10 @@ public class OdDgSchemaDescriptionXAttribute : OdDgXAttribute {
     IntPtr cPtr = TG_Db_GlobalsPINVOKE.OdDgSchemaDescriptionXAttribute_createObject();
     OdDgSchemaDescriptionXAttribute ret = null;
     if (memoryTransaction != null) {
-      memoryTransaction.AddObject((OdDgSchemaDescriptionXAttribute)(object)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgSchemaDescriptionXAttribute), cPtr, true));
-      ret = (OdDgSchemaDescriptionXAttribute)(object)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgSchemaDescriptionXAttribute), cPtr, false);
+      memoryTransaction.AddObject((OdDgSchemaDescriptionXAttribute)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgSchemaDescriptionXAttribute), cPtr, true));
+      ret = (OdDgSchemaDescriptionXAttribute)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgSchemaDescriptionXAttribute), cPtr, false);
     } else {
-      ret = (OdDgSchemaDescriptionXAttribute)(object)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgSchemaDescriptionXAttribute), cPtr, true);
+      ret = (OdDgSchemaDescriptionXAttribute)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgSchemaDescriptionXAttribute), cPtr, true);
     }
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
@@ -173,10 +173,10 @@ public class OdDgSchemaDescriptionXAttribute : OdDgXAttribute {
     if (memoryTransaction != null) {
       // This uses the same transaction split as cast: the transaction owns the item and the
       // caller's wrapper does not.
-      memoryTransaction.AddObject((OdDgSchemaDescriptionItem)(object)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgSchemaDescriptionItem), cPtr, true));
-      ret = (OdDgSchemaDescriptionItem)(object)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgSchemaDescriptionItem), cPtr, false);
+      memoryTransaction.AddObject((OdDgSchemaDescriptionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgSchemaDescriptionItem), cPtr, true));
+      ret = (OdDgSchemaDescriptionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgSchemaDescriptionItem), cPtr, false);
     } else {
-      ret = (OdDgSchemaDescriptionItem)(object)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgSchemaDescriptionItem), cPtr, true);
+      ret = (OdDgSchemaDescriptionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgSchemaDescriptionItem), cPtr, true);
     }
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
@@ -378,7 +378,7 @@ public class OdDgSchemaDescriptionXAttribute : OdDgXAttribute {
   private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
     // The protocol class comes from native code and is wrapped without ownership, so the wrapper
     // never deletes it.
-    return QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(queryX((QUALENIX.Kernel.TD_RootIntegrated.OdRxClass)(object)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass), protocolClass, false))).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(queryX((QUALENIX.Kernel.TD_RootIntegrated.OdRxClass)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass), protocolClass, false))).Handle;
   }
 
   private IntPtr SwigDirectorMethodisA() {
@@ -404,7 +404,7 @@ public class OdDgSchemaDescriptionXAttribute : OdDgXAttribute {
   private void SwigDirectorMethodreadData__SWIG_0(IntPtr data, IntPtr pDb) {
     // The database pointer is wrapped without ownership because the database belongs to the native
     // caller. The binary data wrapper is also created without ownership, as the buffer belongs to the caller.
-    readData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, false), (OdDgDatabase)(object)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDatabase), pDb, false));
+    readData(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(data, false), (OdDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgDatabase), pDb, false));
   }
 
   private void SwigDirectorMethodreadData__SWIG_1(IntPtr data) {
@@ -475,10 +475,10 @@ public class OdDgSchemaDescriptionXAttribute : OdDgXAttribute {
     // Inside a transaction, the transaction takes the owning wrapper. The wrapper handed to the
     // override is then non-owning, so the item is released only once.
     if (memoryTransaction != null) {
-      memoryTransaction.AddObject((OdDgSchemaDescriptionItem)(object)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgSchemaDescriptionItem), pItem, true));
+      memoryTransaction.AddObject((OdDgSchemaDescriptionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgSchemaDescriptionItem), pItem, true));
       ___csharp_memory_owns = false;
     }
-    setSchemaItem((OdDgSchemaDescriptionItem)(object)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgSchemaDescriptionItem), pItem, ___csharp_memory_owns));
+    setSchemaItem((OdDgSchemaDescriptionItem)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgSchemaDescriptionItem), pItem, ___csharp_memory_owns));
   }
 
 }

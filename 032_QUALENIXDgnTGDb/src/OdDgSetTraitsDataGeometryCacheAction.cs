@@ -56,7 +56,7 @@ namespace QUALENIX.Dgn.TG_Db {
       // which frees the native object when the transaction ends. The returned one does not own it,
       // so the pointer is deleted only once.
       if (autoHelper0 != null) {
-          autoHelper0.AddObject((IDisposable)(OdDgSetTraitsDataGeometryCacheAction)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgSetTraitsDataGeometryCacheAction), result1, true));
+          autoHelper0.AddObject((OdDgSetTraitsDataGeometryCacheAction)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgSetTraitsDataGeometryCacheAction), result1, true));
           newObject2 = (OdDgSetTraitsDataGeometryCacheAction)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgSetTraitsDataGeometryCacheAction), result1, false);
       }
       else 
@@ -99,7 +99,7 @@ namespace QUALENIX.Dgn.TG_Db {
       global::System.IntPtr result1 = TG_Db_GlobalsPINVOKE.OdDgSetTraitsDataGeometryCacheAction_createObject();
       OdDgSetTraitsDataGeometryCacheAction newObject2 = null;
       if (autoHelper0 != null) {
-          autoHelper0.AddObject((IDisposable)(OdDgSetTraitsDataGeometryCacheAction)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgSetTraitsDataGeometryCacheAction), result1, true));
+          autoHelper0.AddObject((OdDgSetTraitsDataGeometryCacheAction)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgSetTraitsDataGeometryCacheAction), result1, true));
           newObject2 = (OdDgSetTraitsDataGeometryCacheAction)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgSetTraitsDataGeometryCacheAction), result1, false);
       }
       else 
@@ -596,11 +596,8 @@ namespace QUALENIX.Dgn.TG_Db {
       copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
     }
 
-    /// <summary>
-    /// The managed return type is converted to int to match the native callback signature.
-    /// </summary>
     private int SwigDirectorMethodgetType() {
-      return (int)getType();
+      return getType();
     }
 
     /// <summary>

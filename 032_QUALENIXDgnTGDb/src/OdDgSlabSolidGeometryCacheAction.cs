@@ -474,8 +474,7 @@ public class OdDgSlabSolidGeometryCacheAction : OdDgGeometryCacheAction {
 
   public delegate int SwigDelegateOdDgSlabSolidGeometryCacheAction_3();
   private int SwigDirectorMethodgetType() {
-    // The enum result is cast to int to match the delegate's native signature.
-    return (int)getType();
+    return getType();
   }
 
   public delegate IntPtr SwigDelegateOdDgSlabSolidGeometryCacheAction_4();

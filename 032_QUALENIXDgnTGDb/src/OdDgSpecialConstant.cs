@@ -82,7 +82,7 @@ public class OdDgSpecialConstant : OdDgExpressionItem {
 		// Same recursion guard as in isA: an override of queryX that calls base.queryX must land
 		// on the native implementation.
 		global::System.IntPtr retVal = (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgSpecialConstant_queryXSwigExplicitOdDgSpecialConstant(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgSpecialConstant_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)));
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject retObj = (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), retVal, false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject retObj = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), retVal, false);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 	return retObj;
   }
@@ -225,7 +225,7 @@ public class OdDgSpecialConstant : OdDgExpressionItem {
 
   private static System.Type[] swigMethodTypes2 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
   private void SwigDirectorMethodcopyFrom(nint pSource) {
-    copyFrom((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
+    copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
   }
 
   private static System.Type[] swigMethodTypes3 = new System.Type[] {  };

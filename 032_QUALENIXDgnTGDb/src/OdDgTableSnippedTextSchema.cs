@@ -421,8 +421,7 @@ return QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(isA()).Handle;
   }
 
   private int SwigDirectorMethodgetType() {
-// The enum result is cast to int because the native slot is declared to return int.
-return (int)getType();
+return getType();
   }
 
   private uint SwigDirectorMethodgetVersion() {

@@ -74,7 +74,7 @@ public class OdDgTemplateHeaderXAttribute : OdDgXAttribute {
 	// native object itself.
 	if(memoryTransaction != null){
 		 OdDgTemplateHeaderXAttribute temporary = (OdDgTemplateHeaderXAttribute) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTemplateHeaderXAttribute), cPtr, true);
-		 memoryTransaction.AddObject((IDisposable)temporary);
+		 memoryTransaction.AddObject(temporary);
 		 ret = (OdDgTemplateHeaderXAttribute) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTemplateHeaderXAttribute), cPtr, false);
 	} else {
 		ret = (OdDgTemplateHeaderXAttribute) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTemplateHeaderXAttribute), cPtr, true);
@@ -106,7 +106,7 @@ public class OdDgTemplateHeaderXAttribute : OdDgXAttribute {
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) {
     // Same rule as isA: an overriding subclass that calls base.queryX must reach the explicit base
     // entry point, or the director call loops back into the override.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgTemplateHeaderXAttribute_queryXSwigExplicitOdDgTemplateHeaderXAttribute(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgTemplateHeaderXAttribute_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgTemplateHeaderXAttribute_queryXSwigExplicitOdDgTemplateHeaderXAttribute(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgTemplateHeaderXAttribute_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -125,7 +125,7 @@ public class OdDgTemplateHeaderXAttribute : OdDgXAttribute {
 	// returned one borrows the pointer.
 	if(memoryTransaction != null){
 		 OdDgTemplateHeaderXAttribute temporary = (OdDgTemplateHeaderXAttribute) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTemplateHeaderXAttribute), cPtr, true);
-		 memoryTransaction.AddObject((IDisposable)temporary);
+		 memoryTransaction.AddObject(temporary);
 		 ret =  (OdDgTemplateHeaderXAttribute) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTemplateHeaderXAttribute), cPtr, false);
 	} else {
 		ret =  (OdDgTemplateHeaderXAttribute) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTemplateHeaderXAttribute), cPtr, true);

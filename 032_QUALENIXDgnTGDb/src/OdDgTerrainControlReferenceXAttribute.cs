@@ -217,7 +217,7 @@ namespace QUALENIX.Dgn.TG_Db {
     }
 
     private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-      copyFrom((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
+      copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
     }
 
     private uint SwigDirectorMethodgetHandlerId() {

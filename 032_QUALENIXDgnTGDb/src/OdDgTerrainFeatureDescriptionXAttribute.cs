@@ -66,7 +66,7 @@ public class OdDgTerrainFeatureDescriptionXAttribute : QUALENIX.Dgn.TG_Db.OdDgXA
     global::System.IntPtr cPtr = TG_Db_GlobalsPINVOKE.OdDgTerrainFeatureDescriptionXAttribute_cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj));
     OdDgTerrainFeatureDescriptionXAttribute ret = null;
     if (mt != null) {
-      mt.AddObject((System.IDisposable)(OdDgTerrainFeatureDescriptionXAttribute)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainFeatureDescriptionXAttribute), cPtr, true));
+      mt.AddObject((OdDgTerrainFeatureDescriptionXAttribute)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainFeatureDescriptionXAttribute), cPtr, true));
       ret = (OdDgTerrainFeatureDescriptionXAttribute)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainFeatureDescriptionXAttribute), cPtr, false);
     }
     else {
@@ -110,7 +110,7 @@ public class OdDgTerrainFeatureDescriptionXAttribute : QUALENIX.Dgn.TG_Db.OdDgXA
     global::System.IntPtr cPtr = TG_Db_GlobalsPINVOKE.OdDgTerrainFeatureDescriptionXAttribute_createObject();
     OdDgTerrainFeatureDescriptionXAttribute ret = null;
     if (mt != null) {
-      mt.AddObject((System.IDisposable)(OdDgTerrainFeatureDescriptionXAttribute)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainFeatureDescriptionXAttribute), cPtr, true));
+      mt.AddObject((OdDgTerrainFeatureDescriptionXAttribute)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainFeatureDescriptionXAttribute), cPtr, true));
       ret = (OdDgTerrainFeatureDescriptionXAttribute)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainFeatureDescriptionXAttribute), cPtr, false);
     }
     else {

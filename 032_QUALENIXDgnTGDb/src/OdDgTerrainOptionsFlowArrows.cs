@@ -83,7 +83,7 @@ namespace QUALENIX.Dgn.TG_Db {
       OdDgTerrainOptionsFlowArrows ret = null;
       if (mt != null)
       {
-        mt.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptionsFlowArrows), cPtr, true) as global::System.IDisposable);
+        mt.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptionsFlowArrows), cPtr, true));
         ret = (OdDgTerrainOptionsFlowArrows)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptionsFlowArrows), cPtr, false);
       }
       else
@@ -128,7 +128,7 @@ namespace QUALENIX.Dgn.TG_Db {
       OdDgTerrainOptionsFlowArrows ret = null;
       if (mt != null)
       {
-        mt.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptionsFlowArrows), cPtr, true) as global::System.IDisposable);
+        mt.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptionsFlowArrows), cPtr, true));
         ret = (OdDgTerrainOptionsFlowArrows)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptionsFlowArrows), cPtr, false);
       }
       else
@@ -358,7 +358,7 @@ namespace QUALENIX.Dgn.TG_Db {
       global::System.IntPtr cPtr = pOptions;
       if (mt != null)
       {
-        mt.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptions), cPtr, true) as global::System.IDisposable);
+        mt.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptions), cPtr, true));
         transient = false;
       }
       set((OdDgTerrainOptions)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptions), cPtr, transient));

@@ -200,7 +200,7 @@ public class OdDgTerrainOptionsMajorContour : OdDgTerrainOptions {
           if (_mt != null) {
               // This owning wrapper must reach the transaction before the non-owning one is made,
               // so that exactly one wrapper per pointer frees native memory.
-              _mt.AddObject((System.IDisposable)(OdDgTerrainOptionsMajorContour)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptionsMajorContour), tmp_result, true));
+              _mt.AddObject((OdDgTerrainOptionsMajorContour)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptionsMajorContour), tmp_result, true));
               ret = (OdDgTerrainOptionsMajorContour)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptionsMajorContour), tmp_result, false);
           }
           else {
@@ -236,7 +236,7 @@ QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = (QUALENIX.Kernel.TD_RootIntegr
 // Like isA, queryX picks the explicit base variant when a subclass overrides it, so native
 // dispatch does not re-enter the managed override and recurse. The returned object is wrapped
 // without ownership.
-QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), ((SwigDerivedClassHasMethod("queryX", swigMethodTypes0)) ? TG_Db_GlobalsPINVOKE.OdDgTerrainOptionsMajorContour_queryXSwigExplicitOdDgTerrainOptionsMajorContour(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgTerrainOptionsMajorContour_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false);
+QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), ((SwigDerivedClassHasMethod("queryX", swigMethodTypes0)) ? TG_Db_GlobalsPINVOKE.OdDgTerrainOptionsMajorContour_queryXSwigExplicitOdDgTerrainOptionsMajorContour(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgTerrainOptionsMajorContour_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false);
   if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   return ret;
 }
@@ -251,7 +251,7 @@ QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = (QUALENIX.Kernel.TD_RootInteg
           System.IntPtr tmp_result = TG_Db_GlobalsPINVOKE.OdDgTerrainOptionsMajorContour_createObject();
           OdDgTerrainOptionsMajorContour ret = null;
           if (_mt != null) {
-              _mt.AddObject((System.IDisposable)(OdDgTerrainOptionsMajorContour)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptionsMajorContour), tmp_result, true));
+              _mt.AddObject((OdDgTerrainOptionsMajorContour)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptionsMajorContour), tmp_result, true));
               ret = (OdDgTerrainOptionsMajorContour)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptionsMajorContour), tmp_result, false);
           }
           else {
@@ -565,7 +565,7 @@ QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = (QUALENIX.Kernel.TD_RootInteg
   private void SwigDirectorMethodcopyFrom(System.IntPtr pSource) {
     // The source object belongs to the native caller, so it is wrapped without ownership and must
     // not be freed by managed code.
-    copyFrom((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
+    copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
   }
 
   private int SwigDirectorMethodgetType() {
@@ -635,7 +635,7 @@ QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = (QUALENIX.Kernel.TD_RootInteg
       // Ownership is moved to the transaction here, so the wrapper handed to set must not also
       // free the pointer.
       if (_mt != null) {
-          _mt.AddObject((System.IDisposable)(OdDgTerrainOptions)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptions), ptmp0, true));
+          _mt.AddObject((OdDgTerrainOptions)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptions), ptmp0, true));
           swigownpOptions = false;
       }
 

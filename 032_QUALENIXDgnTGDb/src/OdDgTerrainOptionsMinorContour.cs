@@ -123,7 +123,7 @@ public class OdDgTerrainOptionsMinorContour : OdDgTerrainOptions {
   /// explicit entry point, which avoids looping through the director.
   /// </summary>
   public override OdRxObject queryX(OdRxClass protocolClass) {
-    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgTerrainOptionsMinorContour_queryXSwigExplicitOdDgTerrainOptionsMinorContour(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgTerrainOptionsMinorContour_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass)), false) as OdRxObject;
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgTerrainOptionsMinorContour_queryXSwigExplicitOdDgTerrainOptionsMinorContour(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgTerrainOptionsMinorContour_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass)), false);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -472,7 +472,7 @@ public class OdDgTerrainOptionsMinorContour : OdDgTerrainOptions {
   /// The source object stays owned by the native caller, so its wrapper is built with no ownership.
   /// </summary>
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-    copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false) as OdRxObject);
+    copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
   }
 
   /// <summary>

@@ -110,7 +110,7 @@ public class OdDgTerrainOptionsSourceBoundary : OdDgTerrainOptions {
 
   public override OdRxObject queryX(OdRxClass protocolClass) {
     // Same dispatch rule as isA(). The result is wrapped without ownership.
-    OdRxObject ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgTerrainOptionsSourceBoundary_queryXSwigExplicitOdDgTerrainOptionsSourceBoundary(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgTerrainOptionsSourceBoundary_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgTerrainOptionsSourceBoundary_queryXSwigExplicitOdDgTerrainOptionsSourceBoundary(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgTerrainOptionsSourceBoundary_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -254,7 +254,7 @@ public class OdDgTerrainOptionsSourceBoundary : OdDgTerrainOptions {
 
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
     // The source is borrowed from native code, so the temporary wrapper must not delete it.
-    copyFrom((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
+    copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
   }
 
   private int SwigDirectorMethodgetType() {

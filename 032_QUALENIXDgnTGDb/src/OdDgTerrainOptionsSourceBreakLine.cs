@@ -85,7 +85,7 @@ public class OdDgTerrainOptionsSourceBreakLine : OdDgTerrainOptions {
   public static OdDgTerrainOptionsSourceBreakLine cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pObj) {
     MemoryTransaction mt = MemoryManager.GetMemoryManager().GetCurrentTransaction();
     IntPtr ret = TG_Db_GlobalsPINVOKE.OdDgTerrainOptionsSourceBreakLine_cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj));
-    global::QUALENIX.Dgn.TG_Db.OdDgTerrainOptionsSourceBreakLine ret_ = (global::QUALENIX.Dgn.TG_Db.OdDgTerrainOptionsSourceBreakLine) null;
+    global::QUALENIX.Dgn.TG_Db.OdDgTerrainOptionsSourceBreakLine ret_ = null;
     // Inside a transaction, two wrappers are made over the same pointer. The one given to the
     // transaction owns the native object and frees it when the transaction ends. The returned one
     // owns nothing, so disposing it leaves the object alive.
@@ -121,7 +121,7 @@ public class OdDgTerrainOptionsSourceBreakLine : OdDgTerrainOptions {
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) {
     // The explicit entry point is used for the same reason as in isA, so an overriding subclass
     // does not recurse through the director.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgTerrainOptionsSourceBreakLine_queryXSwigExplicitOdDgTerrainOptionsSourceBreakLine(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgTerrainOptionsSourceBreakLine_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgTerrainOptionsSourceBreakLine_queryXSwigExplicitOdDgTerrainOptionsSourceBreakLine(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgTerrainOptionsSourceBreakLine_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -129,7 +129,7 @@ public class OdDgTerrainOptionsSourceBreakLine : OdDgTerrainOptions {
   public static OdDgTerrainOptionsSourceBreakLine createObject() {
     MemoryTransaction mt = MemoryManager.GetMemoryManager().GetCurrentTransaction();
     IntPtr ret = TG_Db_GlobalsPINVOKE.OdDgTerrainOptionsSourceBreakLine_createObject();
-    global::QUALENIX.Dgn.TG_Db.OdDgTerrainOptionsSourceBreakLine ret_ = (global::QUALENIX.Dgn.TG_Db.OdDgTerrainOptionsSourceBreakLine) null;
+    global::QUALENIX.Dgn.TG_Db.OdDgTerrainOptionsSourceBreakLine ret_ = null;
     // Same ownership split as in cast: the transaction gets the owning wrapper and the caller gets
     // a non-owning one.
     if (mt != null) {
@@ -231,7 +231,7 @@ public class OdDgTerrainOptionsSourceBreakLine : OdDgTerrainOptions {
   /// The source is wrapped without ownership, so the override must not expect to free it.
   /// </summary>
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-    copyFrom(((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false)));
+    copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
   }
 
   private int SwigDirectorMethodgetType() {

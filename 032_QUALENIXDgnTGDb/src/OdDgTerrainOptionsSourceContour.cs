@@ -157,7 +157,7 @@ namespace QUALENIX.Dgn.TG_Db {
       SwigDirectorConnect();
       // Registers this instance with the shared delegate holder so the delegates created in
       // SwigDirectorConnect stay reachable after the constructor returns.
-      QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates((OdDgTerrainOptionsSourceContour)this);
+      QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
       QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction _swigTransaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     }
 

@@ -87,7 +87,7 @@ public class OdDgTerrainOptionsTriangleVertices : OdDgTerrainOptions {
     if (mt != null) {
       // This owning wrapper shares cPtr with ret, so ret must not be used after the transaction
       // has disposed its objects.
-      mt.AddObject((global::System.IDisposable)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptionsTriangleVertices), cPtr, true));
+      mt.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptionsTriangleVertices), cPtr, true));
     }
     // Native failures are recorded as a pending exception and rethrown here, after the wrappers
     // are built and, in a transaction, registered with it.
@@ -127,7 +127,7 @@ public class OdDgTerrainOptionsTriangleVertices : OdDgTerrainOptions {
     if (mt != null) {
       // The transaction gets its own owning wrapper, so the object lives until the transaction is
       // disposed rather than until ret is.
-      mt.AddObject((global::System.IDisposable)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptionsTriangleVertices), cPtr, true));
+      mt.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptionsTriangleVertices), cPtr, true));
     }
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
@@ -417,7 +417,7 @@ public class OdDgTerrainOptionsTriangleVertices : OdDgTerrainOptions {
     QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction mt = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     IntPtr val = pOptions;
     if (mt != null) {
-      mt.AddObject((global::System.IDisposable)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptions), val, true));
+      mt.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptions), val, true));
       directorOwnsSwigInstance = false;
     }
     set((OdDgTerrainOptions)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgTerrainOptions), val, directorOwnsSwigInstance));

@@ -334,8 +334,8 @@ public class OdDgTorusGeometryCacheAction : OdDgGeometryCacheAction {
   private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {
     System.Reflection.MethodInfo methodInfo = this.GetType().GetMethod(methodName, 
         System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | 
-        System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, methodTypes,
-        (System.Reflection.ParameterModifier[])null);
+        System.Reflection.BindingFlags.Instance, null, methodTypes,
+        null);
     // Only a type that derives from this class and declares the method itself counts as an
     // override; the base declaration returns false, so plain instances register no callbacks.
     // GetMethod is given the exact parameter types, so an overload with other types is not found.
@@ -361,12 +361,12 @@ public class OdDgTorusGeometryCacheAction : OdDgGeometryCacheAction {
 
   private static Type[] swigMethodTypes2 = new Type[] { typeof(OdRxObject) };
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-    copyFrom(((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false)));
+    copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
   }
 
   private static Type[] swigMethodTypes3 = new Type[] {  };
   private int SwigDirectorMethodgetType() {
-    return (int)getType();
+    return getType();
   }
 
   private static Type[] swigMethodTypes4 = new Type[] {  };

@@ -731,7 +731,7 @@ public class OdGiContextForDgDatabase : QUALENIX.Kernel.TD_RootIntegrated.OdGiDe
   }
 
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-    copyFrom((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
+    copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
   }
 
   private IntPtr SwigDirectorMethoddatabase() {
@@ -765,7 +765,7 @@ public class OdGiContextForDgDatabase : QUALENIX.Kernel.TD_RootIntegrated.OdGiDe
   }
 
   private void SwigDirectorMethoddrawShape__SWIG_1(IntPtr pDest, System.IntPtr position, System.IntPtr direction, System.IntPtr upVector, int shapeNumber, System.IntPtr pTextStyle, System.IntPtr pExtrusion) {
-    drawShape((QUALENIX.Kernel.TD_RootIntegrated.OdGiConveyorGeometry) new QUALENIX.Kernel.TD_RootIntegrated.OdGiConveyorGeometry_Internal(pDest, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(position, true), new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(direction, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(upVector, false), shapeNumber, (pTextStyle == IntPtr.Zero) ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdGiTextStyle(pTextStyle, false), (pExtrusion == IntPtr.Zero) ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(pExtrusion, false));
+    drawShape(new QUALENIX.Kernel.TD_RootIntegrated.OdGiConveyorGeometry_Internal(pDest, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(position, true), new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(direction, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(upVector, false), shapeNumber, (pTextStyle == IntPtr.Zero) ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdGiTextStyle(pTextStyle, false), (pExtrusion == IntPtr.Zero) ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(pExtrusion, false));
   }
 
   private void SwigDirectorMethoddrawText__SWIG_0(IntPtr pDraw, System.IntPtr position, [MarshalAs(UnmanagedType.LPWStr)] string msg, System.IntPtr pTextStyle, uint flags) {
@@ -781,7 +781,7 @@ public class OdGiContextForDgDatabase : QUALENIX.Kernel.TD_RootIntegrated.OdGiDe
   }
 
   private void SwigDirectorMethoddrawText__SWIG_3(IntPtr pDest, System.IntPtr position, System.IntPtr direction, System.IntPtr upVector, [MarshalAs(UnmanagedType.LPWStr)] string msg, bool raw, System.IntPtr pTextStyle, System.IntPtr pExtrusion) {
-    drawText((QUALENIX.Kernel.TD_RootIntegrated.OdGiConveyorGeometry) new QUALENIX.Kernel.TD_RootIntegrated.OdGiConveyorGeometry_Internal(pDest, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(position, true), new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(direction, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(upVector, false), msg, raw, (pTextStyle == IntPtr.Zero) ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdGiTextStyle(pTextStyle, false), (pExtrusion == IntPtr.Zero) ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(pExtrusion, false));
+    drawText(new QUALENIX.Kernel.TD_RootIntegrated.OdGiConveyorGeometry_Internal(pDest, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(position, true), new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(direction, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(upVector, false), msg, raw, (pTextStyle == IntPtr.Zero) ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdGiTextStyle(pTextStyle, false), (pExtrusion == IntPtr.Zero) ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(pExtrusion, false));
   }
 
   private void SwigDirectorMethodtextExtentsBox__SWIG_0(System.IntPtr textStyle, [MarshalAs(UnmanagedType.LPWStr)] string msg, uint flags, System.IntPtr min, System.IntPtr max, System.IntPtr pEndPos) {
@@ -840,7 +840,7 @@ public class OdGiContextForDgDatabase : QUALENIX.Kernel.TD_RootIntegrated.OdGiDe
   }
 
   private int SwigDirectorMethodimageQuality() {
-    return (int)imageQuality();
+    return imageQuality();
   }
 
   private uint SwigDirectorMethodimageSelectionBehavior() {
@@ -864,7 +864,7 @@ public class OdGiContextForDgDatabase : QUALENIX.Kernel.TD_RootIntegrated.OdGiDe
   }
 
   private int SwigDirectorMethodcustomViewportGeometryCS(int csType) {
-    return (int)customViewportGeometryCS((QUALENIX.Kernel.TD_RootIntegrated.OdGiContext_CoordinatesSystem)csType);
+    return customViewportGeometryCS((QUALENIX.Kernel.TD_RootIntegrated.OdGiContext_CoordinatesSystem)csType);
   }
 
   private IntPtr SwigDirectorMethoddrawableFilterFunctionId(System.IntPtr viewportId) {
@@ -909,11 +909,11 @@ public class OdGiContextForDgDatabase : QUALENIX.Kernel.TD_RootIntegrated.OdGiDe
   }
 
   private IntPtr SwigDirectorMethodgetStubByMatName(IntPtr pBaseDb, [MarshalAs(UnmanagedType.LPWStr)] string arg1) {
-    return QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(getStubByMatName((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pBaseDb, false), arg1)).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(getStubByMatName(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pBaseDb, false), arg1)).Handle;
   }
 
   private IntPtr SwigDirectorMethodgetStubByMaterialId(IntPtr pBaseDb, ulong materialId) {
-    return QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(getStubByMaterialId((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pBaseDb, false), materialId)).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(getStubByMaterialId(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pBaseDb, false), materialId)).Handle;
   }
 
   private uint SwigDirectorMethoddisplaySilhouettes() {

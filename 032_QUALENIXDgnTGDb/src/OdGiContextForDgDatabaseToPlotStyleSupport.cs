@@ -135,7 +135,7 @@ namespace QUALENIX.Dgn.TG_Db {
 				// This owning wrapper exists only so the transaction releases the native reference
 				// when it ends. The caller's copy, on the next line, must stay non-owning to avoid
 				// a double release.
-				__mem.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdGiContextForDgDatabaseToPlotStyleSupport) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiContextForDgDatabaseToPlotStyleSupport), cPtr, true)); 
+				__mem.AddObject((OdGiContextForDgDatabaseToPlotStyleSupport) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiContextForDgDatabaseToPlotStyleSupport), cPtr, true)); 
 				ret = (OdGiContextForDgDatabaseToPlotStyleSupport) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiContextForDgDatabaseToPlotStyleSupport), cPtr, false);
 			}
 			else
@@ -206,7 +206,7 @@ namespace QUALENIX.Dgn.TG_Db {
         	global::System.IntPtr cPtr = TG_Db_GlobalsPINVOKE.OdGiContextForDgDatabaseToPlotStyleSupport_createObject__SWIG_0(OdDgDatabase.getCPtr(dgnDatabase), OdDgView.getCPtr(displayedView));
 			OdGiContextForDgDatabaseToPlotStyleSupport ret = null;
 			if (__mem != null) {
-				__mem.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdGiContextForDgDatabaseToPlotStyleSupport) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiContextForDgDatabaseToPlotStyleSupport), cPtr, true)); 
+				__mem.AddObject((OdGiContextForDgDatabaseToPlotStyleSupport) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiContextForDgDatabaseToPlotStyleSupport), cPtr, true)); 
 				ret = (OdGiContextForDgDatabaseToPlotStyleSupport) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiContextForDgDatabaseToPlotStyleSupport), cPtr, false);
 			}
 			else
@@ -315,7 +315,7 @@ namespace QUALENIX.Dgn.TG_Db {
         	global::System.IntPtr cPtr = (SwigDerivedClassHasMethod("getPlotStyle", swigMethodTypes61) ? TG_Db_GlobalsPINVOKE.OdGiContextForDgDatabaseToPlotStyleSupport_getPlotStyleSwigExplicitOdGiContextForDgDatabaseToPlotStyleSupport(swigCPtr) : TG_Db_GlobalsPINVOKE.OdGiContextForDgDatabaseToPlotStyleSupport_getPlotStyle(swigCPtr));
 			OdDgPsPlotStyle ret = null;
 			if (__mem != null) {
-				__mem.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdDgPsPlotStyle) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgPsPlotStyle), cPtr, true)); 
+				__mem.AddObject((OdDgPsPlotStyle) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgPsPlotStyle), cPtr, true)); 
 				ret = (OdDgPsPlotStyle) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgPsPlotStyle), cPtr, false);
 			}
 			else
@@ -510,7 +510,7 @@ namespace QUALENIX.Dgn.TG_Db {
         	global::System.IntPtr cPtr = TG_Db_GlobalsPINVOKE.OdGiContextForDgDatabaseToPlotStyleSupport_createObject__SWIG_1();
 			OdGiContextForDgDatabaseToPlotStyleSupport ret = null;
 			if (__mem != null) {
-				__mem.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdGiContextForDgDatabaseToPlotStyleSupport) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiContextForDgDatabaseToPlotStyleSupport), cPtr, true)); 
+				__mem.AddObject((OdGiContextForDgDatabaseToPlotStyleSupport) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiContextForDgDatabaseToPlotStyleSupport), cPtr, true)); 
 				ret = (OdGiContextForDgDatabaseToPlotStyleSupport) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiContextForDgDatabaseToPlotStyleSupport), cPtr, false);
 			}
 			else
@@ -717,7 +717,7 @@ namespace QUALENIX.Dgn.TG_Db {
 		/// be disposed as if it owned it.
 		/// </summary>
 		private void SwigDirectorMethodcopyFrom(global::System.IntPtr pSource) {
-			copyFrom((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
+			copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
 		}
 
 		private global::System.IntPtr SwigDirectorMethoddatabase() {
@@ -828,7 +828,7 @@ namespace QUALENIX.Dgn.TG_Db {
 		}
 
 		private int SwigDirectorMethodimageQuality() {
-			return (int)((QUALENIX.Kernel.TD_RootIntegrated.OdGiContext)this).imageQuality();
+			return ((QUALENIX.Kernel.TD_RootIntegrated.OdGiContext)this).imageQuality();
 		}
 
 		private uint SwigDirectorMethodimageSelectionBehavior() {
@@ -855,8 +855,7 @@ namespace QUALENIX.Dgn.TG_Db {
 		}
 
 		private int SwigDirectorMethodcustomViewportGeometryCS(int csType) {
-			// The enum result is returned to native code as its int value.
-			return (int)((QUALENIX.Kernel.TD_RootIntegrated.OdGiContext)this).customViewportGeometryCS((QUALENIX.Kernel.TD_RootIntegrated.OdGiContext_CoordinatesSystem)csType);
+			return ((QUALENIX.Kernel.TD_RootIntegrated.OdGiContext)this).customViewportGeometryCS((QUALENIX.Kernel.TD_RootIntegrated.OdGiContext_CoordinatesSystem)csType);
 		}
 
 		private global::System.IntPtr SwigDirectorMethoddrawableFilterFunctionId(global::System.IntPtr viewportId) {
@@ -906,11 +905,11 @@ namespace QUALENIX.Dgn.TG_Db {
 		private global::System.IntPtr SwigDirectorMethodgetStubByMatName(global::System.IntPtr pBaseDb, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string arg1) {
 			// The base database is wrapped without ownership, and the material name arrives as a
 			// wide string.
-			return QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(((QUALENIX.Kernel.TD_RootIntegrated.OdGiContext)this).getStubByMatName((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pBaseDb, false), arg1)).Handle;
+			return QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(((QUALENIX.Kernel.TD_RootIntegrated.OdGiContext)this).getStubByMatName(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pBaseDb, false), arg1)).Handle;
 		}
 
 		private global::System.IntPtr SwigDirectorMethodgetStubByMaterialId(global::System.IntPtr pBaseDb, ulong materialId) {
-			return QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(((QUALENIX.Kernel.TD_RootIntegrated.OdGiContext)this).getStubByMaterialId((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pBaseDb, false), materialId)).Handle;
+			return QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(((QUALENIX.Kernel.TD_RootIntegrated.OdGiContext)this).getStubByMaterialId(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pBaseDb, false), materialId)).Handle;
 		}
 
 		private uint SwigDirectorMethoddisplaySilhouettes() {
@@ -988,14 +987,14 @@ namespace QUALENIX.Dgn.TG_Db {
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr0 = level;
 			if (__mem != null) {
-				__mem.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdDgLevelTableRecord) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, true)); 
+				__mem.AddObject((OdDgLevelTableRecord) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, true)); 
 				__mem0 = false;
 			}
 			bool __mem1 = true;
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem2 = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr2 = pAuxData;
 			if (__mem2 != null) {
-				__mem2.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdGiAuxDataForDgDatabase) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, true)); 
+				__mem2.AddObject((OdGiAuxDataForDgDatabase) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, true)); 
 				__mem1 = false;
 			}
 			// trueColor is wrapped without ownership, so the override writes the resolved colour
@@ -1011,14 +1010,14 @@ namespace QUALENIX.Dgn.TG_Db {
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr0 = level;
 			if (__mem != null) {
-				__mem.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdDgLevelTableRecord) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, true)); 
+				__mem.AddObject((OdDgLevelTableRecord) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, true)); 
 				__mem0 = false;
 			}
 			bool __mem1 = true;
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem2 = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr2 = pAuxData;
 			if (__mem2 != null) {
-				__mem2.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdGiAuxDataForDgDatabase) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, true)); 
+				__mem2.AddObject((OdGiAuxDataForDgDatabase) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, true)); 
 				__mem1 = false;
 			}
 			return getTrueColor(colorIndex, new OdDgCmEntityColor(trueColor, false), (OdDgLevelTableRecord)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, __mem0), (OdGiAuxDataForDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, __mem1), bAllowForLevelOverrides);
@@ -1032,14 +1031,14 @@ namespace QUALENIX.Dgn.TG_Db {
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr0 = level;
 			if (__mem != null) {
-				__mem.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdDgLevelTableRecord) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, true)); 
+				__mem.AddObject((OdDgLevelTableRecord) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, true)); 
 				__mem0 = false;
 			}
 			bool __mem1 = true;
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem2 = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr2 = pAuxData;
 			if (__mem2 != null) {
-				__mem2.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdGiAuxDataForDgDatabase) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, true)); 
+				__mem2.AddObject((OdGiAuxDataForDgDatabase) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, true)); 
 				__mem1 = false;
 			}
 			return getTrueColor(colorIndex, new OdDgCmEntityColor(trueColor, false), (OdDgLevelTableRecord)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, __mem0), (OdGiAuxDataForDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, __mem1));
@@ -1053,14 +1052,14 @@ namespace QUALENIX.Dgn.TG_Db {
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr0 = level;
 			if (__mem != null) {
-				__mem.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdDgLevelTableRecord) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, true)); 
+				__mem.AddObject((OdDgLevelTableRecord) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, true)); 
 				__mem0 = false;
 			}
 			bool __mem1 = true;
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem2 = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr2 = pAuxData;
 			if (__mem2 != null) {
-				__mem2.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdGiAuxDataForDgDatabase) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, true)); 
+				__mem2.AddObject((OdGiAuxDataForDgDatabase) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, true)); 
 				__mem1 = false;
 			}
 			return getWeight(weight, out resultWeight, (OdDgLevelTableRecord)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, __mem0), (OdGiAuxDataForDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, __mem1), bCheckViewFlag, bAllowForLevelOverrides);
@@ -1071,14 +1070,14 @@ namespace QUALENIX.Dgn.TG_Db {
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr0 = level;
 			if (__mem != null) {
-				__mem.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdDgLevelTableRecord) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, true)); 
+				__mem.AddObject((OdDgLevelTableRecord) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, true)); 
 				__mem0 = false;
 			}
 			bool __mem1 = true;
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem2 = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr2 = pAuxData;
 			if (__mem2 != null) {
-				__mem2.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdGiAuxDataForDgDatabase) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, true)); 
+				__mem2.AddObject((OdGiAuxDataForDgDatabase) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, true)); 
 				__mem1 = false;
 			}
 			return getWeight(weight, out resultWeight, (OdDgLevelTableRecord)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, __mem0), (OdGiAuxDataForDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, __mem1), bCheckViewFlag);
@@ -1089,14 +1088,14 @@ namespace QUALENIX.Dgn.TG_Db {
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr0 = level;
 			if (__mem != null) {
-				__mem.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdDgLevelTableRecord) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, true)); 
+				__mem.AddObject((OdDgLevelTableRecord) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, true)); 
 				__mem0 = false;
 			}
 			bool __mem1 = true;
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem2 = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr2 = pAuxData;
 			if (__mem2 != null) {
-				__mem2.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdGiAuxDataForDgDatabase) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, true)); 
+				__mem2.AddObject((OdGiAuxDataForDgDatabase) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, true)); 
 				__mem1 = false;
 			}
 			return getWeight(weight, out resultWeight, (OdDgLevelTableRecord)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, __mem0), (OdGiAuxDataForDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, __mem1));
@@ -1111,14 +1110,14 @@ namespace QUALENIX.Dgn.TG_Db {
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr0 = level;
 			if (__mem != null) {
-				__mem.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdDgLevelTableRecord) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, true)); 
+				__mem.AddObject((OdDgLevelTableRecord) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, true)); 
 				__mem0 = false;
 			}
 			bool __mem1 = true;
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem2 = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr2 = pAuxData;
 			if (__mem2 != null) {
-				__mem2.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdGiAuxDataForDgDatabase) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, true)); 
+				__mem2.AddObject((OdGiAuxDataForDgDatabase) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, true)); 
 				__mem1 = false;
 			}
 			return getStyleEntryId(styleEntryId, out resultStyleEntryId, (OdDgLevelTableRecord)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, __mem0), (OdGiAuxDataForDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, __mem1), bAllowForLevelOverrides);
@@ -1129,14 +1128,14 @@ namespace QUALENIX.Dgn.TG_Db {
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr0 = level;
 			if (__mem != null) {
-				__mem.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdDgLevelTableRecord) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, true)); 
+				__mem.AddObject((OdDgLevelTableRecord) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, true)); 
 				__mem0 = false;
 			}
 			bool __mem1 = true;
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem2 = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr2 = pAuxData;
 			if (__mem2 != null) {
-				__mem2.AddObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)(OdGiAuxDataForDgDatabase) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, true)); 
+				__mem2.AddObject((OdGiAuxDataForDgDatabase) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, true)); 
 				__mem1 = false;
 			}
 			return getStyleEntryId(styleEntryId, out resultStyleEntryId, (OdDgLevelTableRecord)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, __mem0), (OdGiAuxDataForDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, __mem1));

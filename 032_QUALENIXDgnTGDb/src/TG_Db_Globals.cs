@@ -170,7 +170,7 @@ public class TG_Db_Globals {
     IntPtr defaultptr_faceData = System.IntPtr.Zero;
     try
     {
-      {int ret = (int)TG_Db_GlobalsPINVOKE.odDgGetObjectMesh__SWIG_0(OdDgElement.getCPtr(pElm), dSurfaceTolerance, OdGePoint3dArray.getCPtr(vertexArray).Handle, OdInt32Array.getCPtr(faceArray).Handle, out defaultptr_faceData, bCreateTriangles);
+      {int ret = TG_Db_GlobalsPINVOKE.odDgGetObjectMesh__SWIG_0(OdDgElement.getCPtr(pElm), dSurfaceTolerance, OdGePoint3dArray.getCPtr(vertexArray).Handle, OdInt32Array.getCPtr(faceArray).Handle, out defaultptr_faceData, bCreateTriangles);
       if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return (OdResult)ret;}
     }
@@ -190,7 +190,7 @@ public class TG_Db_Globals {
     IntPtr defaultptr_faceData = System.IntPtr.Zero;
     try
     {
-      {int ret = (int)TG_Db_GlobalsPINVOKE.odDgGetObjectMesh__SWIG_1(OdDgElement.getCPtr(pElm), dSurfaceTolerance, OdGePoint3dArray.getCPtr(vertexArray).Handle, OdInt32Array.getCPtr(faceArray).Handle, out defaultptr_faceData);
+      {int ret = TG_Db_GlobalsPINVOKE.odDgGetObjectMesh__SWIG_1(OdDgElement.getCPtr(pElm), dSurfaceTolerance, OdGePoint3dArray.getCPtr(vertexArray).Handle, OdInt32Array.getCPtr(faceArray).Handle, out defaultptr_faceData);
       if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return (OdResult)ret;}
     }

@@ -47,7 +47,7 @@ public class OdDgAbstractViewPE : QUALENIX.Kernel.TD_RootIntegrated.OdAbstractVi
   public static OdDgAbstractViewPE cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pObj) {
     QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mt = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     IntPtr cPtr = TG_Db_GlobalsPINVOKE.OdDgAbstractViewPE_cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj));
-    OdDgAbstractViewPE ret = (OdDgAbstractViewPE) null;
+    OdDgAbstractViewPE ret = null;
     if (__mt != null) {
       // Only this wrapper owns the native object. Creating the returned one as owning too would
       // delete it twice.
@@ -333,7 +333,7 @@ public class OdDgAbstractViewPE : QUALENIX.Kernel.TD_RootIntegrated.OdAbstractVi
   public static OdDgAbstractViewPE createObject() {
     QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mt = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     IntPtr cPtr = TG_Db_GlobalsPINVOKE.OdDgAbstractViewPE_createObject();
-    OdDgAbstractViewPE ret = (OdDgAbstractViewPE) null;
+    OdDgAbstractViewPE ret = null;
     if (__mt != null) {
       __mt.AddObject((OdDgAbstractViewPE)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgAbstractViewPE), cPtr, true));
       ret = (OdDgAbstractViewPE)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgAbstractViewPE), cPtr, false);
@@ -714,7 +714,7 @@ public class OdDgAbstractViewPE : QUALENIX.Kernel.TD_RootIntegrated.OdAbstractVi
   /// the wrapper must not be kept past the call.
   /// </summary>
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-    copyFrom((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
+    copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
   }
 
   private static System.Type[] swigMethodTypes3 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
@@ -723,12 +723,12 @@ public class OdDgAbstractViewPE : QUALENIX.Kernel.TD_RootIntegrated.OdAbstractVi
   /// pointer, so the override's returned object must still be alive when it does.
   /// </summary>
   private IntPtr SwigDirectorMethodlowerLeftCorner(IntPtr pViewport) {
-    return QUALENIX.Kernel.TD_RootIntegrated.OdGePoint2d.getCPtr(lowerLeftCorner((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false))).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdGePoint2d.getCPtr(lowerLeftCorner(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false))).Handle;
   }
 
   private static System.Type[] swigMethodTypes4 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
   private IntPtr SwigDirectorMethodupperRightCorner(IntPtr pViewport) {
-    return QUALENIX.Kernel.TD_RootIntegrated.OdGePoint2d.getCPtr(upperRightCorner((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false))).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdGePoint2d.getCPtr(upperRightCorner(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false))).Handle;
   }
 
   private static System.Type[] swigMethodTypes5 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGePoint2d), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGePoint2d) };
@@ -738,12 +738,12 @@ public class OdDgAbstractViewPE : QUALENIX.Kernel.TD_RootIntegrated.OdAbstractVi
   /// at freed memory.
   /// </summary>
   private void SwigDirectorMethodsetViewport(IntPtr pViewport, IntPtr lowerLeft, IntPtr upperRight) {
-    setViewport((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint2d(lowerLeft, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint2d(upperRight, false));
+    setViewport(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint2d(lowerLeft, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint2d(upperRight, false));
   }
 
   private static System.Type[] swigMethodTypes6 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
   private bool SwigDirectorMethodhasViewport(IntPtr pViewport) {
-    return hasViewport((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
+    return hasViewport(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
   }
 
   private static System.Type[] swigMethodTypes7 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
@@ -752,49 +752,49 @@ public class OdDgAbstractViewPE : QUALENIX.Kernel.TD_RootIntegrated.OdAbstractVi
   /// pointer.
   /// </summary>
   private IntPtr SwigDirectorMethodtarget(IntPtr pViewport) {
-    return QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d.getCPtr(target((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false))).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d.getCPtr(target(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false))).Handle;
   }
 
   private static System.Type[] swigMethodTypes8 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
   private IntPtr SwigDirectorMethoddirection(IntPtr pViewport) {
-    return QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(direction((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false))).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(direction(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false))).Handle;
   }
 
   private static System.Type[] swigMethodTypes9 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
   private IntPtr SwigDirectorMethodupVector(IntPtr pViewport) {
-    return QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(upVector((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false))).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(upVector(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false))).Handle;
   }
 
   private static System.Type[] swigMethodTypes10 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
   private double SwigDirectorMethodfieldWidth(IntPtr pViewport) {
-    return fieldWidth((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
+    return fieldWidth(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
   }
 
   private static System.Type[] swigMethodTypes11 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
   private double SwigDirectorMethodfieldHeight(IntPtr pViewport) {
-    return fieldHeight((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
+    return fieldHeight(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
   }
 
   private static System.Type[] swigMethodTypes12 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
   private bool SwigDirectorMethodisPerspective(IntPtr pViewport) {
-    return isPerspective((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
+    return isPerspective(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
   }
 
   private static System.Type[] swigMethodTypes13 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
   private IntPtr SwigDirectorMethodviewOffset(IntPtr pViewport) {
     // viewOffset and hasViewOffset have callbacks but no managed forwarding method in this class,
     // so they can only be overridden from the base type.
-    return QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d.getCPtr(viewOffset((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false))).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d.getCPtr(viewOffset(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false))).Handle;
   }
 
   private static System.Type[] swigMethodTypes14 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
   private bool SwigDirectorMethodhasViewOffset(IntPtr pViewport) {
-    return hasViewOffset((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
+    return hasViewOffset(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
   }
 
   private static System.Type[] swigMethodTypes15 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
   private double SwigDirectorMethodviewTwist(IntPtr pViewport) {
-    return viewTwist((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
+    return viewTwist(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
   }
 
   private static System.Type[] swigMethodTypes16 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d), typeof(double), typeof(double), typeof(bool), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d) };
@@ -804,7 +804,7 @@ public class OdDgAbstractViewPE : QUALENIX.Kernel.TD_RootIntegrated.OdAbstractVi
   /// reference and are wrapped as non-owning.
   /// </summary>
   private void SwigDirectorMethodsetView__SWIG_0(IntPtr pViewport, IntPtr target, IntPtr direction, IntPtr upVector, double fieldWidth, double fieldHeight, bool isPerspective, IntPtr viewOffset) {
-    setView((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(target, true), new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(direction, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(upVector, false), fieldWidth, fieldHeight, isPerspective, new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d(viewOffset, true));
+    setView(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(target, true), new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(direction, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(upVector, false), fieldWidth, fieldHeight, isPerspective, new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d(viewOffset, true));
   }
 
   private static System.Type[] swigMethodTypes17 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d), typeof(double), typeof(double), typeof(bool) };
@@ -813,67 +813,67 @@ public class OdDgAbstractViewPE : QUALENIX.Kernel.TD_RootIntegrated.OdAbstractVi
   /// upVector are borrowed.
   /// </summary>
   private void SwigDirectorMethodsetView__SWIG_1(IntPtr pViewport, IntPtr target, IntPtr direction, IntPtr upVector, double fieldWidth, double fieldHeight, bool isPerspective) {
-    setView((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(target, true), new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(direction, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(upVector, false), fieldWidth, fieldHeight, isPerspective);
+    setView(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(target, true), new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(direction, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(upVector, false), fieldWidth, fieldHeight, isPerspective);
   }
 
   private static System.Type[] swigMethodTypes18 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(double) };
   private void SwigDirectorMethodsetLensLength(IntPtr pViewport, double lensLength) {
-    setLensLength((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), lensLength);
+    setLensLength(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), lensLength);
   }
 
   private static System.Type[] swigMethodTypes19 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
   private double SwigDirectorMethodlensLength(IntPtr pViewport) {
-    return lensLength((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
+    return lensLength(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
   }
 
   private static System.Type[] swigMethodTypes20 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
   private bool SwigDirectorMethodisFrontClipOn(IntPtr pViewport) {
-    return isFrontClipOn((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
+    return isFrontClipOn(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
   }
 
   private static System.Type[] swigMethodTypes21 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(bool) };
   private void SwigDirectorMethodsetFrontClipOn(IntPtr pViewport, bool frontClip) {
-    setFrontClipOn((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), frontClip);
+    setFrontClipOn(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), frontClip);
   }
 
   private static System.Type[] swigMethodTypes22 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
   private bool SwigDirectorMethodisBackClipOn(IntPtr pViewport) {
-    return isBackClipOn((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
+    return isBackClipOn(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
   }
 
   private static System.Type[] swigMethodTypes23 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(bool) };
   private void SwigDirectorMethodsetBackClipOn(IntPtr pViewport, bool backClip) {
-    setBackClipOn((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), backClip);
+    setBackClipOn(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), backClip);
   }
 
   private static System.Type[] swigMethodTypes24 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
   private bool SwigDirectorMethodisFrontClipAtEyeOn(IntPtr pViewport) {
-    return isFrontClipAtEyeOn((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
+    return isFrontClipAtEyeOn(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
   }
 
   private static System.Type[] swigMethodTypes25 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(bool) };
   private void SwigDirectorMethodsetFrontClipAtEyeOn(IntPtr pViewport, bool frontClipAtEye) {
-    setFrontClipAtEyeOn((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), frontClipAtEye);
+    setFrontClipAtEyeOn(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), frontClipAtEye);
   }
 
   private static System.Type[] swigMethodTypes26 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
   private double SwigDirectorMethodfrontClipDistance(IntPtr pViewport) {
-    return frontClipDistance((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
+    return frontClipDistance(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
   }
 
   private static System.Type[] swigMethodTypes27 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(double) };
   private void SwigDirectorMethodsetFrontClipDistance(IntPtr pViewport, double frontClipDistance) {
-    setFrontClipDistance((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), frontClipDistance);
+    setFrontClipDistance(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), frontClipDistance);
   }
 
   private static System.Type[] swigMethodTypes28 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
   private double SwigDirectorMethodbackClipDistance(IntPtr pViewport) {
-    return backClipDistance((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
+    return backClipDistance(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
   }
 
   private static System.Type[] swigMethodTypes29 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(double) };
   private void SwigDirectorMethodsetBackClipDistance(IntPtr pViewport, double backClipDistance) {
-    setBackClipDistance((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), backClipDistance);
+    setBackClipDistance(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), backClipDistance);
   }
 
   private static System.Type[] swigMethodTypes30 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdDb_RenderMode) };
@@ -882,7 +882,7 @@ public class OdDgAbstractViewPE : QUALENIX.Kernel.TD_RootIntegrated.OdAbstractVi
   /// managed enum type.
   /// </summary>
   private void SwigDirectorMethodsetRenderMode(IntPtr pViewport, int renderMode) {
-    setRenderMode((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), (QUALENIX.Kernel.TD_RootIntegrated.OdDb_RenderMode)renderMode);
+    setRenderMode(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), (QUALENIX.Kernel.TD_RootIntegrated.OdDb_RenderMode)renderMode);
   }
 
   private static System.Type[] swigMethodTypes31 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
@@ -890,52 +890,49 @@ public class OdDgAbstractViewPE : QUALENIX.Kernel.TD_RootIntegrated.OdAbstractVi
   /// The override's enum result is turned back into an int to match the native callback signature.
   /// </summary>
   private int SwigDirectorMethodrenderMode(IntPtr pViewport) {
-    return (int)renderMode((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
+    return (int)renderMode(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
   }
 
   private static System.Type[] swigMethodTypes32 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdDbStub) };
   private void SwigDirectorMethodsetVisualStyle(IntPtr pViewport, IntPtr visualStyleId) {
     // A zero pointer from native code reaches the override as null, which means no visual style.
-    setVisualStyle((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), (visualStyleId == global::System.IntPtr.Zero) ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdDbStub(visualStyleId, false));
+    setVisualStyle(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), (visualStyleId == global::System.IntPtr.Zero) ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdDbStub(visualStyleId, false));
   }
 
   private static System.Type[] swigMethodTypes33 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
   private IntPtr SwigDirectorMethodvisualStyle(IntPtr pViewport) {
-    return QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(visualStyle((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false))).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(visualStyle(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false))).Handle;
   }
 
   private static System.Type[] swigMethodTypes34 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdDbStub) };
   private void SwigDirectorMethodsetBackground(IntPtr pViewport, IntPtr backgroundId) {
     // A zero pointer reaches the override as null, which means no background.
-    setBackground((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), (backgroundId == global::System.IntPtr.Zero) ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdDbStub(backgroundId, false));
+    setBackground(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), (backgroundId == global::System.IntPtr.Zero) ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdDbStub(backgroundId, false));
   }
 
   private static System.Type[] swigMethodTypes35 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
   private IntPtr SwigDirectorMethodbackground(IntPtr pViewport) {
-    return QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(background((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false))).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(background(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false))).Handle;
   }
 
   private static System.Type[] swigMethodTypes36 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
   private bool SwigDirectorMethodisDefaultLightingOn(IntPtr pViewport) {
-    return isDefaultLightingOn((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
+    return isDefaultLightingOn(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
   }
 
   private static System.Type[] swigMethodTypes37 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(bool) };
   private void SwigDirectorMethodsetDefaultLightingOn(IntPtr pViewport, bool isOn) {
-    setDefaultLightingOn((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), isOn);
+    setDefaultLightingOn(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), isOn);
   }
 
   private static System.Type[] swigMethodTypes38 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
-  /// <summary>
-  /// Enum result is cast to int for the native side, the same way as renderMode.
-  /// </summary>
   private int SwigDirectorMethoddefaultLightingType(IntPtr pViewport) {
-    return (int)defaultLightingType((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
+    return defaultLightingType(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
   }
 
   private static System.Type[] swigMethodTypes39 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportTraits_DefaultLightingType) };
   private void SwigDirectorMethodsetDefaultLightingType(IntPtr pViewport, int lightingType) {
-    setDefaultLightingType((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), (QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportTraits_DefaultLightingType)lightingType);
+    setDefaultLightingType(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), (QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportTraits_DefaultLightingType)lightingType);
   }
 
   private static System.Type[] swigMethodTypes40 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdDbStubPtrArray) };
@@ -944,7 +941,7 @@ public class OdDgAbstractViewPE : QUALENIX.Kernel.TD_RootIntegrated.OdAbstractVi
   /// here. The override must not keep it after returning.
   /// </summary>
   private void SwigDirectorMethodFrozenLayers(IntPtr pViewport, IntPtr frozenLayers) {
-    FrozenLayers((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), new QUALENIX.Kernel.TD_RootIntegrated.OdDbStubPtrArray(frozenLayers, false));
+    FrozenLayers(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), new QUALENIX.Kernel.TD_RootIntegrated.OdDbStubPtrArray(frozenLayers, false));
   }
 
   private static System.Type[] swigMethodTypes41 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdDbStubPtrArray) };
@@ -952,7 +949,7 @@ public class OdDgAbstractViewPE : QUALENIX.Kernel.TD_RootIntegrated.OdAbstractVi
   /// The array wrapper owns its native array.
   /// </summary>
   private void SwigDirectorMethodsetFrozenLayers(IntPtr pViewport, IntPtr frozenLayers) {
-    setFrozenLayers((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), new QUALENIX.Kernel.TD_RootIntegrated.OdDbStubPtrArray(frozenLayers, true));
+    setFrozenLayers(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), new QUALENIX.Kernel.TD_RootIntegrated.OdDbStubPtrArray(frozenLayers, true));
   }
 
   private static System.Type[] swigMethodTypes42 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
@@ -961,12 +958,12 @@ public class OdDgAbstractViewPE : QUALENIX.Kernel.TD_RootIntegrated.OdAbstractVi
   /// native code and wrapped as non-owning.
   /// </summary>
   private void SwigDirectorMethodsetView__SWIG_2(IntPtr pDestinationView, IntPtr pSourceView) {
-    setView((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pDestinationView, false), (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSourceView, false));
+    setView(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pDestinationView, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSourceView, false));
   }
 
   private static System.Type[] swigMethodTypes43 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
   private bool SwigDirectorMethodhasUcs(IntPtr pViewport) {
-    return hasUcs((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
+    return hasUcs(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
   }
 
   private static System.Type[] swigMethodTypes44 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
@@ -975,12 +972,12 @@ public class OdDgAbstractViewPE : QUALENIX.Kernel.TD_RootIntegrated.OdAbstractVi
   /// array and callback, so overriding one does not route the other.
   /// </summary>
   private int SwigDirectorMethodorthoUcs__SWIG_0(IntPtr pViewport, IntPtr pDb) {
-    return (int)orthoUcs((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pDb, false));
+    return orthoUcs(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pDb, false));
   }
 
   private static System.Type[] swigMethodTypes45 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
   private int SwigDirectorMethodorthoUcs__SWIG_1(IntPtr pViewport) {
-    return (int)orthoUcs((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
+    return orthoUcs(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
   }
 
   private static System.Type[] swigMethodTypes46 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdDb_OrthographicView), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
@@ -989,67 +986,67 @@ public class OdDgAbstractViewPE : QUALENIX.Kernel.TD_RootIntegrated.OdAbstractVi
   /// must not be disposed by the override.
   /// </summary>
   private bool SwigDirectorMethodsetUcs__SWIG_0(IntPtr pViewport, int orthoUcs, IntPtr pDb) {
-    return setUcs((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), (QUALENIX.Kernel.TD_RootIntegrated.OdDb_OrthographicView)orthoUcs, (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pDb, false));
+    return setUcs(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), (QUALENIX.Kernel.TD_RootIntegrated.OdDb_OrthographicView)orthoUcs, QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pDb, false));
   }
 
   private static System.Type[] swigMethodTypes47 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdDb_OrthographicView) };
   private bool SwigDirectorMethodsetUcs__SWIG_1(IntPtr pViewport, int orthoUcs) {
-    return setUcs((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), (QUALENIX.Kernel.TD_RootIntegrated.OdDb_OrthographicView)orthoUcs);
+    return setUcs(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), (QUALENIX.Kernel.TD_RootIntegrated.OdDb_OrthographicView)orthoUcs);
   }
 
   private static System.Type[] swigMethodTypes48 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
   private IntPtr SwigDirectorMethoducsName(IntPtr pViewport) {
-    return QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(ucsName((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false))).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(ucsName(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false))).Handle;
   }
 
   private static System.Type[] swigMethodTypes49 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdDbStub) };
   private bool SwigDirectorMethodsetUcs__SWIG_2(IntPtr pViewport, IntPtr ucsId) {
     // A zero id reaches the override as null, which is how no UCS is passed.
-    return setUcs((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), (ucsId == global::System.IntPtr.Zero) ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdDbStub(ucsId, false));
+    return setUcs(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), (ucsId == global::System.IntPtr.Zero) ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdDbStub(ucsId, false));
   }
 
   private static System.Type[] swigMethodTypes50 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d) };
   private void SwigDirectorMethodgetUcs(IntPtr pViewport, IntPtr origin, IntPtr xAxis, IntPtr yAxis) {
     // The output point and axes are non-owning wrappers over native memory. Values the override
     // writes into them are what the native caller reads back.
-    getUcs((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(origin, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(xAxis, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(yAxis, false));
+    getUcs(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(origin, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(xAxis, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(yAxis, false));
   }
 
   private static System.Type[] swigMethodTypes51 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d) };
   private void SwigDirectorMethodsetUcs__SWIG_3(IntPtr pViewport, IntPtr origin, IntPtr xAxis, IntPtr yAxis) {
     // The origin and axes are borrowed from the native caller and valid only for the duration of
     // the call.
-    setUcs((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(origin, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(xAxis, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(yAxis, false));
+    setUcs(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(origin, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(xAxis, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(yAxis, false));
   }
 
   private static System.Type[] swigMethodTypes52 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
   private double SwigDirectorMethodelevation(IntPtr pViewport) {
-    return elevation((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
+    return elevation(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
   }
 
   private static System.Type[] swigMethodTypes53 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(double) };
   private void SwigDirectorMethodsetElevation(IntPtr pViewport, double elevation) {
-    setElevation((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), elevation);
+    setElevation(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), elevation);
   }
 
   private static System.Type[] swigMethodTypes54 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
   private void SwigDirectorMethodsetUcs__SWIG_4(IntPtr pDestinationView, IntPtr pSourceView) {
     // Copies the UCS from source to destination view. Both are borrowed wrappers.
-    setUcs((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pDestinationView, false), (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSourceView, false));
+    setUcs(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pDestinationView, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSourceView, false));
   }
 
   private static System.Type[] swigMethodTypes55 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d) };
   private bool SwigDirectorMethodviewExtents(IntPtr pViewport, IntPtr extents) {
     // extents wraps the caller's native box without owning it. The override fills it in place and
     // returns whether the result is valid.
-    return viewExtents((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d(extents, false));
+    return viewExtents(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d(extents, false));
   }
 
   private static System.Type[] swigMethodTypes56 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d), typeof(bool), typeof(bool), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d) };
   private bool SwigDirectorMethodplotExtents__SWIG_0(IntPtr pViewport, IntPtr extents, bool bExtendOnly, bool bExtentsValid, IntPtr pWorldToEye) {
     // pWorldToEye may be zero and then reaches the override as null. The override must handle both
     // cases.
-    return plotExtents((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d(extents, false), bExtendOnly, bExtentsValid, (pWorldToEye == global::System.IntPtr.Zero) ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d(pWorldToEye, false));
+    return plotExtents(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d(extents, false), bExtendOnly, bExtentsValid, (pWorldToEye == global::System.IntPtr.Zero) ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d(pWorldToEye, false));
   }
 
   private static System.Type[] swigMethodTypes57 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d), typeof(bool), typeof(bool) };
@@ -1057,82 +1054,82 @@ public class OdDgAbstractViewPE : QUALENIX.Kernel.TD_RootIntegrated.OdAbstractVi
     // The four plotExtents callbacks differ only in how many trailing arguments they carry. Each
     // is detected and connected separately, so a subclass must override every overload it wants
     // handled.
-    return plotExtents((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d(extents, false), bExtendOnly, bExtentsValid);
+    return plotExtents(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d(extents, false), bExtendOnly, bExtentsValid);
   }
 
   private static System.Type[] swigMethodTypes58 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d), typeof(bool) };
   private bool SwigDirectorMethodplotExtents__SWIG_2(IntPtr pViewport, IntPtr extents, bool bExtendOnly) {
-    return plotExtents((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d(extents, false), bExtendOnly);
+    return plotExtents(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d(extents, false), bExtendOnly);
   }
 
   private static System.Type[] swigMethodTypes59 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d) };
   private bool SwigDirectorMethodplotExtents__SWIG_3(IntPtr pViewport, IntPtr extents) {
-    return plotExtents((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d(extents, false));
+    return plotExtents(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d(extents, false));
   }
 
   private static System.Type[] swigMethodTypes60 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d), typeof(double) };
   private bool SwigDirectorMethodzoomExtents__SWIG_0(IntPtr pViewport, IntPtr pExtents, double extCoef) {
     // A zero pExtents reaches the override as null. extCoef is passed through unchanged.
-    return zoomExtents((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), (pExtents == global::System.IntPtr.Zero) ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d(pExtents, false), extCoef);
+    return zoomExtents(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), (pExtents == global::System.IntPtr.Zero) ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d(pExtents, false), extCoef);
   }
 
   private static System.Type[] swigMethodTypes61 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d) };
   private bool SwigDirectorMethodzoomExtents__SWIG_1(IntPtr pViewport, IntPtr pExtents) {
     // As above, without the coefficient. A null pExtents must be handled by the override.
-    return zoomExtents((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), (pExtents == global::System.IntPtr.Zero) ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d(pExtents, false));
+    return zoomExtents(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), (pExtents == global::System.IntPtr.Zero) ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d(pExtents, false));
   }
 
   private static System.Type[] swigMethodTypes62 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
   private bool SwigDirectorMethodzoomExtents__SWIG_2(IntPtr pViewport) {
-    return zoomExtents((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
+    return zoomExtents(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
   }
 
   private static System.Type[] swigMethodTypes63 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
   private IntPtr SwigDirectorMethodworldToEye(IntPtr pViewport) {
     // Returns the pointer held by the matrix wrapper the override returned. The native caller
     // reads it after this method returns, so that matrix must stay alive.
-    return QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d.getCPtr(worldToEye((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false))).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d.getCPtr(worldToEye(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false))).Handle;
   }
 
   private static System.Type[] swigMethodTypes64 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
   private IntPtr SwigDirectorMethodeyeToWorld(IntPtr pViewport) {
-    return QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d.getCPtr(eyeToWorld((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false))).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d.getCPtr(eyeToWorld(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false))).Handle;
   }
 
   private static System.Type[] swigMethodTypes65 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
   private bool SwigDirectorMethodisPlotting(IntPtr pViewport) {
-    return isPlotting((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
+    return isPlotting(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false));
   }
 
   private static System.Type[] swigMethodTypes66 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(bool) };
   private IntPtr SwigDirectorMethodplotDataObject__SWIG_0(IntPtr pViewport, bool bOpenForWrite) {
     // bOpenForWrite is passed through as is. The returned object's pointer goes back to native
     // code as a raw handle.
-    return QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(plotDataObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), bOpenForWrite)).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(plotDataObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), bOpenForWrite)).Handle;
   }
 
   private static System.Type[] swigMethodTypes67 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
   private IntPtr SwigDirectorMethodplotDataObject__SWIG_1(IntPtr pViewport) {
-    return QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(plotDataObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false))).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(plotDataObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false))).Handle;
   }
 
   private static System.Type[] swigMethodTypes68 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
   private bool SwigDirectorMethodapplyPlotSettings(IntPtr pDestinationView, IntPtr pSourceView) {
     // Destination and source views are both borrowed from native code. The bool result goes
     // straight back to the native caller.
-    return applyPlotSettings((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pDestinationView, false), (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSourceView, false));
+    return applyPlotSettings(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pDestinationView, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSourceView, false));
   }
 
   private static System.Type[] swigMethodTypes69 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
   private IntPtr SwigDirectorMethodannotationScale(IntPtr pViewport) {
-    return QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(annotationScale((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false))).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(annotationScale(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false))).Handle;
   }
 
   private static System.Type[] swigMethodTypes70 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), typeof(QUALENIX.Kernel.TD_RootIntegrated.OdDbStub) };
   private IntPtr SwigDirectorMethodcompatibleCopyObject(IntPtr pViewport, IntPtr pCopyObject) {
     // A zero pCopyObject reaches the override as null. A null result from the override goes back
     // to native code as a zero pointer.
-    return QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(compatibleCopyObject((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), (pCopyObject == global::System.IntPtr.Zero) ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdDbStub(pCopyObject, false))).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(compatibleCopyObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pViewport, false), (pCopyObject == global::System.IntPtr.Zero) ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdDbStub(pCopyObject, false))).Handle;
   }
 }
 

@@ -214,8 +214,7 @@ public class OdDgBeginComplexGeometryCacheAction : OdDgGeometryCacheAction {
   }
 
   private int SwigDirectorMethodgetType() {
-    // The managed enum crosses the boundary as its int value.
-    return (int)getType();
+    return getType();
   }
 
   private IntPtr SwigDirectorMethodgetProxyData() {

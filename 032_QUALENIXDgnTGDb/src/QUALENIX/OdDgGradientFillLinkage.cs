@@ -305,7 +305,7 @@ DelegateHolder.OnHoldSwigDirectorDelegates(this);
 
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
     // The source is wrapped without ownership, because native code keeps it.
-    copyFrom( (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
+    copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
   }
 
   private ushort SwigDirectorMethodgetPrimaryId() {

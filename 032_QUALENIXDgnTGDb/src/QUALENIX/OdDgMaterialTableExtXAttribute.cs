@@ -460,7 +460,7 @@ public class OdDgMaterialTableExtXAttribute : OdDgProcessedXmlXAttribute {
 
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
     // The source object is borrowed from native code and wrapped as non-owning.
-    copyFrom((QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
+    copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
   }
 
   private uint SwigDirectorMethodgetHandlerId() {

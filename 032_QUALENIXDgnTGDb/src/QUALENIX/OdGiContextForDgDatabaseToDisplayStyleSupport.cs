@@ -664,7 +664,7 @@ public class OdGiContextForDgDatabaseToDisplayStyleSupport : OdGiContextForDgDat
 
   private static Type[] swigMethodTypes27 = new Type[]{  };
   private int SwigDirectorMethodimageQuality() {
-    return (int)((QUALENIX.Kernel.TD_RootIntegrated.OdGiContext)this).imageQuality();
+    return ((QUALENIX.Kernel.TD_RootIntegrated.OdGiContext)this).imageQuality();
   }
 
   private static Type[] swigMethodTypes28 = new Type[]{  };
@@ -696,7 +696,7 @@ public class OdGiContextForDgDatabaseToDisplayStyleSupport : OdGiContextForDgDat
 
   private static Type[] swigMethodTypes33 = new Type[]{ typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGiContext_CoordinatesSystem) };
   private int SwigDirectorMethodcustomViewportGeometryCS(int csType) {
-    return (int)((QUALENIX.Kernel.TD_RootIntegrated.OdGiContext)this).customViewportGeometryCS((QUALENIX.Kernel.TD_RootIntegrated.OdGiContext_CoordinatesSystem)csType);
+    return ((QUALENIX.Kernel.TD_RootIntegrated.OdGiContext)this).customViewportGeometryCS((QUALENIX.Kernel.TD_RootIntegrated.OdGiContext_CoordinatesSystem)csType);
   }
 
   private static Type[] swigMethodTypes34 = new Type[]{ typeof(QUALENIX.Kernel.TD_RootIntegrated.OdDbStub) };

@@ -518,7 +518,7 @@ public class OdGiContextForDgDatabaseToExport : OdGiContextForDgDatabaseToPlotSt
   }
 
   private int SwigDirectorMethodimageQuality() {
-    return (int)((OdGiContext)this).imageQuality();
+    return ((OdGiContext)this).imageQuality();
   }
 
   private uint SwigDirectorMethodimageSelectionBehavior() {
@@ -546,7 +546,7 @@ public class OdGiContextForDgDatabaseToExport : OdGiContextForDgDatabaseToPlotSt
   }
 
   private int SwigDirectorMethodcustomViewportGeometryCS(int csType) {
-    return (int)((OdGiContext)this).customViewportGeometryCS((OdGiContext_CoordinatesSystem)csType);
+    return ((OdGiContext)this).customViewportGeometryCS((OdGiContext_CoordinatesSystem)csType);
   }
 
   private IntPtr SwigDirectorMethoddrawableFilterFunctionId(IntPtr viewportId) {
