@@ -149,7 +149,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.CustomControls
 
 		public object DropDownContent
 		{
-			get { return (object)GetValue(DropDownContentProperty); }
+			get { return GetValue(DropDownContentProperty); }
 			set { SetValue(DropDownContentProperty, value); }
 		}
 

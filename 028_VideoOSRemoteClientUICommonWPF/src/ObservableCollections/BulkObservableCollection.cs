@@ -84,7 +84,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.ObservableCollections
                     if (enumerable.Any())
                         OnCollectionChanged(notificationAction == NotifyCollectionChangedAction.Reset || enumerable.Length > 1
                             ? new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset)
-                            : new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Add, (System.Collections.IList)enumerable));
+                            : new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Add, enumerable));
                     break;
 
                 default:

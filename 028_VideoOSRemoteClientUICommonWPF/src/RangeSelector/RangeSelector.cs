@@ -852,7 +852,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.RangeSelector
 
         private static void PrepareDrag(TextBox edit)
         {
-            var expr = BindingOperations.GetBindingExpression((DependencyObject)edit, TextBox.TextProperty);
+            var expr = BindingOperations.GetBindingExpression(edit, TextBox.TextProperty);
             expr?.UpdateSource();
             Keyboard.ClearFocus();
         }

@@ -15,7 +15,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Behaviors.ListBox
         /// Bubbling MouseUp is used because the preview mouse-down is marked handled for presses on
         /// an item, which stops the ListBox from selecting on press.
         /// </summary>
-        private System.Windows.Controls.ListBox AssociatedObject => GetAssociatedObject() as System.Windows.Controls.ListBox;
+        private System.Windows.Controls.ListBox AssociatedObject => GetAssociatedObject();
 
         protected override void OnSetup()
         {

@@ -9,6 +9,6 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.Buttons
     /// </summary>
     public class VideoOSButtonPrimaryDestructiveMedium : VideoOSButtonBase
     {
-        static VideoOSButtonPrimaryDestructiveMedium() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSButtonPrimaryDestructiveMedium), (PropertyMetadata)new FrameworkPropertyMetadata((object)typeof(VideoOSButtonPrimaryDestructiveMedium)));
+        static VideoOSButtonPrimaryDestructiveMedium() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSButtonPrimaryDestructiveMedium), new FrameworkPropertyMetadata(typeof(VideoOSButtonPrimaryDestructiveMedium)));
     }
 }

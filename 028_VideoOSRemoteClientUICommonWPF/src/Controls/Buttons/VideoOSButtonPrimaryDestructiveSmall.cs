@@ -9,6 +9,6 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.Buttons
     /// </summary>
     public class VideoOSButtonPrimaryDestructiveSmall : VideoOSButtonBase
     {
-        static VideoOSButtonPrimaryDestructiveSmall() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSButtonPrimaryDestructiveSmall), (PropertyMetadata)new FrameworkPropertyMetadata((object)typeof(VideoOSButtonPrimaryDestructiveSmall)));
+        static VideoOSButtonPrimaryDestructiveSmall() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSButtonPrimaryDestructiveSmall), new FrameworkPropertyMetadata(typeof(VideoOSButtonPrimaryDestructiveSmall)));
     }
 }

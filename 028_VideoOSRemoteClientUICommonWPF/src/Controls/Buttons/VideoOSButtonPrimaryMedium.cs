@@ -8,6 +8,6 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.Buttons
     /// </summary>
     public class VideoOSButtonPrimaryMedium : VideoOSButtonBase
     {
-        static VideoOSButtonPrimaryMedium() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSButtonPrimaryMedium), (PropertyMetadata)new FrameworkPropertyMetadata((object)typeof(VideoOSButtonPrimaryMedium)));
+        static VideoOSButtonPrimaryMedium() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSButtonPrimaryMedium), new FrameworkPropertyMetadata(typeof(VideoOSButtonPrimaryMedium)));
     }
 }

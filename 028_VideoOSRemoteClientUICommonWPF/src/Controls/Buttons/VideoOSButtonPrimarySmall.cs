@@ -8,6 +8,6 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.Buttons
     /// </summary>
     public class VideoOSButtonPrimarySmall : VideoOSButtonBase
     {
-        static VideoOSButtonPrimarySmall() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSButtonPrimarySmall), (PropertyMetadata)new FrameworkPropertyMetadata((object)typeof(VideoOSButtonPrimarySmall)));
+        static VideoOSButtonPrimarySmall() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSButtonPrimarySmall), new FrameworkPropertyMetadata(typeof(VideoOSButtonPrimarySmall)));
     }
 }

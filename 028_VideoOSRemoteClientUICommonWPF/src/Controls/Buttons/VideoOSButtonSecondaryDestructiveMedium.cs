@@ -9,6 +9,6 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.Buttons
     /// </summary>
     public class VideoOSButtonSecondaryDestructiveMedium : VideoOSButtonBase
     {
-        static VideoOSButtonSecondaryDestructiveMedium() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSButtonSecondaryDestructiveMedium), (PropertyMetadata)new FrameworkPropertyMetadata((object)typeof(VideoOSButtonSecondaryDestructiveMedium)));
+        static VideoOSButtonSecondaryDestructiveMedium() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSButtonSecondaryDestructiveMedium), new FrameworkPropertyMetadata(typeof(VideoOSButtonSecondaryDestructiveMedium)));
     }
 }

@@ -9,6 +9,6 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.Buttons
     /// </summary>
     public class VideoOSButtonSecondaryDestructiveSmall : VideoOSButtonBase
     {
-        static VideoOSButtonSecondaryDestructiveSmall() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSButtonSecondaryDestructiveSmall), (PropertyMetadata)new FrameworkPropertyMetadata((object)typeof(VideoOSButtonSecondaryDestructiveSmall)));
+        static VideoOSButtonSecondaryDestructiveSmall() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSButtonSecondaryDestructiveSmall), new FrameworkPropertyMetadata(typeof(VideoOSButtonSecondaryDestructiveSmall)));
     }
 }

@@ -8,6 +8,6 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.Buttons
     /// </summary>
     public class VideoOSButtonSecondaryMedium : VideoOSButtonBase
     {
-        static VideoOSButtonSecondaryMedium() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSButtonSecondaryMedium), (PropertyMetadata)new FrameworkPropertyMetadata((object)typeof(VideoOSButtonSecondaryMedium)));
+        static VideoOSButtonSecondaryMedium() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSButtonSecondaryMedium), new FrameworkPropertyMetadata(typeof(VideoOSButtonSecondaryMedium)));
     }
 }

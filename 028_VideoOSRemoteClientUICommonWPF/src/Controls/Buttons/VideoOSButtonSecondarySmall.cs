@@ -8,6 +8,6 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.Buttons
     /// </summary>
     public class VideoOSButtonSecondarySmall : VideoOSButtonBase
     {
-        static VideoOSButtonSecondarySmall() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSButtonSecondarySmall), (PropertyMetadata)new FrameworkPropertyMetadata((object)typeof(VideoOSButtonSecondarySmall)));
+        static VideoOSButtonSecondarySmall() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSButtonSecondarySmall), new FrameworkPropertyMetadata(typeof(VideoOSButtonSecondarySmall)));
     }
 }

@@ -8,6 +8,6 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.Buttons
     /// </summary>
     public class VideoOSButtonTertiaryMedium : VideoOSButtonBase
     {
-        static VideoOSButtonTertiaryMedium() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSButtonTertiaryMedium), (PropertyMetadata)new FrameworkPropertyMetadata((object)typeof(VideoOSButtonTertiaryMedium)));
+        static VideoOSButtonTertiaryMedium() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSButtonTertiaryMedium), new FrameworkPropertyMetadata(typeof(VideoOSButtonTertiaryMedium)));
     }
 }

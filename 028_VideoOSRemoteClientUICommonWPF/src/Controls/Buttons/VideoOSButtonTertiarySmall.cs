@@ -8,6 +8,6 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.Buttons
     /// </summary>
     public class VideoOSButtonTertiarySmall : VideoOSButtonBase
     {
-        static VideoOSButtonTertiarySmall() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSButtonTertiarySmall), (PropertyMetadata)new FrameworkPropertyMetadata((object)typeof(VideoOSButtonTertiarySmall)));
+        static VideoOSButtonTertiarySmall() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSButtonTertiarySmall), new FrameworkPropertyMetadata(typeof(VideoOSButtonTertiarySmall)));
     }
 }

@@ -9,6 +9,6 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.Buttons
     /// </summary>
     public class VideoOSButtonTextDestructiveSmall : VideoOSButtonBase
     {
-        static VideoOSButtonTextDestructiveSmall() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSButtonTextDestructiveSmall), (PropertyMetadata)new FrameworkPropertyMetadata((object)typeof(VideoOSButtonTextDestructiveSmall)));
+        static VideoOSButtonTextDestructiveSmall() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSButtonTextDestructiveSmall), new FrameworkPropertyMetadata(typeof(VideoOSButtonTextDestructiveSmall)));
     }
 }

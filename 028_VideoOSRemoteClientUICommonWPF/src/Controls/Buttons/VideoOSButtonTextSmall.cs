@@ -8,6 +8,6 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.Buttons
     /// </summary>
     public class VideoOSButtonTextSmall : VideoOSButtonBase
     {
-        static VideoOSButtonTextSmall() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSButtonTextSmall), (PropertyMetadata)new FrameworkPropertyMetadata((object)typeof(VideoOSButtonTextSmall)));
+        static VideoOSButtonTextSmall() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSButtonTextSmall), new FrameworkPropertyMetadata(typeof(VideoOSButtonTextSmall)));
     }
 }

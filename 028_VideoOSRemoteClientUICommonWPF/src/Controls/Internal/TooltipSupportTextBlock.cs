@@ -5,7 +5,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.Internal
 {
     public abstract class TooltipSupportTextBlock : TextBlock
     {
-        static TooltipSupportTextBlock() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof (TooltipSupportTextBlock), (PropertyMetadata) new FrameworkPropertyMetadata((object) typeof (TooltipSupportTextBlock)));
+        static TooltipSupportTextBlock() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof (TooltipSupportTextBlock), new FrameworkPropertyMetadata(typeof (TooltipSupportTextBlock)));
 
 		/// <summary>
 		/// Compares the unconstrained text size with the size measured inside the current actual

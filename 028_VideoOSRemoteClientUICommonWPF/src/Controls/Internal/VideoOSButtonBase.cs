@@ -83,7 +83,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.Internal
             get => (CornerRadius)GetValue(CornerRadiusProperty);
             set => SetValue(CornerRadiusProperty, value);
         }
-        static VideoOSButtonBase() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSButtonBase), (PropertyMetadata)new FrameworkPropertyMetadata((object)typeof(VideoOSButtonBase)));
+        static VideoOSButtonBase() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSButtonBase), new FrameworkPropertyMetadata(typeof(VideoOSButtonBase)));
     }
 
     

@@ -133,8 +133,8 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.Internal
             double val = 10.0 * num;
             if (num > 1)
             {
-                x += (double)(num - 1) * 10.0;
-                val += (double)(num - 1) * 10.0;
+                x += (num - 1) * 10.0;
+                val += (num - 1) * 10.0;
             }
 
             // A finite available width caps the total, but the floor above still wins if the two
@@ -212,7 +212,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.Internal
                     {
                         // Example: 100 left for 3 children on the first step gives (100 - 20) / 3,
                         // about 26.7 each; never negative.
-                        double spacePerControl = Math.Max((availWidth - ((slice.Count < 2 || !flag) ? 0.0 : ((double)(slice.Count - 1) * 10.0))) / (double)slice.Count, 0.0);
+                        double spacePerControl = Math.Max((availWidth - ((slice.Count < 2 || !flag) ? 0.0 : ((slice.Count - 1) * 10.0))) / slice.Count, 0.0);
                         slice.ForEach(delegate (WidthDescr i)
                         {
                             _child2Width[i.UiElement].CurrentWidth += spacePerControl;
@@ -256,10 +256,10 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.Internal
         /// </summary>
         private static double GetEstimateWidth(double width, int count, bool includeGaps)
         {
-            double num = width * (double)count;
+            double num = width * count;
             if (includeGaps && count > 1)
             {
-                num += (double)(count - 1) * 10.0;
+                num += (count - 1) * 10.0;
             }
 
             return num;

@@ -10,6 +10,6 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.TextBlocks
     /// </summary>
     public class VideoOSTextBlockBody1 : TooltipSupportTextBlock
     {
-        static VideoOSTextBlockBody1() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSTextBlockBody1), (PropertyMetadata)new FrameworkPropertyMetadata((object)typeof(VideoOSTextBlockBody1)));
+        static VideoOSTextBlockBody1() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSTextBlockBody1), new FrameworkPropertyMetadata(typeof(VideoOSTextBlockBody1)));
     }
 }

@@ -10,6 +10,6 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.TextBlocks
     /// </summary>
     public class VideoOSTextBlockBody2 : TooltipSupportTextBlock
     {
-        static VideoOSTextBlockBody2() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSTextBlockBody2), (PropertyMetadata)new FrameworkPropertyMetadata((object)typeof(VideoOSTextBlockBody2)));
+        static VideoOSTextBlockBody2() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSTextBlockBody2), new FrameworkPropertyMetadata(typeof(VideoOSTextBlockBody2)));
     }
 }

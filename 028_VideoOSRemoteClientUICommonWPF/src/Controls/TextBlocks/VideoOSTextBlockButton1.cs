@@ -10,6 +10,6 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.TextBlocks
     /// </summary>
     public class VideoOSTextBlockButton1 : TooltipSupportTextBlock
     {
-        static VideoOSTextBlockButton1() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSTextBlockButton1), (PropertyMetadata)new FrameworkPropertyMetadata((object)typeof(VideoOSTextBlockButton1)));
+        static VideoOSTextBlockButton1() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSTextBlockButton1), new FrameworkPropertyMetadata(typeof(VideoOSTextBlockButton1)));
     }
 }

@@ -10,6 +10,6 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.TextBlocks
     /// </summary>
     public class VideoOSTextBlockButton2 : TooltipSupportTextBlock
     {
-        static VideoOSTextBlockButton2() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSTextBlockButton2), (PropertyMetadata)new FrameworkPropertyMetadata((object)typeof(VideoOSTextBlockButton2)));
+        static VideoOSTextBlockButton2() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSTextBlockButton2), new FrameworkPropertyMetadata(typeof(VideoOSTextBlockButton2)));
     }
 }

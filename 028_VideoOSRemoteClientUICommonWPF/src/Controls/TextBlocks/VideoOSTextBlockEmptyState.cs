@@ -10,6 +10,6 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.TextBlocks
     /// </summary>
     public class VideoOSTextBlockEmptyState : TooltipSupportTextBlock
     {
-        static VideoOSTextBlockEmptyState() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSTextBlockEmptyState), (PropertyMetadata)new FrameworkPropertyMetadata((object)typeof(VideoOSTextBlockEmptyState)));
+        static VideoOSTextBlockEmptyState() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSTextBlockEmptyState), new FrameworkPropertyMetadata(typeof(VideoOSTextBlockEmptyState)));
     }
 }

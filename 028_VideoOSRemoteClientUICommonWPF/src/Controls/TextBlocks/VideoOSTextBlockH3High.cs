@@ -10,6 +10,6 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.TextBlocks
     /// </summary>
     public class VideoOSTextBlockH3High : TooltipSupportTextBlock
     {
-        static VideoOSTextBlockH3High() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSTextBlockH3High), (PropertyMetadata)new FrameworkPropertyMetadata((object)typeof(VideoOSTextBlockH3High)));
+        static VideoOSTextBlockH3High() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSTextBlockH3High), new FrameworkPropertyMetadata(typeof(VideoOSTextBlockH3High)));
     }
 }

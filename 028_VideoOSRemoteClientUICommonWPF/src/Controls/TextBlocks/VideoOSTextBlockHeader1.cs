@@ -10,6 +10,6 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.TextBlocks
     /// </summary>
     public class VideoOSTextBlockHeader1 : TooltipSupportTextBlock
     {
-        static VideoOSTextBlockHeader1() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSTextBlockHeader1), (PropertyMetadata)new FrameworkPropertyMetadata((object)typeof(VideoOSTextBlockHeader1)));
+        static VideoOSTextBlockHeader1() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSTextBlockHeader1), new FrameworkPropertyMetadata(typeof(VideoOSTextBlockHeader1)));
     }
 }

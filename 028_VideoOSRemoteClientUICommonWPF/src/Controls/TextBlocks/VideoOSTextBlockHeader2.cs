@@ -10,6 +10,6 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.TextBlocks
     /// </summary>
     public class VideoOSTextBlockHeader2 : TooltipSupportTextBlock
     {
-        static VideoOSTextBlockHeader2() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSTextBlockHeader2), (PropertyMetadata)new FrameworkPropertyMetadata((object)typeof(VideoOSTextBlockHeader2)));
+        static VideoOSTextBlockHeader2() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSTextBlockHeader2), new FrameworkPropertyMetadata(typeof(VideoOSTextBlockHeader2)));
     }
 }

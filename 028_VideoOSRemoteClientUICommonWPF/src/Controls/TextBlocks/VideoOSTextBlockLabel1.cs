@@ -10,6 +10,6 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.TextBlocks
     /// </summary>
     public class VideoOSTextBlockLabel1 : TooltipSupportTextBlock
     {
-        static VideoOSTextBlockLabel1() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSTextBlockLabel1), (PropertyMetadata)new FrameworkPropertyMetadata((object)typeof(VideoOSTextBlockLabel1)));
+        static VideoOSTextBlockLabel1() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSTextBlockLabel1), new FrameworkPropertyMetadata(typeof(VideoOSTextBlockLabel1)));
     }
 }

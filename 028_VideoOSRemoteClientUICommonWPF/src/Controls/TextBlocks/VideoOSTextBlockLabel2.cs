@@ -10,7 +10,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.TextBlocks
     /// </summary>
     public class VideoOSTextBlockLabel2 : TooltipSupportTextBlock
     {
-        static VideoOSTextBlockLabel2() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSTextBlockLabel2), (PropertyMetadata)new FrameworkPropertyMetadata((object)typeof(VideoOSTextBlockLabel2)));
+        static VideoOSTextBlockLabel2() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSTextBlockLabel2), new FrameworkPropertyMetadata(typeof(VideoOSTextBlockLabel2)));
 
     }
 }

@@ -10,6 +10,6 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.TextBlocks
     /// </summary>
     public class VideoOSTextBlockTable : TooltipSupportTextBlock
     {
-        static VideoOSTextBlockTable() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSTextBlockTable), (PropertyMetadata)new FrameworkPropertyMetadata((object)typeof(VideoOSTextBlockTable)));
+        static VideoOSTextBlockTable() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSTextBlockTable), new FrameworkPropertyMetadata(typeof(VideoOSTextBlockTable)));
     }
 }

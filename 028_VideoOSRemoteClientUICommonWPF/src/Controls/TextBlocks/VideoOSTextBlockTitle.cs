@@ -10,6 +10,6 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.TextBlocks
     /// </summary>
     public class VideoOSTextBlockTitle : TooltipSupportTextBlock
     {
-        static VideoOSTextBlockTitle() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSTextBlockTitle), (PropertyMetadata)new FrameworkPropertyMetadata((object)typeof(VideoOSTextBlockTitle)));
+        static VideoOSTextBlockTitle() => FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(VideoOSTextBlockTitle), new FrameworkPropertyMetadata(typeof(VideoOSTextBlockTitle)));
     }
 }

@@ -116,7 +116,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Frontpage.ServerLogin {
         }
 
         public ServerLoginModel()
-            : this(new UIConnectionInfo((AsyncLoginCallback<IOnlineConnectionInfo>)null), (ResourceDictionary)null) {
+            : this(new UIConnectionInfo(null), null) {
         }
 
         public ServerLoginModel(UIConnectionInfo uiConnectionInfo, [CanBeNull] ResourceDictionary mergedThemeAndPlatformBrushesDictionary) {

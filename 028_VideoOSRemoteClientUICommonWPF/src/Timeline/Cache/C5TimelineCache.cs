@@ -970,7 +970,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Cache
 				{
 					// Refresh queries run at the lowest priority, so they never hold back blocks
 					// the view has not loaded yet.
-					return new SourceQuery((SourceQueryResult)t)
+					return new SourceQuery(t)
 					{
 						Priority = SourceQuery.PriorityLowest
 					};

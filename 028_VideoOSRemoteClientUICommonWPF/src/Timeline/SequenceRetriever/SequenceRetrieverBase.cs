@@ -457,7 +457,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.SequenceRetriever
                     Int16 myValue;
                     _incomingQuerySet.TryRemove(query, out myValue);
                     // add with priority (0 is the highest)
-                    Int16 myNewValue = _incomingQuerySet.AddOrUpdate(query, (Int16)0, (q, s) => (Int16)(s + (Int16)1));
+                    Int16 myNewValue = _incomingQuerySet.AddOrUpdate(query, 0, (q, s) => (Int16)(s + 1));
                 }
                 WakeUpBackgroundThread(true);
             }

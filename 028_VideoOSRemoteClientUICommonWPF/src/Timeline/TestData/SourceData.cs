@@ -212,7 +212,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.TestData
                     Sequence detail4 = new Sequence();
                     // A zero-length marker placed 1%-98% into the recording. Dividing by 100 first
                     // truncates the ticks; for example, 1000 s and a draw of 50 gives 500 s.
-                    detail4.BeginTime = new DateTime(s.BeginTime.Ticks + (long)((s.EndTime.Ticks - s.BeginTime.Ticks)/100*r.Next(1,99)), DateTimeKind.Utc);
+                    detail4.BeginTime = new DateTime(s.BeginTime.Ticks + (s.EndTime.Ticks - s.BeginTime.Ticks)/100*r.Next(1,99), DateTimeKind.Utc);
                     detail4.EndTime = detail4.BeginTime;
                     if (visualAppearance == VisualAppearance.Marker)
                         yield return detail4;

@@ -182,34 +182,34 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Utils.Threading
 
         public static DispatcherOperation BeginInvoke(this Dispatcher dispatcher, Action action)
         {
-            // The cast to Delegate selects Dispatcher's own BeginInvoke, not this extension, so
-            // the call does not recurse into itself.
-            return dispatcher.BeginInvoke((Delegate)action, new object[] { });
+            // Dispatcher's own BeginInvoke is chosen over this extension, so the call does not
+            // recurse into itself.
+            return dispatcher.BeginInvoke(action, new object[] { });
         }
 
         public static DispatcherOperation BeginInvoke(this Dispatcher dispatcher, Action action, DispatcherPriority priority)
         {
-            return dispatcher.BeginInvoke((Delegate)action, priority, new object[] { });
+            return dispatcher.BeginInvoke(action, priority, new object[] { });
         }
 
         public static DispatcherOperation BeginInvoke(this Dispatcher dispatcher, DispatcherPriority priority, Action action)
         {
-            return dispatcher.BeginInvoke((Delegate)action, priority, new object[] { });
+            return dispatcher.BeginInvoke(action, priority, new object[] { });
         }
 
         public static DispatcherOperation BeginInvoke<T>(this Dispatcher dispatcher, Action<T> action, T arg)
         {
-            return dispatcher.BeginInvoke((Delegate)action, new object[] { arg });
+            return dispatcher.BeginInvoke(action, new object[] { arg });
         }
 
         public static DispatcherOperation BeginInvoke<T>(this Dispatcher dispatcher, DispatcherPriority priority, Action<T> action, T arg)
         {
-            return dispatcher.BeginInvoke((Delegate)action, priority, new object[] { arg });
+            return dispatcher.BeginInvoke(action, priority, new object[] { arg });
         }
 
         public static DispatcherOperation BeginInvoke<T>(this Dispatcher dispatcher, Action<T> action, DispatcherPriority priority, T arg)
         {
-            return dispatcher.BeginInvoke((Delegate)action, priority, new object[] { arg });
+            return dispatcher.BeginInvoke(action, priority, new object[] { arg });
         }
 
         #endregion

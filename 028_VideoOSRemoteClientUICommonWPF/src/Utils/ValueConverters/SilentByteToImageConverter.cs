@@ -29,7 +29,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Utils.ValueConverters
                         // Freezing lets the frame be used from threads other than the one that
                         // decoded it.
                         frame.Freeze();
-                        return (object) frame;
+                        return frame;
                     }
                     catch (FileFormatException)
                     {
@@ -44,7 +44,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Utils.ValueConverters
             }
             // Reached for null input and for the three decode failures caught above; any other
             // exception still escapes.
-            return (object) new Image();
+            return new Image();
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture) => throw new NotImplementedException();

@@ -84,7 +84,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.UIControls.SelectT
             }
             set
             {
-                _okButton.Content = value as string;
+                _okButton.Content = value;
             }
         }
 

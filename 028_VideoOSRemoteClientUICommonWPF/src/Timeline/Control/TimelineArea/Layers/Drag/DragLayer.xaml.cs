@@ -276,9 +276,9 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.TimelineArea.Layer
 
             // Skips updates unless at least 800/60, about 13 ms, have passed, and skips an
             // infinite value from a log of zero.
-            if (!double.IsInfinity((double)e.NewValues[0]) && elapsed * _scrollFPS > 800)
+            if (!double.IsInfinity(e.NewValues[0]) && elapsed * _scrollFPS > 800)
             {
-                var curSpeed = Math.Pow(10, (double)e.NewValues[0]);
+                var curSpeed = Math.Pow(10, e.NewValues[0]);
 
                 // Distance follows real elapsed time, not the frame count, so late frames do not
                 // slow the throw.

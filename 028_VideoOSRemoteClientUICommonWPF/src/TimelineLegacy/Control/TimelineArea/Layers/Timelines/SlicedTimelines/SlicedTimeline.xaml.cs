@@ -257,7 +257,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy.Control.TimelineArea
                 foreach (Slice slice in _timelineSlices)
                 {
                     Canvas.SetLeft(slice, _timeAndSpanController.GetPixelOffset(slice.BeginTime));
-                    double ratio = (double)slice.PixelTimeSpan.Ticks / (double)_timeAndSpanController.GetTicksPerPixel();
+                    double ratio = slice.PixelTimeSpan.Ticks / (double)_timeAndSpanController.GetTicksPerPixel();
                     slice.RenderTransform = new ScaleTransform(ratio, 1);
                 }
                 // This flag makes the tween-complete handler run one real update. It also keeps
