@@ -61,7 +61,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.List
 
 			// Used memory as a percentage of total. For example, 16 GB total with 4 GB free gives
 			// (16-4)/16*100 = 75, shown as "75%".
-			decimal percFree = ((( decimal )_computerInfo.TotalPhysicalMemory- ( decimal )_computerInfo.AvailablePhysicalMemory)/ (decimal)_computerInfo.TotalPhysicalMemory * 100);
+			decimal percFree = ((_computerInfo.TotalPhysicalMemory- ( decimal )_computerInfo.AvailablePhysicalMemory)/ _computerInfo.TotalPhysicalMemory * 100);
 			_model.RamUsage = string.Format("{0}%", (int)percFree);
 
 			foreach (var gpuItem in _model.GpuItems)

@@ -428,7 +428,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.List
                 Server serverItems = await Task.Run(() => _dataProvider.GetServer(_server.ServerType, CurrentStates));
                 // A null server is passed as a null list, which clears the list and the cache and
                 // skips the state subscription.
-                Guid[] serverIds = UpdateSelectedServers(serverItems == null ? (List<Server>)null : new List<Server> { serverItems });
+                Guid[] serverIds = UpdateSelectedServers(serverItems == null ? null : new List<Server> { serverItems });
                 if (serverIds == null)
                 {
                     return;
@@ -544,7 +544,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.List
                 // Disabled cameras are included. Provider errors pass through the await. The finally
                 // block still clears the loading state.
                 Camera camera = await Task.Run(() => _dataProvider.GetCamera(_camera.Id, CurrentStates, includeDisabled: true));
-                Guid[] cameraIds = UpdateSelectedCameras(camera == null ? (List<Camera>)null : new List<Camera> { camera });
+                Guid[] cameraIds = UpdateSelectedCameras(camera == null ? null : new List<Camera> { camera });
                 if (cameraIds != null)
                 {
                     List<int> eventIds = new List<int>(MonitorStateTypes.AllCameraTypes);
