@@ -551,7 +551,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Behaviors
                             {
                                 // Have to double check this, because if someone performs a double-click & medium-hold dragging (medium meaning between slow
                                 // & long but under the double-click time duration), then this code will still get executed!
-                                // This includes not detecting a container Overlay Container Manager being on top (not just an actual captured context) - issue #547
+                                // This includes not detecting a container Overlay Container Manager being on top (not just an actual captured context)
                                 var mouseIsCaptured = Mouse.Captured != null && !Equals(AssociatedObject, Mouse.Captured);
                                 // A second press within the wait clears
                                 // _mouseLeftButtonClickInProgress, so a double-click cancels the

@@ -441,7 +441,6 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Utils.TimePicker
         /// <summary>
         /// Disables any kind of drag and drop/cut and paste so that a user cannot copy-paste
         /// a "malicious" value into the changebox
-        /// DTS: 30057
         /// </summary>
         private void DisableDragDropCutAndPaste()
         {
