@@ -11,9 +11,8 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.InformationBar
     public partial class InformationBar : Grid
     {
         /// <summary>
-        /// Used with the two top margins below only as documentation; LinkButtonUpdateMargin writes
-        /// the literals 12.0 and 10.0 directly, so changing these constants has no effect on
-        /// layout.
+        /// The link button's margins that LinkButtonUpdateMargin sets: 12 on the right, and 10 on
+        /// top, or 12 when the link wraps under the text.
         /// </summary>
         private const double linkButtonRightMargin = 12.0;
         private const double linkButtonTopMargin = 10.0;
@@ -239,19 +238,19 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.InformationBar
             // Free space left on the row after the text grid with its margins, the 12 right margin
             // and the link. Example: panel 500, grid 300, margins 8 and 8, link 100 gives 500 -
             // (300 + 8 + 8 + 12 + 100) = 72, pushing the link to the right edge.
-            double num = wrapPanelWidth - (iconWarningTextGridWidth + left + right + 12.0 + linkButtonWidth);
+            double num = wrapPanelWidth - (iconWarningTextGridWidth + left + right + linkButtonRightMargin + linkButtonWidth);
             double num2 = actualWidth + left;
             // Zero counts as fitting; a negative value means the link cannot share the row and
             // must wrap.
             if (num >= 0.0)
             {
-                LinkButton.Margin = new Thickness(num, 10.0, 12.0, 0.0);
+                LinkButton.Margin = new Thickness(num, linkButtonTopMargin, linkButtonRightMargin, 0.0);
             }
             else
             {
                 // Wrapped case: the left margin is the icon column width plus the grid's left
                 // margin, and the top margin is 12 instead of 10.
-                LinkButton.Margin = new Thickness(num2, 12.0, 12.0, 0.0);
+                LinkButton.Margin = new Thickness(num2, linkButtonTopMarginOnWrap, linkButtonRightMargin, 0.0);
             }
         }
 

@@ -71,13 +71,13 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.Internal
         }
 
         /// <summary>
-        /// MinChildWidth and Spacing are registered, but layout below always uses the literal 10
-        /// for both.
+        /// MinChildWidth and Spacing are registered, but layout below always uses the constants
+        /// minChildWidth and gapHorizontal, both 10.
         /// </summary>
         public static readonly DependencyProperty MinChildWidthProperty = DependencyProperty.Register(nameof(MinChildWidth), typeof(double), typeof(VideoOSHorizontalPanel),
-            new PropertyMetadata(10d));
+            new PropertyMetadata(minChildWidth));
         public static readonly DependencyProperty SpacingProperty = DependencyProperty.Register(nameof(Spacing), typeof(double), typeof(VideoOSHorizontalPanel),
-            new PropertyMetadata(10d));
+            new PropertyMetadata(gapHorizontal));
 
         private const double gapHorizontal = 10;
         private const double minChildWidth = 10;
@@ -109,7 +109,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.Internal
                     {
                         // One extra pixel, rounded up and at least 10: a child wanting 33.2 is
                         // counted as 35.
-                        double num2 = Math.Ceiling(Math.Max(internalChild.DesiredSize.Width + 1.0, 10.0));
+                        double num2 = Math.Ceiling(Math.Max(internalChild.DesiredSize.Width + 1.0, minChildWidth));
                         // A width recorded earlier that is larger wins, so a child never asks for
                         // less than its first recorded width.
                         if (_child2Width.ContainsKey(internalChild) && _child2Width[internalChild].DesiredWidth > num2)
@@ -117,7 +117,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.Internal
                             num2 = _child2Width[internalChild].DesiredWidth;
                         }
 
-                        x += Math.Max(num2, 10.0);
+                        x += Math.Max(num2, minChildWidth);
                         if (internalChild.DesiredSize.Height > height)
                         {
                             height = internalChild.DesiredSize.Height;
@@ -130,11 +130,11 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.Internal
 
             // Floor for the panel: 10 per visible child plus 10 per gap, for example 3 children
             // need at least 50.
-            double val = 10.0 * num;
+            double val = minChildWidth * num;
             if (num > 1)
             {
-                x += (num - 1) * 10.0;
-                val += (num - 1) * 10.0;
+                x += (num - 1) * gapHorizontal;
+                val += (num - 1) * gapHorizontal;
             }
 
             // A finite available width caps the total, but the floor above still wins if the two
@@ -212,7 +212,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.Internal
                     {
                         // Example: 100 left for 3 children on the first step gives (100 - 20) / 3,
                         // about 26.7 each; never negative.
-                        double spacePerControl = Math.Max((availWidth - ((slice.Count < 2 || !flag) ? 0.0 : ((slice.Count - 1) * 10.0))) / slice.Count, 0.0);
+                        double spacePerControl = Math.Max((availWidth - ((slice.Count < 2 || !flag) ? 0.0 : ((slice.Count - 1) * gapHorizontal))) / slice.Count, 0.0);
                         slice.ForEach(delegate (WidthDescr i)
                         {
                             _child2Width[i.UiElement].CurrentWidth += spacePerControl;
@@ -245,7 +245,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.Internal
                         // measure passes.
                         frameworkElement.Width = c2w[child].CurrentWidth;
                     }
-                    num += c2w[child].CurrentWidth + 10.0;
+                    num += c2w[child].CurrentWidth + gapHorizontal;
                 }
             }
         }
@@ -259,7 +259,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.Internal
             double num = width * count;
             if (includeGaps && count > 1)
             {
-                num += (count - 1) * 10.0;
+                num += (count - 1) * gapHorizontal;
             }
 
             return num;
