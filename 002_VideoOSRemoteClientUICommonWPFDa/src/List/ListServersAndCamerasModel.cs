@@ -18,6 +18,7 @@ using VideoOS.RemoteClient.UI.Common.WPF.CustomControls.Search;
 using VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Functor;
 using VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Interfaces;
 using VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Resources;
+using VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Tiles;
 using VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Types;
 using VideoOS.RemoteClient.UI.Common.WPF.Utils.MvvmHelpers;
 using VideoOS.Common.Telemetry;
@@ -437,7 +438,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.List
                 // both kinds update the items.
                 List<int> eventIds = new List<int>(MonitorStateTypes.AllServerTypes);
                 eventIds.AddRange(MonitorStateTypes.HiddenServerTypes);
-                ProcessInitStatesAsync(new Guid[] { serverItems.Id }, eventIds.ToArray(), 0);
+                ProcessInitStatesAsync(new Guid[] { serverItems.Id }, eventIds.ToArray(), DashboardTileType.Server);
             }
             finally
             {
@@ -464,7 +465,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.List
                 }
                 List<int> eventIds = new List<int>(MonitorStateTypes.AllServerTypes);
                 eventIds.AddRange(MonitorStateTypes.HiddenServerTypes);
-                ProcessInitStatesAsync(serverIds, eventIds.ToArray(), 0);
+                ProcessInitStatesAsync(serverIds, eventIds.ToArray(), DashboardTileType.Server);
             }
             finally
             {
@@ -549,7 +550,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.List
                 {
                     List<int> eventIds = new List<int>(MonitorStateTypes.AllCameraTypes);
                     eventIds.AddRange(MonitorStateTypes.HiddenCameraTypes);
-                    ProcessInitStatesAsync(new Guid[] { camera.Id }, eventIds.ToArray(), 1);
+                    ProcessInitStatesAsync(new Guid[] { camera.Id }, eventIds.ToArray(), DashboardTileType.Camera);
                 }
             }
             finally
@@ -589,7 +590,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.List
                 {
                     List<int> eventIds = new List<int>(MonitorStateTypes.AllCameraTypes);
                     eventIds.AddRange(MonitorStateTypes.HiddenCameraTypes);
-                    ProcessInitStatesAsync(cameraIds, eventIds.ToArray(), 1);
+                    ProcessInitStatesAsync(cameraIds, eventIds.ToArray(), DashboardTileType.Camera);
                 }
             }
             finally
@@ -773,29 +774,29 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.List
             }
             switch (_tileType)
             {
-                case 1:
+                case DashboardTileType.Camera:
                     {
                         Camera camera = null;
                         if (_cachedCameraItems.TryGetValue(state.Id, out camera))
                         {
-                            if (state.StateType == 3)
+                            if (state.StateType == MonitorStateTypes.CameraLiveFps)
                             {
                                 camera.LiveFps = (State)state.State;
                             }
-                            else if (state.StateType == 4)
+                            else if (state.StateType == MonitorStateTypes.CameraRecordingFps)
                             {
                                 camera.RecordingFps = (State)state.State;
                             }
-                            else if (state.StateType == 5)
+                            else if (state.StateType == MonitorStateTypes.CameraUsedSpace)
                             {
                                 camera.UsedSpace = (State)state.State;
                             }
-                            else if (state.StateType == 9)
+                            else if (state.StateType == MonitorStateTypes.HostOnline)
                             {
                                 camera.UpdateTime = state.UpdateDateTime;
                                 camera.ServerOnline = (State)state.State;
                             }
-                            else if (state.StateType == 10)
+                            else if (state.StateType == MonitorStateTypes.CameraState)
                             {
                                 camera.CameraState = (State)state.State;
                                 // The trigger value is read as the detailed camera state. It must
@@ -806,7 +807,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.List
 
                         break;
                     }
-                case 0:
+                case DashboardTileType.Server:
                     {
                         Server server = null;
                         if (_cachedServerItems.TryGetValue(state.Id, out server))
@@ -825,53 +826,53 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.List
         /// </summary>
         internal static void UpdateServerState(IState state, Server server)
         {
-            if (state.StateType == 1)
+            if (state.StateType == MonitorStateTypes.ServerCpuUsage)
             {
                 server.CpuUsage = (State)state.State;
                 return;
             }
-            if (state.StateType == 15)
+            if (state.StateType == MonitorStateTypes.GPUDecoding)
             {
                 server.GPUDecoding = (State)state.State;
                 return;
             }
-            if (state.StateType == 16)
+            if (state.StateType == MonitorStateTypes.GPUMemory)
             {
                 server.GPUMemory = (State)state.State;
                 return;
             }
-            if (state.StateType == 17)
+            if (state.StateType == MonitorStateTypes.GPURendering)
             {
                 server.GPURendering = (State)state.State;
                 return;
             }
-            if (state.StateType == 6)
+            if (state.StateType == MonitorStateTypes.DiskFreeSpace)
             {
                 server.FreeSpace = (State)state.State;
                 return;
             }
-            if (state.StateType == 2)
+            if (state.StateType == MonitorStateTypes.ServerMemoryUsage)
             {
                 server.MemoryAvailable = (State)state.State;
                 return;
             }
-            if (state.StateType == 7)
+            if (state.StateType == MonitorStateTypes.StorageRetentionTime)
             {
                 server.RetentionTime = (State)state.State;
                 return;
             }
-            if (state.StateType == 9)
+            if (state.StateType == MonitorStateTypes.HostOnline)
             {
                 server.UpdateTime = state.UpdateDateTime;
                 server.ServerOnline = (State)state.State;
                 return;
             }
-            if (state.StateType == 8)
+            if (state.StateType == MonitorStateTypes.ServiceAvailable)
             {
                 server.ServiceAvailable = (State)state.State;
                 return;
             }
-            if (state.StateType == 18)
+            if (state.StateType == MonitorStateTypes.FailoverErrorState)
             {
                 server.ServerErrorState = state;
                 server.TriggerValue = state.TriggerValue;
@@ -970,7 +971,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.List
                     Name = tile.DashboardTile.DisplayHeader
                 };
             }
-            else if (tile.TileType == 1)
+            else if (tile.TileType == DashboardTileType.Camera)
             {
                 CameraGroup = new CameraGroup
                 {

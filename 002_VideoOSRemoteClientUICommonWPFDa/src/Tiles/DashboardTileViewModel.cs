@@ -38,8 +38,8 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Tiles
         /// </summary>
         private readonly List<int> _tileOverlayIconCameraStates = new List<int>()
         {
-            9,
-            10,
+            MonitorStateTypes.HostOnline,
+            MonitorStateTypes.CameraState,
         };
         /// <summary>
         /// State types that go to the overlay icon instead of the tile color on a server tile
@@ -47,9 +47,9 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Tiles
         /// </summary>
         private readonly List<int> _tileOverlayIconServerStates = new List<int>()
         {
-            9,
-            8,
-            18,
+            MonitorStateTypes.HostOnline,
+            MonitorStateTypes.ServiceAvailable,
+            MonitorStateTypes.FailoverErrorState,
         };
         private object _currentStatesLock = new object();
         private ConcurrentBag<IState> _currentStates;
@@ -209,7 +209,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Tiles
             {
                 if (_observedStateSources != null)
                     return _observedStateSources;
-                if (DashboardTile.TileType == 0)
+                if (DashboardTile.TileType == DashboardTileType.Server)
                 {
                     if (GetServerCurrentStates(out var servers, out var eventIds))
                     {
@@ -217,7 +217,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Tiles
                         _observedStateEvents = eventIds;
                     }
                 }
-                else if (DashboardTile.TileType == 1 && GetCameraCurrentStates(out var cameras, out var eventIds))
+                else if (DashboardTile.TileType == DashboardTileType.Camera && GetCameraCurrentStates(out var cameras, out var eventIds))
                 {
                     _observedStateSources = cameras;
                     _observedStateEvents = eventIds;
@@ -236,7 +236,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Tiles
             {
                 if (_observedStateEvents != null)
                     return _observedStateEvents;
-                if (DashboardTile.TileType == 0)
+                if (DashboardTile.TileType == DashboardTileType.Server)
                 {
                     if (GetServerCurrentStates(out var servers, out var eventIds))
                     {
@@ -244,7 +244,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Tiles
                         _observedStateEvents = eventIds;
                     }
                 }
-                else if (DashboardTile.TileType == 1 && GetCameraCurrentStates(out var cameras, out var eventIds))
+                else if (DashboardTile.TileType == DashboardTileType.Camera && GetCameraCurrentStates(out var cameras, out var eventIds))
                 {
                     _observedStateSources = cameras;
                     _observedStateEvents = eventIds;
@@ -327,7 +327,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Tiles
             // throws an InvalidCastException.
             var camerasTab = ((DashboardTilesWindow)hostingControl).DetailList.CamerasTab;
             var serversTab = ((DashboardTilesWindow)hostingControl).DetailList.ServersTab;
-            if (DashboardTile.TileType == 1)
+            if (DashboardTile.TileType == DashboardTileType.Camera)
                 camerasTab.IsSelected = true;
             else
                 serversTab.IsSelected = true;
@@ -394,8 +394,8 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Tiles
         {
             if (state != null)
             {
-                if ((DashboardTile.TileType == 1 && _tileOverlayIconCameraStates.Contains(state.StateType)) ||
-                    (DashboardTile.TileType == 0 && _tileOverlayIconServerStates.Contains(state.StateType)))
+                if ((DashboardTile.TileType == DashboardTileType.Camera && _tileOverlayIconCameraStates.Contains(state.StateType)) ||
+                    (DashboardTile.TileType == DashboardTileType.Server && _tileOverlayIconServerStates.Contains(state.StateType)))
                 {
                     var itemsAll = _overlayIconStates.Where(i =>
                     {
@@ -459,13 +459,13 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Tiles
         /// </summary>
         private bool StateTypeMatch(IState newStates)
         {
-            if (DashboardTile.TileType == 1 &&
+            if (DashboardTile.TileType == DashboardTileType.Camera &&
                 MonitorStateTypes.HiddenCameraTypes.Contains(newStates.StateType))
             {
                 return true;
             }
 
-            if (DashboardTile.TileType == 0 &&
+            if (DashboardTile.TileType == DashboardTileType.Server &&
                 MonitorStateTypes.HiddenServerTypes.Contains(newStates.StateType))
             {
                 return true;

@@ -47,7 +47,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Types
             // Servers get tile type 0 and everything else 1; the new tile always starts in
             // State.Unchanged until an update arrives.
             return new DashboardTile(GetEventSources(configuration.EventTypes), entityNames.EntityName, 
-                State.Unchanged, configuration.Id, _systemsDashboardExtensionsBase.IsServer(configuration) ? 0 : 1,
+                State.Unchanged, configuration.Id, _systemsDashboardExtensionsBase.IsServer(configuration) ? DashboardTileType.Server : DashboardTileType.Camera,
                 new ServerType
                 {
                     Name = entityNames.ServerTypeName,

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Tiles;
 using VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Types;
 using VideoOS.Utilities.Validation;
 
@@ -44,7 +45,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Validation
                 ConfigurableEntityCategory.Camera,
                 ConfigurableEntityCategory.CameraGroup,
                 ConfigurableEntityCategory.CameraGrouping
-            }.Any(c => category.HasFlag(c)) ? 1 : 0;
+            }.Any(c => category.HasFlag(c)) ? DashboardTileType.Camera : DashboardTileType.Server;
         }
     }
 }
