@@ -238,19 +238,19 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.InformationBar
             // Free space left on the row after the text grid with its margins, the 12 right margin
             // and the link. Example: panel 500, grid 300, margins 8 and 8, link 100 gives 500 -
             // (300 + 8 + 8 + 12 + 100) = 72, pushing the link to the right edge.
-            double num = wrapPanelWidth - (iconWarningTextGridWidth + left + right + linkButtonRightMargin + linkButtonWidth);
-            double num2 = actualWidth + left;
+            double freeSpace = wrapPanelWidth - (iconWarningTextGridWidth + left + right + linkButtonRightMargin + linkButtonWidth);
+            double wrapIndent = actualWidth + left;
             // Zero counts as fitting; a negative value means the link cannot share the row and
             // must wrap.
-            if (num >= 0.0)
+            if (freeSpace >= 0.0)
             {
-                LinkButton.Margin = new Thickness(num, linkButtonTopMargin, linkButtonRightMargin, 0.0);
+                LinkButton.Margin = new Thickness(freeSpace, linkButtonTopMargin, linkButtonRightMargin, 0.0);
             }
             else
             {
                 // Wrapped case: the left margin is the icon column width plus the grid's left
                 // margin, and the top margin is 12 instead of 10.
-                LinkButton.Margin = new Thickness(num2, linkButtonTopMarginOnWrap, linkButtonRightMargin, 0.0);
+                LinkButton.Margin = new Thickness(wrapIndent, linkButtonTopMarginOnWrap, linkButtonRightMargin, 0.0);
             }
         }
 

@@ -99,7 +99,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.Internal
         {
             double x = 0.0;
             double height = 0.0;
-            int num = 0;
+            int visibleCount = 0;
             foreach (UIElement internalChild in InternalChildren)
             {
                 if (internalChild != null)
@@ -109,32 +109,32 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.Internal
                     {
                         // One extra pixel, rounded up and at least 10: a child wanting 33.2 is
                         // counted as 35.
-                        double num2 = Math.Ceiling(Math.Max(internalChild.DesiredSize.Width + 1.0, minChildWidth));
+                        double childWidth = Math.Ceiling(Math.Max(internalChild.DesiredSize.Width + 1.0, minChildWidth));
                         // A width recorded earlier that is larger wins, so a child never asks for
                         // less than its first recorded width.
-                        if (_child2Width.ContainsKey(internalChild) && _child2Width[internalChild].DesiredWidth > num2)
+                        if (_child2Width.ContainsKey(internalChild) && _child2Width[internalChild].DesiredWidth > childWidth)
                         {
-                            num2 = _child2Width[internalChild].DesiredWidth;
+                            childWidth = _child2Width[internalChild].DesiredWidth;
                         }
 
-                        x += Math.Max(num2, minChildWidth);
+                        x += Math.Max(childWidth, minChildWidth);
                         if (internalChild.DesiredSize.Height > height)
                         {
                             height = internalChild.DesiredSize.Height;
                         }
 
-                        num++;
+                        visibleCount++;
                     }
                 }
             }
 
             // Floor for the panel: 10 per visible child plus 10 per gap, for example 3 children
             // need at least 50.
-            double val = minChildWidth * num;
-            if (num > 1)
+            double minWidth = minChildWidth * visibleCount;
+            if (visibleCount > 1)
             {
-                x += (num - 1) * gapHorizontal;
-                val += (num - 1) * gapHorizontal;
+                x += (visibleCount - 1) * gapHorizontal;
+                minWidth += (visibleCount - 1) * gapHorizontal;
             }
 
             // A finite available width caps the total, but the floor above still wins if the two
@@ -144,17 +144,17 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.Internal
                 x = availableSize.Width;
             }
 
-            x = Math.Max(x, val);
+            x = Math.Max(x, minWidth);
             // Children without an entry yet are added to the sorted list, and the list is sorted
             // again.
             if (InternalChildren.OfType<UIElement>().Any(c => !_child2Width.ContainsKey(c)))
             {
-                foreach (UIElement item2 in from UIElement i in InternalChildren
+                foreach (UIElement child in from UIElement i in InternalChildren
                                             where i != null && !_child2Width.ContainsKey(i)
                                             select i)
                 {
-                    WidthDescr item = new WidthDescr(item2, Math.Ceiling(item2.DesiredSize.Width + 1.0), 0.0);
-                    _child2Width.Add(item2, item);
+                    WidthDescr item = new WidthDescr(child, Math.Ceiling(child.DesiredSize.Width + 1.0), 0.0);
+                    _child2Width.Add(child, item);
                     _childrenOrderedByWidth.Add(item);
                 }
 
@@ -190,7 +190,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.Internal
         /// </summary>
         private void CalculateArrange(List<WidthDescr> slice, double availWidth)
         {
-            bool flag = true;
+            bool firstStep = true;
             while (slice.Any())
             {
                 UIElement ctl = slice[0].UiElement;
@@ -198,7 +198,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.Internal
                 {
                     // Only the rise from the current width is costed; gaps are charged once, on
                     // the first step.
-                    double estimateWidth = GetEstimateWidth(_child2Width[ctl].DesiredWidth - _child2Width[ctl].CurrentWidth, slice.Count, flag);
+                    double estimateWidth = GetEstimateWidth(_child2Width[ctl].DesiredWidth - _child2Width[ctl].CurrentWidth, slice.Count, firstStep);
                     if (estimateWidth <= availWidth)
                     {
                         slice.ForEach(delegate (WidthDescr k)
@@ -206,13 +206,13 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.Internal
                             _child2Width[k.UiElement].CurrentWidth = _child2Width[ctl].DesiredWidth;
                         });
                         availWidth -= estimateWidth;
-                        flag = false;
+                        firstStep = false;
                     }
                     else
                     {
                         // Example: 100 left for 3 children on the first step gives (100 - 20) / 3,
                         // about 26.7 each; never negative.
-                        double spacePerControl = Math.Max((availWidth - ((slice.Count < 2 || !flag) ? 0.0 : ((slice.Count - 1) * gapHorizontal))) / slice.Count, 0.0);
+                        double spacePerControl = Math.Max((availWidth - ((slice.Count < 2 || !firstStep) ? 0.0 : ((slice.Count - 1) * gapHorizontal))) / slice.Count, 0.0);
                         slice.ForEach(delegate (WidthDescr i)
                         {
                             _child2Width[i.UiElement].CurrentWidth += spacePerControl;
@@ -233,10 +233,10 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.Internal
         /// </summary>
         private static void ArrangeControls(List<UIElement> children, Size finalSize, Dictionary<UIElement, WidthDescr> c2w)
         {
-            double num = 0.0;
+            double left = 0.0;
             foreach (UIElement child in children)
             {
-                child.Arrange(new Rect(new Point(num, 0.0), new Size(c2w[child].CurrentWidth, finalSize.Height)));
+                child.Arrange(new Rect(new Point(left, 0.0), new Size(c2w[child].CurrentWidth, finalSize.Height)));
                 if (c2w[child].CurrentWidth != 0.0)
                 {
                     if (child is FrameworkElement frameworkElement)
@@ -245,7 +245,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.Internal
                         // measure passes.
                         frameworkElement.Width = c2w[child].CurrentWidth;
                     }
-                    num += c2w[child].CurrentWidth + gapHorizontal;
+                    left += c2w[child].CurrentWidth + gapHorizontal;
                 }
             }
         }
@@ -256,13 +256,13 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Controls.Internal
         /// </summary>
         private static double GetEstimateWidth(double width, int count, bool includeGaps)
         {
-            double num = width * count;
+            double total = width * count;
             if (includeGaps && count > 1)
             {
-                num += (count - 1) * gapHorizontal;
+                total += (count - 1) * gapHorizontal;
             }
 
-            return num;
+            return total;
         }
     }
 }
