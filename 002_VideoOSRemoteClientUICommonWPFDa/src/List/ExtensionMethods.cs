@@ -183,17 +183,17 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.List
         internal static int GetPriority(this Camera value)
         {
             // Sum the values of each alert and sorting based on it
-            var list = 0;
+            var priority = 0;
             switch (value.LiveFps)
             {
                 case State.Unknown:
                 case State.None:
                     break;
                 case State.Ok:
-                    list += 1;
+                    priority += 1;
                     break;
                 case State.Critical:
-                    list += 2;
+                    priority += 2;
                     break;
             }
 
@@ -203,10 +203,10 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.List
                 case State.None:
                     break;
                 case State.Ok:
-                    list += 1;
+                    priority += 1;
                     break;
                 case State.Critical:
-                    list += 2;
+                    priority += 2;
                     break;
             }
 
@@ -216,14 +216,14 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.List
                 case State.None:
                     break;
                 case State.Ok:
-                    list += 1;
+                    priority += 1;
                     break;
                 case State.Critical:
-                    list += 2;
+                    priority += 2;
                     break;
             }
 
-            return list;
+            return priority;
         }
 
         public static ICommand GetDetailsCommand(this Camera value)
