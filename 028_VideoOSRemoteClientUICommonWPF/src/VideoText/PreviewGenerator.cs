@@ -45,8 +45,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoText
         {
             // An empty Style stops the theme's TextBox template from being applied, so the preview
             // is drawn without the themed look.
-            TextBox textBox = new TextBox { MaxLength = MaximumPreviewCharacterLength, VerticalContentAlignment = VerticalAlignment.Center, HorizontalContentAlignment = HorizontalAlignment.Center, TextWrapping = TextWrapping.Wrap, AcceptsReturn = true, Style = new Style() };
-            return textBox;
+            return new TextBox { MaxLength = MaximumPreviewCharacterLength, VerticalContentAlignment = VerticalAlignment.Center, HorizontalContentAlignment = HorizontalAlignment.Center, TextWrapping = TextWrapping.Wrap, AcceptsReturn = true, Style = new Style() };
         }
 
         /// <summary>

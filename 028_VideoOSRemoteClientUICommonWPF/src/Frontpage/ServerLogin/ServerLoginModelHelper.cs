@@ -18,8 +18,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Frontpage.ServerLogin
 				case AuthenticationType.WindowsDefault:
 				case AuthenticationType.Windows:
 					string domainName = GetDomainNameFromUsrName(userName);
-					string domainInfo = String.Format(CultureInfo.CurrentUICulture, "{0}: {1}", resources.Strings.DomainInfo, domainName);
-					return domainInfo;
+					return String.Format(CultureInfo.CurrentUICulture, "{0}: {1}", resources.Strings.DomainInfo, domainName);
 				default:
 					return string.Empty;
 			}

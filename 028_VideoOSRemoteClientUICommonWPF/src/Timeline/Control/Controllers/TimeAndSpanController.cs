@@ -475,8 +475,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Timeline.Control.Controllers
             // Integer division rounds toward zero, so times before the first pixel give an offset
             // that is too high by up to one pixel rather than rounding down. The cast to int wraps
             // if the time is very far outside the view.
-            var offset = (int)((time.Ticks - _firstPixelTimeTicks) / _pixelTimeIntervalTicks);
-            return offset;
+            return (int)((time.Ticks - _firstPixelTimeTicks) / _pixelTimeIntervalTicks);
         }
 
         /// <summary>

@@ -477,8 +477,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.TimelineLegacy.Control.Controllers
 
             // Integer division truncates toward zero, so times just before the first pixel map to
             // 0 rather than -1, and the cast to int assumes the offset fits in int range.
-            int pixelOffset = (int)((time.Ticks - _firstPixelTimeTicks) / _pixelTimeIntervalTicks);
-            return pixelOffset;
+            return (int)((time.Ticks - _firstPixelTimeTicks) / _pixelTimeIntervalTicks);
         }
 
         public DateTime GetPixelTime(int pixelOffset)
