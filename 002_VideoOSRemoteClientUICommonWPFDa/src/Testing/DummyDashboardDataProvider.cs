@@ -225,8 +225,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Testing
         {
             // Reading Servers here triggers the first build of the cached array if nothing has
             // read it yet.
-            var server = Servers.FirstOrDefault(s => s.Id.Equals(type.ServerInstanceId));
-            return server;
+            return Servers.FirstOrDefault(s => s.Id.Equals(type.ServerInstanceId));
         }
 
         /// <summary>
@@ -279,8 +278,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Testing
         /// </summary>
         public VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Types.Camera GetCamera(Guid id, IEnumerable<IState> currentStates, bool includeDisabled)
         {
-            var camera = Cameras.First(c => c.Id.Equals(id));
-            return camera;
+            return Cameras.First(c => c.Id.Equals(id));
         }
 
         /// <summary>

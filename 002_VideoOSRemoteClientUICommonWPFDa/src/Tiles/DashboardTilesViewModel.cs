@@ -34,8 +34,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Tiles
                 x.NullCheck(nameof(x));
                 y.NullCheck(nameof(y));
 
-                var res = x.Position.CompareTo(y.Position);
-                return res;
+                return x.Position.CompareTo(y.Position);
             }
         }
 
@@ -316,8 +315,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Tiles
 
                     var serverDashboardTiles = task.Result.Item1.Select(d =>
                     {
-                        var viewModel = new DashboardTileViewModel(_functorCollectionBase, d, _dashboardSourcesProvider, _updateTile);
-                        return viewModel;
+                        return new DashboardTileViewModel(_functorCollectionBase, d, _dashboardSourcesProvider, _updateTile);
                     }).ToList();
 
                     // Sorted before insertion so the UI receives the items in Position order, with
@@ -330,8 +328,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Tiles
 
                     var cameraDashboardTiles = task.Result.Item2.Select(d =>
                     {
-                        var viewModel = new DashboardTileViewModel(_functorCollectionBase, d, _dashboardSourcesProvider, _updateTile);
-                        return viewModel;
+                        return new DashboardTileViewModel(_functorCollectionBase, d, _dashboardSourcesProvider, _updateTile);
                     }).ToList();
                     cameraDashboardTiles.Sort(new DashboardTileViewModelComparer());
                     foreach (var viewModel in cameraDashboardTiles)
