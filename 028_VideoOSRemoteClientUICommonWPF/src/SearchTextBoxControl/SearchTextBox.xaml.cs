@@ -106,30 +106,30 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.SearchTextBoxControl
 
         private static void SearchTextPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var ur = d as SearchTextBox;
-            ur._searchTextBox.Text = (string)e.NewValue;
+            var control = d as SearchTextBox;
+            control._searchTextBox.Text = (string)e.NewValue;
             // Setting Text above raises TextChanged, which restarts the timer; stopping it
             // afterwards keeps a value pushed from outside from being echoed back as a delayed
             // search.
-            ur._dispatcherTimer.Stop();
+            control._dispatcherTimer.Stop();
         }
 
         private static void SearchTooltipPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var ur = d as SearchTextBox;
-            ur._searchTooltipTextBlock.Text = (string)e.NewValue;
+            var control = d as SearchTextBox;
+            control._searchTooltipTextBlock.Text = (string)e.NewValue;
         }
 
         private static void TextLockedPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var ur = d as SearchTextBox; ur._searchTextBox.FontStyle = (bool)e.NewValue ? FontStyles.Italic : FontStyles.Normal;
-            ur._searchTextBox.IsReadOnly = (bool)e.NewValue;
+            var control = d as SearchTextBox; control._searchTextBox.FontStyle = (bool)e.NewValue ? FontStyles.Italic : FontStyles.Normal;
+            control._searchTextBox.IsReadOnly = (bool)e.NewValue;
         }
 
         private static void MaxLengthPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var ur = d as SearchTextBox;
-            ur._searchTextBox.MaxLength = (int)e.NewValue;
+            var control = d as SearchTextBox;
+            control._searchTextBox.MaxLength = (int)e.NewValue;
         }
 
         private void _textBox_OnTextChanged(object sender, TextChangedEventArgs e)
