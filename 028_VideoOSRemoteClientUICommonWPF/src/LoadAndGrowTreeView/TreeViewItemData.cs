@@ -49,8 +49,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.LoadAndGrowTreeView
             // possible children of its own.
             if (hasPossibleSubItems)
             {
-                var pp = new TreeViewItemData(null, Strings.TreeViewItemLoading, false, parent);
-                _subItems.Add(pp);
+                _subItems.Add(new TreeViewItemData(null, Strings.TreeViewItemLoading, false, parent));
             }
             _identifier = identifier;
             _header = header;
