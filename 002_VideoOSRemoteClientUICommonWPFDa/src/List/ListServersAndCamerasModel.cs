@@ -926,7 +926,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.List
             {
                 // Once the count reaches 500, only states whose State is 2, 3 or 4 are kept. Below
                 // that, every state is kept.
-                if (countCameras >= 500 && state.State != 3 && state.State != 2 && state.State != 4)
+                if (countCameras >= _maxCamerasShown && state.State != 3 && state.State != 2 && state.State != 4)
                 {
                     continue;
                 }

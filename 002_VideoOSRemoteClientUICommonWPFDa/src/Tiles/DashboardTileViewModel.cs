@@ -172,15 +172,15 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Tiles
                 {
                     // Only this tooltip takes a value: the update time of the last overlay state
                     // processed.
-                    case 9:
+                    case MonitorStateTypes.HostOnline:
                         return string.Format(CultureInfo.CurrentCulture,
                             Resources.Strings.TooltipMultiServerWarningText, _updateTime.ToLocalTime());
-                    case 10:
+                    case MonitorStateTypes.CameraState:
                         return string.Format(CultureInfo.CurrentCulture,
                             Resources.Strings.TooltipCameraStateTileText);
-                    case 8:
+                    case MonitorStateTypes.ServiceAvailable:
                         return string.Format(CultureInfo.CurrentCulture, Resources.Strings.TooltipMultiServiceErrorTileText);
-                    case 18:
+                    case MonitorStateTypes.FailoverErrorState:
                         return string.Format(CultureInfo.CurrentCulture, Resources.Strings.TooltipMultiServiceErrorTileText);
                 }
 
