@@ -251,7 +251,7 @@ namespace VideoOS.Diagnostics.Tools.Core.MFASites
             {
                 // Collections bound to the view are changed on the UI dispatcher. Invoke blocks
                 // until the change is made, so the root exists before children are added.
-                Application.Current.Dispatcher.Invoke((Action)(() =>
+                Application.Current.Dispatcher.Invoke(() =>
                 {
                     if (_treeView.Count() > 0)
                     {
@@ -261,7 +261,7 @@ namespace VideoOS.Diagnostics.Tools.Core.MFASites
                         _treeView = new ObservableCollection<Site>();
                     }
                     _treeView.Add(homeSite);
-                }));
+                });
                 ConstructSiteTreeRecursive(homeSite, sitesListFromDatabase);
             }
         }
@@ -282,7 +282,7 @@ namespace VideoOS.Diagnostics.Tools.Core.MFASites
                     // Parent is set before the child is added, so the search can walk up from any
                     // node.
                     slave.Parent = site;
-                    Application.Current.Dispatcher.Invoke((Action)(() => site.Slaves.Add(slave)));
+                    Application.Current.Dispatcher.Invoke(() => site.Slaves.Add(slave));
                     ConstructSiteTreeRecursive(slave, siteListFromDatabase); // Recursive call
                 }
             }

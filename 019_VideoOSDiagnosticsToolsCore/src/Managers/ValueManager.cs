@@ -307,7 +307,7 @@ public class ValueManager
     {
         if (size != 0)
         {
-            return size * (double)1024;
+            return size * 1024;
         }
 
         return 0;

@@ -32,7 +32,7 @@ namespace VideoOS.Diagnostics.Tools.Core.Remoting
                 ManagementPath path = new ManagementPath(wmiClass);
                 // Create is a static method, so it is invoked on the class object rather than on
                 // an instance.
-                ManagementObject sClass = (ManagementObject)new ManagementClass(scope, path, obsoleteOptions);
+                ManagementObject sClass = new ManagementClass(scope, path, obsoleteOptions);
                 ManagementBaseObject inParams = sClass.GetMethodParameters("Create");
                 inParams["CommandLine"] = cmd;
                 var outParams = sClass.InvokeMethod("Create", inParams, null);

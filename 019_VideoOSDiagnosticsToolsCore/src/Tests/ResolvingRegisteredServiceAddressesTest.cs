@@ -151,7 +151,7 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
         {
             try
             {
-                return (string)ValueManager.GetXmlDocumentFromObject(value).SelectNodes("Addresses/Address").Item(0).Attributes.GetNamedItem("url").InnerText;
+                return ValueManager.GetXmlDocumentFromObject(value).SelectNodes("Addresses/Address").Item(0).Attributes.GetNamedItem("url").InnerText;
             }
             catch (Exception ex)
             {
