@@ -92,10 +92,10 @@ namespace VideoOS.Tools.OemManager
             // Goes five folders up from the working directory and uses the first matching
             // "*Version*" folder whose path contains the entry type's namespace; none found throws
             // InvalidOperationException.
-            var c = Directory.EnumerateDirectories(
+            var versionFolder = Directory.EnumerateDirectories(
                         new DirectoryInfo(Directory.GetCurrentDirectory()).Parent.Parent.Parent.Parent.Parent.FullName, "*Version*", SearchOption.AllDirectories)
                 .Where(x => x.Contains(Assembly.GetEntryAssembly().EntryPoint.DeclaringType.FullName.Replace(".App", ""))).First();
-            return Path.Combine(c, oem, "resources.xml");
+            return Path.Combine(versionFolder, oem, "resources.xml");
         }
 
         public BitmapImage GetBitmapFromResourceObject(Image image)
