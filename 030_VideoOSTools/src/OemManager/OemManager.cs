@@ -294,8 +294,7 @@ namespace VideoOS.Tools.OemManager
                 // than throwing when the logo is absent.
                 if (Instance.ResourceItems.TryGetValue("Company_Logo_With_Name", out resource))
                 {
-                    BitmapImage logo = Instance.GetBitmapFromResourceObject((System.Drawing.Image)resource);
-                    return logo;
+                    return Instance.GetBitmapFromResourceObject((System.Drawing.Image)resource);
                 }
                 return null;
             }
