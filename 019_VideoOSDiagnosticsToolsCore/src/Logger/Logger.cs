@@ -132,10 +132,10 @@ namespace VideoOS.Diagnostics.Tools.Core.Logger
                     using (StreamWriter w = File.AppendText(pathWithFileName))
                     {
                         DateTime date = DateTime.Now;
-                        string l = string.Format("{0}", level.ToString()).PadRight(15);
+                        string levelColumn = string.Format("{0}", level.ToString()).PadRight(15);
                         // Fixed-width columns: the date is padded to 30 characters and the level
                         // to 15, e.g. "Warning" followed by 8 spaces, then the message.
-                        entry = string.Format("{0}{1}{2}", date.ToString("G").PadRight(30), l, entry);
+                        entry = string.Format("{0}{1}{2}", date.ToString("G").PadRight(30), levelColumn, entry);
                         w.WriteLine(entry);
                     }
                 }

@@ -79,11 +79,11 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
             {
                 Process process = new Process {StartInfo = {FileName = "dotnet", Arguments = "--info", UseShellExecute = false, CreateNoWindow = true, RedirectStandardOutput = true}};
                 process.Start();
-                string c = process.StandardOutput.ReadToEnd();
+                string dotnetInfo = process.StandardOutput.ReadToEnd();
                 process.WaitForExit();
                 // Sections are split on blank lines, so output that uses a different line ending
                 // gives one section and no runtimes.
-                foreach (var infoSection in c.Split(new[] {Environment.NewLine + Environment.NewLine}, StringSplitOptions.None))
+                foreach (var infoSection in dotnetInfo.Split(new[] {Environment.NewLine + Environment.NewLine}, StringSplitOptions.None))
                 {
                     if (infoSection.StartsWith(".NET Core runtimes installed:") || infoSection.StartsWith(".NET runtimes installed:"))
                     {
