@@ -33,7 +33,7 @@ namespace VideoOS.Diagnostics.Tools.Core.Creators
 
                 foreach (var l in configurationLocations)
                 {
-                    IOManager.Instance.CopyFile(new FileInfo(l), IOResources.VodepOSFilesTempFolder);
+                    IOManager.Instance.CopyFile(new FileInfo(l), IOResources.VideoOSFilesTempFolder);
                 }
             }));
         }
@@ -170,7 +170,7 @@ namespace VideoOS.Diagnostics.Tools.Core.Creators
             return new Task(() =>
             {
                 Logger.Logger.LogInfo("Copying VideoOS logs for compression");
-                IOManager.Instance.CopyFolderStructureAndFiles(IOResources.VideoOSFilesFolder, IOResources.VodepOSFilesTempFolder, IOManager.Instance.Extension, false, false, LogCollector.Instance.StartDate, LogCollector.Instance.EndDate);
+                IOManager.Instance.CopyFolderStructureAndFiles(IOResources.VideoOSFilesFolder, IOResources.VideoOSFilesTempFolder, IOManager.Instance.Extension, false, false, LogCollector.Instance.StartDate, LogCollector.Instance.EndDate);
             });
         }
 

@@ -45,7 +45,7 @@ namespace VideoOS.Diagnostics.Tools.Core.Resources
         /// Same folder as VideoOSTempFolder joined with "VideoOS", used as a temp copy of
         /// VideoOSFilesFolder.
         /// </summary>
-        public static readonly string VodepOSFilesTempFolder = Path.Combine(VideoOSTempFolder, "VideoOS");
+        public static readonly string VideoOSFilesTempFolder = Path.Combine(VideoOSTempFolder, "VideoOS");
         public static readonly string MiniDumpTempFolder = Path.Combine(VideoOSTempFolder, "MiniDumps");
         public static readonly string EventViewerTempFolder = Path.Combine(VideoOSTempFolder, "EventViewerLogs");
         public static readonly string DatabaseTempFolder = Path.Combine(VideoOSTempFolder, DatabaseTempFolderName);
