@@ -171,8 +171,7 @@ public sealed class ConsoleManager
                 var errorRead = process.StandardError.ReadToEndAsync();
                 using (StreamReader streamOutput = process.StandardOutput)
                 {
-                    var s = streamOutput.ReadToEnd();
-                    result.Add(s);
+                    result.Add(streamOutput.ReadToEnd());
                 }
                 using (StreamReader stream = process.StandardError)
                 {

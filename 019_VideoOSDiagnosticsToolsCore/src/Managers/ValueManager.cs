@@ -418,8 +418,7 @@ public class ValueManager
     public static string GetHostFromAddress(string address)
     {
         // Throws for relative or malformed addresses.
-        Uri url = new Uri(address);
-        return url.Host;
+        return new Uri(address).Host;
     }
 
     /// <summary>
