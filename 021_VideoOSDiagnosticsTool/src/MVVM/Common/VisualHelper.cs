@@ -185,8 +185,7 @@ namespace VideoOS.Diagnostics.Tool.MVVM.Common
 
             if (parent == null) return null;
 
-            var parentT = parent as T;
-            return parentT ?? FindAncestor<T>(parent);
+            return parent as T ?? FindAncestor<T>(parent);
         }
     }
 }

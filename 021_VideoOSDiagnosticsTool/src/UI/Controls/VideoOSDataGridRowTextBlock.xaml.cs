@@ -172,8 +172,7 @@ namespace VideoOS.Diagnostics.Tool.UI.Controls
         {
             SetCellsContentMargin();
 
-            bool b = MeasureTextBlock(MainTextControl);
-            SetValue(IsTextTrimmedKey, b);
+            SetValue(IsTextTrimmedKey, MeasureTextBlock(MainTextControl));
         }
 
         /// <summary>
