@@ -106,21 +106,21 @@ public class ConfigFile
             logItem.IsSmartClient &&
             AssemblyHelper.IsCorrectVersion(logItem.ExePath, new Version(20, 3), false, true, true))
         {
-            var file11 = IOManager.Instance.FindFileRecursive(
+            var applicationSettingsPath = IOManager.Instance.FindFileRecursive(
                 Path.Combine(
                     Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData),
                     OemManager.Instance.CompanyName), "ApplicationSettings.xml");
 
-            if (!string.IsNullOrEmpty(file11))
+            if (!string.IsNullOrEmpty(applicationSettingsPath))
             {
                 XmlDocument document = new XmlDocument();
-                document.Load(file11);
+                document.Load(applicationSettingsPath);
                 var loggingNode = document.CreateNavigator()
                     ?.SelectSingleNode("applicationsettings/loggingenabled");
                 if (loggingNode != null)
                 {
                     loggingNode.SetValue(logItem.IsCheckedValueForUpdate.ToString());
-                    document.Save(file11);
+                    document.Save(applicationSettingsPath);
                     logItem.IsCheckedOriginalValue = logItem.IsCheckedValueForUpdate;
                     return;
                 }
