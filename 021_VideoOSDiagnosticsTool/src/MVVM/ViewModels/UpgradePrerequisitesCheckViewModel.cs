@@ -110,15 +110,15 @@ namespace VideoOS.Diagnostics.Tool.MVVM.ViewModels
                 {
                     // The two characters before 'R' are the major part. This expects each enum
                     // name to have two digits right before its first 'R'.
-                    var enumVersionSplit2 = enumVersion.ToString().Substring(enumVersion.ToString().IndexOf('R') - 2, 2);
+                    var enumVersionMajor = enumVersion.ToString().Substring(enumVersion.ToString().IndexOf('R') - 2, 2);
                     // The single character after 'R' plus a trailing "1" forms the minor part, so
                     // "23R2" becomes version 23.21.
-                    var enumVersionSplit1 = enumVersion.ToString().Substring(enumVersion.ToString().IndexOf('R') + 1, 1);
-                    var enumVersionC = new Version(int.Parse(enumVersionSplit2), int.Parse(enumVersionSplit1 + "1"));
+                    var enumVersionMinor = enumVersion.ToString().Substring(enumVersion.ToString().IndexOf('R') + 1, 1);
+                    var enumVersionNumber = new Version(int.Parse(enumVersionMajor), int.Parse(enumVersionMinor + "1"));
 
                     // The comparison is strictly greater, so the release that is already installed
                     // is never offered as an upgrade target.
-                    if (enumVersionC.CompareTo(minExistingVersion) > 0)
+                    if (enumVersionNumber.CompareTo(minExistingVersion) > 0)
                         VideoOsVersionItems.Add(enumVersion);
                 }
             }
