@@ -109,10 +109,10 @@ namespace VideoOS.Diagnostics.Tools.Core.Commandline
                     case "eventviewer":
                         EventViewerExporter.Instance.IncludeEventViewer = true;
 
-                        var arguments1 = argument.Value.ToLowerInvariant().Split(',');
-                        for (int i = 0; i < arguments1.Length; i++)
+                        var eventViewerLogNames = argument.Value.ToLowerInvariant().Split(',');
+                        for (int i = 0; i < eventViewerLogNames.Length; i++)
                         {
-                            switch (arguments1[i])
+                            switch (eventViewerLogNames[i])
                             {
                                 case "application":
                                     EventViewerExporter.Instance.LogsToExport.Add(Enumerations.EventViewerLog.Application);

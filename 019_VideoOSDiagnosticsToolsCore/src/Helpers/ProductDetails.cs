@@ -205,12 +205,12 @@ namespace VideoOS.Diagnostics.Tools.Core.Helpers
                             productCode = valueNames[0];
                         // S-1-5-18 is the LocalSystem SID, so only per-machine installs are read;
                         // per-user installs are never seen.
-                        using (var key2 = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Installer\UserData\S-1-5-18\Products\" + productCode + "\\InstallProperties", false))
+                        using (var installPropertiesKey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Installer\UserData\S-1-5-18\Products\" + productCode + "\\InstallProperties", false))
                         {
-                            if (key2 != null)
+                            if (installPropertiesKey != null)
                             {
                                 Version version = null;
-                                if (key2.GetValue("DisplayVersion") is { } displayVersion)
+                                if (installPropertiesKey.GetValue("DisplayVersion") is { } displayVersion)
                                     try
                                     {
                                         version = new Version((string)displayVersion);
@@ -284,8 +284,8 @@ namespace VideoOS.Diagnostics.Tools.Core.Helpers
                                 _InstallProperties.Add(new ProductInstallProperies
                                 {
                                     ProductName = productType,
-                                    DusplayName = key2.GetValue("DisplayName")?.ToString(),
-                                    MsiFullPath = key2.GetValue("LocalPackage")?.ToString(),
+                                    DusplayName = installPropertiesKey.GetValue("DisplayName")?.ToString(),
+                                    MsiFullPath = installPropertiesKey.GetValue("LocalPackage")?.ToString(),
                                     Version = version ?? new Version()
                                 });
                             }

@@ -157,7 +157,7 @@ namespace VideoOS.Diagnostics.Tools.Core.Managers
             {
                 CreateDirectory(destinationPath);
                 string[] dirs = Directory.GetDirectories(sourcePath);
-                foreach (string dir1 in dirs)
+                foreach (string subDirectoryPath in dirs)
                 {
                     // GetIsCancelled returns a nullable bool. Null means no cancellation state is
                     // set, and the copy continues.
@@ -170,10 +170,10 @@ namespace VideoOS.Diagnostics.Tools.Core.Managers
                     }
                     // The subfolder name is the last segment of the path returned by
                     // GetDirectories.
-                    string dir = Path.GetFileName(dir1);
+                    string dir = Path.GetFileName(subDirectoryPath);
                     var newDestinationPath = Path.Combine(destinationPath, dir);
                     CreateDirectory(newDestinationPath);
-                    string[] files = Directory.GetFiles(dir1);
+                    string[] files = Directory.GetFiles(subDirectoryPath);
 
                     // The end date is raised to now whenever it lies in the past, so the caller's
                     // end date only matters when it is in the future.
