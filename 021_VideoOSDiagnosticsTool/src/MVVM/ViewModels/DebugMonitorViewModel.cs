@@ -1261,11 +1261,11 @@ namespace VideoOS.Diagnostics.Tool.MVVM.ViewModels
         {
             // The dialog returns a full path, and Worker_DoWork opens it through Path.Combine,
             // which keeps a rooted path unchanged.
-            System.Windows.Forms.OpenFileDialog openBDialog = new System.Windows.Forms.OpenFileDialog() { Filter = "VideoOS Debug messages (*.mddm)|*.mddm" };
-            if (openBDialog.ShowDialog() is System.Windows.Forms.DialogResult.OK)
+            System.Windows.Forms.OpenFileDialog openFileDialog = new System.Windows.Forms.OpenFileDialog() { Filter = "VideoOS Debug messages (*.mddm)|*.mddm" };
+            if (openFileDialog.ShowDialog() is System.Windows.Forms.DialogResult.OK)
             {
                 // Load a page messages based on .mddm file provided
-                LoadPageOpenLogFile(openBDialog.FileName);
+                LoadPageOpenLogFile(openFileDialog.FileName);
             }
         }
     }
