@@ -134,13 +134,13 @@ namespace VideoOS.Diagnostics.Tools.Core.SystemData.Elements
             //Check what specific type of Driver it is
             switch (driverNumber)
             {
-                case 5000:
+                case (int)Enumerations.DriverNumber.StableFPS:
                     return EnumHelper.GetDescription(Enumerations.DriverNumber.StableFPS);
-                case 30001:
+                case (int)Enumerations.DriverNumber.EmbeddedInterconnect:
                     return EnumHelper.GetDescription(Enumerations.DriverNumber.EmbeddedInterconnect);
-                case 30000:
+                case (int)Enumerations.DriverNumber.ProfessionalVMSInterconnect:
                     return EnumHelper.GetDescription(Enumerations.DriverNumber.ProfessionalVMSInterconnect);
-                case 30002:
+                case (int)Enumerations.DriverNumber.VMSInterconnect:
                     return EnumHelper.GetDescription(Enumerations.DriverNumber.VMSInterconnect);
                 default:
                     Logger.Logger.LogWarning("Unknown Driver Number: {0}", driverNumber);
