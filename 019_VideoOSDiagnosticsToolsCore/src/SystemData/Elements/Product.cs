@@ -34,19 +34,19 @@ namespace VideoOS.Diagnostics.Tools.Core.SystemData.Elements
                         switch(softwareVersion.Major)
                         {
                             // 2016
-                            case 10:
+                            case (int)ProductMajorVersion.TALRARIX2016:
                                 releaseText.Append(EnumHelper.GetDescription(ProductMajorVersion.TALRARIX2016));
                                 break;
                             // 2017
-                            case 11:
+                            case (int)ProductMajorVersion.TALRARIX2017:
                                 releaseText.Append(EnumHelper.GetDescription(ProductMajorVersion.TALRARIX2017));
                                 break;
                             // 2018
-                            case 12:
+                            case (int)ProductMajorVersion.TALRARIX2018:
                                 releaseText.Append(EnumHelper.GetDescription(ProductMajorVersion.TALRARIX2018));
                                 break;
                             // 2019
-                            case 13:
+                            case (int)ProductMajorVersion.TALRARIX2019:
                                 releaseText.Append(EnumHelper.GetDescription(ProductMajorVersion.TALRARIX2019));
                                 break;
                             default:
@@ -69,13 +69,13 @@ namespace VideoOS.Diagnostics.Tools.Core.SystemData.Elements
 
                             switch (minorVersionValue)
                             {
-                                case 1:
+                                case (int)ProductMinorVersion.R1:
                                     releaseText.Append(" " + EnumHelper.GetDescription(ProductMinorVersion.R1));
                                     break;
-                                case 2:
+                                case (int)ProductMinorVersion.R2:
                                     releaseText.Append(" " + EnumHelper.GetDescription(ProductMinorVersion.R2));
                                     break;
-                                case 3:
+                                case (int)ProductMinorVersion.R3:
                                     releaseText.Append(" " + EnumHelper.GetDescription(ProductMinorVersion.R3));
                                     break;
                             }
