@@ -7,7 +7,7 @@ namespace VideoOS.AccessControl.ClientPlugin.CommonDependencies
     {
         public static DependencyProperty SelectedItemProperty =
             DependencyProperty.Register("SelectedItem", typeof(FilterTreeItem), typeof(FilterTreeUserControl),
-                new FrameworkPropertyMetadata((FilterTreeItem)null,
+                new FrameworkPropertyMetadata(null,
                     SelectedItemPropertyChanged));
 
         public FilterTreeItem SelectedItem

@@ -140,7 +140,7 @@ namespace VideoOS.AccessControl.ClientPlugin.ViewModel
 					if (accessControlOperationableInstance is not null && accessControlOperationableInstance.AccessControlType is AccessControlOperationableType)
 					{
 						var category = CategoryHandler.GetCategory(((AccessRequestRuleAction.AccessControlCommandCategory)command).CategoryId);
-						AddUnitCommands(commands, accessControlOperationableInstance, accessControlOperationableInstance.SupportedAccessControlCommandTypes.Where(accessControlCommandType => ((Platform.AccessControl.Internal.AccessControlElements.AccessControlType)accessControlCommandType).Categories.Contains(category)));
+						AddUnitCommands(commands, accessControlOperationableInstance, accessControlOperationableInstance.SupportedAccessControlCommandTypes.Where(accessControlCommandType => accessControlCommandType.Categories.Contains(category)));
 					}
 				}
 				else if (command is AccessRequestRuleAction.AccessControlCommand)

@@ -43,12 +43,12 @@ namespace VideoOS.AccessControl.ClientPlugin.DrarivelPlugins.AccessMonitorViewIt
 
         private void OnTimerElapsed(object state)
         {
-            _dispatcher.BeginInvoke((Action)(() =>
+            _dispatcher.BeginInvoke(() =>
             {
                 // Rechecked on the dispatcher because the timer may fire just before Dispose.
                 if (!_disposed)
                     _action();
-            }));
+            });
         }
 
         public void Dispose()

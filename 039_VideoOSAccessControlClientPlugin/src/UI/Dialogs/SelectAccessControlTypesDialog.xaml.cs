@@ -101,7 +101,7 @@ namespace VideoOS.AccessControl.ClientPlugin.UI.Dialogs
                 }
 
                 //Skip to the next iteration if elementInfo with the same Guid already exists, this will prevent duplicates.
-                var existingElementInfo = _elementInfos.SingleOrDefault(info => info.AccessControlElement.Id == ((AccessControlElement)accessControlElement).Id);
+                var existingElementInfo = _elementInfos.SingleOrDefault(info => info.AccessControlElement.Id == accessControlElement.Id);
                 if (existingElementInfo != null)
                 {
                     continue;
@@ -114,7 +114,7 @@ namespace VideoOS.AccessControl.ClientPlugin.UI.Dialogs
 
                 // Preselected IDs that no longer match any listed type are dropped, since only the
                 // rows shown can be returned.
-                if (SelectedAccessControlTypeIds != null && SelectedAccessControlTypeIds.ToList().Contains(((AccessControlElement)accessControlType).Id))
+                if (SelectedAccessControlTypeIds != null && SelectedAccessControlTypeIds.ToList().Contains(accessControlType.Id))
                 {
                     elementInfo.Selected = true;
                 }
