@@ -79,7 +79,7 @@ namespace VideoOS.AccessControl.ClientPlugin.UI.Notification
 
         private void _notificationList_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            // Fix of issue
+            // Restores the most recent selection when a change clears it; without this:
             // Sometimes when you click a selected notification, the "first one(#0)" in the notification list will be selected,
             // or when the selected notification popup, the "first one(#0)" in the notification list will be selected;
             // When the notification in the notification interface is read, the "first one(#0)" in the notification list is in a selected state by default.
