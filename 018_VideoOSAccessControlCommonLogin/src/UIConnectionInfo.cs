@@ -515,7 +515,7 @@ namespace VideoOS.AccessControl.Common.Login
                                 }
                                 if (string.IsNullOrWhiteSpace(password.InnerText))
                                 {
-                                    // Empty 'password', which is valid (#567282 no cleartext that can wait for upgrade to two-way)
+                                    // Empty 'password', which is valid (no cleartext that can wait for upgrade to two-way)
                                     entryPassword = string.Empty;
                                 }
                                 else
@@ -529,7 +529,7 @@ namespace VideoOS.AccessControl.Common.Login
                                 entryPassword = password2.InnerText;
                             }
 
-                            // Filter out entries without usernames and/or passwords (#567282)
+                            // Filter out entries without usernames and/or passwords
                             if (!string.IsNullOrEmpty(userNameHistory) && entryPassword != null)
                             {
                                 // Add throws on a duplicate user name, even one differing only in
