@@ -95,17 +95,17 @@ namespace VideoOS.AccessControl.ClientPlugin.ViewModel
 				TimeStamp = @event.EventHeader.Timestamp;
 				Title = string.Format(CultureInfo.CurrentCulture, Resources.Strings.ACCESS_REQUEST_TITLE_FORMAT, @event.EventHeader.Source.Name);
 				OptionsCommand = new DelegateCommand(_ => EnvironmentManager.Instance.SendMessage(new Message("SmartClient.ShowSettingsDialogCommand", AccessControlSettingsPanelPlugin.AccessControlSettingsPanelPluginId)));
-				var bevent = @event as AccessControlEvent;
-				_content = new AccessRequestContentViewModel(this, bevent, states, cameraViewModels, commands);
+				var accessControlEvent = @event as AccessControlEvent;
+				_content = new AccessRequestContentViewModel(this, accessControlEvent, states, cameraViewModels, commands);
 				// The title doubles as the UI automation id, so it changes with the culture and
 				// the source name.
 				_content.TitleAutomationId = Title;
 
 				// Only the first related credential holder is looked up; the roles fill in later
 				// when the asynchronous call completes.
-				if (bevent != null && bevent.RelatedAccessControlCredentialHolderIds.Any())
+				if (accessControlEvent != null && accessControlEvent.RelatedAccessControlCredentialHolderIds.Any())
 				{
-					UpdateCredentialHolderAsync(acManager, accessRequestedInfo.AccessControlSystemId, bevent.RelatedAccessControlCredentialHolderIds[0]);
+					UpdateCredentialHolderAsync(acManager, accessRequestedInfo.AccessControlSystemId, accessControlEvent.RelatedAccessControlCredentialHolderIds[0]);
 				}
 			}
 		}
