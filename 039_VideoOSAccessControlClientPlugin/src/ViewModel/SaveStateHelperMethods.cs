@@ -28,9 +28,7 @@ namespace VideoOS.AccessControl.ClientPlugin.ViewModel
 
             var guids = stringOfGuids.Split(',');
 
-            var guidsList = guids.Select(guid => new Guid(guid)).ToList();
-
-            return guidsList;
+            return guids.Select(guid => new Guid(guid)).ToList();
         }
     }
 }
