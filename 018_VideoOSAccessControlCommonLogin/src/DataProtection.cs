@@ -64,8 +64,7 @@ namespace VideoOS.AccessControl.Common.Login
 
             byte[] bytes = ProtectedData.Unprotect(encryptedData, additionalEntropy, DataProtectionScope.CurrentUser);
 
-            string result = Encoding.Unicode.GetString(bytes);
-            return result;
+            return Encoding.Unicode.GetString(bytes);
         }
     }
 }
