@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using VideoOS.Platform;
 using System;
 using System.Drawing;
+using VideoOS.AccessControl.DrarivelComponents.Report.UI.ValueConverters;
 
 namespace VideoOS.AccessControl.DrarivelComponents.Report
 {
@@ -142,17 +143,17 @@ namespace VideoOS.AccessControl.DrarivelComponents.Report
         /// <summary>
         /// Special report size result for not supported
         /// </summary>
-        public static GetEstimatedReportSizeResult NotSupportedReportSizeResult = new GetEstimatedReportSizeResult { ReportSize = -4, ShowReportSizeWarning = false };
+        public static GetEstimatedReportSizeResult NotSupportedReportSizeResult = new GetEstimatedReportSizeResult { ReportSize = EstimatedSizeTextValueConverter.ReportSizeNotSupported, ShowReportSizeWarning = false };
 
         /// <summary>
         /// Special report size result for unknown
         /// </summary>
-        public static GetEstimatedReportSizeResult UnknownReportSizeResult = new GetEstimatedReportSizeResult { ReportSize = -3, ShowReportSizeWarning = false };
+        public static GetEstimatedReportSizeResult UnknownReportSizeResult = new GetEstimatedReportSizeResult { ReportSize = EstimatedSizeTextValueConverter.ReportSizeUnknown, ShowReportSizeWarning = false };
 
         /// <summary>
         /// Special report size result for failed
         /// </summary>
-        public static GetEstimatedReportSizeResult FailedReportSizeResult = new GetEstimatedReportSizeResult { ReportSize = -2, ShowReportSizeWarning = false };
+        public static GetEstimatedReportSizeResult FailedReportSizeResult = new GetEstimatedReportSizeResult { ReportSize = EstimatedSizeTextValueConverter.ReportSizeEstimationFailed, ShowReportSizeWarning = false };
     }
 
     /// <summary>

@@ -11,6 +11,7 @@ using System.Windows.Threading;
 using Syncfusion.Pdf;
 using VideoOS.AccessControl.DrarivelComponents.Report.Resources;
 using VideoOS.AccessControl.DrarivelComponents.Report.UI;
+using VideoOS.AccessControl.DrarivelComponents.Report.UI.ValueConverters;
 using VideoOS.AccessControl.DrarivelComponents.Report.Worker;
 using VideoOS.Platform;
 
@@ -100,9 +101,9 @@ namespace VideoOS.AccessControl.DrarivelComponents.Report
                 reportCreateDialogDefinition.DataTypeDisplayName : string.Empty;
             // Snapshots are preselected whatever the definition says.
             model.IncludeSnapshots = true;
-            // -1 shows that no estimate has arrived yet. It is kept apart from the -2, -3 and -4
-            // results.
-            model.EstimatedReportSize = -1;
+            // ReportSizeEstimating shows that no estimate has arrived yet. It is kept apart from the
+            // failed, unknown and not-supported results.
+            model.EstimatedReportSize = EstimatedSizeTextValueConverter.ReportSizeEstimating;
             model.ShowPropertiesField = reportCreateDialogDefinition.ShowPropertiesField;
             model.ShowCommentField = reportCreateDialogDefinition.ShowCommentField;
             model.ShowIncludeSnapshotsField = reportCreateDialogDefinition.ShowIncludeSnapshotsField;
