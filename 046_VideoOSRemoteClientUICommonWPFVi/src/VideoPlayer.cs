@@ -857,7 +857,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer
                         // For example, with a 1920x1080 bitmap and a rectangle of (0.25, 0.25,
                         // 0.5, 0.5), the crop is (480, 270, 960, 540). Fractions are truncated by
                         // the int casts.
-                        Rect destination = new Rect(0, 0, (double)bitmap.Width, (double)bitmap.Height);
+                        Rect destination = new Rect(0, 0, bitmap.Width, bitmap.Height);
                         Rect imageRectangle =
                             Normalization.DeNormalizeValue(
                                 _model.DigitalZoomModel.ActualZoomRectangle.AdjustToBounds(new Rect(0, 0, 1, 1)),

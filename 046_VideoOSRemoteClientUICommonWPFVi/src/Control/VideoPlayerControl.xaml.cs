@@ -97,7 +97,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Control
                     // Rare case: we aren't able to access the Window object.
                     // That happens if we are not yet loaded, in this case retry once loading is done.
                     if (!IsLoaded)
-                        Dispatcher.BeginInvoke(DispatcherPriority.Loaded, (Action)UpdateVideoPlayerContent);
+                        Dispatcher.BeginInvoke(DispatcherPriority.Loaded, UpdateVideoPlayerContent);
                     return;
                 }
 

@@ -28,7 +28,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Toolkit
         /// Unlike the other members this getter has no null check. After Close it returns null
         /// instead of a control.
         /// </summary>
-        public System.Windows.UIElement Control { get { return (System.Windows.UIElement)_videoImage; } }
+        public System.Windows.UIElement Control { get { return _videoImage; } }
 
         /// <summary>
         /// Model subscriptions are taken here, once per instance, and not in Connect. Repeated

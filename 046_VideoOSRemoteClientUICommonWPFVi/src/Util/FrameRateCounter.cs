@@ -87,7 +87,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Util
                 var time_delta = time - _startTime;
                 // For example, 50 frames over 1250 ms give 40 fps; with a single frame in the
                 // window the min stays at long.MaxValue, which the int cast does not preserve.
-                var fps = new FrameRateInfo(((double)_frameCount / (double)time_delta) * 1000.0, (int)_minFrameDuration, (int)_maxFrameDuration);
+                var fps = new FrameRateInfo((_frameCount / (double)time_delta) * 1000.0, (int)_minFrameDuration, (int)_maxFrameDuration);
                 FrameRateInfoReady(this, new FrameRateInfoReadyEventArgs() { FrameRateInfo = fps });
                 _startTime = time;
                 _frameCount = 0;

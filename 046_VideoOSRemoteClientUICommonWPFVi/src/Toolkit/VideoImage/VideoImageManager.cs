@@ -787,27 +787,27 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Toolkit.VideoImage
                             int imageViewRight = 0;
                             int imageViewTop = 0;
                             int imageViewBottom = 0;
-                            ((IRendererToolkit.IImageRenderingInformation)renderingInformation.RenderingInformation).GetOriginalImageSize(ref originalImageHeight, ref originalImageWidth);
+                            renderingInformation.RenderingInformation.GetOriginalImageSize(ref originalImageHeight, ref originalImageWidth);
                             renderingInformation.RenderingInformation.GetImageViewport(ref imageViewLeft, ref imageViewTop, ref imageViewRight, ref imageViewBottom);
 
-                            ImageAvailabilityStatus imageAvailabilityStatus = ((IRendererToolkit.IImageRenderingInformation)renderingInformation.RenderingInformation).GetDataAvailabilityAtRequestedTime().ToImageAvailabilityStatus();
-                            HardwareAcceleration hardwareAccelerationType = ((IRendererToolkit.IImageRenderingInformation)renderingInformation.RenderingInformation).GetHardwareAccelerationType().ToHardwareAcceleration();
+                            ImageAvailabilityStatus imageAvailabilityStatus = renderingInformation.RenderingInformation.GetDataAvailabilityAtRequestedTime().ToImageAvailabilityStatus();
+                            HardwareAcceleration hardwareAccelerationType = renderingInformation.RenderingInformation.GetHardwareAccelerationType().ToHardwareAcceleration();
                             Int32Rect imageViewport = new Int32Rect(imageViewLeft, imageViewTop, imageViewRight - imageViewLeft, imageViewBottom - imageViewTop);
                             
                             ImageRenderInformation imageRenderInformation = new ImageRenderInformation
                             {
-                                ImageSynchronizationTag = ((IRendererToolkit.IImageRenderingInformation)renderingInformation.RenderingInformation).GetImageSynchronizationTag(),
-                                IsLive = ((IRendererToolkit.IImageRenderingInformation)renderingInformation.RenderingInformation).IsLive(),
-                                ImageTime = ((IRendererToolkit.IImageRenderingInformation)renderingInformation.RenderingInformation).GetImageTime(),
-                                NextImageTime = ((IRendererToolkit.IImageRenderingInformation)renderingInformation.RenderingInformation).GetNextImageTime(),
-                                PreviousImageTime = ((IRendererToolkit.IImageRenderingInformation)renderingInformation.RenderingInformation).GetPreviousImageTime(),
+                                ImageSynchronizationTag = renderingInformation.RenderingInformation.GetImageSynchronizationTag(),
+                                IsLive = renderingInformation.RenderingInformation.IsLive(),
+                                ImageTime = renderingInformation.RenderingInformation.GetImageTime(),
+                                NextImageTime = renderingInformation.RenderingInformation.GetNextImageTime(),
+                                PreviousImageTime = renderingInformation.RenderingInformation.GetPreviousImageTime(),
                                 OriginalImageSize = new System.Drawing.Size(originalImageHeight, originalImageWidth),
                                 RenderedImageSize = new System.Drawing.Size(imageViewport.Width, imageViewport.Height),
                                 ImageAvailabilityStatus = imageAvailabilityStatus,
                                 HardwareAccelerationType = hardwareAccelerationType,
-                                VideoCodec = ((IRendererToolkit.IImageRenderingInformation)renderingInformation.RenderingInformation).GetVideoCodec(),
-                                IsFlippedHorizontally = ((IRendererToolkit.IImageRenderingInformation)renderingInformation.RenderingInformation).IsFlippedHorizontally(),
-                                IsFlippedVertically = ((IRendererToolkit.IImageRenderingInformation)renderingInformation.RenderingInformation).IsFlippedVertically(),
+                                VideoCodec = renderingInformation.RenderingInformation.GetVideoCodec(),
+                                IsFlippedHorizontally = renderingInformation.RenderingInformation.IsFlippedHorizontally(),
+                                IsFlippedVertically = renderingInformation.RenderingInformation.IsFlippedVertically(),
                                 VideoEffectArea = new Rect(0, 0, 1, 1),
                                 RenderingMethod = RenderingMethod.Direct
                             };
@@ -948,11 +948,11 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Toolkit.VideoImage
                                 int imageViewRight = 0;
                                 int imageViewTop = 0;
                                 int imageViewBottom = 0;
-                                ((IRendererToolkit.IImageRenderingInformation)renderingInformation.RenderingInformation).GetOriginalImageSize(ref originalImageHeight, ref originalImageWidth);
+                                renderingInformation.RenderingInformation.GetOriginalImageSize(ref originalImageHeight, ref originalImageWidth);
                                 renderingInformation.RenderingInformation.GetImageViewport(ref imageViewLeft, ref imageViewTop, ref imageViewRight, ref imageViewBottom);
 
-                                ImageAvailabilityStatus imageAvailabilityStatus = ((IRendererToolkit.IImageRenderingInformation)renderingInformation.RenderingInformation).GetDataAvailabilityAtRequestedTime().ToImageAvailabilityStatus();
-                                HardwareAcceleration hardwareAccelerationType = ((IRendererToolkit.IImageRenderingInformation)renderingInformation.RenderingInformation).GetHardwareAccelerationType().ToHardwareAcceleration();
+                                ImageAvailabilityStatus imageAvailabilityStatus = renderingInformation.RenderingInformation.GetDataAvailabilityAtRequestedTime().ToImageAvailabilityStatus();
+                                HardwareAcceleration hardwareAccelerationType = renderingInformation.RenderingInformation.GetHardwareAccelerationType().ToHardwareAcceleration();
                                 // The viewport is converted from edges to a size. For example,
                                 // left 10 and right 650 give a width of 640.
                                 Int32Rect imageViewport = new Int32Rect(imageViewLeft, imageViewTop, imageViewRight - imageViewLeft, imageViewBottom - imageViewTop);
@@ -964,18 +964,18 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Toolkit.VideoImage
 
                                 ImageRenderInformation imageRenderInformation = new ImageRenderInformation
                                     {
-                                        ImageSynchronizationTag = ((IRendererToolkit.IImageRenderingInformation)renderingInformation.RenderingInformation).GetImageSynchronizationTag(),
-                                        IsLive = ((IRendererToolkit.IImageRenderingInformation)renderingInformation.RenderingInformation).IsLive(),
-                                        ImageTime = ((IRendererToolkit.IImageRenderingInformation)renderingInformation.RenderingInformation).GetImageTime(),
-                                        NextImageTime = ((IRendererToolkit.IImageRenderingInformation)renderingInformation.RenderingInformation).GetNextImageTime(),
-                                        PreviousImageTime = ((IRendererToolkit.IImageRenderingInformation)renderingInformation.RenderingInformation).GetPreviousImageTime(),
+                                        ImageSynchronizationTag = renderingInformation.RenderingInformation.GetImageSynchronizationTag(),
+                                        IsLive = renderingInformation.RenderingInformation.IsLive(),
+                                        ImageTime = renderingInformation.RenderingInformation.GetImageTime(),
+                                        NextImageTime = renderingInformation.RenderingInformation.GetNextImageTime(),
+                                        PreviousImageTime = renderingInformation.RenderingInformation.GetPreviousImageTime(),
                                         OriginalImageSize = new System.Drawing.Size(originalImageHeight, originalImageWidth),
                                         RenderedImageSize = new System.Drawing.Size(imageViewport.Width, imageViewport.Height),
                                         ImageAvailabilityStatus = imageAvailabilityStatus,
                                         HardwareAccelerationType = hardwareAccelerationType,
-                                        VideoCodec = ((IRendererToolkit.IImageRenderingInformation)renderingInformation.RenderingInformation).GetVideoCodec(),
-                                        IsFlippedHorizontally = ((IRendererToolkit.IImageRenderingInformation)renderingInformation.RenderingInformation).IsFlippedHorizontally(),
-                                        IsFlippedVertically = ((IRendererToolkit.IImageRenderingInformation)renderingInformation.RenderingInformation).IsFlippedVertically(),
+                                        VideoCodec = renderingInformation.RenderingInformation.GetVideoCodec(),
+                                        IsFlippedHorizontally = renderingInformation.RenderingInformation.IsFlippedHorizontally(),
+                                        IsFlippedVertically = renderingInformation.RenderingInformation.IsFlippedVertically(),
                                         VideoEffectArea = Normalization.NormalizeValue(new Rect(imageViewport.X, imageViewport.Y, imageViewport.Width, imageViewport.Height), new Rect(0, 0, d3dImageInfo.D3DImage.PixelWidth, d3dImageInfo.D3DImage.PixelHeight)),
                                         RenderingMethod = RenderingMethod.Composite
                                     };
