@@ -719,7 +719,7 @@ namespace VideoOS.LPR.Plugin.Client.LPRWorkspace
                 // whichever column has a direction.
                 foreach (var columns in _searchResultsDataGrid.Columns)
                 {
-                    columns.SortDirection = columns.SortMemberPath == searchSettings.SortMemberPath ? searchSettings.ListSortDirection : (ListSortDirection?)null;
+                    columns.SortDirection = columns.SortMemberPath == searchSettings.SortMemberPath ? searchSettings.ListSortDirection : null;
                 }
 
                 // Plate styles are kept with a null check instead of an empty check. A saved empty

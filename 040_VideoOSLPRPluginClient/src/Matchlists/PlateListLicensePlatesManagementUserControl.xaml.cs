@@ -314,12 +314,12 @@ namespace VideoOS.LPR.Plugin.Client.MatchLists
             if ((stateInfo.MatchListItemsViewModels != null) && (stateInfo.UpdateId >= _updateId))
             {
                 Dispatcher.Invoke(
-                    (Action)(() =>
+                    () =>
                     {
                         MatchListItemsGrid.ItemsSource = stateInfo.MatchListItemsViewModels;
                         UpdatePageInfoText();
                         UpdatePageButtons();
-                    }));
+                    });
             }
         }
 

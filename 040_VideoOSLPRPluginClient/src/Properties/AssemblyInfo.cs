@@ -72,7 +72,7 @@ namespace VideoOS.LPR.Plugin.Client.Properties
                 string version = Major + "." + Minor;
                 if (int.TryParse(Revision, out int t) && t > 0 && t <= 26)
                 {
-                    version += (char)((int)'a' + (t-1));
+                    version += (char)('a' + (t-1));
                 }
 
                 return version;
