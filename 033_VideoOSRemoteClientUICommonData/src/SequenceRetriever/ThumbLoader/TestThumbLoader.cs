@@ -144,7 +144,7 @@ namespace VideoOS.RemoteClient.UI.Common.Data.SequenceRetriever.ThumbLoader
                         return jpegParameters;
 
                     jpegParameters = new System.Drawing.Imaging.EncoderParameters(1);
-                    jpegParameters.Param[0] = new System.Drawing.Imaging.EncoderParameter(System.Drawing.Imaging.Encoder.Quality, (long)jpegQuality);
+                    jpegParameters.Param[0] = new System.Drawing.Imaging.EncoderParameter(System.Drawing.Imaging.Encoder.Quality, jpegQuality);
 
                     return jpegParameters;
                 }
