@@ -219,7 +219,7 @@ namespace VideoOS.RemoteClient.SharedComponent
             // a View, the result is an empty string.
             if (this._propertyBase is View view)
             {
-                ((PropertyBase)view).WriteXml(writer);
+                view.WriteXml(writer);
             }
 
             writer.Flush();
