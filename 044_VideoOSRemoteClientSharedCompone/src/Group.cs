@@ -86,7 +86,7 @@ namespace VideoOS.RemoteClient.SharedComponent.Data
                             break;
                         }
                         XmlReader groupsXmlTreeReader = reader.ReadSubtree();
-                        bool alldebug = false;
+                        bool endOfGroups = false;
                         while (groupsXmlTreeReader.Read())
                         {
                             switch(groupsXmlTreeReader.Name)
@@ -107,11 +107,11 @@ namespace VideoOS.RemoteClient.SharedComponent.Data
                                     // after it would still be added.
                                     if (groupsXmlTreeReader.NodeType == XmlNodeType.EndElement) 
                                     {
-                                        alldebug = true;
+                                        endOfGroups = true;
                                     }
                                     break;
                             }
-                            if (alldebug)
+                            if (endOfGroups)
                                 break;
                         }
                         break;
@@ -124,7 +124,7 @@ namespace VideoOS.RemoteClient.SharedComponent.Data
                             break;
                         }
                         XmlReader viewsXmlTreeReader = reader.ReadSubtree();
-                        bool viewdebug = false;
+                        bool endOfViews = false;
                         while (viewsXmlTreeReader.Read())
                         {
                             switch(viewsXmlTreeReader.Name)
@@ -137,11 +137,11 @@ namespace VideoOS.RemoteClient.SharedComponent.Data
                                 case "views":
                                     if (viewsXmlTreeReader.NodeType == XmlNodeType.EndElement)
                                     {
-                                        viewdebug = true;
+                                        endOfViews = true;
                                     }
                                     break;
                             }
-                            if (viewdebug)
+                            if (endOfViews)
                                 break;
                         }
                         break;
