@@ -153,15 +153,15 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Model
                 // width*viewport), e.g. 0.5 * 1000 px * 0.3 = 150 px. The smaller of the
                 // horizontal and vertical steps is used so diagonal moves travel equally far on
                 // screen.
-                var horMovePxcieOfImage = newZoomRectangle.Width * _mainModel.VideoFeedModel.ImageInfo.ImageViewport.Width * PanConstant
+                var horMovePixelsOfImage = newZoomRectangle.Width * _mainModel.VideoFeedModel.ImageInfo.ImageViewport.Width * PanConstant
                     - newZoomRectangle.Width  * _mainModel.VideoFeedModel.ImageInfo.ImageViewport.Width;
-                var verMovePzcieOfImage = newZoomRectangle.Height * _mainModel.VideoFeedModel.ImageInfo.ImageViewport.Height * TiltConstant
+                var verMovePixelsOfImage = newZoomRectangle.Height * _mainModel.VideoFeedModel.ImageInfo.ImageViewport.Height * TiltConstant
                     - newZoomRectangle.Height * _mainModel.VideoFeedModel.ImageInfo.ImageViewport.Height;
-                var movePzcieOfImage = Math.Min(horMovePxcieOfImage,verMovePzcieOfImage);
+                var movePixelsOfImage = Math.Min(horMovePixelsOfImage,verMovePixelsOfImage);
                 // Converts the common pixel step back to normalized units for each axis
                 // separately.
-                var movePzcieOfImageHor = movePzcieOfImage / _mainModel.VideoFeedModel.ImageInfo.ImageViewport.Width;
-                var movePzcieOfImageVer = movePzcieOfImage / _mainModel.VideoFeedModel.ImageInfo.ImageViewport.Height;
+                var normalizedMoveHor = movePixelsOfImage / _mainModel.VideoFeedModel.ImageInfo.ImageViewport.Width;
+                var normalizedMoveVer = movePixelsOfImage / _mainModel.VideoFeedModel.ImageInfo.ImageViewport.Height;
                 switch (moveAction)
                 {
                     case PtzMoveAction.Left:
@@ -169,12 +169,12 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Model
                     case PtzMoveAction.DownLeft:
                         // Clamping keeps the rectangle inside 0..1 so a pan at an edge never
                         // shifts it outside the image.
-                        newZoomRectangle.X = Math.Max(newZoomRectangle.X - movePzcieOfImageHor, 0);
+                        newZoomRectangle.X = Math.Max(newZoomRectangle.X - normalizedMoveHor, 0);
                         break;
                     case PtzMoveAction.Right:
                     case PtzMoveAction.DownRight:
                     case PtzMoveAction.UpRight:
-                        newZoomRectangle.X = Math.Min(newZoomRectangle.X + movePzcieOfImageHor, 1 - newZoomRectangle.Width);
+                        newZoomRectangle.X = Math.Min(newZoomRectangle.X + normalizedMoveHor, 1 - newZoomRectangle.Width);
                         break;
                 }
 
@@ -183,12 +183,12 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Model
                     case PtzMoveAction.Up:
                     case PtzMoveAction.UpLeft:
                     case PtzMoveAction.UpRight:
-                        newZoomRectangle.Y = Math.Max(newZoomRectangle.Y - movePzcieOfImageVer, 0);
+                        newZoomRectangle.Y = Math.Max(newZoomRectangle.Y - normalizedMoveVer, 0);
                         break;
                     case PtzMoveAction.Down:
                     case PtzMoveAction.DownLeft:
                     case PtzMoveAction.DownRight:
-                        newZoomRectangle.Y = Math.Min(newZoomRectangle.Y + movePzcieOfImageVer, 1 - newZoomRectangle.Height);
+                        newZoomRectangle.Y = Math.Min(newZoomRectangle.Y + normalizedMoveVer, 1 - newZoomRectangle.Height);
                         break;
                 }
             }
