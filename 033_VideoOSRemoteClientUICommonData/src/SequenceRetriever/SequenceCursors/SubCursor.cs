@@ -567,8 +567,7 @@ namespace VideoOS.RemoteClient.UI.Common.Data.SequenceRetriever.SequenceCursors
                                     // If the loaded span is at most one slice, the direction is
                                     // switched to Backward so the second phase below runs at once
                                     // and loads older data.
-                                    bool ok2 = timeSequence.First().TimeBegin < timeSequence.Last().TimeEnd - taskInfo.JobState.CursorParameters.TimeSpan;
-                                    if (!ok2)
+                                    if (!(timeSequence.First().TimeBegin < timeSequence.Last().TimeEnd - taskInfo.JobState.CursorParameters.TimeSpan))
                                         taskInfo.Direction = SequenceDirection.Backward;
                                 }
                                 break;
@@ -622,12 +621,10 @@ namespace VideoOS.RemoteClient.UI.Common.Data.SequenceRetriever.SequenceCursors
                         switch (taskInfo.Direction)
                         {
                             case SequenceDirection.Backward:
-                                var seq = tmpTimeSequence.Count == 0 ? timeSequence.First() : tmpTimeSequence.First();
-                                seqArray = GetPreviousChunk(seq, _sequenceRetrieverSettings.RetrieverMaxLoadTimeSpan, 2 /*Amount of files before dt*/);
+                                seqArray = GetPreviousChunk(tmpTimeSequence.Count == 0 ? timeSequence.First() : tmpTimeSequence.First(), _sequenceRetrieverSettings.RetrieverMaxLoadTimeSpan, 2 /*Amount of files before dt*/);
                                 break;
                             case SequenceDirection.Forward:
-                                var seq1 = tmpTimeSequence.Count == 0 ? timeSequence.Last() : tmpTimeSequence.Last();
-                                seqArray = GetNextChunk(seq1, _sequenceRetrieverSettings.RetrieverMaxLoadTimeSpan, 2);
+                                seqArray = GetNextChunk(tmpTimeSequence.Count == 0 ? timeSequence.Last() : tmpTimeSequence.Last(), _sequenceRetrieverSettings.RetrieverMaxLoadTimeSpan, 2);
                                 break;
                         }
                         // An empty temporary list is filled as Initial, since the Backward and
