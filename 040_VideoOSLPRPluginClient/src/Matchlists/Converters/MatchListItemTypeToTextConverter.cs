@@ -15,8 +15,7 @@ namespace VideoOS.LPR.Plugin.Client.MatchLists.Converters
             // The key uses the enum name, so an unknown name gives whatever the resource manager
             // returns for a missing key.
             var name = value.ToString();
-            var result = Resources.Strings.ResourceManager.GetString("MatchListItemTypeDescription_" + name, CultureInfo.CurrentUICulture);
-            return result;
+            return Resources.Strings.ResourceManager.GetString("MatchListItemTypeDescription_" + name, CultureInfo.CurrentUICulture);
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
