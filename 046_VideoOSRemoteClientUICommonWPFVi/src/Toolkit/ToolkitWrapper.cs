@@ -356,8 +356,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Toolkit
                 if (_wrapperToToolkitSourceIdDictionary.TryGetValue(sourceId, out int toolkitSourceId) &&
                     _toolkitIdToDigitalZoomControllerDictionary.TryGetValue(toolkitSourceId, out IDigitalZoomController digitalZoomController))
                 {
-                    var absolutePosition = digitalZoomController.GetAbsolutePosition();
-                    return absolutePosition;
+                    return digitalZoomController.GetAbsolutePosition();
                 }
             }
 

@@ -559,8 +559,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Toolkit.VideoImage
         /// </summary>
         internal System.Drawing.Bitmap VideoImageGetCurrentImage(VideoImage videoImage)
         {
-            System.Drawing.Bitmap retBitmap = _toolkitWrapper.GetCurrentImage(videoImage.Id);
-            return retBitmap;
+            return _toolkitWrapper.GetCurrentImage(videoImage.Id);
         }
 
         #region Toolkit event handlers
