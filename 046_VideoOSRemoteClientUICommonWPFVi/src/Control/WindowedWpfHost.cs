@@ -312,15 +312,15 @@ internal class WindowedWpfHost
         }
         else
         {
-            var point1 = _placementTarget.PointToScreen(new Point(0, 0));
-            var point2 = _placementTarget.PointToScreen(new Point(_placementTarget.ActualWidth, _placementTarget.ActualHeight));
+            var topLeft = _placementTarget.PointToScreen(new Point(0, 0));
+            var bottomRight = _placementTarget.PointToScreen(new Point(_placementTarget.ActualWidth, _placementTarget.ActualHeight));
 
             // Rounding the corners separately keeps adjacent overlays edge to edge; e.g. corners
             // 10.5 and 110.4 give left 11, right 110 and width 99.
-            var left = (int)Math.Round(point1.X, MidpointRounding.AwayFromZero);
-            var top = (int)Math.Round(point1.Y, MidpointRounding.AwayFromZero);
-            var right = (int)Math.Round(point2.X, MidpointRounding.AwayFromZero);
-            var bottom = (int)Math.Round(point2.Y, MidpointRounding.AwayFromZero);
+            var left = (int)Math.Round(topLeft.X, MidpointRounding.AwayFromZero);
+            var top = (int)Math.Round(topLeft.Y, MidpointRounding.AwayFromZero);
+            var right = (int)Math.Round(bottomRight.X, MidpointRounding.AwayFromZero);
+            var bottom = (int)Math.Round(bottomRight.Y, MidpointRounding.AwayFromZero);
             var width = right - left;
             var height = bottom - top;
 

@@ -598,7 +598,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Toolkit.VideoImage
         {
             _videoImagePerformanceCounters.IncrementBy("Out of band callback/sec (toolkit)", 1);
 
-            // A null payload passes this test, but liveStatusData2 is then null and nothing is
+            // A null payload passes this test, but toolkitLiveStatusData is then null and nothing is
             // queued. Only ILiveStatusData payloads are forwarded.
             if (e.OutOfBandData == null || e.OutOfBandData is ILiveStatusData)
             {
@@ -615,21 +615,21 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Toolkit.VideoImage
 
                     // Live statuses that we receive might be CopyDatas, which means that we need to parse
                     // the payload and copy relevant information to our own LiveStatusData class.
-                    ILiveStatusData liveStatusData2 = e.OutOfBandData as ILiveStatusData;
-                    if (liveStatusData2 != null)
+                    ILiveStatusData toolkitLiveStatusData = e.OutOfBandData as ILiveStatusData;
+                    if (toolkitLiveStatusData != null)
                     {
                         liveStatusData = new LiveStatusData();
-                        liveStatusData.StatusTime = liveStatusData2.GetStatusTime();
-                        liveStatusData.CameraConnectionLost = ToolkitLiveStatusValueToNullableBool(liveStatusData2.GetCameraConnectionLost());
-                        liveStatusData.CameraDatabaseFail = ToolkitLiveStatusValueToNullableBool(liveStatusData2.GetCameraDatabaseFail());
-                        liveStatusData.CameraEventNotification = ToolkitLiveStatusValueToNullableBool(liveStatusData2.GetCameraEventNotification());
-                        liveStatusData.CameraLiveFeedStarted = ToolkitLiveStatusValueToNullableBool(liveStatusData2.GetCameraLiveFeedStarted());
-                        liveStatusData.CameraLiveMotion = ToolkitLiveStatusValueToNullableBool(liveStatusData2.GetCameraLiveMotion());
-                        liveStatusData.CameraRecording = ToolkitLiveStatusValueToNullableBool(liveStatusData2.GetCameraRecording());
-                        liveStatusData.ClientLiveFeedStopped = ToolkitLiveStatusValueToNullableBool(liveStatusData2.GetClientLiveFeedStopped());
-                        liveStatusData.ServerRunningOutOfDiskSpace = ToolkitLiveStatusValueToNullableBool(liveStatusData2.GetServerRunningOutOfDiskSpace());
+                        liveStatusData.StatusTime = toolkitLiveStatusData.GetStatusTime();
+                        liveStatusData.CameraConnectionLost = ToolkitLiveStatusValueToNullableBool(toolkitLiveStatusData.GetCameraConnectionLost());
+                        liveStatusData.CameraDatabaseFail = ToolkitLiveStatusValueToNullableBool(toolkitLiveStatusData.GetCameraDatabaseFail());
+                        liveStatusData.CameraEventNotification = ToolkitLiveStatusValueToNullableBool(toolkitLiveStatusData.GetCameraEventNotification());
+                        liveStatusData.CameraLiveFeedStarted = ToolkitLiveStatusValueToNullableBool(toolkitLiveStatusData.GetCameraLiveFeedStarted());
+                        liveStatusData.CameraLiveMotion = ToolkitLiveStatusValueToNullableBool(toolkitLiveStatusData.GetCameraLiveMotion());
+                        liveStatusData.CameraRecording = ToolkitLiveStatusValueToNullableBool(toolkitLiveStatusData.GetCameraRecording());
+                        liveStatusData.ClientLiveFeedStopped = ToolkitLiveStatusValueToNullableBool(toolkitLiveStatusData.GetClientLiveFeedStopped());
+                        liveStatusData.ServerRunningOutOfDiskSpace = ToolkitLiveStatusValueToNullableBool(toolkitLiveStatusData.GetServerRunningOutOfDiskSpace());
                         // The raw payload is decoded as UTF-8 text.
-                        liveStatusData.RawData = Encoding.UTF8.GetString(((IData)liveStatusData2).GetData());
+                        liveStatusData.RawData = Encoding.UTF8.GetString(((IData)toolkitLiveStatusData).GetData());
 
                         lock (_pendingLiveStatuses)
                         {
