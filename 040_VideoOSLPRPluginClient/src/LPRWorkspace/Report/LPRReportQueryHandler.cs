@@ -106,10 +106,8 @@ namespace VideoOS.LPR.Plugin.Client.LPRWorkspace.Report
             // keeps returning full pages keeps the loop going.
             while (!cancellationToken.IsCancellationRequested && completedSites.Count < _serverCommunication.ServerCount)
             {
-                // A fresh SearchId per page; the page number is copied before the request is
-                // built.
-                var page1 = page;
-                var searchInfo = new SearchInfo { SearchId = Guid.NewGuid(), SearchGroup = _searchGroup, SearchOrders = _searchOrders, Page = page1, PageSize = EventCountWarningLimit };
+                // A fresh SearchId per page.
+                var searchInfo = new SearchInfo { SearchId = Guid.NewGuid(), SearchGroup = _searchGroup, SearchOrders = _searchOrders, Page = page, PageSize = EventCountWarningLimit };
 
                 // Completed sites are passed so they are not queried again for later pages.
                 var getLicensePlateEventsTasks = _serverCommunication.GetLicensePlateEvents(searchInfo, new System.Collections.ObjectModel.ReadOnlyCollection<Guid>(completedSites)).ToList();
