@@ -913,8 +913,8 @@ namespace VideoOS.LPR.Plugin.Client.LPRWorkspace
                 _savedSearchSettings.SortMemberPath = GetSortMemberPath();
                 _savedSearchSettings.ListSortDirection = GetListSortDirection();
                 _savedSearchSettings.Page = _lprWorkspaceViewModel.Page;
-                var item1 = _searchResultsDataGrid.SelectedItem as LPREventLineViewModel;
-                _savedSearchSettings.SelectedItemId = item1?.Id ?? Guid.Empty;
+                var selectedLine = _searchResultsDataGrid.SelectedItem as LPREventLineViewModel;
+                _savedSearchSettings.SelectedItemId = selectedLine?.Id ?? Guid.Empty;
 
                 _viewItemManager.SetProperty(SaveTextKey, _savedSearchSettings.Text);
                 // ToBinary keeps the DateTimeKind, and the invariant culture keeps the stored
