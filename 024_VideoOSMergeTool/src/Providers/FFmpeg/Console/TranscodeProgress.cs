@@ -34,7 +34,7 @@ namespace VideoOS.MergeTool.Providers.FFmpeg.Console
             CurrentProcessedFrames = framesProcessed;
             // Percent of the current file, e.g. 150 of 600 frames gives 25. A zero CurrentFrames
             // makes the division non-finite, so the cast result is not a usable percent.
-            int newCurrentProgress = (int)(Math.Round(((double)CurrentProcessedFrames / (double)CurrentFrames) * 100));
+            int newCurrentProgress = (int)(Math.Round((CurrentProcessedFrames / (double)CurrentFrames) * 100));
             // Only a rise is reported, so repeated or falling frame counts cause no notification.
             if (newCurrentProgress > CurrentProgress)
             {
@@ -42,7 +42,7 @@ namespace VideoOS.MergeTool.Providers.FFmpeg.Console
                 // Overall progress is finished files plus the current file's frames, e.g. (1200 +
                 // 150) / 2400 gives 56.
                 long totalProcessedFrames = TotalProcessedFrames + CurrentProcessedFrames;
-                TotalProgress = (int)(Math.Round(((double)totalProcessedFrames / (double)TotalFrames) * 100));
+                TotalProgress = (int)(Math.Round((totalProcessedFrames / (double)TotalFrames) * 100));
                 return true;
             }
             return false;

@@ -24,9 +24,7 @@ namespace VideoOS.MergeTool.Providers.FFmpeg.Console.CommandBuilders.Adaptive
 
         protected void BuildBitRate(StringBuilder builder, Sequence sequence, Options.Adaptive.H264.IOptions options)
         {
-            // The options are cast to the non-adaptive H.264 interface; an object that does not
-            // implement it throws here.
-            var bitrate = BitrateMapperLibopenH264.CalculateBitrate(options.Resolution, (Options.H264.IOptions)options);
+            var bitrate = BitrateMapperLibopenH264.CalculateBitrate(options.Resolution, options);
             var maxBitrate = BitrateMapperLibopenH264.CalculateMaxBitrate(bitrate);
             // Values are in kilobits per second, as the k suffix shows.
             builder.AddSpace().Append($"-b:v {bitrate}k -maxrate:v {maxBitrate}k -allow_skip_frames 1");

@@ -24,7 +24,7 @@ namespace VideoOS.MergeTool.Providers.FFmpeg.Console.CommandBuilders.Transcode
 
         protected void BuildBitRate(StringBuilder builder, Source source, Options.H264.IOptions options)
         {
-            var bitRate = BitrateMapperLibopenH264.CalculateBitrate(source, (Options.H264.IOptions)options);
+            var bitRate = BitrateMapperLibopenH264.CalculateBitrate(source, options);
             var maxBitRate = BitrateMapperLibopenH264.CalculateMaxBitrate(bitRate);
 
             // Both values are in kilobits per second because of the "k" suffix; frame skipping is
@@ -40,7 +40,7 @@ namespace VideoOS.MergeTool.Providers.FFmpeg.Console.CommandBuilders.Transcode
         /// </summary>
         protected void BuildBitRate(StringBuilder builder, Resolution resolution, Options.H264.IOptions options)
         {
-            var bitRate = BitrateMapperLibopenH264.CalculateBitrate(resolution, (Options.H264.IOptions)options);
+            var bitRate = BitrateMapperLibopenH264.CalculateBitrate(resolution, options);
             var maxBitRate = BitrateMapperLibopenH264.CalculateMaxBitrate(bitRate);
 
             builder
