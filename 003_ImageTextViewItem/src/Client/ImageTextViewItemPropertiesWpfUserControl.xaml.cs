@@ -218,7 +218,7 @@ namespace ImageTextViewItem.Client
                     // Resize large images using 32bit encoding
                     var image = new BitmapImage(new Uri(imageFileName)); // this gets us the native dims.
                     var maxDim = (float)Math.Max(image.Width, image.Height);
-                    var resizeRatio = (float)MaxImageSize / maxDim;
+                    var resizeRatio = MaxImageSize / maxDim;
                     
                     _viewItemManager.EmbeddedImage = image.ResizeTo(new System.Drawing.Size((int)(image.Width * resizeRatio), (int)(image.Height * resizeRatio)));
                     BitmapEncoder encoder = new PngBitmapEncoder();

@@ -159,7 +159,7 @@ namespace ImageTextViewItem.Client
                         }
                         catch (System.SystemException)
                         {
-                            System.Windows.Application.Current.Dispatcher.Invoke((System.Action)delegate
+                            System.Windows.Application.Current.Dispatcher.Invoke(delegate
                             {
                                 _imageLoadFailed = true;
                             });
