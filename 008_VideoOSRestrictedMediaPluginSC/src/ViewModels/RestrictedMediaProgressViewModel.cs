@@ -341,7 +341,7 @@ namespace VideoOS.RestrictedMedia.Plugin.SC.ViewModels
                         dictServers.Add(d.ServerId, deviceList);
                     }
 
-                    deviceList.Add((IDeviceRequestModel)d);
+                    deviceList.Add(d);
                     foreach (var a in deviceCameraModel.RelatedDevices)
                     {
                         if (!dictServers.TryGetValue(a.ServerId, out var deviceList1))
