@@ -183,12 +183,12 @@ namespace VideoOS.RemoteClient.Plugin.HIDSupport.ViewModels
                     {
                         foreach (var axisInput in _selectedHidDevice.JoystickAxisList)
                         {
-                            _selectedHidDeviceAxisOrSliderInputs.Add((IUIHidDeviceAxisOrSliderInput)new UIHidDeviceAxisInput(axisInput));
+                            _selectedHidDeviceAxisOrSliderInputs.Add(new UIHidDeviceAxisInput(axisInput));
                         }
 
                         foreach (var sliderInput in _selectedHidDevice.JoystickSliderList)
                         {
-                            _selectedHidDeviceAxisOrSliderInputs.Add((IUIHidDeviceAxisOrSliderInput)new UIHidDeviceSliderInput(sliderInput));
+                            _selectedHidDeviceAxisOrSliderInputs.Add(new UIHidDeviceSliderInput(sliderInput));
                         }
                     }
                 }

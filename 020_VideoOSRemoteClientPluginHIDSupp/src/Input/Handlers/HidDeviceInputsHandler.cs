@@ -131,7 +131,7 @@ namespace VideoOS.RemoteClient.Plugin.HIDSupport.Input.Handlers
             _beginInvokeScheduled = true;
             // The UI thread swaps in fresh collections under the lock and handles the old ones
             // outside it, so new device events are not blocked while actions run.
-            _dispatcherProxy.BeginInvoke((Action)(() =>
+            _dispatcherProxy.BeginInvoke(() =>
             {
                 HashSet<IHidDeviceAxisInput> changedAxisInputs;
                 HashSet<IHidDeviceSliderInput> changedSliderInputs;
@@ -152,7 +152,7 @@ namespace VideoOS.RemoteClient.Plugin.HIDSupport.Input.Handlers
                 // Cleared only after handling, so events that arrive while handling is running are
                 // picked up by the next scheduled dispatch.
                 _beginInvokeScheduled = false;
-            }));
+            });
         }
 
         private void HandleInputChanges(HashSet<IHidDeviceAxisInput> changedAxisInputs,
