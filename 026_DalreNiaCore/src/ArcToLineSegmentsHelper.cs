@@ -11,7 +11,7 @@ namespace DalreNia.Core
     {
         private const double degreesPerSegment = 5;
 
-        public static float RadiusToDegree(double radian)
+        public static float RadianToDegree(double radian)
         {
             return (float)(radian * 180 / Math.PI);
         }
@@ -57,7 +57,7 @@ namespace DalreNia.Core
         {
             double radius = Math.Sqrt((start.X - center.X) * (start.X - center.X) + (start.Y - center.Y) * (start.Y - center.Y));
             double firstAngle = Math.Atan2(start.Y - center.Y, start.X - center.X);
-            int segments = Math.Max(1, (int)Math.Ceiling(Math.Abs(RadiusToDegree(sweep)) / degreesPerSegment));
+            int segments = Math.Max(1, (int)Math.Ceiling(Math.Abs(RadianToDegree(sweep)) / degreesPerSegment));
 
             Collection<Vertex> vertices = new Collection<Vertex> { start };
             for (int i = 1; i <= segments; i++)

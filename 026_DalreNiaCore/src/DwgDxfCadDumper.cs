@@ -634,7 +634,7 @@ namespace DalreNia.Core
                 // Each child gets this reference's own position, scale, colour, weight and
                 // rotation. These replace the outer parent's values rather than combining with
                 // them, so nested transforms are not composed.
-                dumpEntity(pIter.objectId(), new DwgDxfCadBlockReferenceAttributes(position, blockReference.scaleFactors(), color, blockReference.lineWeight(), ArcToLineSegmentsHelper.RadiusToDegree(blockReference.rotation())));
+                dumpEntity(pIter.objectId(), new DwgDxfCadBlockReferenceAttributes(position, blockReference.scaleFactors(), color, blockReference.lineWeight(), ArcToLineSegmentsHelper.RadianToDegree(blockReference.rotation())));
 
                 pIter.step();
             }

@@ -162,7 +162,7 @@ namespace DalreNia.Core
                 }
                 // All figures turn around the same corner of the whole text's bounds, so the
                 // letters keep their places relative to each other.
-                ringShape.Rotate(new PointShape(pathGeometry.Bounds.X, pathGeometry.Bounds.Y), ArcToLineSegmentsHelper.RadiusToDegree(rotation));
+                ringShape.Rotate(new PointShape(pathGeometry.Bounds.X, pathGeometry.Bounds.Y), ArcToLineSegmentsHelper.RadianToDegree(rotation));
                 AddPolygonShape(polygonShapeSet, new PolygonShape(ringShape));
             }
 
