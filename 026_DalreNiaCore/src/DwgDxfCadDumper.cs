@@ -396,18 +396,18 @@ namespace DalreNia.Core
         private void dumpSpline(OdDbSpline spline, DwgDxfCadBlockReferenceAttributes parentAttributes)
         {
             LineShape lineShape = new LineShape();
-            Int32 i;
-            bool flag, flag1, flag2;
-            OdGePoint3dArray pOdGePointArray = new OdGePoint3dArray(false);
-            OdDoubleArray pOdDoubleArray = new OdDoubleArray(false);
-            OdDoubleArray pOdDoubleArray1 = new OdDoubleArray(false);
+            Int32 degree;
+            bool rational, closed, periodic;
+            OdGePoint3dArray pControlPoints = new OdGePoint3dArray(false);
+            OdDoubleArray pWeights = new OdDoubleArray(false);
+            OdDoubleArray pKnots = new OdDoubleArray(false);
 
-            Double value1, value2;
-            spline.getNurbsData(out i, out flag, out flag1, out flag2, pOdGePointArray, pOdDoubleArray1, pOdDoubleArray, out value1, out value2);
+            Double controlPtTol, knotTol;
+            spline.getNurbsData(out degree, out rational, out closed, out periodic, pControlPoints, pKnots, pWeights, out controlPtTol, out knotTol);
 
-            for (int index = 0; index < pOdGePointArray.Count; index++)
+            for (int index = 0; index < pControlPoints.Count; index++)
             {
-                Vertex vertex = GetActualPosition(pOdGePointArray[index].x, pOdGePointArray[index].y, parentAttributes);
+                Vertex vertex = GetActualPosition(pControlPoints[index].x, pControlPoints[index].y, parentAttributes);
                 lineShape.Vertices.Add(vertex);
             }
 
@@ -441,11 +441,11 @@ namespace DalreNia.Core
         /// </summary>
         private void DumpPolylineCore(Collection<Vertex> vertexs, OdDbEntity entity, DwgDxfCadBlockReferenceAttributes parentAttributes)
         {
-            LineShape tmpLine = new LineShape(vertexs);
+            LineShape lineShape = new LineShape(vertexs);
 
-            if (tmpLine.Vertices.Count > 1)
+            if (lineShape.Vertices.Count > 1)
             {
-                tmpLine.Rotate(new PointShape(parentAttributes.Position.x, parentAttributes.Position.y), parentAttributes.Rotation);
+                lineShape.Rotate(new PointShape(parentAttributes.Position.x, parentAttributes.Position.y), parentAttributes.Rotation);
 
                 float lineWeight = GetLineWeight(entity, parentAttributes.LineWeight);
                 LineStyle lineStyle = LineStyle.CreateSimpleLineStyle(GetColor(entity, parentAttributes.Color), lineWeight, GetLineDashStyle(entity), false);
@@ -453,7 +453,7 @@ namespace DalreNia.Core
                 Dictionary<string, string> columnValues = new Dictionary<string, string>();
                 columnValues.Add("LayerName", entity.layer());
 
-                featureStyles.Add(new Feature(tmpLine, columnValues), lineStyle);
+                featureStyles.Add(new Feature(lineShape, columnValues), lineStyle);
             }
         }
 
@@ -461,9 +461,9 @@ namespace DalreNia.Core
         /// Returns a weight relative to 0.25 mm, where kLnWt025 gives 1. For example, an enum value
         /// of 50 gives 50 / 25 = 2.
         /// </summary>
-        private float GetLineWeight(OdDbEntity line, LineWeight weight)
+        private float GetLineWeight(OdDbEntity entity, LineWeight weight)
         {
-            LineWeight lineWeight = line.lineWeight();
+            LineWeight lineWeight = entity.lineWeight();
             switch (lineWeight)
             {
                 case LineWeight.kLnWtByLwDefault:
@@ -477,7 +477,7 @@ namespace DalreNia.Core
                     break;
 
                 case LineWeight.kLnWtByLayer:
-                    lineWeight = (line.layerId().safeOpenObject() as OdDbLayerTableRecord).lineWeight();
+                    lineWeight = (entity.layerId().safeOpenObject() as OdDbLayerTableRecord).lineWeight();
                     if (lineWeight == LineWeight.kLnWtByLwDefault)
                     {
                         lineWeight = LineWeight.kLnWt025;
@@ -605,8 +605,8 @@ namespace DalreNia.Core
 
         private bool CheckAssociatedLayerOffOrNot(OdDbEntity entity)
         {
-            OdDbLayerTableRecord property = (OdDbLayerTableRecord)entity.layerId().safeOpenObject();
-            return property.isOff();
+            OdDbLayerTableRecord layer = (OdDbLayerTableRecord)entity.layerId().safeOpenObject();
+            return layer.isOff();
         }
 
         private void dumpBlockRefence(OdDbBlockReference blockReference, DwgDxfCadBlockReferenceAttributes parentAttributes)
@@ -614,21 +614,21 @@ namespace DalreNia.Core
             OdGePoint3d position = blockReference.position();
             GeoColor color = GetColor(blockReference, parentAttributes.Color);
 
-            OdDbBlockTableRecord ownerId = blockReference.blockTableRecord().openObject() as OdDbBlockTableRecord;
+            OdDbBlockTableRecord blockTableRecord = blockReference.blockTableRecord().openObject() as OdDbBlockTableRecord;
 
-            if (ownerId == null)
+            if (blockTableRecord == null)
             {
                 return;
             }
 
             // A block whose origin equals the insertion point gets a zero offset. Without this,
             // the offset would move its children by the insertion position a second time.
-            if (Math.Abs(ownerId.origin().x - position.x) < 0.00001 && Math.Abs(ownerId.origin().y - position.y) < 0.00001)
+            if (Math.Abs(blockTableRecord.origin().x - position.x) < 0.00001 && Math.Abs(blockTableRecord.origin().y - position.y) < 0.00001)
             {
                 position = new OdGePoint3d(0, 0, 0);
             }
 
-            OdDbObjectIterator pIter = ownerId.newIterator();
+            OdDbObjectIterator pIter = blockTableRecord.newIterator();
             while (!pIter.done())
             {
                 // Each child gets this reference's own position, scale, colour, weight and
@@ -725,7 +725,7 @@ namespace DalreNia.Core
         /// </summary>
         private Dictionary<Feature, Style> ConverTextToGeometry()
         {
-            Dictionary<Feature, Style> texts2 = new Dictionary<Feature, Style>();
+            Dictionary<Feature, Style> textFeatureStyles = new Dictionary<Feature, Style>();
             foreach (var item in texts)
             {
                 DwgDxfCadTextToGeometryConverter adTextConverter = new DwgDxfCadTextToGeometryConverter(new Point(item.X, item.Y), item.TextString, item.FontStyle, item.Height, item.Rotation);
@@ -736,11 +736,11 @@ namespace DalreNia.Core
                     cadTextMultiPolygon.Rotate(new PointShape(item.ParentX, item.ParentY), Convert.ToSingle(item.ParentRotation));
                     AreaStyle fillStyle = new AreaStyle(new GeoSolidBrush(item.Color));
 
-                    texts2.Add(new Feature(cadTextMultiPolygon), fillStyle);
+                    textFeatureStyles.Add(new Feature(cadTextMultiPolygon), fillStyle);
                 }
             }
 
-            return texts2;
+            return textFeatureStyles;
         }
     }
 }
