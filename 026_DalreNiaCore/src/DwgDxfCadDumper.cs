@@ -277,8 +277,7 @@ namespace DalreNia.Core
                         Vertex startVertext = GetActualPosition(point.x, point.y, parentAttributes);
                         Vertex endVertext = GetActualPosition(endPoint.x, endPoint.y, parentAttributes);
 
-                        var l = ArcToLineSegmentsHelper.ArcToLineSegments(startVertext, endVertext, polyLine.getBulgeAt(i));
-                        foreach (Vertex p in l)
+                        foreach (Vertex p in ArcToLineSegmentsHelper.ArcToLineSegments(startVertext, endVertext, polyLine.getBulgeAt(i)))
                         {
                             vertexs.Add(p);
                         }
@@ -599,8 +598,7 @@ namespace DalreNia.Core
         /// </summary>
         private Vertex GetActualPosition(double x, double y, DwgDxfCadBlockReferenceAttributes parentAttributes)
         {
-            Vertex actualPosition = new Vertex(x * parentAttributes.Scale3D.sx + parentAttributes.Position.x, y * parentAttributes.Scale3D.sy + parentAttributes.Position.y);
-            return actualPosition;
+            return new Vertex(x * parentAttributes.Scale3D.sx + parentAttributes.Position.x, y * parentAttributes.Scale3D.sy + parentAttributes.Position.y);
         }
 
         private bool CheckAssociatedLayerOffOrNot(OdDbEntity entity)

@@ -366,9 +366,7 @@ namespace DalreNia.Core
                 double resultX = origin.X + ((vertex.X - origin.X) * multiplicator);
                 double resultY = origin.Y + ((vertex.Y - origin.Y) * multiplicator);
 
-                Vertex vertexResult = new Vertex(resultX, resultY);
-
-                ring.Vertices[i] = vertexResult;
+                ring.Vertices[i] = new Vertex(resultX, resultY);
             }
         }
     }
