@@ -16,11 +16,11 @@ namespace VideoOS.MergeTool.Providers.FFmpeg.Console
 
         private bool ExtractNumber(string name, string data, out long frameNumber)
         {
-            var regx = Regex.Match(data, name + @"=\s*(\d+)");
+            var match = Regex.Match(data, name + @"=\s*(\d+)");
 
-            if (regx.Success && regx.Groups.Count >= 2 && long.TryParse(regx.Groups[1].Value, out long temp))
+            if (match.Success && match.Groups.Count >= 2 && long.TryParse(match.Groups[1].Value, out long number))
             {
-                frameNumber = temp;
+                frameNumber = number;
                 return true;
             }
 

@@ -34,12 +34,12 @@ namespace VideoOS.MergeTool.Providers.FFmpeg.Console
 
             if (parts.Length == 2)
             {
-                var r1 = int.TryParse(parts[0], out int value1);
-                var r2 = int.TryParse(parts[1], out int value2);
+                var numeratorParsed = int.TryParse(parts[0], out int numerator);
+                var denominatorParsed = int.TryParse(parts[1], out int denominator);
 
-                if (r1 && r2 && value1 > 0 && value2 > 0)
+                if (numeratorParsed && denominatorParsed && numerator > 0 && denominator > 0)
                 {
-                    return (double)value1 / value2;
+                    return (double)numerator / denominator;
                 }
             }
 
@@ -81,12 +81,12 @@ namespace VideoOS.MergeTool.Providers.FFmpeg.Console
                 if (parts.Length != 6)
                     return false;
 
-                var r1 = int.TryParse(parts[(int)VideoParameterIndex.Index], out int index);
-                var r2 = int.TryParse(parts[(int)VideoParameterIndex.Width], out int width);
-                var r3 = int.TryParse(parts[(int)VideoParameterIndex.Height], out int height);
-                var r4 = long.TryParse(parts[(int)VideoParameterIndex.FrameCount], out long frameCount);
+                var indexParsed = int.TryParse(parts[(int)VideoParameterIndex.Index], out int index);
+                var widthParsed = int.TryParse(parts[(int)VideoParameterIndex.Width], out int width);
+                var heightParsed = int.TryParse(parts[(int)VideoParameterIndex.Height], out int height);
+                var frameCountParsed = long.TryParse(parts[(int)VideoParameterIndex.FrameCount], out long frameCount);
 
-                if (r1 && r2 && r3 && r4 && width > 0 && height > 0 && frameCount > 0)
+                if (indexParsed && widthParsed && heightParsed && frameCountParsed && width > 0 && height > 0 && frameCount > 0)
                 {
                     probeInfo.VideoStreamIndex = index;
                     probeInfo.Width = width;
@@ -135,9 +135,9 @@ namespace VideoOS.MergeTool.Providers.FFmpeg.Console
                 if (parts.Length != 1)
                     return false;
 
-                var r1 = int.TryParse(parts[(int)AudioParameterIndex.Index], out int index);
+                var indexParsed = int.TryParse(parts[(int)AudioParameterIndex.Index], out int index);
 
-                if (r1)
+                if (indexParsed)
                 {
                     probeInfo.AudioStreamIndex = index;
                     probeInfo.HasAudio = true;
