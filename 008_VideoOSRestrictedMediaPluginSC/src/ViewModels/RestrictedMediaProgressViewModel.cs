@@ -326,31 +326,31 @@ namespace VideoOS.RestrictedMedia.Plugin.SC.ViewModels
         {
             Dictionary<Guid, List<IDeviceRequestModel>> dictServers = new Dictionary<Guid, List<IDeviceRequestModel>>();
 
-            foreach (var d in models)
+            foreach (var device in models)
             {
                 var deviceCameraModel = _drarivelAccessService.MakeCameraModels(new List<IDeviceModel>
                 {
-                    d
+                    device
                 }).SingleOrDefault();
                 if (deviceCameraModel != null)
                 {
                     // Creates a server's list the first time one of its devices is seen.
-                    if (!dictServers.TryGetValue(d.ServerId, out var deviceList))
+                    if (!dictServers.TryGetValue(device.ServerId, out var deviceList))
                     {
                         deviceList = new List<IDeviceRequestModel>();
-                        dictServers.Add(d.ServerId, deviceList);
+                        dictServers.Add(device.ServerId, deviceList);
                     }
 
-                    deviceList.Add(d);
-                    foreach (var a in deviceCameraModel.RelatedDevices)
+                    deviceList.Add(device);
+                    foreach (var relatedDevice in deviceCameraModel.RelatedDevices)
                     {
-                        if (!dictServers.TryGetValue(a.ServerId, out var deviceList1))
+                        if (!dictServers.TryGetValue(relatedDevice.ServerId, out var relatedDeviceList))
                         {
-                            deviceList1 = new List<IDeviceRequestModel>();
-                            dictServers.Add(a.ServerId, deviceList1);
+                            relatedDeviceList = new List<IDeviceRequestModel>();
+                            dictServers.Add(relatedDevice.ServerId, relatedDeviceList);
                         }
 
-                        deviceList1.Add(new DeviceRequestModel(a, d.DeviceRequest));
+                        relatedDeviceList.Add(new DeviceRequestModel(relatedDevice, device.DeviceRequest));
                     }
                 }
             }

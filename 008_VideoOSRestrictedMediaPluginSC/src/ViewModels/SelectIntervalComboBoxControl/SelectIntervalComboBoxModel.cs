@@ -171,9 +171,9 @@ namespace VideoOS.RestrictedMedia.Plugin.SC.ViewModels.SelectIntervalComboBoxCon
             // or missing, the full text is kept even when it is too long.
             if (value.Length > length)
             {
-                var temp = value.Substring(0, length);
-                if (temp.LastIndexOf(' ') > 0)
-                    result = temp.Substring(0, temp.LastIndexOf(' ')) + " ...";
+                var truncated = value.Substring(0, length);
+                if (truncated.LastIndexOf(' ') > 0)
+                    result = truncated.Substring(0, truncated.LastIndexOf(' ')) + " ...";
             }
 
             return result;

@@ -13,8 +13,8 @@ namespace VideoOS.RestrictedMedia.Plugin.SC.Views.Converters
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
             var retVal = string.Empty;
-            var warningValue = ((RestrictedMediaListViewModel.ErrorTypes)value);
-            switch (warningValue)
+            var errorValue = ((RestrictedMediaListViewModel.ErrorTypes)value);
+            switch (errorValue)
             {
                 // retVal already holds an empty string, so None leaves it empty.
                 case RestrictedMediaListViewModel.ErrorTypes.None:
