@@ -41,13 +41,13 @@ namespace VideoOS.RemoteClient.Plugin.HIDSupport.Input.Handlers
                 {
                     // A configured parameter takes precedence over the parameters reported by the
                     // device.
-                    var par = !string.IsNullOrEmpty(buttonConfiguration.ActionParameter) ? buttonConfiguration.ActionParameter : buttonValue.Parameters;
-                    var par2 = ExtractParameters(action.FullName, par);
+                    var actionParameter = !string.IsNullOrEmpty(buttonConfiguration.ActionParameter) ? buttonConfiguration.ActionParameter : buttonValue.Parameters;
+                    var parameters = ExtractParameters(action.FullName, actionParameter);
                     // A null or empty parameter list means parsing failed, so the action is not
                     // invoked at all.
-                    if (par2?.Count > 0)
+                    if (parameters?.Count > 0)
                     {
-                        _actionsManagerProxy.Invoke(action.FullName, par2.ToArray());
+                        _actionsManagerProxy.Invoke(action.FullName, parameters.ToArray());
                     }
                 }
                 else

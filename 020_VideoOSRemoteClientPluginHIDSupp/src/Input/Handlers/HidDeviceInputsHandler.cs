@@ -107,12 +107,12 @@ namespace VideoOS.RemoteClient.Plugin.HIDSupport.Input.Handlers
         {
             lock (_hidInputsWithPendingChangesLock)
             {
-                var b = (IHidDeviceButtonInput)sender;
+                var buttonInput = (IHidDeviceButtonInput)sender;
 
-                if (!_hidButtonInputsPendingChanges.TryGetValue(b, out var list))
+                if (!_hidButtonInputsPendingChanges.TryGetValue(buttonInput, out var list))
                 {
                     list = new List<HidButtonValueData>();
-                    _hidButtonInputsPendingChanges.Add(b, list);
+                    _hidButtonInputsPendingChanges.Add(buttonInput, list);
                 }
 
                 list.Add(e.ValueData);

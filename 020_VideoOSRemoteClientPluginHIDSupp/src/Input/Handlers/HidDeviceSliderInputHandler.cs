@@ -35,13 +35,13 @@ internal class HidDeviceSliderInputHandler : IHidDeviceSliderInputHandler
     {
         // Slider input in [0, 1] maps to [0, ActionMaxValue], e.g. 0.25 gives 2500; the cast
         // truncates toward zero.
-        int tempVal = (int)VideoOS.Utilities.Math.Normalization.DeNormalizeValue(sliderValue, 0, 1.0, 0, ActionMaxValue);
+        int zoomValue = (int)VideoOS.Utilities.Math.Normalization.DeNormalizeValue(sliderValue, 0, 1.0, 0, ActionMaxValue);
 
         var zoomAction = _actionsManagerProxy.GetAction(typeof(PtzJoystickZoomAction));
         if (zoomAction != null)
         {
             // The range is passed along with the value so the receiving action can scale it.
-            _actionsManagerProxy.Invoke(zoomAction, [tempVal, ActionMaxValue, true]);
+            _actionsManagerProxy.Invoke(zoomAction, [zoomValue, ActionMaxValue, true]);
         }
     }
 }
