@@ -684,26 +684,26 @@ namespace ImageTextViewItem.UIElements
         /// </summary>
         private void CheckFormattingAtCaretPosition()
         {
-            DependencyObject dso = RichBox.CaretPosition.Parent;
+            DependencyObject caretParent = RichBox.CaretPosition.Parent;
             // The caret's parent must be a text element with these inherited properties set; the
             // casts throw when it is not.
-            CaretPositionFontFamily = (FontFamily)dso.GetValue(TextElement.FontFamilyProperty);
-            object fontSize = dso.GetValue(TextElement.FontSizeProperty);
+            CaretPositionFontFamily = (FontFamily)caretParent.GetValue(TextElement.FontFamilyProperty);
+            object fontSize = caretParent.GetValue(TextElement.FontSizeProperty);
 
             // FlowDocument font sizes are doubles; the value is cut down to an int for the size
             // list. For example 10.5 becomes 10, which is not in the list, and then no size is
             // shown as selected.
             CaretPositionFontSize = (int)(double)fontSize;
 
-            CaretPositionIsBold = (FontWeight)dso.GetValue(TextElement.FontWeightProperty) == FontWeights.Bold;
-            CaretPositionIsItalic = (FontStyle)dso.GetValue(TextElement.FontStyleProperty) == FontStyles.Italic;
+            CaretPositionIsBold = (FontWeight)caretParent.GetValue(TextElement.FontWeightProperty) == FontWeights.Bold;
+            CaretPositionIsItalic = (FontStyle)caretParent.GetValue(TextElement.FontStyleProperty) == FontStyles.Italic;
 
             var isUnderlined = false;
 
-            var obj = dso.GetValue(Inline.TextDecorationsProperty);
-            if (obj is TextDecorationCollection)
+            var textDecorations = caretParent.GetValue(Inline.TextDecorationsProperty);
+            if (textDecorations is TextDecorationCollection)
             {
-                foreach (var item in (obj as TextDecorationCollection))
+                foreach (var item in (textDecorations as TextDecorationCollection))
                 {
                     if (item.Location == TextDecorationLocation.Underline)
                     {
@@ -714,9 +714,9 @@ namespace ImageTextViewItem.UIElements
             }
 
             CaretPositionIsUnderLine = isUnderlined;
-            CaretPositionForeground = (Brush)dso.GetValue(TextElement.ForegroundProperty);
+            CaretPositionForeground = (Brush)caretParent.GetValue(TextElement.ForegroundProperty);
 
-            var align = (TextAlignment)dso.GetValue(Block.TextAlignmentProperty);
+            var align = (TextAlignment)caretParent.GetValue(Block.TextAlignmentProperty);
             if (align != CaretPositionAlignment)
             {
                 // While the window is initializing the flag stays clear, because RequestFormatting
@@ -746,10 +746,10 @@ namespace ImageTextViewItem.UIElements
         {
             TextPointer startPosition = RichBox.Selection.Start;
             TextPointer endPosition = RichBox.Selection.End;
-            var isContentVisible = new TextRange(startPosition, endPosition);
-            if (isContentVisible.GetPropertyValue(TextElement.ForegroundProperty) is SolidColorBrush)
+            var selectedRange = new TextRange(startPosition, endPosition);
+            if (selectedRange.GetPropertyValue(TextElement.ForegroundProperty) is SolidColorBrush)
             {
-                var foregroundOfSolidColorBrush = ((SolidColorBrush)isContentVisible.GetPropertyValue(TextElement.ForegroundProperty)).Color;
+                var foregroundOfSolidColorBrush = ((SolidColorBrush)selectedRange.GetPropertyValue(TextElement.ForegroundProperty)).Color;
 
                 // Only the exact pure colours on the exact theme backgrounds are swapped; other
                 // combinations are left as they are.
@@ -1012,8 +1012,8 @@ namespace ImageTextViewItem.UIElements
             if (!_hasNewContentBeenPastedOrDropped)
             {
                 // Begin character count monitoring
-                TextRange trimmedString = new TextRange(RichBox.Document.ContentStart, RichBox.Document.ContentEnd);
-                string text = trimmedString.Text.Trim();
+                TextRange documentRange = new TextRange(RichBox.Document.ContentStart, RichBox.Document.ContentEnd);
+                string text = documentRange.Text.Trim();
 
                 // If what is entered into the textbox is greater than MAX_INPUT_SIZE, we want to immediatley cancel that action 
                 // and show a warning.
