@@ -19,8 +19,7 @@ namespace ImageTextViewItem.UIElements
             InitializeComponent();
             // Picks the resource dictionary for the current client theme. Any other theme type
             // merges nothing.
-            var select = ClientControl.Instance.Theme.ThemeType;
-            switch (select)
+            switch (ClientControl.Instance.Theme.ThemeType)
             {
                 case ThemeType.Dark:
                     // These URIs hard-code the assembly name, unlike the definition class, so

@@ -1169,8 +1169,7 @@ namespace ImageTextViewItem.UIElements
 
         private void AddBackgroundImageButton_Click(object sender, RoutedEventArgs e)
         {
-            var result = _openFileDialog.ShowDialog();
-            if (result.GetValueOrDefault())
+            if (_openFileDialog.ShowDialog().GetValueOrDefault())
             {
                 // After a manual pick the embedded image is no longer used, even if the manager
                 // still holds one.

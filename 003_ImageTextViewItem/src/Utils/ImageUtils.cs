@@ -35,8 +35,7 @@ namespace ImageTextViewItem.Utils
 
 		public static BitmapImage FromBase64(string base64) 
 		{
-			byte[] data = Convert.FromBase64String(base64);
-			return FromByteArray(data);
+			return FromByteArray(Convert.FromBase64String(base64));
 		}
 
 		public static BitmapImage FromByteArray(this byte[] bytes) 
