@@ -97,9 +97,9 @@ namespace ImageTextViewItem
         /// </summary>
         private static Bitmap ResourceToImage(Uri imageUri)
         {
-            var bit = new BitmapImage(imageUri);
+            var image = new BitmapImage(imageUri);
             var png = new PngBitmapEncoder();
-            png.Frames.Add(BitmapFrame.Create(bit));
+            png.Frames.Add(BitmapFrame.Create(image));
             using (var memoryStream = new MemoryStream())
             {
                 png.Save(memoryStream);
