@@ -418,7 +418,7 @@ public class AlarmClientRest: AlarmClient
             if (alarmSearchC.Criteria == "Page")
             {
                 // A Page value that is not an integer gives a null page rather than an error.
-                page = int.TryParse(GetSafeValue<int>(alarmSearchC), out var value) ? value : (int?)null;
+                page = int.TryParse(GetSafeValue<int>(alarmSearchC), out var value) ? value : null;
             }
             else
             {
