@@ -47,7 +47,7 @@ namespace VideoOS.Plugins.Blurring.SC.Presentation.ViewModels
 		{
 			get
 			{
-				return (double)Blur / 100.0;
+				return Blur / 100.0;
 			}
 			set
 			{
@@ -109,13 +109,13 @@ namespace VideoOS.Plugins.Blurring.SC.Presentation.ViewModels
 			{
 				Blur = 0;
 				_telemetryClient.TrackBlurDisabledWithPopupButton(_blurEffect);
-			}, (Func<object, bool>)((object _) => Blur != 0));
+			}, (object _) => Blur != 0);
 			ApplyFullBlurring = new DelegateCommand(delegate
 			{
 				Blur = 100;
 				_telemetryClient.TrackFullBlurWithPopupButton(_blurEffect);
 				_blurFullWithButton = true;
-			}, (Func<object, bool>)((object _) => Blur != 100));
+			}, (object _) => Blur != 100);
 			// Fields must be set before Blur is assigned below, because the Blur setter uses the
 			// repository and device id.
 			_deviceId = deviceId;
