@@ -10,8 +10,8 @@ internal sealed class WorkSpaceViewItemManager : ViewItemManager
     public override ViewItemWpfUserControl GenerateViewItemWpfUserControl()
     {
         // Throws if either property is missing or not a GUID.
-        var mfeRegistrationId = new Guid((String)_properties[Constants.MfeRegistrationId]!);
-        var mfeFragmentId = new Guid((String)_properties[Constants.MfeFragmentId]!);
+        var mfeRegistrationId = new Guid(_properties[Constants.MfeRegistrationId]!);
+        var mfeFragmentId = new Guid(_properties[Constants.MfeFragmentId]!);
         
         // Single throws when the registration or fragment no longer exists in the catalogue or
         // appears more than once.
