@@ -41,8 +41,7 @@ namespace VideoOS.EventServer.Events.Client
             // The REST client comes from a manager keyed by serverId and not from
             // eventServerAddress, so requests go wherever that manager resolves the server id. The
             // custom headers are added to every request.
-            var eventsRestApiClient = new EventsRestApiClientManager(new RestApiCustomHeaderFactory().CreateHeaders);
-            _eventsRestApiClient = eventsRestApiClient.Get(serverId);
+            _eventsRestApiClient = new EventsRestApiClientManager(new RestApiCustomHeaderFactory().CreateHeaders).Get(serverId);
 
             _eventRestMapper = eventRestMapper;
             _configurationClient = configurationClient;
@@ -382,23 +381,23 @@ namespace VideoOS.EventServer.Events.Client
 
         private static string GetStringValue(Dictionary<string, EventSessionFilter> dictionary, EventTargetOperatorCriteria key)
         {
-            if (dictionary.TryGetValue(key.ToString(), out EventSessionFilter stringValue) && stringValue.Value != null)
+            if (dictionary.TryGetValue(key.ToString(), out EventSessionFilter filter) && filter.Value != null)
             {
                 // Builds "operator:'value'", e.g. Equals with O'Brien gives equals:'O''Brien'.
                 // Single quotes are doubled so the value cannot end the quoted literal early.
-                return $"{ComparisonOperatorCriteriaToRestOperator(stringValue.Operator)}:'{(stringValue.Value.ToString()).Replace("'", "''")}'";
+                return $"{ComparisonOperatorCriteriaToRestOperator(filter.Operator)}:'{(filter.Value.ToString()).Replace("'", "''")}'";
             }
             return null;
         }
 
         private static string GetIntValue(Dictionary<string, EventSessionFilter> dictionary, EventTargetOperatorCriteria key)
         {
-            if (dictionary.TryGetValue(key.ToString(), out EventSessionFilter intValue) && intValue.Value != null)
+            if (dictionary.TryGetValue(key.ToString(), out EventSessionFilter filter) && filter.Value != null)
             {
-                string restOperator = ComparisonOperatorCriteriaToRestOperator(intValue.Operator);
+                string restOperator = ComparisonOperatorCriteriaToRestOperator(filter.Operator);
                 // Unlike string criteria the value is not quoted or escaped, e.g. GreaterThan with
                 // 5 gives gt:5.
-                return $"{restOperator}:{intValue.Value}";
+                return $"{restOperator}:{filter.Value}";
             }
             return null;
         }
@@ -419,7 +418,7 @@ namespace VideoOS.EventServer.Events.Client
 
             foreach (var filter in dateValues)
             {
-                string stringValue = ComparisonOperatorCriteriaToRestOperator(filter.Operator);
+                string restOperator = ComparisonOperatorCriteriaToRestOperator(filter.Operator);
 
                 if (filter.Value is DateTime dateTimeValue)
                 {
@@ -428,19 +427,19 @@ namespace VideoOS.EventServer.Events.Client
                     // locale, and seconds are the finest unit sent.
                     var formattedDate = dateTimeValue.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ssZ",
                         CultureInfo.InvariantCulture);
-                    values.Add($"{stringValue}:'{formattedDate}'");
+                    values.Add($"{restOperator}:'{formattedDate}'");
                 }
                 else if (filter.Value is DateTimeOffset dateTimeOffsetValue)
                 {
                     var formattedDate = dateTimeOffsetValue.ToUniversalTime()
                         .ToString("yyyy-MM-ddTHH:mm:ssZ", CultureInfo.InvariantCulture);
-                    values.Add($"{stringValue}:'{formattedDate}'");
+                    values.Add($"{restOperator}:'{formattedDate}'");
                 }
                 else
                 {
                     // Any other value type is sent with its default ToString and is neither
                     // escaped nor normalised to UTC.
-                    values.Add($"{stringValue}:'{filter.Value}'");
+                    values.Add($"{restOperator}:'{filter.Value}'");
                 }
             }
 
