@@ -67,7 +67,7 @@ namespace VideoOS.EventServer.Alarms.Client.Utils
         /// </summary>
         public static AnalyticsObject ToEntity(this EventsRestApi.AnalyticsObject analyticsObject)
         {
-            var ao = new AnalyticsObject()
+            return new AnalyticsObject()
             {
                 ID = analyticsObject.Id,
                 Name = analyticsObject.Name,
@@ -86,12 +86,11 @@ namespace VideoOS.EventServer.Alarms.Client.Utils
                 Mask = analyticsObject.Mask,
                 Data = analyticsObject.Data
             };
-            return ao;
         }
 
         public static BoundingBox ToEntity(this AnalyticsBoundingBox boundingBox)
         {
-            var bb = new BoundingBox
+            return new BoundingBox
             {
                 Top = boundingBox.Top,
                 Left = boundingBox.Left,
@@ -99,7 +98,6 @@ namespace VideoOS.EventServer.Alarms.Client.Utils
                 Bottom = boundingBox.Bottom,
                 Color = boundingBox.Color?.ToEntity()
             };
-            return bb;
         }
 
         /// <summary>
