@@ -63,8 +63,7 @@ namespace VideoOS.Plugins.StickyNotes.SC.Presentation.Controllers
         private static string GetResourceString(string name = "")
         {
             // Returns null when the resource value is not a string.
-            string resourceValue = _oemResourcePackage.Value.GetResourceItem(name).ResourceValueAsObject as string;
-            return resourceValue;
+            return _oemResourcePackage.Value.GetResourceItem(name).ResourceValueAsObject as string;
         }
         #endregion
     }
