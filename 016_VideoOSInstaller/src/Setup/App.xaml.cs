@@ -33,8 +33,7 @@ namespace VideoOS.Installer.Setup
             var assemblyName = Assembly.GetExecutingAssembly().GetName().Name;
             _mainWindow = new MainWindow(assemblyName) { DataContext = _viewModel };
             _mainWindow.Show();
-            var code = await _mainWindow.StartProcess(_viewModel, _options, _args);
-            _exitCode = code;
+            _exitCode = await _mainWindow.StartProcess(_viewModel, _options, _args);
             _mainWindow.Close();
         }
 

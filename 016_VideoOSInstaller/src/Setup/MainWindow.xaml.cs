@@ -66,8 +66,7 @@ namespace VideoOS.Installer.Setup
 
             // Waiting for the child to exit blocks, so it runs on a pool thread to keep the
             // dispatcher alive until the window is closed.
-            var result = await Task.Run(() => execute.Installation(process));
-            return result;
+            return await Task.Run(() => execute.Installation(process));
         }
     }
 }
