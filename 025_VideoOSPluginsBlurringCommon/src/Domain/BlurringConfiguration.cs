@@ -74,14 +74,13 @@ namespace VideoOS.Plugins.Blurring.Common.Domain
         
         protected override Dictionary<string, string> GetReportProperties()
         {
-            var settings = new Dictionary<string, string>
+            return new Dictionary<string, string>
                            {
                                 {
                                     CommonStrings.BlurringTimerSettingName,
                                     Timeout.TotalMinutes.ToString(CultureInfo.InvariantCulture) + " " + CommonStrings.BlurringTimerSettingUnits
                                 }
                            };
-            return settings;
         }
 
         private TimeSpan GetTimeSpanProperty(string key, TimeSpan defaultValue = default(TimeSpan))
