@@ -123,7 +123,7 @@ namespace VideoOS.Plugins.StickyNotes.Common.Domain
         {
             // If no value is stored, the current UTC time stands in. If the stored value can't be
             // parsed, the current time replaces it and is written back.
-            if (!DateTime.TryParse(GetProperty("LastUpdated", DateTime.UtcNow.ToString(DateTimeFormat)), DateTimeFormatInfo.CurrentInfo, DateTimeStyles.AdjustToUniversal, out var temp))
+            if (!DateTime.TryParse(GetProperty("LastUpdated", DateTime.UtcNow.ToString(DateTimeFormat)), DateTimeFormatInfo.CurrentInfo, DateTimeStyles.AdjustToUniversal, out var storedLastUpdated))
             {
                 _lastUpdated = DateTime.UtcNow;
                 StoreLastUpdated();
@@ -131,7 +131,7 @@ namespace VideoOS.Plugins.StickyNotes.Common.Domain
             }
 
             // Marked as UTC, because the stored text has no zone information.
-            _lastUpdated = DateTime.SpecifyKind(temp, DateTimeKind.Utc);
+            _lastUpdated = DateTime.SpecifyKind(storedLastUpdated, DateTimeKind.Utc);
         }
 
         private void StoreLastUpdated()
