@@ -64,7 +64,7 @@ namespace VideoOS.Plugins.Blurring.SC.Domain
 			}
 			System.Windows.Media.Effects.BlurEffect videoEffect = new System.Windows.Media.Effects.BlurEffect
 			{
-				Radius = effect.Level * 0.5,
+				Radius = effect.Level * LevelToBlurRadiusCoefficient,
 				RenderingBias = RenderingBias.Performance,
 				KernelType = KernelType.Box
 			};
