@@ -112,10 +112,10 @@ namespace VideoOS.Plugins.Blurring.SC.Presentation.ViewModels
 			}, (object _) => Blur != 0);
 			ApplyFullBlurring = new DelegateCommand(delegate
 			{
-				Blur = 100;
+				Blur = FullBlurLevel;
 				_telemetryClient.TrackFullBlurWithPopupButton(_blurEffect);
 				_blurFullWithButton = true;
-			}, (object _) => Blur != 100);
+			}, (object _) => Blur != FullBlurLevel);
 			// Fields must be set before Blur is assigned below, because the Blur setter uses the
 			// repository and device id.
 			_deviceId = deviceId;
@@ -125,7 +125,7 @@ namespace VideoOS.Plugins.Blurring.SC.Presentation.ViewModels
 			_blurEffect = _blurEffectRepository.Get(_deviceId);
 			if (_blurEffect == null)
 			{
-				Blur = 50;
+				Blur = DefaultBlurringLevel;
 				_telemetryClient.TrackBlurEnabledWithToolbarButton(_blurEffect);
 			}
 			OnBlurLevelChanged();
