@@ -170,8 +170,7 @@ namespace VideoOS.Plugins.Blurring.SC.Presentation.ViewModels
 			}
 			if (_blurEffect != null && (_blurFullWithButton || _blurChangedWithSlider))
 			{
-				IBlurEffect blurEffect = _blurEffect;
-				_eventClient.SendBlurringUpdatedEvent(blurEffect.DeviceId);
+				_eventClient.SendBlurringUpdatedEvent(_blurEffect.DeviceId);
 			}
 			_blurEffectRepository.BlurEffectRemoved -= BlurEffectRepository_BlurEffectRemoved;
 			_blurDisabledWithSlider = false;
