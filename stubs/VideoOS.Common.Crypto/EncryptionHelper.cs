@@ -10,7 +10,7 @@ namespace VideoOS.Common.Crypto
     {
         public EncryptionHelper(EncryptionAlgorithms algorithm)
         {
-            CryptoServiceProvider = algorithm == EncryptionAlgorithms.Aes ? (SymmetricAlgorithm)Aes.Create() : TripleDES.Create();
+            CryptoServiceProvider = algorithm == EncryptionAlgorithms.Aes ? Aes.Create() : TripleDES.Create();
         }
 
         public SymmetricAlgorithm CryptoServiceProvider { get; }

@@ -20,7 +20,7 @@ namespace VideoOS.UI.Common.WPF.MultipleSelectComboBoxControl
 
         public void Update()
         {
-            var items = (ItemsSource as IEnumerable)?.OfType<Item>().ToList();
+            var items = ItemsSource?.OfType<Item>().ToList();
             Text = items == null ? string.Empty : string.Join(", ", items.Where(i => i.IsSelected).Select(i => i.Text));
             SelectedItemsChanged(this, EventArgs.Empty);
         }

@@ -17,8 +17,8 @@ public abstract class VideoOSTableColumnBase : DataGridColumn
     /// <summary>The direction the table is first sorted in by this column.</summary>
     public VideoOSTable.SortDirections? PrimarySortDirection
     {
-        get => SortDirection == null ? (VideoOSTable.SortDirections?)null : SortDirection == ListSortDirection.Ascending ? VideoOSTable.SortDirections.Ascending : VideoOSTable.SortDirections.Descending;
-        set => SortDirection = value == null ? (ListSortDirection?)null : value == VideoOSTable.SortDirections.Ascending ? ListSortDirection.Ascending : ListSortDirection.Descending;
+        get => SortDirection == null ? null : SortDirection == ListSortDirection.Ascending ? VideoOSTable.SortDirections.Ascending : VideoOSTable.SortDirections.Descending;
+        set => SortDirection = value == null ? null : value == VideoOSTable.SortDirections.Ascending ? ListSortDirection.Ascending : ListSortDirection.Descending;
     }
 
     protected override FrameworkElement GenerateEditingElement(DataGridCell cell, object dataItem) => GenerateElement(cell, dataItem);
