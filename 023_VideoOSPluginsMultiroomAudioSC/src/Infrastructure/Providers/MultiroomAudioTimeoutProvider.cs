@@ -29,7 +29,7 @@ namespace VideoOS.Plugins.MultiroomAudio.SC.Infrastructure.Providers
             var configuration = (MultiroomAudioConfiguration) _configurationRepository.GetByDevice(VideoOS.Plugins.MultiroomAudio.Common.Core.MultiroomAudio.PluginId, cameraId, VideoOS.Plugins.MultiroomAudio.Common.Core.MultiroomAudio.ConfigurationKindMultiroomAudio);
 
             // No configuration for the camera, or no timeout in it, falls back to five minutes.
-            return configuration?.Timeout ?? TimeSpan.FromMinutes(5);
+            return configuration?.Timeout ?? TimeSpan.FromMinutes(MultiroomAudioConfiguration.DefaultTimeoutMinutes);
         }
     }
 }
