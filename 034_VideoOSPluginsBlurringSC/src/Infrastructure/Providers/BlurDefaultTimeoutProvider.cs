@@ -26,7 +26,7 @@ namespace VideoOS.Plugins.Blurring.SC.Infrastructure.Providers
 		{
 			BlurringConfiguration blurringConfiguration = (BlurringConfiguration)(object)_configurationRepository.GetByDevice(Common.Core.Blurring.BlurringId, cameraId, Common.Core.Blurring.BlurringConfigurationKind);
 			// With no configuration for the camera, blurring lasts 5 minutes.
-			return blurringConfiguration?.Timeout ?? TimeSpan.FromMinutes(5.0);
+			return blurringConfiguration?.Timeout ?? TimeSpan.FromMinutes(BlurringConfiguration.DefaultTimeoutMinutes);
 		}
 	}
 }
