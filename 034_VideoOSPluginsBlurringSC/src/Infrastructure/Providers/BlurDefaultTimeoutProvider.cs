@@ -24,7 +24,7 @@ namespace VideoOS.Plugins.Blurring.SC.Infrastructure.Providers
 
 		public TimeSpan GetTimeout(Guid cameraId)
 		{
-			BlurringConfiguration blurringConfiguration = (BlurringConfiguration)(object)_configurationRepository.GetByDevice(Common.Core.Blurring.BlurringId, cameraId, Common.Core.Blurring.BlurringConfigurationKind);
+			BlurringConfiguration blurringConfiguration = (BlurringConfiguration)_configurationRepository.GetByDevice(Common.Core.Blurring.BlurringId, cameraId, Common.Core.Blurring.BlurringConfigurationKind);
 			// With no configuration for the camera, blurring lasts 5 minutes.
 			return blurringConfiguration?.Timeout ?? TimeSpan.FromMinutes(BlurringConfiguration.DefaultTimeoutMinutes);
 		}
