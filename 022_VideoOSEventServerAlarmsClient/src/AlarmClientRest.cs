@@ -503,9 +503,9 @@ public class AlarmClientRest: AlarmClient
                 }
             }
 
-            var symbol2 = "(" + string.Join(",", symbols) + ")";
-            var number2 = "(" + string.Join(",", numbers) + ")";
-            return (symbol2, number2);
+            var symbolList = "(" + string.Join(",", symbols) + ")";
+            var numberList = "(" + string.Join(",", numbers) + ")";
+            return (symbolList, numberList);
         }
         else
         {
