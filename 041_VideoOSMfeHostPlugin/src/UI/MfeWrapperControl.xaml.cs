@@ -201,10 +201,10 @@ namespace VideoOS.MfeHost.Plugin.UI
             {
                 // The fragment is only navigated after the shell says it is ready to receive
                 // messages.
-                MfeMessage message2 = new ShellNavigateMfeMessage(new ShellNavigateMfeMessageData(_mfeFragment.Url));
-                var json2 = message2.GetMessageJson();
-				Trace.WriteLine($"MfeWrapperControl ({_instanceId}). Navigating the one shell to the MFE fragment. Message={json2}");
-                _webView.CoreWebView2.PostWebMessageAsJson(json2);
+                MfeMessage navigateMessage = new ShellNavigateMfeMessage(new ShellNavigateMfeMessageData(_mfeFragment.Url));
+                var navigateMessageJson = navigateMessage.GetMessageJson();
+				Trace.WriteLine($"MfeWrapperControl ({_instanceId}). Navigating the one shell to the MFE fragment. Message={navigateMessageJson}");
+                _webView.CoreWebView2.PostWebMessageAsJson(navigateMessageJson);
             }
             else if (message is StateChangedMfeMessage stateChangedMessage)
             {
