@@ -15,7 +15,7 @@ namespace VideoOS.EventServer.Util.AlarmPlugin
         /// Cache lifetime in DateTime ticks: 5 min * 60 s * 10,000,000 ticks per second =
         /// 3,000,000,000.
         /// </summary>
-        private readonly long FiveMinutes = 5L * 60 * 10000000;
+        private readonly long FiveMinutes = 5L * 60 * TimeSpan.TicksPerSecond;
         /// <summary>
         /// Utility method to convert IP to name and name to IP (into IPHostEntry)
         /// </summary>
