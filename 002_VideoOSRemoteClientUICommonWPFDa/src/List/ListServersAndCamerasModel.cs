@@ -489,8 +489,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.List
             Server[] serversArray = servers.ToArray();
             Guid[] serverIds = serversArray.Select((Server c) => c.Id).ToArray();
             Guid[] removeServerKeys = _cachedServerItems.Keys.ToArray();
-            Guid[] array = removeServerKeys;
-            foreach (Guid serverKey in array)
+            foreach (Guid serverKey in removeServerKeys)
             {
                 if (!serverIds.Contains(serverKey))
                 {
@@ -614,8 +613,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.List
             Camera[] camerasArray = cameras.ToArray();
             Guid[] cameraIds = camerasArray.Select((Camera c) => c.Id).ToArray();
             Guid[] removeCameraKeys = _cachedCameraItems.Keys.ToArray();
-            Guid[] array = removeCameraKeys;
-            foreach (Guid cameraKey in array)
+            foreach (Guid cameraKey in removeCameraKeys)
             {
                 if (!cameraIds.Contains(cameraKey))
                 {
