@@ -389,8 +389,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Toolkit
                 }
             }
 
-            var image = _rendererToolkit.GetCurrentImage(toolkitSourceId);
-            return image;
+            return _rendererToolkit.GetCurrentImage(toolkitSourceId);
         }
 
         /// <summary>
