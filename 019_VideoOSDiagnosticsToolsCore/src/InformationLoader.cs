@@ -211,7 +211,7 @@ namespace VideoOS.Diagnostics.Tools.Core
         /// <summary>
         /// Load .NET information to SystemConfiguration object
         /// </summary>
-        public static void LoadInstalledDotNet(SystemConfiguration systemData, string siteAddress)
+        public static void LoadInstalledDotNet(SystemConfiguration systemData, string siteAddress, bool isRemote)
         {
             try
             {
@@ -224,10 +224,10 @@ namespace VideoOS.Diagnostics.Tools.Core
                 systemData.MicrosoftProducts.DotNet = ProductManager.CreateProductListFromManagementObjects(dotNetArray);
 
                 // Look in the registry if we didn't get the information
-                if (systemData.MicrosoftProducts.DotNet.Count == 0)
+                if (!isRemote && systemData.MicrosoftProducts.DotNet.Count == 0)
                 {
-                    // Used only when the WMI query found no .NET product. The 64-bit registry view
-                    // and an empty second argument are passed no matter what siteAddress is.
+                    // Used only for the local machine when the WMI query found no .NET product;
+                    // the 64-bit registry view of this machine is read.
                     var versions = RegistryHelper.GetDotNetVersion(RegistryView.Registry64, string.Empty);
                     systemData.MicrosoftProducts.DotNet = VideoOS.Diagnostics.Tools.Core.Managers.ProductManager.CreatedDotNetProductFromList(versions);
                 }

@@ -1,8 +1,12 @@
+using System;
 using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.Win32;
+using VideoOS.Diagnostics.Tools.Core.Collections;
+using VideoOS.Diagnostics.Tools.Core.Enumerations;
 using VideoOS.Diagnostics.Tools.Core.MFASites;
 using VideoOS.Diagnostics.Tools.Core.SystemData;
+using VideoOS.Diagnostics.Tools.Core.SystemData.Elements;
 using VideoOS.Diagnostics.Tools.Core.Threading;
 using Xunit;
 
@@ -11,6 +15,7 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
     public class InventoryTests
     {
         private const string PatchKey = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\TestHotfix1";
+        private const string DotNetKey = @"SOFTWARE\Microsoft\NET Framework Setup\NDP\v4";
 
         [Fact]
         public void SiteInventoryRunsItsJobsAndKeepsWhatThisMachineGives()
@@ -36,6 +41,27 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
             finally
             {
                 Registry.LocalMachine.DeleteSubKey(PatchKey);
+            }
+        }
+
+        [Fact]
+        public void RemoteSiteInventoryLeavesOutWhatOnlyThisMachineGives()
+        {
+            using (RegistryKey full = Registry.LocalMachine.CreateSubKey(DotNetKey + @"\Full"))
+                full.SetValue("Version", "4.8.09037");
+            try
+            {
+                var site = new Site("Branch", "Branch", string.Empty, Guid.NewGuid(), Guid.NewGuid(), true, new Version(23, 1),
+                    new AddressCollection { new Address(ServerAddressType.Server, "http://127.0.0.1:80", 80) }, SiteType.Slave, SiteSynchronization.SiteSyncOk);
+                var data = new SystemConfiguration(site.Name);
+                var jobs = SystemConfigurationThreading.CreateSelectedSiteTasksList(site, data);
+                jobs.Single(j => j.Key.StartsWith("installed .NET")).Value.RunSynchronously();
+
+                Assert.Empty(data.MicrosoftProducts.DotNet);
+            }
+            finally
+            {
+                Registry.LocalMachine.DeleteSubKeyTree(DotNetKey);
             }
         }
     }

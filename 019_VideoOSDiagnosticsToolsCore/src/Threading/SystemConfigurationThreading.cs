@@ -129,7 +129,7 @@ namespace VideoOS.Diagnostics.Tools.Core.Threading
                         })),
                 new KeyValuePair<string, Task>(string.Format("installed .NET components for {0}",site.Name), new Task(() =>
                         {
-                            InformationLoader.LoadInstalledDotNet(systemData, siteAddress);
+                            InformationLoader.LoadInstalledDotNet(systemData, siteAddress,isRemote);
                         })),
                 new KeyValuePair<string, Task>(string.Format("installed products for {0}",site.Name), new Task(() =>
                         {
@@ -219,7 +219,7 @@ namespace VideoOS.Diagnostics.Tools.Core.Threading
                 },token),
                 new Task(() =>
                 {
-                    InformationLoader.LoadInstalledDotNet(systemData, siteAddress);
+                    InformationLoader.LoadInstalledDotNet(systemData, siteAddress,isRemote);
                 },token),
                 new Task(() =>
                 {
