@@ -269,7 +269,7 @@ namespace VideoOS.Diagnostics.Tools.Core
         /// <summary>
         /// Load VideoOS software information to SystemConfiguration object
         /// </summary>
-        public static void LoadInstalledVideoOSProducts(SystemConfiguration systemData, string siteAddress)
+        public static void LoadInstalledVideoOSProducts(SystemConfiguration systemData, string siteAddress, bool isRemote)
         {
             // Products come from both WMI and the registry and are concatenated without removing
             // duplicates, so a product found by both appears twice.
@@ -283,8 +283,9 @@ namespace VideoOS.Diagnostics.Tools.Core
                 // Let's still look at all the regular ones and get those as well
                 List<Product> products = ProductManager.CreateProductListFromManagementObjects(WMIHelper.GetManagementObjectsWMI("Name", ValueManager.CreateScopeString("root\\CIMV2", siteAddress), "Win32_Product", ElementCollections.VideoOSProducts.VideoOSProperties, false)).ToList();
 
-                // Add the products listed in the registry
-                products.AddRange(RegistryHelper.GetInstalledProductList(ProductDetails.RegistryProductIDs));
+                // Add the products listed in the registry of this machine, for the local site only
+                if (!isRemote)
+                    products.AddRange(RegistryHelper.GetInstalledProductList(ProductDetails.RegistryProductIDs));
 
                 // Sort the list based on the Product Name
                 products = products.OrderBy(x => x.Name).ToList();
@@ -317,7 +318,7 @@ namespace VideoOS.Diagnostics.Tools.Core
         /// <summary>
         /// Load VideoOS services information to SystemConfiguration object
         /// </summary>
-        public static void LoadInstalledServices(SystemConfiguration systemData, string siteAddress)
+        public static void LoadInstalledServices(SystemConfiguration systemData, string siteAddress, bool isRemote)
         {
             // As with products, WMI and registry services are concatenated without removing
             // duplicates.
@@ -329,8 +330,9 @@ namespace VideoOS.Diagnostics.Tools.Core
 
                 List<Service> services = ServiceManager.CreateServiceListFromManagementObjects(WMIHelper.GetManagementObjectsWMI("Name", ValueManager.CreateScopeString("root\\CIMV2", siteAddress), "Win32_Service", ElementCollections.VideoOSServices.VideoOSProperties)).ToList();
 
-                // Add the services listed in the registry
-                services.AddRange(RegistryHelper.GetInstalledServiceList(ProductDetails.RegistryServiceNames));
+                // Add the services listed in the registry of this machine, for the local site only
+                if (!isRemote)
+                    services.AddRange(RegistryHelper.GetInstalledServiceList(ProductDetails.RegistryServiceNames));
 
                 // Sort the list based on the Service Name
                 services = services.OrderBy(x => x.Name).ToList();

@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using Microsoft.Win32;
 using VideoOS.Diagnostics.Tools.Core.Collections;
 using VideoOS.Diagnostics.Tools.Core.Enumerations;
+using VideoOS.Diagnostics.Tools.Core.Helpers;
 using VideoOS.Diagnostics.Tools.Core.MFASites;
 using VideoOS.Diagnostics.Tools.Core.SystemData;
 using VideoOS.Diagnostics.Tools.Core.SystemData.Elements;
@@ -49,19 +50,24 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
         {
             using (RegistryKey full = Registry.LocalMachine.CreateSubKey(DotNetKey + @"\Full"))
                 full.SetValue("Version", "4.8.09037");
+            string serviceKey = @"SYSTEM\CurrentControlSet\Services\" + ProductDetails.RegistryServiceNames[0];
+            Registry.LocalMachine.CreateSubKey(serviceKey).Dispose();
             try
             {
                 var site = new Site("Branch", "Branch", string.Empty, Guid.NewGuid(), Guid.NewGuid(), true, new Version(23, 1),
                     new AddressCollection { new Address(ServerAddressType.Server, "http://127.0.0.1:80", 80) }, SiteType.Slave, SiteSynchronization.SiteSyncOk);
                 var data = new SystemConfiguration(site.Name);
                 var jobs = SystemConfigurationThreading.CreateSelectedSiteTasksList(site, data);
-                jobs.Single(j => j.Key.StartsWith("installed .NET")).Value.RunSynchronously();
+                foreach (var job in jobs.Where(j => j.Key.StartsWith("installed .NET") || j.Key.StartsWith("services")))
+                    job.Value.RunSynchronously();
 
                 Assert.Empty(data.MicrosoftProducts.DotNet);
+                Assert.Empty(data.VideoOSServices.VideoOSServicesInformation);
             }
             finally
             {
                 Registry.LocalMachine.DeleteSubKeyTree(DotNetKey);
+                Registry.LocalMachine.DeleteSubKey(serviceKey);
             }
         }
     }

@@ -133,11 +133,11 @@ namespace VideoOS.Diagnostics.Tools.Core.Threading
                         })),
                 new KeyValuePair<string, Task>(string.Format("installed products for {0}",site.Name), new Task(() =>
                         {
-                            InformationLoader.LoadInstalledVideoOSProducts(systemData, siteAddress);
+                            InformationLoader.LoadInstalledVideoOSProducts(systemData, siteAddress,isRemote);
                         })),
                 new KeyValuePair<string, Task>(string.Format("services for {0}",site.Name), new Task(() =>
                        {
-                           InformationLoader.LoadInstalledServices(systemData, siteAddress);
+                           InformationLoader.LoadInstalledServices(systemData, siteAddress,isRemote);
                        })),
                 new KeyValuePair<string, Task>(string.Format("application pools for {0}",site.Name), new Task(() =>
                         {
@@ -223,11 +223,11 @@ namespace VideoOS.Diagnostics.Tools.Core.Threading
                 },token),
                 new Task(() =>
                 {
-                    InformationLoader.LoadInstalledVideoOSProducts(systemData, siteAddress);
+                    InformationLoader.LoadInstalledVideoOSProducts(systemData, siteAddress,isRemote);
                 },token),
                 new Task(() =>
                 {
-                    InformationLoader.LoadInstalledServices(systemData, siteAddress);
+                    InformationLoader.LoadInstalledServices(systemData, siteAddress,isRemote);
                 },token),
                 new Task(() =>
                 {
