@@ -56,9 +56,10 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
 				
 				foreach (var port in ports)
 				{
-					// Only the first connection entry for a port is checked, so other entries on
-					// the same port are never seen.
-					var tcpConnectionInfo = currentTcpConnections.FirstOrDefault(x => x.Port == port.Port);
+					// The first entry of the port that holds it is checked; closed and TIME_WAIT
+					// entries listed before it are passed over.
+					var tcpConnectionInfo = currentTcpConnections.FirstOrDefault(x => x.Port == port.Port &&
+						x.State != TcpConnectionState.MIB_TCP_STATE_CLOSED && x.State != TcpConnectionState.MIB_TCP_STATE_TIME_WAIT);
 					// Closed and TIME_WAIT sockets do not hold the port, so it counts as free.
 					if (tcpConnectionInfo == null ||
 						tcpConnectionInfo.State == TcpConnectionState.MIB_TCP_STATE_CLOSED ||

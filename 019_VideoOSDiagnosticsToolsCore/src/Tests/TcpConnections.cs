@@ -67,8 +67,8 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
         }
 
         /// <summary>
-        /// Rebuilds the snapshot from the TCP table and then the UDP table, keeping one entry per
-        /// port number.
+        /// Rebuilds the snapshot from the TCP table and then the UDP table, keeping every entry of
+        /// each port number.
         /// </summary>
         public static void Refresh()
         {
@@ -132,9 +132,9 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
 
                 connections.Add(new PortInfo(localIp, localPort, connection.OwningPid, processFileName, NetworkProtocol.UDP, TcpConnectionState.MIB_TCP_STATE_CLOSED));
             }
-            // Keeps only the first entry per port number, so TCP rows win over UDP rows and a
-            // later listener on the same port is dropped.
-            _currentState = connections.GroupBy(g => g.Port).Select(s => s.First()).ToList();
+            // Keeps every entry of a port, TCP rows before UDP rows, so a listener listed after a
+            // closed or TIME_WAIT entry of the same port is still seen.
+            _currentState = connections;
         }
 
 
