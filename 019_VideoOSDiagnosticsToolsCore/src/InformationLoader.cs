@@ -515,12 +515,13 @@ namespace VideoOS.Diagnostics.Tools.Core
         }
 
         /// <summary>
-        /// Reads installed DRARIVEL plug-ins without a site address and with no try/catch; exceptions
-        /// reach the caller.
+        /// Reads the DRARIVEL plug-ins installed on this machine, for the local site only, with no
+        /// try/catch; exceptions reach the caller.
         /// </summary>
-        public static void LoadInstalledDRARIVELPlugins(SystemConfiguration systemData, CancellationToken token = default)
+        public static void LoadInstalledDRARIVELPlugins(SystemConfiguration systemData, bool isRemote, CancellationToken token = default)
         {
-            systemData.DRARIVELPluginCollection = IOManager.Instance.GetInstalledDRARIVELPlugins(token);
+            if (!isRemote)
+                systemData.DRARIVELPluginCollection = IOManager.Instance.GetInstalledDRARIVELPlugins(token);
         }
 
     /// <summary>

@@ -165,7 +165,7 @@ namespace VideoOS.Diagnostics.Tools.Core.Threading
                         })),
                 new KeyValuePair<string, Task>(string.Format("installed DRARIVEL plugins for {0}",site.Name), new Task(() =>
                         {
-                            InformationLoader.LoadInstalledDRARIVELPlugins(systemData);
+                            InformationLoader.LoadInstalledDRARIVELPlugins(systemData,isRemote);
                         })),
                  new KeyValuePair<string, Task>(string.Format("tests for {0}", site.Name), new Task(() =>
                         {
@@ -255,7 +255,7 @@ namespace VideoOS.Diagnostics.Tools.Core.Threading
                 },token),
                 new Task(() =>
                 {
-                    InformationLoader.LoadInstalledDRARIVELPlugins(systemData,token);
+                    InformationLoader.LoadInstalledDRARIVELPlugins(systemData,isRemote,token);
                 },token),
                 new Task(() =>
                 {
