@@ -1815,7 +1815,7 @@ namespace VideoOS.Diagnostics.Tool.MVVM.ViewModels
                     ProcessorViewItems.Add(new VideoOSGroupBoxViewItem
                     {
                         NameText = "Number of logical processors:",
-                        ValueText = processor.PhysicalProcessorCount
+                        ValueText = processor.LogicalProcessorCount
                     });
                     ProcessorViewItems.Add(new VideoOSGroupBoxViewItem
                     {
