@@ -137,23 +137,23 @@ namespace VideoOS.Installer.Setup
             var progressReportStep = 1;
             _progressBar.Report(fakeProgress++);
 
-            while (!Process.GetProcessesByName(process.ProcessName).Where(x => x.Id == process.Id).Any())
+            try
             {
-                if (process.HasExited)
+                while (!Process.GetProcessesByName(process.ProcessName).Where(x => x.Id == process.Id).Any())
                 {
-                    return;
-                }
-                await Task.Delay(100).ConfigureAwait(false);
+                    if (process.HasExited)
+                    {
+                        return;
+                    }
+                    await Task.Delay(100).ConfigureAwait(false);
 
 #pragma warning disable CA1062 // Validate arguments of public methods
 #pragma warning disable CA1806 // Do not ignore method results
-                _progressBar.Report(Math.Min((fakeProgress++ / progressReportStep) * progressReportStep, 98));
+                    _progressBar.Report(Math.Min((fakeProgress++ / progressReportStep) * progressReportStep, 98));
 #pragma warning restore CA1806 // Do not ignore method results
 #pragma warning restore CA1062 // Validate arguments of public methods
-            }
+                }
 
-            try
-            {
                 // WaitForInputIdle throws InvalidOperationException for a process without a
                 // message loop or one that has exited. The catch simply ends the wait.
                 process.WaitForInputIdle();
