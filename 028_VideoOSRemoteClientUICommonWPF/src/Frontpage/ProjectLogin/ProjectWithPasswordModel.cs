@@ -172,7 +172,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Frontpage.ProjectLogin
 
         /// <summary>
         /// A wrong password only shows the inline message; an open failure shows the database error
-        /// dialog when errors exist. Other errors have no visible handling here.
+        /// dialog when errors exist. Other errors are shown in the status text.
         /// </summary>
         internal override void LoginErrorOccurred(object sender, ConnectionErrorEventArgs e)
         {
@@ -195,6 +195,11 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Frontpage.ProjectLogin
             else
             {
                 newEventArgs = e;
+            }
+
+            if (newEventArgs.Exception != null)
+            {
+                UpdateProgress(0, newEventArgs.Exception.Message);
             }
            
             PasswordIsFocused = true;
