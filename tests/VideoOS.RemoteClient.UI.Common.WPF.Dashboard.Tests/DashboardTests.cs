@@ -11,6 +11,7 @@ using VideoOS.RemoteClient.UI.Common.WPF.Dashboard.List;
 using VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Testing;
 using VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Tiles;
 using VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Types;
+using VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Validation;
 using Xunit;
 using State = VideoOS.RemoteClient.Common.Definition.State;
 
@@ -107,6 +108,13 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Tests
             Assert.Equal(State.Warning, server.ErrorState);
             Assert.Equal(new[] { Resources.Strings.TooltipFailoverServerSSLErrorTextShort, Resources.Strings.TooltipFailoverServerLocalAuthorizationErrorTextShort },
                 server.TooltipServiceWarning.Split(new[] { Environment.NewLine }, StringSplitOptions.None));
+        }
+
+        [Fact]
+        public void CallThroughVMOFailedIsTrueOnlyForAFailedCall()
+        {
+            Assert.False(Tuple.Create(true, 1).CallThroughVMOFailed());
+            Assert.True(Tuple.Create(false, 0).CallThroughVMOFailed());
         }
     }
 }

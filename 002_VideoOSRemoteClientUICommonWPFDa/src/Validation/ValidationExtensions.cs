@@ -14,12 +14,11 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.Dashboard.Validation
     public static class ValidationExtensions
     {
         /// <summary>
-        /// Returns Item1 unchanged, so it yields true when the call succeeded, whatever the name
-        /// suggests.
+        /// Returns true when the call failed, that is when Item1 is false.
         /// </summary>
         public static bool CallThroughVMOFailed<T>(this Tuple<bool, T> resultFromCall)
         {
-            return resultFromCall.Item1;
+            return !resultFromCall.Item1;
         }
 
         public static T SafeGetResultFromVMOCall<T>(this Tuple<bool, T> resultFromCall)
