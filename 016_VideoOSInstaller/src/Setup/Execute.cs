@@ -149,14 +149,14 @@ namespace VideoOS.Installer.Setup
             _progressBar.Report(fakeProgress++);
             // Polls until the child is visible by id in the process list, reporting fake progress
             // capped at 98 so the bar never looks finished early.
-            while (!Process.GetProcessesByName(process!.ProcessName).Where(x => x.Id == process.Id).Any())
-            {
-                if (process.HasExited) { return; }
-                await Task.Delay(100).ConfigureAwait(false);
-                _progressBar.Report(Math.Min(((fakeProgress++) / progressReportStep) * progressReportStep, 98));
-            }
             try
             {
+                while (!Process.GetProcessesByName(process!.ProcessName).Where(x => x.Id == process.Id).Any())
+                {
+                    if (process.HasExited) { return; }
+                    await Task.Delay(100).ConfigureAwait(false);
+                    _progressBar.Report(Math.Min(((fakeProgress++) / progressReportStep) * progressReportStep, 98));
+                }
                 // WaitForInputIdle throws InvalidOperationException for a process without a
                 // message loop or one that has exited; that just ends the wait.
                 process.WaitForInputIdle();
