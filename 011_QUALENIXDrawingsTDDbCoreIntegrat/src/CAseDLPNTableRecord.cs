@@ -500,7 +500,7 @@ public class CAseDLPNTableRecord : OdDbObject {
     modifiedGraphics((OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, out global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 
@@ -618,10 +618,10 @@ public class CAseDLPNTableRecord : OdDbObject {
   public delegate void SwigDelegateCAseDLPNTableRecord_48(global::System.IntPtr objectId);
   public delegate void SwigDelegateCAseDLPNTableRecord_49(global::System.IntPtr pObject);
   /// <summary>
-  /// The version parameter is passed by value here, unlike the by-reference type used in the
+  /// The version parameter is passed by reference here, like the by-reference type used in the
   /// matching lookup array.
   /// </summary>
-  public delegate int SwigDelegateCAseDLPNTableRecord_50(global::System.IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateCAseDLPNTableRecord_50(global::System.IntPtr pFiler, out global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateCAseDLPNTableRecord_51(global::System.IntPtr pFiler);
   public delegate global::System.IntPtr SwigDelegateCAseDLPNTableRecord_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
   public delegate global::System.IntPtr SwigDelegateCAseDLPNTableRecord_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);

@@ -262,10 +262,10 @@ public partial class OdDb3dPolyline : OdDbCurve {
   }
 
   /// <summary>
-  /// pMaintVer is a by-value parameter that is passed as the out argument. Whatever the override
-  /// assigns lands in this local parameter.
+  /// pMaintVer is an out parameter that is passed on as the out argument. Whatever the override
+  /// assigns goes back to the native caller.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 

@@ -127,7 +127,7 @@ public class OdDbAbstractViewTable : OdDbSymbolTable {
   public delegate void SwigDelegateOdDbAbstractViewTable_47(IntPtr pObject);
   public delegate void SwigDelegateOdDbAbstractViewTable_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbAbstractViewTable_49(IntPtr pObject);
-  public delegate int SwigDelegateOdDbAbstractViewTable_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbAbstractViewTable_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbAbstractViewTable_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbAbstractViewTable_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbAbstractViewTable_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
@@ -536,7 +536,7 @@ public class OdDbAbstractViewTable : OdDbSymbolTable {
     modifiedGraphics(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false) as OdDbObject);
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false) as OdDbFiler, out pMaintVer);
   }
 

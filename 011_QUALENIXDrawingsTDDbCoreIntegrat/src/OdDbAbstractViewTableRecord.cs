@@ -1015,7 +1015,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
       modifiedGraphics((OdDbObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
     }
     
-    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out MaintReleaseVer pMaintVer) {
       return (int)getObjectSaveVersion((OdDbFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
     }
     
@@ -1216,7 +1216,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public delegate void SwigDelegateOdDbAbstractViewTableRecord_47(IntPtr pObject);
     public delegate void SwigDelegateOdDbAbstractViewTableRecord_48(IntPtr objectId);
     public delegate void SwigDelegateOdDbAbstractViewTableRecord_49(IntPtr pObject);
-    public delegate int SwigDelegateOdDbAbstractViewTableRecord_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+    public delegate int SwigDelegateOdDbAbstractViewTableRecord_50(IntPtr pFiler, out MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateOdDbAbstractViewTableRecord_51(IntPtr pFiler);
     public delegate IntPtr SwigDelegateOdDbAbstractViewTableRecord_52(int ver, IntPtr replaceId, bool exchangeXData);
     public delegate IntPtr SwigDelegateOdDbAbstractViewTableRecord_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

@@ -694,7 +694,7 @@ public class OdDbAngularDimensionObjectContextData : OdDbDimensionObjectContextD
     modifiedGraphics((OdDbObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 
@@ -936,7 +936,7 @@ public class OdDbAngularDimensionObjectContextData : OdDbDimensionObjectContextD
   public delegate void SwigDelegateOdDbAngularDimensionObjectContextData_47(IntPtr pObject);
   public delegate void SwigDelegateOdDbAngularDimensionObjectContextData_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbAngularDimensionObjectContextData_49(IntPtr pObject);
-  public delegate int SwigDelegateOdDbAngularDimensionObjectContextData_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbAngularDimensionObjectContextData_50(IntPtr pFiler, out MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbAngularDimensionObjectContextData_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbAngularDimensionObjectContextData_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbAngularDimensionObjectContextData_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

@@ -564,7 +564,7 @@ public class OdDbAnnotScaleObjectContextData : OdDbObjectContextData {
     modifiedGraphics((OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false)); 
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {    
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {    
     // The filer is wrapped without ownership, and the save version is returned as an int.
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);  
   }
@@ -799,7 +799,7 @@ public class OdDbAnnotScaleObjectContextData : OdDbObjectContextData {
   public delegate void SwigDelegateOdDbAnnotScaleObjectContextData_47(IntPtr pObject);
   public delegate void SwigDelegateOdDbAnnotScaleObjectContextData_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbAnnotScaleObjectContextData_49(IntPtr pObject);
-  public delegate int SwigDelegateOdDbAnnotScaleObjectContextData_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbAnnotScaleObjectContextData_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbAnnotScaleObjectContextData_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbAnnotScaleObjectContextData_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbAnnotScaleObjectContextData_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

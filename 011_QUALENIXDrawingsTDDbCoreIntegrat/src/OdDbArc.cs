@@ -330,10 +330,10 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated
 	}
 
 	/// <summary>
-	/// The maintenance version parameter is received by value here and is also the target of the
+	/// The maintenance version parameter is received by reference here and is also the target of the
 	/// out argument.
 	/// </summary>
-	private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer)
+	private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out MaintReleaseVer pMaintVer)
 	{
 		OdResult ourResult =
 		getObjectSaveVersion((OdDbFiler)(odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false)), out pMaintVer);

@@ -197,7 +197,7 @@ public class OdDbBackground : OdDbObject {
   public delegate void SwigDelegateOdDbBackground_47(IntPtr pObject);
   public delegate void SwigDelegateOdDbBackground_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbBackground_49(IntPtr pObject);
-  public delegate int SwigDelegateOdDbBackground_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbBackground_50(IntPtr pFiler, out MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbBackground_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbBackground_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbBackground_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
@@ -646,7 +646,7 @@ public class OdDbBackground : OdDbObject {
     modifiedGraphics((OdDbObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out MaintReleaseVer pMaintVer) {
     // The override is found through swigMethodTypes50, which declares the maintenance-version
     // parameter as by-ref. The override must keep it an out parameter, or the lookup in
     // SwigDirectorConnect misses it.

@@ -587,7 +587,7 @@ public class OdDbBlkRefObjectContextData : OdDbAnnotScaleObjectContextData {
   /// The managed overload declares this parameter as out. That is why lookup for slot 50 uses
   /// MakeByRefType.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 
@@ -838,7 +838,7 @@ public class OdDbBlkRefObjectContextData : OdDbAnnotScaleObjectContextData {
   public delegate void SwigDelegateOdDbBlkRefObjectContextData_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbBlkRefObjectContextData_49(IntPtr pObject);
   public delegate IntPtr SwigDelegateOdDbBlkRefObjectContextData_5();
-  public delegate int SwigDelegateOdDbBlkRefObjectContextData_50(IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbBlkRefObjectContextData_50(IntPtr pFiler, out global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbBlkRefObjectContextData_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbBlkRefObjectContextData_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbBlkRefObjectContextData_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);

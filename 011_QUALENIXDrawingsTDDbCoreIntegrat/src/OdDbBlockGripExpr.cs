@@ -534,7 +534,7 @@ public class OdDbBlockGripExpr : OdDbEvalExpr {
   /// <summary>
   /// The out argument feeds the override's maintenance-version output.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, TDA.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out TDA.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)TDA.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 
@@ -744,10 +744,10 @@ public class OdDbBlockGripExpr : OdDbEvalExpr {
   public delegate void SwigDelegateOdDbBlockGripExpr_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbBlockGripExpr_49(IntPtr pObject);
   /// <summary>
-  /// pMaintVer is passed by value in this native-facing signature, while the matching override
+  /// pMaintVer is passed by reference in this native-facing signature, as the matching override
   /// takes it as out.
   /// </summary>
-  public delegate int SwigDelegateOdDbBlockGripExpr_50(IntPtr pFiler, TDA.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbBlockGripExpr_50(IntPtr pFiler, out TDA.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbBlockGripExpr_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbBlockGripExpr_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbBlockGripExpr_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

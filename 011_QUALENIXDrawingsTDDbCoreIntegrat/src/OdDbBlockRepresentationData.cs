@@ -603,7 +603,7 @@ public class OdDbBlockRepresentationData : OdDbObject {
     modifiedGraphics((OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 
@@ -805,10 +805,10 @@ public class OdDbBlockRepresentationData : OdDbObject {
   public delegate void SwigDelegateOdDbBlockRepresentationData_48(global::System.IntPtr objectId);
   public delegate void SwigDelegateOdDbBlockRepresentationData_49(global::System.IntPtr pObject);
   /// <summary>
-  /// The maintenance-version parameter is declared by value here. Its override counterpart, in
+  /// The maintenance-version parameter is declared out here. Its override counterpart, in
   /// swigMethodTypes50, is by-ref.
   /// </summary>
-  public delegate int SwigDelegateOdDbBlockRepresentationData_50(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbBlockRepresentationData_50(global::System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbBlockRepresentationData_51(global::System.IntPtr pFiler);
   public delegate global::System.IntPtr SwigDelegateOdDbBlockRepresentationData_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
   public delegate global::System.IntPtr SwigDelegateOdDbBlockRepresentationData_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);

@@ -797,7 +797,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
       modifiedGraphics(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal((typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)), pObject, false)));
     }
 
-    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
       return (int)getObjectSaveVersion(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal((typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler)), pFiler, false)), out pMaintVer);
     }
 
@@ -1023,7 +1023,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public delegate void SwigDelegateOdDbBlockTable_47(System.IntPtr pObject);
     public delegate void SwigDelegateOdDbBlockTable_48(System.IntPtr objectId);
     public delegate void SwigDelegateOdDbBlockTable_49(System.IntPtr pObject);
-    public delegate int SwigDelegateOdDbBlockTable_50(System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+    public delegate int SwigDelegateOdDbBlockTable_50(System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateOdDbBlockTable_51(System.IntPtr pFiler);
     public delegate IntPtr SwigDelegateOdDbBlockTable_52(int ver, System.IntPtr replaceId, bool exchangeXData);
     public delegate IntPtr SwigDelegateOdDbBlockTable_53(int format, int ver, System.IntPtr replaceId, bool exchangeXData);

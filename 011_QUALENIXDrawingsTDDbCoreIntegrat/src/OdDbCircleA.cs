@@ -240,9 +240,9 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated
       this.modifiedGraphics((OdDbObject)(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false)));
     }
 
-    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
-      // pMaintVer arrives by value and is passed as an out argument; whatever the override assigns
-      // is not sent back to the caller.
+    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+      // pMaintVer arrives by reference and is passed as an out argument; whatever the override assigns
+      // is sent back to the caller.
       return (int)this.getObjectSaveVersion((OdDbFiler)(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false)), out pMaintVer);
     }
 

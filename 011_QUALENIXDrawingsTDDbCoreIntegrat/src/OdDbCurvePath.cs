@@ -552,7 +552,7 @@ public class OdDbCurvePath : OdDbNamedPath {
     modifiedGraphics((OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 
@@ -732,7 +732,7 @@ public class OdDbCurvePath : OdDbNamedPath {
   public delegate void SwigDelegateOdDbCurvePath_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbCurvePath_49(IntPtr pObject);
   public delegate IntPtr SwigDelegateOdDbCurvePath_5();
-  public delegate int SwigDelegateOdDbCurvePath_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbCurvePath_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbCurvePath_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbCurvePath_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbCurvePath_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

@@ -600,7 +600,7 @@ public class OdDbDataLink : OdDbObject {
     modifiedGraphics((OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 
@@ -699,7 +699,7 @@ public class OdDbDataLink : OdDbObject {
   public delegate void SwigDelegateOdDbDataLink_47(IntPtr pObject);
   public delegate void SwigDelegateOdDbDataLink_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbDataLink_49(IntPtr pObject);
-  public delegate int SwigDelegateOdDbDataLink_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbDataLink_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbDataLink_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbDataLink_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbDataLink_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

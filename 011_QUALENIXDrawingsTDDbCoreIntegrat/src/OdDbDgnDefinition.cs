@@ -594,7 +594,7 @@ public static OdDbDgnDefinition cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObjec
       modifiedGraphics(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject), pObject, false, new object[]{}) as QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject);
     }
 
-    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
       return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler), pFiler, false, new object[]{}) as QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler, out pMaintVer);
     }
 
@@ -789,7 +789,7 @@ public static OdDbDgnDefinition cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObjec
     public delegate void SwigDelegateOdDbDgnDefinition_47(global::System.IntPtr pObject);
     public delegate void SwigDelegateOdDbDgnDefinition_48(global::System.IntPtr objectId);
     public delegate void SwigDelegateOdDbDgnDefinition_49(global::System.IntPtr pObject);
-    public delegate int SwigDelegateOdDbDgnDefinition_50(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+    public delegate int SwigDelegateOdDbDgnDefinition_50(global::System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateOdDbDgnDefinition_51(global::System.IntPtr pFiler);
     public delegate global::System.IntPtr SwigDelegateOdDbDgnDefinition_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
     public delegate global::System.IntPtr SwigDelegateOdDbDgnDefinition_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);

@@ -858,7 +858,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
             modifiedGraphics((OdDbObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
         }
         
-        private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+        private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
             return (int)getObjectSaveVersion((OdDbFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
         }
         
@@ -1029,7 +1029,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
         public delegate void SwigDelegateOdDbDictionary_47(global::System.IntPtr pObject);
         public delegate void SwigDelegateOdDbDictionary_48(global::System.IntPtr objectId);
         public delegate void SwigDelegateOdDbDictionary_49(global::System.IntPtr pObject);
-        public delegate int SwigDelegateOdDbDictionary_50(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+        public delegate int SwigDelegateOdDbDictionary_50(global::System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
         public delegate int SwigDelegateOdDbDictionary_51(global::System.IntPtr pFiler);
         public delegate global::System.IntPtr SwigDelegateOdDbDictionary_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
         public delegate global::System.IntPtr SwigDelegateOdDbDictionary_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);

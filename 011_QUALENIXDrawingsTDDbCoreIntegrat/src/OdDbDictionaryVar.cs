@@ -669,7 +669,7 @@ public class OdDbDictionaryVar : OdDbObject {
     modifiedGraphics((OdDbObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 
@@ -846,7 +846,7 @@ public class OdDbDictionaryVar : OdDbObject {
     public delegate void SwigDelegateOdDbDictionaryVar_48(IntPtr objectId);
     public delegate void SwigDelegateOdDbDictionaryVar_49(IntPtr pObject);
     public delegate IntPtr SwigDelegateOdDbDictionaryVar_5();
-    public delegate int SwigDelegateOdDbDictionaryVar_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+    public delegate int SwigDelegateOdDbDictionaryVar_50(IntPtr pFiler, out MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateOdDbDictionaryVar_51(IntPtr pFiler);
     public delegate IntPtr SwigDelegateOdDbDictionaryVar_52(int ver, IntPtr replaceId, bool exchangeXData);
     public delegate IntPtr SwigDelegateOdDbDictionaryVar_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

@@ -620,7 +620,7 @@ public class OdDbDictionaryWithDefault : OdDbDictionary {
   /// <summary>
   /// The int result is the enum's underlying value.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 
@@ -813,7 +813,7 @@ public class OdDbDictionaryWithDefault : OdDbDictionary {
   public delegate void SwigDelegateOdDbDictionaryWithDefault_47(IntPtr pObject);
   public delegate void SwigDelegateOdDbDictionaryWithDefault_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbDictionaryWithDefault_49(IntPtr pObject);
-  public delegate int SwigDelegateOdDbDictionaryWithDefault_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbDictionaryWithDefault_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbDictionaryWithDefault_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbDictionaryWithDefault_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbDictionaryWithDefault_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

@@ -821,7 +821,7 @@ public class OdDbDimAssoc : OdDbObject {
     modifiedGraphics((OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObj, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     // The override is found through a by-ref MaintReleaseVer parameter, matching
     // swigMethodTypes50.
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
@@ -926,7 +926,7 @@ public class OdDbDimAssoc : OdDbObject {
   public delegate void SwigDelegateOdDbDimAssoc_47(IntPtr pObject);
   public delegate void SwigDelegateOdDbDimAssoc_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbDimAssoc_49(IntPtr pObj);
-  public delegate int SwigDelegateOdDbDimAssoc_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbDimAssoc_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbDimAssoc_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbDimAssoc_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbDimAssoc_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

@@ -593,7 +593,7 @@ public class OdDbDimStyleTable : OdDbSymbolTable {
     modifiedGraphics((OdDbObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, out MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 
@@ -855,7 +855,7 @@ public class OdDbDimStyleTable : OdDbSymbolTable {
 
   public delegate global::System.IntPtr SwigDelegateOdDbDimStyleTable_5();
 
-  public delegate int SwigDelegateOdDbDimStyleTable_50(global::System.IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbDimStyleTable_50(global::System.IntPtr pFiler, out MaintReleaseVer pMaintVer);
 
   public delegate int SwigDelegateOdDbDimStyleTable_51(global::System.IntPtr pFiler);
 

@@ -127,7 +127,7 @@ public partial class OdDbDwfDefinition : OdDbUnderlayDefinition {
   public delegate void SwigDelegateOdDbDwfDefinition_47(IntPtr pObject);
   public delegate void SwigDelegateOdDbDwfDefinition_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbDwfDefinition_49(IntPtr pObject);
-  public delegate int SwigDelegateOdDbDwfDefinition_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbDwfDefinition_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbDwfDefinition_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbDwfDefinition_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbDwfDefinition_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
@@ -522,7 +522,7 @@ public partial class OdDbDwfDefinition : OdDbUnderlayDefinition {
     modifiedGraphics((OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 

@@ -730,7 +730,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
             }
         }
 
-        private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+        private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
             {
             // The filer is wrapped non-owning, and the save version is returned as its int value.
             return (int)getObjectSaveVersion((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler), pFiler, false), out pMaintVer);
@@ -983,9 +983,9 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
         public delegate void SwigDelegateOdDbDynamicBlockProxyNode_48(IntPtr objectId);
         public delegate void SwigDelegateOdDbDynamicBlockProxyNode_49(IntPtr pObject);
         /// <summary>
-        /// The maintenance version is a by-value parameter in this delegate signature.
+        /// The maintenance version is an out parameter in this delegate signature.
         /// </summary>
-        public delegate int SwigDelegateOdDbDynamicBlockProxyNode_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+        public delegate int SwigDelegateOdDbDynamicBlockProxyNode_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
         public delegate int SwigDelegateOdDbDynamicBlockProxyNode_51(IntPtr pFiler);
         public delegate IntPtr SwigDelegateOdDbDynamicBlockProxyNode_52(int ver, IntPtr replaceId, bool exchangeXData);
         public delegate IntPtr SwigDelegateOdDbDynamicBlockProxyNode_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

@@ -587,7 +587,7 @@ public class OdDbDynamicBlockPurgePreventer : OdDbBlockRepresentationData {
     modifiedGraphics((OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 
@@ -781,7 +781,7 @@ public class OdDbDynamicBlockPurgePreventer : OdDbBlockRepresentationData {
   public delegate void SwigDelegateOdDbDynamicBlockPurgePreventer_47(IntPtr pObject);
   public delegate void SwigDelegateOdDbDynamicBlockPurgePreventer_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbDynamicBlockPurgePreventer_49(IntPtr pObject);
-  public delegate int SwigDelegateOdDbDynamicBlockPurgePreventer_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbDynamicBlockPurgePreventer_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbDynamicBlockPurgePreventer_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbDynamicBlockPurgePreventer_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbDynamicBlockPurgePreventer_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

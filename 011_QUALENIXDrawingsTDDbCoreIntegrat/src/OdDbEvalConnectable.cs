@@ -805,7 +805,7 @@ public class OdDbEvalConnectable : OdDbEvalExpr {
     modifiedGraphics((OdDbObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 
@@ -1129,7 +1129,7 @@ public class OdDbEvalConnectable : OdDbEvalExpr {
   public delegate void SwigDelegateOdDbEvalConnectable_47(IntPtr pObject);
   public delegate void SwigDelegateOdDbEvalConnectable_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbEvalConnectable_49(IntPtr pObject);
-  public delegate int SwigDelegateOdDbEvalConnectable_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbEvalConnectable_50(IntPtr pFiler, out MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbEvalConnectable_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbEvalConnectable_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbEvalConnectable_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

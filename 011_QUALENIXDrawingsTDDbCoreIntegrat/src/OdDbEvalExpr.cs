@@ -742,7 +742,7 @@ public OdDbEvalGraph getGraph(OdDb_OpenMode openMode) {
     modifiedGraphics((OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal( typeof(OdDbObject), pObject, false ));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal( typeof(OdDbFiler), pFiler, false ), out pMaintVer);
   }
 
@@ -919,7 +919,7 @@ public OdDbEvalGraph getGraph(OdDb_OpenMode openMode) {
   public delegate void SwigDelegateOdDbEvalExpr_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbEvalExpr_49(IntPtr pObject);
   public delegate IntPtr SwigDelegateOdDbEvalExpr_5();
-  public delegate int SwigDelegateOdDbEvalExpr_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbEvalExpr_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbEvalExpr_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbEvalExpr_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbEvalExpr_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

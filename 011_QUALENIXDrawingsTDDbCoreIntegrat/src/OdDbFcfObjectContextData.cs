@@ -231,7 +231,7 @@ public class OdDbFcfObjectContextData : OdDbAnnotScaleObjectContextData {
   public delegate void SwigDelegateOdDbFcfObjectContextData_47(IntPtr pObject);
   public delegate void SwigDelegateOdDbFcfObjectContextData_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbFcfObjectContextData_49(IntPtr pObject);
-  public delegate int SwigDelegateOdDbFcfObjectContextData_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbFcfObjectContextData_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbFcfObjectContextData_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbFcfObjectContextData_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbFcfObjectContextData_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
@@ -721,7 +721,7 @@ public class OdDbFcfObjectContextData : OdDbAnnotScaleObjectContextData {
     modifiedGraphics((OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 

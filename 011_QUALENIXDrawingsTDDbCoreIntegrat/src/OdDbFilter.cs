@@ -588,7 +588,7 @@ public class OdDbFilter : OdDbObject {
     modifiedGraphics((OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 
@@ -792,9 +792,9 @@ public class OdDbFilter : OdDbObject {
   public delegate void SwigDelegateOdDbFilter_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbFilter_49(IntPtr pObject);
   /// <summary>
-  /// The maintenance version crosses as a by-value parameter in this delegate.
+  /// The maintenance version crosses as an out parameter in this delegate.
   /// </summary>
-  public delegate int SwigDelegateOdDbFilter_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbFilter_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbFilter_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbFilter_52(int ver, IntPtr replaceId, bool exchangeXData);
   /// <summary>

@@ -661,7 +661,7 @@ public class OdDbGradientBackground : OdDbBackground {
     modifiedGraphics((OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 
@@ -840,7 +840,7 @@ public class OdDbGradientBackground : OdDbBackground {
   public delegate void SwigDelegateOdDbGradientBackground_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbGradientBackground_49(IntPtr pObject);
   public delegate IntPtr SwigDelegateOdDbGradientBackground_5();
-  public delegate int SwigDelegateOdDbGradientBackground_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbGradientBackground_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbGradientBackground_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbGradientBackground_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbGradientBackground_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

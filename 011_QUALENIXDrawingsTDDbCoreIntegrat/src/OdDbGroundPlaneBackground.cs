@@ -692,7 +692,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
             modifiedGraphics(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal( typeof( OdDbObject ), pObject, false) as OdDbObject);
         }
         
-        private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+        private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
             return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal( typeof( OdDbFiler ), pFiler, false) as OdDbFiler, out pMaintVer);
         }
         
@@ -884,7 +884,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
         public delegate void SwigDelegateOdDbGroundPlaneBackground_47(System.IntPtr pObject);
         public delegate void SwigDelegateOdDbGroundPlaneBackground_48(System.IntPtr objectId);
         public delegate void SwigDelegateOdDbGroundPlaneBackground_49(System.IntPtr pObject);
-        public delegate int SwigDelegateOdDbGroundPlaneBackground_50(System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+        public delegate int SwigDelegateOdDbGroundPlaneBackground_50(System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
         public delegate int SwigDelegateOdDbGroundPlaneBackground_51(System.IntPtr pFiler);
         public delegate System.IntPtr SwigDelegateOdDbGroundPlaneBackground_52(int ver, System.IntPtr replaceId, bool exchangeXData);
         public delegate System.IntPtr SwigDelegateOdDbGroundPlaneBackground_53(int format, int ver, System.IntPtr replaceId, bool exchangeXData);

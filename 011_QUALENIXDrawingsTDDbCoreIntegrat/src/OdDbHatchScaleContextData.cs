@@ -656,7 +656,7 @@ public class OdDbHatchScaleContextData : OdDbAnnotScaleObjectContextData {
     modifiedGraphics(((TD_DbCoreIntegrated.OdDbObject)Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(TD_DbCoreIntegrated.OdDbObject), pObject, false)));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(((TD_DbCoreIntegrated.OdDbFiler)Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(TD_DbCoreIntegrated.OdDbFiler), pFiler, false)), out pMaintVer);
   }
 
@@ -785,7 +785,7 @@ public class OdDbHatchScaleContextData : OdDbAnnotScaleObjectContextData {
   public delegate void SwigDelegateOdDbHatchScaleContextData_47(System.IntPtr pObject);
   public delegate void SwigDelegateOdDbHatchScaleContextData_48(System.IntPtr objectId);
   public delegate void SwigDelegateOdDbHatchScaleContextData_49(System.IntPtr pObject);
-  public delegate int SwigDelegateOdDbHatchScaleContextData_50(System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbHatchScaleContextData_50(System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbHatchScaleContextData_51(System.IntPtr pFiler);
   public delegate System.IntPtr SwigDelegateOdDbHatchScaleContextData_52(int ver, System.IntPtr replaceId, bool exchangeXData);
   public delegate System.IntPtr SwigDelegateOdDbHatchScaleContextData_53(int format, int ver, System.IntPtr replaceId, bool exchangeXData);

@@ -637,7 +637,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
       modifiedGraphics((OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
     }
 
-    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
       return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
     }
 
@@ -866,7 +866,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public delegate void SwigDelegateOdDbHatchViewContextData_47(System.IntPtr pObject);
     public delegate void SwigDelegateOdDbHatchViewContextData_48(System.IntPtr objectId);
     public delegate void SwigDelegateOdDbHatchViewContextData_49(System.IntPtr pObject);
-    public delegate int SwigDelegateOdDbHatchViewContextData_50(System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+    public delegate int SwigDelegateOdDbHatchViewContextData_50(System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateOdDbHatchViewContextData_51(System.IntPtr pFiler);
     public delegate System.IntPtr SwigDelegateOdDbHatchViewContextData_52(int ver, System.IntPtr replaceId, bool exchangeXData);
     public delegate System.IntPtr SwigDelegateOdDbHatchViewContextData_53(int format, int ver, System.IntPtr replaceId, bool exchangeXData);

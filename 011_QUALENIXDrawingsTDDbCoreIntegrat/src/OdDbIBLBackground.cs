@@ -680,7 +680,7 @@ public class OdDbIBLBackground : OdDbBackground {
     modifiedGraphics((OdDbObject) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     // The filer is wrapped non-owning, and the maintenance version is passed to the override as an
     // out argument.
     return (int)getObjectSaveVersion((OdDbFiler) QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
@@ -853,7 +853,7 @@ public class OdDbIBLBackground : OdDbBackground {
   public delegate void SwigDelegateOdDbIBLBackground_47(IntPtr pObject);
   public delegate void SwigDelegateOdDbIBLBackground_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbIBLBackground_49(IntPtr pObject);
-  public delegate int SwigDelegateOdDbIBLBackground_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbIBLBackground_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbIBLBackground_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbIBLBackground_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbIBLBackground_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

@@ -605,7 +605,7 @@ public class OdDbIdBuffer : OdDbObject {
 
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(
       IntPtr pFiler,
-      QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+      out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false)), out pMaintVer);
   }
 
@@ -726,7 +726,7 @@ public class OdDbIdBuffer : OdDbObject {
   public delegate void SwigDelegateOdDbIdBuffer_49(IntPtr pObject);
   public delegate int SwigDelegateOdDbIdBuffer_50(
       IntPtr pFiler, 
-      QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+      out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbIdBuffer_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbIdBuffer_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbIdBuffer_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

@@ -634,7 +634,7 @@ public class OdDbImageBackground : OdDbBackground {
     modifiedGraphics((OdDbObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 private int SwigDirectorMethodgetObjectSaveVersion__SWIG_1(IntPtr pFiler) {
@@ -737,7 +737,7 @@ private int SwigDirectorMethodgetObjectSaveVersion__SWIG_1(IntPtr pFiler) {
   public delegate void SwigDelegateOdDbImageBackground_47(IntPtr pObject);
   public delegate void SwigDelegateOdDbImageBackground_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbImageBackground_49(IntPtr pObject);
-  public delegate int SwigDelegateOdDbImageBackground_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbImageBackground_50(IntPtr pFiler, out MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbImageBackground_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbImageBackground_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbImageBackground_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

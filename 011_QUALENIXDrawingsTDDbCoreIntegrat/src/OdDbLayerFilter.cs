@@ -591,10 +591,10 @@ public class OdDbLayerFilter : OdDbFilter {
   }
 
   /// <summary>
-  /// The maintenance version arrives by value, while the override declares it as out. The lookup
+  /// The maintenance version arrives by reference, as the override declares it as out. The lookup
   /// matches that out parameter through the by-ref type in swigMethodTypes50.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 
@@ -718,10 +718,10 @@ public class OdDbLayerFilter : OdDbFilter {
   public delegate void SwigDelegateOdDbLayerFilter_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbLayerFilter_49(IntPtr pObject);
   /// <summary>
-  /// The maintenance version is a plain value parameter here, unlike the out parameter in the
+  /// The maintenance version is an out parameter here, like the out parameter in the
   /// managed override.
   /// </summary>
-  public delegate int SwigDelegateOdDbLayerFilter_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbLayerFilter_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbLayerFilter_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbLayerFilter_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbLayerFilter_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

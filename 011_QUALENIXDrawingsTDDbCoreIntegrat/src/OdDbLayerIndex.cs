@@ -624,7 +624,7 @@ public class OdDbLayerIndex : OdDbIndex {
     modifiedGraphics((OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 
@@ -833,7 +833,7 @@ public class OdDbLayerIndex : OdDbIndex {
   /// Callback parameter and return types use marshalled forms: object pointers as IntPtr, enums as
   /// int and flags as uint.
   /// </summary>
-  public delegate int SwigDelegateOdDbLayerIndex_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbLayerIndex_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbLayerIndex_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbLayerIndex_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbLayerIndex_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

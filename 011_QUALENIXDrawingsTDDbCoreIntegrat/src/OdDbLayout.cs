@@ -936,7 +936,7 @@ public class OdDbLayout : OdDbPlotSettings {
     modifiedGraphics((OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 
@@ -1142,7 +1142,7 @@ public class OdDbLayout : OdDbPlotSettings {
   /// <summary>
   /// The maintenance version is part of the native callback signature for slot 50.
   /// </summary>
-  public delegate int SwigDelegateOdDbLayout_50(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbLayout_50(global::System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbLayout_51(global::System.IntPtr pFiler);
   public delegate global::System.IntPtr SwigDelegateOdDbLayout_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
   /// <summary>

@@ -213,7 +213,7 @@ partial class OdDbLine : OdDbCurve {
     modifiedGraphics((OdDbObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(nint pFiler, MaintReleaseVer pMaintVer) {
+  int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(nint pFiler, out MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 

@@ -774,7 +774,7 @@ public class OdDbLinetypeTableRecord : OdDbSymbolTableRecord {
     modifiedGraphics((OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 
@@ -898,7 +898,7 @@ public class OdDbLinetypeTableRecord : OdDbSymbolTableRecord {
   public delegate void SwigDelegateOdDbLinetypeTableRecord_47(IntPtr pObject);
   public delegate void SwigDelegateOdDbLinetypeTableRecord_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbLinetypeTableRecord_49(IntPtr pObject);
-  public delegate int SwigDelegateOdDbLinetypeTableRecord_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbLinetypeTableRecord_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbLinetypeTableRecord_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbLinetypeTableRecord_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbLinetypeTableRecord_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

@@ -638,7 +638,7 @@ public class OdDbLinkedData : OdDbObject {
     modifiedGraphics((OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 
@@ -854,7 +854,7 @@ public class OdDbLinkedData : OdDbObject {
   public delegate void SwigDelegateOdDbLinkedData_47(IntPtr pObject);
   public delegate void SwigDelegateOdDbLinkedData_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbLinkedData_49(IntPtr pObject);
-  public delegate int SwigDelegateOdDbLinkedData_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbLinkedData_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbLinkedData_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbLinkedData_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbLinkedData_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

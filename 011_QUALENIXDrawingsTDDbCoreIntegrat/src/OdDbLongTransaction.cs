@@ -746,7 +746,7 @@ public class OdDbLongTransaction : OdDbObject {
     modifiedGraphics((OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject),pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler),pFiler, false), out pMaintVer);
   }
 
@@ -851,7 +851,7 @@ public class OdDbLongTransaction : OdDbObject {
   public delegate void SwigDelegateOdDbLongTransaction_47(IntPtr pObject);
   public delegate void SwigDelegateOdDbLongTransaction_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbLongTransaction_49(IntPtr pObject);
-  public delegate int SwigDelegateOdDbLongTransaction_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbLongTransaction_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbLongTransaction_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbLongTransaction_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbLongTransaction_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

@@ -548,7 +548,7 @@ public class OdDbMLeaderObjectContextData : OdDbAnnotScaleObjectContextData {
     modifiedGraphics((OdDbObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 
@@ -682,7 +682,7 @@ public class OdDbMLeaderObjectContextData : OdDbAnnotScaleObjectContextData {
   public delegate void SwigDelegateOdDbMLeaderObjectContextData_47(IntPtr pObject);
   public delegate void SwigDelegateOdDbMLeaderObjectContextData_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbMLeaderObjectContextData_49(IntPtr pObject);
-  public delegate int SwigDelegateOdDbMLeaderObjectContextData_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbMLeaderObjectContextData_50(IntPtr pFiler, out MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbMLeaderObjectContextData_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbMLeaderObjectContextData_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbMLeaderObjectContextData_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

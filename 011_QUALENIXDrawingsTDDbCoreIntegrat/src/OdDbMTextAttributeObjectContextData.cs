@@ -715,7 +715,7 @@ public class OdDbMTextAttributeObjectContextData : OdDbTextObjectContextData {
     modifiedGraphics((OdDbObject)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, out global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 
@@ -919,10 +919,10 @@ public class OdDbMTextAttributeObjectContextData : OdDbTextObjectContextData {
   public delegate void SwigDelegateOdDbMTextAttributeObjectContextData_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbMTextAttributeObjectContextData_49(IntPtr pObject);
   /// <summary>
-  /// MaintReleaseVer is passed by value here, while swigMethodTypes50 matches the managed override
+  /// MaintReleaseVer is passed out here, and swigMethodTypes50 matches the managed override
   /// through a by-ref type.
   /// </summary>
-  public delegate int SwigDelegateOdDbMTextAttributeObjectContextData_50(IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbMTextAttributeObjectContextData_50(IntPtr pFiler, out global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbMTextAttributeObjectContextData_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbMTextAttributeObjectContextData_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbMTextAttributeObjectContextData_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

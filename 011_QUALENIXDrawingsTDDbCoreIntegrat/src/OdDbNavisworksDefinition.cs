@@ -269,7 +269,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public delegate void SwigDelegateOdDbNavisworksDefinition_47(IntPtr pObject);
     public delegate void SwigDelegateOdDbNavisworksDefinition_48(IntPtr objectId);
     public delegate void SwigDelegateOdDbNavisworksDefinition_49(IntPtr pObject);
-    public delegate int SwigDelegateOdDbNavisworksDefinition_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+    public delegate int SwigDelegateOdDbNavisworksDefinition_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateOdDbNavisworksDefinition_51(IntPtr pFiler);
     public delegate IntPtr SwigDelegateOdDbNavisworksDefinition_52(int ver, IntPtr replaceId, bool exchangeXData);
     public delegate IntPtr SwigDelegateOdDbNavisworksDefinition_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
@@ -724,7 +724,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
       modifiedGraphics((OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
     }
 
-    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
       return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
     }
 

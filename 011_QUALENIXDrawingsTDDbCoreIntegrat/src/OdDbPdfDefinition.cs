@@ -597,7 +597,7 @@ public class OdDbPdfDefinition : OdDbUnderlayDefinition {
     modifiedGraphics((OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(RXOBJECT pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(RXOBJECT pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 
@@ -778,7 +778,7 @@ public class OdDbPdfDefinition : OdDbUnderlayDefinition {
   public delegate void SwigDelegateOdDbPdfDefinition_48(RXOBJECT objectId);
   public delegate void SwigDelegateOdDbPdfDefinition_49(RXOBJECT pObject);
   public delegate RXOBJECT SwigDelegateOdDbPdfDefinition_5();
-  public delegate int SwigDelegateOdDbPdfDefinition_50(RXOBJECT pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbPdfDefinition_50(RXOBJECT pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbPdfDefinition_51(RXOBJECT pFiler);
   public delegate RXOBJECT SwigDelegateOdDbPdfDefinition_52(int ver, RXOBJECT replaceId, bool exchangeXData);
   public delegate RXOBJECT SwigDelegateOdDbPdfDefinition_53(int format, int ver, RXOBJECT replaceId, bool exchangeXData);

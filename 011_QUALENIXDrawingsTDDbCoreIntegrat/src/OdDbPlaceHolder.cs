@@ -564,7 +564,7 @@ public class OdDbPlaceHolder : OdDbObject {
     modifiedGraphics(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false) as OdDbObject);
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false) as OdDbFiler, out pMaintVer);
   }
 
@@ -666,7 +666,7 @@ public class OdDbPlaceHolder : OdDbObject {
   public delegate void SwigDelegateOdDbPlaceHolder_47(IntPtr pObject);
   public delegate void SwigDelegateOdDbPlaceHolder_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbPlaceHolder_49(IntPtr pObject);
-  public delegate int SwigDelegateOdDbPlaceHolder_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbPlaceHolder_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbPlaceHolder_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbPlaceHolder_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbPlaceHolder_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

@@ -626,7 +626,7 @@ public class OdDbPointPath : OdDbNamedPath {
     modifiedGraphics((OdDbObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 
@@ -817,7 +817,7 @@ public class OdDbPointPath : OdDbNamedPath {
     public delegate void SwigDelegateOdDbPointPath_47(global::System.IntPtr pObject);
     public delegate void SwigDelegateOdDbPointPath_48(global::System.IntPtr objectId);
     public delegate void SwigDelegateOdDbPointPath_49(global::System.IntPtr pObject);
-    public delegate int SwigDelegateOdDbPointPath_50(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+    public delegate int SwigDelegateOdDbPointPath_50(global::System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateOdDbPointPath_51(global::System.IntPtr pFiler);
     public delegate global::System.IntPtr SwigDelegateOdDbPointPath_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
     public delegate global::System.IntPtr SwigDelegateOdDbPointPath_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);

@@ -138,7 +138,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public delegate void SwigDelegateOdDbProxyObject_47(global::System.IntPtr pObject);
     public delegate void SwigDelegateOdDbProxyObject_48(global::System.IntPtr objectId);
     public delegate void SwigDelegateOdDbProxyObject_49(global::System.IntPtr pObject);
-    public delegate int SwigDelegateOdDbProxyObject_50(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+    public delegate int SwigDelegateOdDbProxyObject_50(global::System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateOdDbProxyObject_51(global::System.IntPtr pFiler);
     public delegate global::System.IntPtr SwigDelegateOdDbProxyObject_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
     public delegate global::System.IntPtr SwigDelegateOdDbProxyObject_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
@@ -697,7 +697,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     modifiedGraphics((OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 

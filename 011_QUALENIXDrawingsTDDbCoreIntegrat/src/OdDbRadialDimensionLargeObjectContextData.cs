@@ -687,7 +687,7 @@ public class OdDbRadialDimensionLargeObjectContextData : OdDbRadialDimensionObje
     this.modifiedGraphics(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false) as OdDbObject);
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)this.getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false) as OdDbFiler, out pMaintVer);
   }
 
@@ -1029,7 +1029,7 @@ public class OdDbRadialDimensionLargeObjectContextData : OdDbRadialDimensionObje
   public delegate void SwigDelegateOdDbRadialDimensionLargeObjectContextData_47(IntPtr pObject);
   public delegate void SwigDelegateOdDbRadialDimensionLargeObjectContextData_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbRadialDimensionLargeObjectContextData_49(IntPtr pObject);
-  public delegate int SwigDelegateOdDbRadialDimensionLargeObjectContextData_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbRadialDimensionLargeObjectContextData_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbRadialDimensionLargeObjectContextData_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbRadialDimensionLargeObjectContextData_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbRadialDimensionLargeObjectContextData_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

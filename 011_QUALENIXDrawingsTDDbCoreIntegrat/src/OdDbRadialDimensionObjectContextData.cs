@@ -668,7 +668,7 @@ public class OdDbRadialDimensionObjectContextData : OdDbDimensionObjectContextDa
     modifiedGraphics(((OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false)));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false)), out pMaintVer);
   }
 
@@ -1027,10 +1027,10 @@ public class OdDbRadialDimensionObjectContextData : OdDbDimensionObjectContextDa
   public delegate void SwigDelegateOdDbRadialDimensionObjectContextData_48(System.IntPtr objectId);
   public delegate void SwigDelegateOdDbRadialDimensionObjectContextData_49(System.IntPtr pObject);
   /// <summary>
-  /// The enum argument is marshalled by value, unlike the ByRef type used to find the managed
+  /// The enum argument is marshalled by reference, like the ByRef type used to find the managed
   /// override.
   /// </summary>
-  public delegate int SwigDelegateOdDbRadialDimensionObjectContextData_50(System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbRadialDimensionObjectContextData_50(System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbRadialDimensionObjectContextData_51(System.IntPtr pFiler);
   public delegate System.IntPtr SwigDelegateOdDbRadialDimensionObjectContextData_52(int ver, System.IntPtr replaceId, bool exchangeXData);
   public delegate System.IntPtr SwigDelegateOdDbRadialDimensionObjectContextData_53(int format, int ver, System.IntPtr replaceId, bool exchangeXData);

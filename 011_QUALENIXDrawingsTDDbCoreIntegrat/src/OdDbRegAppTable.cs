@@ -595,7 +595,7 @@ public class OdDbRegAppTable : OdDbSymbolTable {
     modifiedGraphics(((OdDbObject) Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false)));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(((OdDbFiler) Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false)), out pMaintVer);
   }
 
@@ -737,7 +737,7 @@ public class OdDbRegAppTable : OdDbSymbolTable {
   public delegate void SwigDelegateOdDbRegAppTable_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbRegAppTable_49(IntPtr pObject);
   public delegate IntPtr SwigDelegateOdDbRegAppTable_5();
-  public delegate int SwigDelegateOdDbRegAppTable_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbRegAppTable_50(IntPtr pFiler, out MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbRegAppTable_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbRegAppTable_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbRegAppTable_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

@@ -251,7 +251,7 @@ public class OdDbRegAppTableRecord : OdDbSymbolTableRecord
   public delegate void SwigDelegateOdDbRegAppTableRecord_47(IntPtr pObject);
   public delegate void SwigDelegateOdDbRegAppTableRecord_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbRegAppTableRecord_49(IntPtr pObject);
-  public delegate int SwigDelegateOdDbRegAppTableRecord_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbRegAppTableRecord_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbRegAppTableRecord_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbRegAppTableRecord_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbRegAppTableRecord_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
@@ -741,7 +741,7 @@ public class OdDbRegAppTableRecord : OdDbSymbolTableRecord
     modifiedGraphics((OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     QUALENIX.Kernel.TD_RootIntegrated.OdResult ret = getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
     return (int)ret;
   }

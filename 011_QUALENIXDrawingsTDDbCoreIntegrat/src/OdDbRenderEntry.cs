@@ -746,7 +746,7 @@ public class OdDbRenderEntry : OdDbObject {
     modifiedGraphics((OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 
@@ -932,7 +932,7 @@ public class OdDbRenderEntry : OdDbObject {
   public delegate void SwigDelegateOdDbRenderEntry_47(IntPtr pObject);
   public delegate void SwigDelegateOdDbRenderEntry_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbRenderEntry_49(IntPtr pObject);
-  public delegate int SwigDelegateOdDbRenderEntry_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbRenderEntry_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbRenderEntry_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbRenderEntry_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbRenderEntry_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

@@ -744,11 +744,11 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     }
 
     /// <summary>
-    /// The maintenance-version argument arrives by value. The override fills it through out, and
-    /// that result is stored only in this local parameter, which the delegate signature passes by
-    /// value.
+    /// The maintenance-version argument arrives by reference. The override fills it through out, and
+    /// that result goes back to the native caller through this parameter, which the delegate
+    /// signature passes by reference.
     /// </summary>
-    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
       return (int) getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false) as OdDbFiler, out pMaintVer);
     }
 
@@ -934,7 +934,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
   public delegate void SwigDelegateOdDbRenderEnvironment_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbRenderEnvironment_49(IntPtr pObject);
   public delegate IntPtr SwigDelegateOdDbRenderEnvironment_5();
-  public delegate int SwigDelegateOdDbRenderEnvironment_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbRenderEnvironment_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbRenderEnvironment_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbRenderEnvironment_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbRenderEnvironment_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

@@ -718,7 +718,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
       modifiedGraphics((OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
     }
 
-    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
       return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
     }
 
@@ -895,7 +895,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public delegate void SwigDelegateOdDbRenderGlobal_48(IntPtr objectId);
     public delegate void SwigDelegateOdDbRenderGlobal_49(IntPtr pObject);
     public delegate IntPtr SwigDelegateOdDbRenderGlobal_5();
-    public delegate int SwigDelegateOdDbRenderGlobal_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+    public delegate int SwigDelegateOdDbRenderGlobal_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateOdDbRenderGlobal_51(IntPtr pFiler);
     public delegate IntPtr SwigDelegateOdDbRenderGlobal_52(int ver, IntPtr replaceId, bool exchangeXData);
     public delegate IntPtr SwigDelegateOdDbRenderGlobal_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

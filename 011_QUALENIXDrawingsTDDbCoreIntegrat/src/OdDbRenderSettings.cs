@@ -767,7 +767,7 @@ public class OdDbRenderSettings : OdDbObject {
     modifiedGraphics((OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 
@@ -951,7 +951,7 @@ public class OdDbRenderSettings : OdDbObject {
   public delegate void SwigDelegateOdDbRenderSettings_47(global::System.IntPtr pObject);
   public delegate void SwigDelegateOdDbRenderSettings_48(global::System.IntPtr objectId);
   public delegate void SwigDelegateOdDbRenderSettings_49(global::System.IntPtr pObject);
-  public delegate int SwigDelegateOdDbRenderSettings_50(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbRenderSettings_50(global::System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbRenderSettings_51(global::System.IntPtr pFiler);
   public delegate global::System.IntPtr SwigDelegateOdDbRenderSettings_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
   public delegate global::System.IntPtr SwigDelegateOdDbRenderSettings_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);

@@ -426,7 +426,7 @@ public class OdDbSkyBackground : OdDbBackground {
   public delegate void SwigDelegateOdDbSkyBackground_47(IntPtr pObject);
   public delegate void SwigDelegateOdDbSkyBackground_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbSkyBackground_49(IntPtr pObject);
-  public delegate int SwigDelegateOdDbSkyBackground_50(IntPtr pFiler, [Out] MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbSkyBackground_50(IntPtr pFiler, out MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbSkyBackground_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbSkyBackground_52(int ver, IntPtr replaceId, out bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbSkyBackground_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
@@ -837,7 +837,7 @@ public class OdDbSkyBackground : OdDbBackground {
     modifiedGraphics((OdDbObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 

@@ -683,7 +683,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
       modifiedGraphics((OdDbObject) Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
     }
 
-    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
       return (int) getObjectSaveVersion((OdDbFiler) Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
     }
 
@@ -865,9 +865,9 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public delegate void SwigDelegateOdDbSolidBackground_49(IntPtr pObject);
     public delegate IntPtr SwigDelegateOdDbSolidBackground_5();
     /// <summary>
-    /// pMaintVer is taken by value, unlike the out parameter in the managed override.
+    /// pMaintVer is taken by reference, like the out parameter in the managed override.
     /// </summary>
-    public delegate int SwigDelegateOdDbSolidBackground_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+    public delegate int SwigDelegateOdDbSolidBackground_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateOdDbSolidBackground_51(IntPtr pFiler);
     /// <summary>
     /// exchangeXData is taken by value here as well, while the managed overload declares it out.

@@ -132,7 +132,7 @@ public class OdDbSpatialIndex : OdDbIndex {
   public delegate void SwigDelegateOdDbSpatialIndex_47(IntPtr pObject);
   public delegate void SwigDelegateOdDbSpatialIndex_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbSpatialIndex_49(IntPtr pObject);
-  public delegate int SwigDelegateOdDbSpatialIndex_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbSpatialIndex_50(IntPtr pFiler, out MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbSpatialIndex_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbSpatialIndex_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbSpatialIndex_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
@@ -769,7 +769,7 @@ public class OdDbSpatialIndex : OdDbIndex {
     modifiedGraphics((OdDbObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out MaintReleaseVer pMaintVer) {
     // getObjectSaveVersion is declared with an out parameter, so the incoming pMaintVer value is
     // not visible to the override.
     OdResult result = getObjectSaveVersion((OdDbFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);

@@ -981,7 +981,7 @@ public class OdDbSun : OdDbObject {
     modifiedGraphics((OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 
@@ -1366,7 +1366,7 @@ public class OdDbSun : OdDbObject {
   public delegate void SwigDelegateOdDbSun_47(IntPtr pObject);
   public delegate void SwigDelegateOdDbSun_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbSun_49(IntPtr pObject);
-  public delegate int SwigDelegateOdDbSun_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbSun_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbSun_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbSun_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbSun_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

@@ -721,7 +721,7 @@ public class OdDbTextObjectContextData : OdDbAnnotScaleObjectContextData {
     modifiedGraphics(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false) as OdDbObject);
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false) as OdDbFiler, out pMaintVer);
   }
 
@@ -976,7 +976,7 @@ public class OdDbTextObjectContextData : OdDbAnnotScaleObjectContextData {
   public delegate void SwigDelegateOdDbTextObjectContextData_47(IntPtr pObject);
   public delegate void SwigDelegateOdDbTextObjectContextData_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbTextObjectContextData_49(IntPtr pObject);
-  public delegate int SwigDelegateOdDbTextObjectContextData_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbTextObjectContextData_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbTextObjectContextData_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbTextObjectContextData_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbTextObjectContextData_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

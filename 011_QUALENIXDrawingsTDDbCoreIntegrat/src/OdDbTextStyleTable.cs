@@ -409,7 +409,7 @@ public class OdDbTextStyleTable : OdDbSymbolTable {
   public delegate void SwigDelegateOdDbTextStyleTable_47(global::System.IntPtr pObject);
   public delegate void SwigDelegateOdDbTextStyleTable_48(global::System.IntPtr objectId);
   public delegate void SwigDelegateOdDbTextStyleTable_49(global::System.IntPtr pObject);
-  public delegate int SwigDelegateOdDbTextStyleTable_50(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbTextStyleTable_50(global::System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbTextStyleTable_51(global::System.IntPtr pFiler);
   public delegate global::System.IntPtr SwigDelegateOdDbTextStyleTable_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
   public delegate global::System.IntPtr SwigDelegateOdDbTextStyleTable_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
@@ -896,7 +896,7 @@ public class OdDbTextStyleTable : OdDbSymbolTable {
   }
 
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(
-    nint pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer
+    nint pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer
   )
   {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);

@@ -753,7 +753,7 @@ public class OdDbTextStyleTableRecord : OdDbSymbolTableRecord {
     modifiedGraphics((OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 
@@ -865,10 +865,10 @@ public class OdDbTextStyleTableRecord : OdDbSymbolTableRecord {
   public delegate void SwigDelegateOdDbTextStyleTableRecord_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbTextStyleTableRecord_49(IntPtr pObject);
   /// <summary>
-  /// pMaintVer is declared by value here, while slot 50 looks up a by-ref parameter on the managed
+  /// pMaintVer is declared out here, as slot 50 looks up a by-ref parameter on the managed
   /// method.
   /// </summary>
-  public delegate int SwigDelegateOdDbTextStyleTableRecord_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbTextStyleTableRecord_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbTextStyleTableRecord_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbTextStyleTableRecord_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbTextStyleTableRecord_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

@@ -580,7 +580,7 @@ public class OdDbUCSTable : OdDbSymbolTable {
     modifiedGraphics((OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 
@@ -839,10 +839,10 @@ public class OdDbUCSTable : OdDbSymbolTable {
 
   /// <summary>
   /// The second type is by reference so that it matches the out parameter of getObjectSaveVersion.
-  /// The delegate itself still declares it by value.
+  /// The delegate itself declares it out as well.
   /// </summary>
   static Type[] swigMethodTypes50 = new Type[] { typeof(OdDbFiler), typeof(QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer).MakeByRefType() };
-  public delegate int SwigDelegateOdDbUCSTable_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbUCSTable_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
 
   static Type[] swigMethodTypes51 = new Type[] { typeof(OdDbFiler) };
   public delegate int SwigDelegateOdDbUCSTable_51(IntPtr pFiler);

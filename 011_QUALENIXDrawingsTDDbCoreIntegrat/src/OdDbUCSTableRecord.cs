@@ -274,7 +274,7 @@ public class OdDbUCSTableRecord : OdDbSymbolTableRecord {
   public delegate void SwigDelegateOdDbUCSTableRecord_47(IntPtr pObject);
   public delegate void SwigDelegateOdDbUCSTableRecord_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbUCSTableRecord_49(IntPtr pObject);
-  public delegate int SwigDelegateOdDbUCSTableRecord_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbUCSTableRecord_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbUCSTableRecord_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbUCSTableRecord_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbUCSTableRecord_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
@@ -735,7 +735,7 @@ public class OdDbUCSTableRecord : OdDbSymbolTableRecord {
     modifiedGraphics((OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 

@@ -617,10 +617,10 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     }
 
     /// <summary>
-    /// The maintenance version arrives by value from the delegate, while the override declares it
+    /// The maintenance version arrives by reference from the delegate, as the override declares it
     /// as an out parameter.
     /// </summary>
-    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr  pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr  pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
       return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
     }
 
@@ -818,7 +818,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public delegate void  SwigDelegateOdDbVbaProject_47(System.IntPtr  pObject);
     public delegate void  SwigDelegateOdDbVbaProject_48(System.IntPtr  objectId);
     public delegate void  SwigDelegateOdDbVbaProject_49(System.IntPtr  pObject);
-    public delegate int  SwigDelegateOdDbVbaProject_50(System.IntPtr  pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+    public delegate int  SwigDelegateOdDbVbaProject_50(System.IntPtr  pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
     public delegate int  SwigDelegateOdDbVbaProject_51(System.IntPtr  pFiler);
     public delegate System.IntPtr  SwigDelegateOdDbVbaProject_52(int  ver, System.IntPtr  replaceId, bool exchangeXData);
     public delegate System.IntPtr  SwigDelegateOdDbVbaProject_53(int  format, int  ver, System.IntPtr  replaceId, bool exchangeXData);

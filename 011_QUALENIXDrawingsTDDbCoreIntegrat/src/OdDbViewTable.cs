@@ -198,10 +198,10 @@ public class OdDbViewTable : OdDbAbstractViewTable {
   public delegate void SwigDelegateOdDbViewTable_48(global::System.IntPtr objectId);
   public delegate void SwigDelegateOdDbViewTable_49(global::System.IntPtr pObject);
   /// <summary>
-  /// The maintenance version arrives by value, although the managed method declares it as an out
+  /// The maintenance version arrives by reference, as the managed method declares it as an out
   /// parameter.
   /// </summary>
-  public delegate int SwigDelegateOdDbViewTable_50(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbViewTable_50(global::System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbViewTable_51(global::System.IntPtr pFiler);
   public delegate global::System.IntPtr SwigDelegateOdDbViewTable_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
   public delegate global::System.IntPtr SwigDelegateOdDbViewTable_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
@@ -460,7 +460,7 @@ public class OdDbViewTable : OdDbAbstractViewTable {
     modifiedGraphics((OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     // Native code passes a filer pointer, which is wrapped as an OdDbFiler.
     return (int) getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }

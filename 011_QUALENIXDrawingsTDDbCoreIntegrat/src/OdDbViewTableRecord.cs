@@ -784,7 +784,7 @@ public class OdDbViewTableRecord : OdDbAbstractViewTableRecord {
     modifiedGraphics((OdDbObject)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 
@@ -967,7 +967,7 @@ public class OdDbViewTableRecord : OdDbAbstractViewTableRecord {
   public delegate void SwigDelegateOdDbViewTableRecord_47(IntPtr pObject);
   public delegate void SwigDelegateOdDbViewTableRecord_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbViewTableRecord_49(IntPtr pObject);
-  public delegate int SwigDelegateOdDbViewTableRecord_50(IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbViewTableRecord_50(IntPtr pFiler, out global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbViewTableRecord_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbViewTableRecord_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbViewTableRecord_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

@@ -941,7 +941,7 @@ public class OdDbVisualStyle : OdDbObject {
     modifiedGraphics((OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 
@@ -1050,7 +1050,7 @@ public class OdDbVisualStyle : OdDbObject {
   public delegate void SwigDelegateOdDbVisualStyle_47(IntPtr pObject);
   public delegate void SwigDelegateOdDbVisualStyle_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbVisualStyle_49(IntPtr pObject);
-  public delegate int SwigDelegateOdDbVisualStyle_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbVisualStyle_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbVisualStyle_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbVisualStyle_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbVisualStyle_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

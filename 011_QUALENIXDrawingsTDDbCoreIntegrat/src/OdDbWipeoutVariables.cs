@@ -562,7 +562,7 @@ public class OdDbWipeoutVariables : OdDbObject {
     modifiedGraphics((OdDbObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 
@@ -680,7 +680,7 @@ public class OdDbWipeoutVariables : OdDbObject {
   public delegate void SwigDelegateOdDbWipeoutVariables_47(IntPtr pObject);
   public delegate void SwigDelegateOdDbWipeoutVariables_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbWipeoutVariables_49(IntPtr pObject);
-  public delegate int SwigDelegateOdDbWipeoutVariables_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbWipeoutVariables_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbWipeoutVariables_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbWipeoutVariables_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbWipeoutVariables_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

@@ -240,7 +240,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated
 	  /// The maintenance release version is produced by the override through its out parameter. The
 	  /// save version itself is returned as an int cast from the override's enum result.
 	  /// </summary>
-	  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+	  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
 		return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
 	  }
 

@@ -76,7 +76,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
 		public delegate void SwigDelegateOdDbXrecord_47(IntPtr pObject);
 		public delegate void SwigDelegateOdDbXrecord_48(IntPtr objectId);
 		public delegate void SwigDelegateOdDbXrecord_49(IntPtr pObject);
-		public delegate int SwigDelegateOdDbXrecord_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+		public delegate int SwigDelegateOdDbXrecord_50(IntPtr pFiler, out MaintReleaseVer pMaintVer);
 		public delegate int SwigDelegateOdDbXrecord_51(IntPtr pFiler);
 		public delegate IntPtr SwigDelegateOdDbXrecord_52(int ver, IntPtr replaceId, bool exchangeXData);
 		public delegate IntPtr SwigDelegateOdDbXrecord_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
@@ -889,7 +889,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
 			modifiedGraphics((OdDbObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
 		}
 
-		private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+		private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out MaintReleaseVer pMaintVer) {
 			return (int)getObjectSaveVersion((OdDbFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
 		}
 

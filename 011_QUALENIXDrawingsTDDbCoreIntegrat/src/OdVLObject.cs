@@ -637,9 +637,9 @@ public class OdVLObject : OdDbObject {
   }
 
   /// <summary>
-  /// The maintenance version arrives by value and is passed to the override as an out argument.
+  /// The maintenance version arrives by reference and is passed to the override as an out argument.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 
@@ -755,7 +755,7 @@ public class OdVLObject : OdDbObject {
   public delegate void SwigDelegateOdVLObject_47(IntPtr pObject);
   public delegate void SwigDelegateOdVLObject_48(IntPtr objectId);
   public delegate void SwigDelegateOdVLObject_49(IntPtr pObject);
-  public delegate int SwigDelegateOdVLObject_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdVLObject_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdVLObject_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdVLObject_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdVLObject_53(int format, int ver, IntPtr replaceId, bool exchangeXData);

@@ -673,7 +673,7 @@ public class OdDbScale : OdDbObject {
     modifiedGraphics((OdDbObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 
@@ -853,7 +853,7 @@ public class OdDbScale : OdDbObject {
   public delegate void SwigDelegateOdDbScale_47(IntPtr pObject);
   public delegate void SwigDelegateOdDbScale_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbScale_49(IntPtr pObject);
-  public delegate int SwigDelegateOdDbScale_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbScale_50(IntPtr pFiler, out MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbScale_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateOdDbScale_52(int ver, IntPtr replaceId, bool exchangeXData);
   public delegate IntPtr SwigDelegateOdDbScale_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
