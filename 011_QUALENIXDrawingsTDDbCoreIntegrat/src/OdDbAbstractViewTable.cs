@@ -129,8 +129,8 @@ public class OdDbAbstractViewTable : OdDbSymbolTable {
   public delegate void SwigDelegateOdDbAbstractViewTable_49(IntPtr pObject);
   public delegate int SwigDelegateOdDbAbstractViewTable_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbAbstractViewTable_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateOdDbAbstractViewTable_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateOdDbAbstractViewTable_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbAbstractViewTable_52(int ver, IntPtr replaceId, out bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbAbstractViewTable_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdDbAbstractViewTable_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateOdDbAbstractViewTable_55();
   public delegate IntPtr SwigDelegateOdDbAbstractViewTable_56([MarshalAs(UnmanagedType.LPWStr)]string fieldName, IntPtr pField);
@@ -548,11 +548,11 @@ public class OdDbAbstractViewTable : OdDbSymbolTable {
   /// The version integer is cast to DwgVersion before the override is called, and the replacement
   /// object is returned as a raw pointer.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 

@@ -1023,11 +1023,11 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
       return (int)getObjectSaveVersion((OdDbFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false));
     }
     
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
       return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
     }
     
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
       return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
     }
     
@@ -1218,8 +1218,8 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public delegate void SwigDelegateOdDbAbstractViewTableRecord_49(IntPtr pObject);
     public delegate int SwigDelegateOdDbAbstractViewTableRecord_50(IntPtr pFiler, out MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateOdDbAbstractViewTableRecord_51(IntPtr pFiler);
-    public delegate IntPtr SwigDelegateOdDbAbstractViewTableRecord_52(int ver, IntPtr replaceId, bool exchangeXData);
-    public delegate IntPtr SwigDelegateOdDbAbstractViewTableRecord_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+    public delegate IntPtr SwigDelegateOdDbAbstractViewTableRecord_52(int ver, IntPtr replaceId, out bool exchangeXData);
+    public delegate IntPtr SwigDelegateOdDbAbstractViewTableRecord_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
     public delegate void SwigDelegateOdDbAbstractViewTableRecord_54(int format, int version, IntPtr pAuditInfo);
     public delegate IntPtr SwigDelegateOdDbAbstractViewTableRecord_55();
     public delegate IntPtr SwigDelegateOdDbAbstractViewTableRecord_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

@@ -573,13 +573,13 @@ public class OdDbAnnotScaleObjectContextData : OdDbObjectContextData {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false));  
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {    
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {    
     // The version crosses as an int and is cast to DwgVersion. The replacement object's raw handle
     // is returned; a null result gives a zero pointer.
     return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;  
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {    
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {    
     // Both the save format and the version cross as ints and are cast to their enums before the
     // override runs.
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;  
@@ -801,8 +801,8 @@ public class OdDbAnnotScaleObjectContextData : OdDbObjectContextData {
   public delegate void SwigDelegateOdDbAnnotScaleObjectContextData_49(IntPtr pObject);
   public delegate int SwigDelegateOdDbAnnotScaleObjectContextData_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbAnnotScaleObjectContextData_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateOdDbAnnotScaleObjectContextData_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateOdDbAnnotScaleObjectContextData_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbAnnotScaleObjectContextData_52(int ver, IntPtr replaceId, out bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbAnnotScaleObjectContextData_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdDbAnnotScaleObjectContextData_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateOdDbAnnotScaleObjectContextData_55();
   public delegate IntPtr SwigDelegateOdDbAnnotScaleObjectContextData_56([global::System.Runtime.InteropServices.InAttribute()][global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.LPWStr)]string fieldName, IntPtr pField);

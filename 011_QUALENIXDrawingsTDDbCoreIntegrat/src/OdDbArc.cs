@@ -347,7 +347,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated
 		return (int)ourResult;
 	}
 
-	private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData)
+	private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData)
 	{
 		// exchangeXData is filled by the override through out, and the returned object pointer
 		// goes back to the native caller.
@@ -356,7 +356,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated
 		return OdDbObject.getCPtr(ourResult).Handle;
 	}
 
-	private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData)
+	private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData)
 	{
 		OdDbObject ourResult =
 		decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData);

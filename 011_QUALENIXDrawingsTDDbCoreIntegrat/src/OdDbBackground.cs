@@ -199,8 +199,8 @@ public class OdDbBackground : OdDbObject {
   public delegate void SwigDelegateOdDbBackground_49(IntPtr pObject);
   public delegate int SwigDelegateOdDbBackground_50(IntPtr pFiler, out MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbBackground_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateOdDbBackground_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateOdDbBackground_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbBackground_52(int ver, IntPtr replaceId, out bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbBackground_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdDbBackground_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateOdDbBackground_55();
   /// <summary>
@@ -657,13 +657,13 @@ public class OdDbBackground : OdDbObject {
     return (int)getObjectSaveVersion((OdDbFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
     // The version arrives as int and is cast to DwgVersion. Only the handle of the returned object
     // goes back to native code.
     return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
     // Format and version arrive as int and are cast to OdDb_SaveType and DwgVersion before the
     // override runs.
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;

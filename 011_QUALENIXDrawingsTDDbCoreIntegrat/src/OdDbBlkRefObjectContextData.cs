@@ -598,11 +598,11 @@ public class OdDbBlkRefObjectContextData : OdDbAnnotScaleObjectContextData {
   /// <summary>
   /// The version arrives as an int and is cast to DwgVersion. The id is wrapped with false.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
@@ -840,8 +840,8 @@ public class OdDbBlkRefObjectContextData : OdDbAnnotScaleObjectContextData {
   public delegate IntPtr SwigDelegateOdDbBlkRefObjectContextData_5();
   public delegate int SwigDelegateOdDbBlkRefObjectContextData_50(IntPtr pFiler, out global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbBlkRefObjectContextData_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateOdDbBlkRefObjectContextData_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateOdDbBlkRefObjectContextData_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbBlkRefObjectContextData_52(int ver, global::System.IntPtr replaceId, out bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbBlkRefObjectContextData_53(int format, int ver, global::System.IntPtr replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdDbBlkRefObjectContextData_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateOdDbBlkRefObjectContextData_55();
   public delegate IntPtr SwigDelegateOdDbBlkRefObjectContextData_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string fieldName, IntPtr pField);

@@ -546,11 +546,11 @@ public class OdDbBlockGripExpr : OdDbEvalExpr {
   /// ver is cast to DwgVersion without range checks. exchangeXData is passed as the override's out
   /// argument.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((TDA.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (TDA.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
@@ -749,8 +749,8 @@ public class OdDbBlockGripExpr : OdDbEvalExpr {
   /// </summary>
   public delegate int SwigDelegateOdDbBlockGripExpr_50(IntPtr pFiler, out TDA.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbBlockGripExpr_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateOdDbBlockGripExpr_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateOdDbBlockGripExpr_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbBlockGripExpr_52(int ver, IntPtr replaceId, out bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbBlockGripExpr_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdDbBlockGripExpr_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateOdDbBlockGripExpr_55();
   public delegate IntPtr SwigDelegateOdDbBlockGripExpr_56([MarshalAs(UnmanagedType.LPWStr)]string fieldName, IntPtr pField);

@@ -619,11 +619,11 @@ public class OdDbBlockRepresentationData : OdDbObject {
   /// The replacement id is wrapped without ownership. The returned object goes back to native code
   /// as a raw pointer, zero when the override returns null.
   /// </summary>
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
@@ -810,8 +810,8 @@ public class OdDbBlockRepresentationData : OdDbObject {
   /// </summary>
   public delegate int SwigDelegateOdDbBlockRepresentationData_50(global::System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbBlockRepresentationData_51(global::System.IntPtr pFiler);
-  public delegate global::System.IntPtr SwigDelegateOdDbBlockRepresentationData_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
-  public delegate global::System.IntPtr SwigDelegateOdDbBlockRepresentationData_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateOdDbBlockRepresentationData_52(int ver, global::System.IntPtr replaceId, out bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateOdDbBlockRepresentationData_53(int format, int ver, global::System.IntPtr replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdDbBlockRepresentationData_54(int format, int version, global::System.IntPtr pAuditInfo);
   public delegate global::System.IntPtr SwigDelegateOdDbBlockRepresentationData_55();
   public delegate global::System.IntPtr SwigDelegateOdDbBlockRepresentationData_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string fieldName, global::System.IntPtr pField);

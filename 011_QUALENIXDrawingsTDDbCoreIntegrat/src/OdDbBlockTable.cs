@@ -805,11 +805,11 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
       return (int)getObjectSaveVersion(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal((typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler)), pFiler, false)));
     }
 
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, bool exchangeXData) {
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, out bool exchangeXData) {
       return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
     }
 
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, System.IntPtr replaceId, bool exchangeXData) {
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, System.IntPtr replaceId, out bool exchangeXData) {
       return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
     }
 
@@ -1025,8 +1025,8 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public delegate void SwigDelegateOdDbBlockTable_49(System.IntPtr pObject);
     public delegate int SwigDelegateOdDbBlockTable_50(System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateOdDbBlockTable_51(System.IntPtr pFiler);
-    public delegate IntPtr SwigDelegateOdDbBlockTable_52(int ver, System.IntPtr replaceId, bool exchangeXData);
-    public delegate IntPtr SwigDelegateOdDbBlockTable_53(int format, int ver, System.IntPtr replaceId, bool exchangeXData);
+    public delegate IntPtr SwigDelegateOdDbBlockTable_52(int ver, System.IntPtr replaceId, out bool exchangeXData);
+    public delegate IntPtr SwigDelegateOdDbBlockTable_53(int format, int ver, System.IntPtr replaceId, out bool exchangeXData);
     public delegate void SwigDelegateOdDbBlockTable_54(int format, int version, System.IntPtr pAuditInfo);
     public delegate IntPtr SwigDelegateOdDbBlockTable_55();
     public delegate IntPtr SwigDelegateOdDbBlockTable_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, System.IntPtr pField);

@@ -613,11 +613,11 @@ public class OdDbColor : OdDbObject {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
@@ -903,9 +903,9 @@ public class OdDbColor : OdDbObject {
 
   public delegate int SwigDelegateOdDbColor_51(IntPtr pFiler);
 
-  public delegate IntPtr SwigDelegateOdDbColor_52(int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbColor_52(int ver, IntPtr replaceId, out bool exchangeXData);
 
-  public delegate IntPtr SwigDelegateOdDbColor_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbColor_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
 
   public delegate void SwigDelegateOdDbColor_54(int format, int version, IntPtr pAuditInfo);
 

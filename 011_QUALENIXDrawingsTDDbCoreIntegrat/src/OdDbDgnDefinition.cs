@@ -606,11 +606,11 @@ public static OdDbDgnDefinition cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObjec
     /// The save version arrives as int and is cast to DwgVersion. The returned object is passed
     /// back as a raw pointer, and a null result becomes zero.
     /// </summary>
-    private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+    private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, out bool exchangeXData) {
       return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
     }
 
-    private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+    private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, out bool exchangeXData) {
       return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
     }
 
@@ -791,8 +791,8 @@ public static OdDbDgnDefinition cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObjec
     public delegate void SwigDelegateOdDbDgnDefinition_49(global::System.IntPtr pObject);
     public delegate int SwigDelegateOdDbDgnDefinition_50(global::System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateOdDbDgnDefinition_51(global::System.IntPtr pFiler);
-    public delegate global::System.IntPtr SwigDelegateOdDbDgnDefinition_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
-    public delegate global::System.IntPtr SwigDelegateOdDbDgnDefinition_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
+    public delegate global::System.IntPtr SwigDelegateOdDbDgnDefinition_52(int ver, global::System.IntPtr replaceId, out bool exchangeXData);
+    public delegate global::System.IntPtr SwigDelegateOdDbDgnDefinition_53(int format, int ver, global::System.IntPtr replaceId, out bool exchangeXData);
     public delegate void SwigDelegateOdDbDgnDefinition_54(int format, int version, global::System.IntPtr pAuditInfo);
     public delegate global::System.IntPtr SwigDelegateOdDbDgnDefinition_55();
     public delegate global::System.IntPtr SwigDelegateOdDbDgnDefinition_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, global::System.IntPtr pField);

@@ -866,11 +866,11 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
             return (int)getObjectSaveVersion((OdDbFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false));
         }
         
-        private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+        private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, out bool exchangeXData) {
             return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
         }
         
-        private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+        private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, out bool exchangeXData) {
             return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
         }
         
@@ -1031,8 +1031,8 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
         public delegate void SwigDelegateOdDbDictionary_49(global::System.IntPtr pObject);
         public delegate int SwigDelegateOdDbDictionary_50(global::System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
         public delegate int SwigDelegateOdDbDictionary_51(global::System.IntPtr pFiler);
-        public delegate global::System.IntPtr SwigDelegateOdDbDictionary_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
-        public delegate global::System.IntPtr SwigDelegateOdDbDictionary_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
+        public delegate global::System.IntPtr SwigDelegateOdDbDictionary_52(int ver, global::System.IntPtr replaceId, out bool exchangeXData);
+        public delegate global::System.IntPtr SwigDelegateOdDbDictionary_53(int format, int ver, global::System.IntPtr replaceId, out bool exchangeXData);
         public delegate void SwigDelegateOdDbDictionary_54(int format, int version, global::System.IntPtr pAuditInfo);
         public delegate global::System.IntPtr SwigDelegateOdDbDictionary_55();
         public delegate global::System.IntPtr SwigDelegateOdDbDictionary_56([global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.LPWStr)] string fieldName, global::System.IntPtr pField);

@@ -677,11 +677,11 @@ public class OdDbDictionaryVar : OdDbObject {
     return (int)getObjectSaveVersion((OdDbFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
@@ -848,8 +848,8 @@ public class OdDbDictionaryVar : OdDbObject {
     public delegate IntPtr SwigDelegateOdDbDictionaryVar_5();
     public delegate int SwigDelegateOdDbDictionaryVar_50(IntPtr pFiler, out MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateOdDbDictionaryVar_51(IntPtr pFiler);
-    public delegate IntPtr SwigDelegateOdDbDictionaryVar_52(int ver, IntPtr replaceId, bool exchangeXData);
-    public delegate IntPtr SwigDelegateOdDbDictionaryVar_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+    public delegate IntPtr SwigDelegateOdDbDictionaryVar_52(int ver, IntPtr replaceId, out bool exchangeXData);
+    public delegate IntPtr SwigDelegateOdDbDictionaryVar_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
     public delegate void SwigDelegateOdDbDictionaryVar_54(int format, int version, IntPtr pAuditInfo);
     public delegate IntPtr SwigDelegateOdDbDictionaryVar_55();
     public delegate IntPtr SwigDelegateOdDbDictionaryVar_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

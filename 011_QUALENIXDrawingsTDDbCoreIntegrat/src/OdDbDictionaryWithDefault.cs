@@ -632,11 +632,11 @@ public class OdDbDictionaryWithDefault : OdDbDictionary {
   /// Native enum values arrive as int and are cast back to DwgVersion with no range check.
   /// replaceId is wrapped with the ownership flag false.
   /// </summary>
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
@@ -815,8 +815,8 @@ public class OdDbDictionaryWithDefault : OdDbDictionary {
   public delegate void SwigDelegateOdDbDictionaryWithDefault_49(IntPtr pObject);
   public delegate int SwigDelegateOdDbDictionaryWithDefault_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbDictionaryWithDefault_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateOdDbDictionaryWithDefault_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateOdDbDictionaryWithDefault_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbDictionaryWithDefault_52(int ver, IntPtr replaceId, out bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbDictionaryWithDefault_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdDbDictionaryWithDefault_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateOdDbDictionaryWithDefault_55();
   public delegate IntPtr SwigDelegateOdDbDictionaryWithDefault_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

@@ -601,11 +601,11 @@ public class OdDbDimStyleTable : OdDbSymbolTable {
     return (int)getObjectSaveVersion((OdDbFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false));
   }
 
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
@@ -859,9 +859,9 @@ public class OdDbDimStyleTable : OdDbSymbolTable {
 
   public delegate int SwigDelegateOdDbDimStyleTable_51(global::System.IntPtr pFiler);
 
-  public delegate global::System.IntPtr SwigDelegateOdDbDimStyleTable_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateOdDbDimStyleTable_52(int ver, global::System.IntPtr replaceId, out bool exchangeXData);
 
-  public delegate global::System.IntPtr SwigDelegateOdDbDimStyleTable_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateOdDbDimStyleTable_53(int format, int ver, global::System.IntPtr replaceId, out bool exchangeXData);
 
   public delegate void SwigDelegateOdDbDimStyleTable_54(int format, int version, global::System.IntPtr pAuditInfo);
 

@@ -2164,13 +2164,13 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
       return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false));
     }
 
-    private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+    private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, out bool exchangeXData) {
       // The version arrives as an int and is cast to DwgVersion, so the managed enum must keep the
       // native numbering.
       return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
     }
 
-    private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+    private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, out bool exchangeXData) {
       return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
     }
 
@@ -2356,8 +2356,8 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public delegate void SwigDelegateOdDbDimStyleTableRecord_49(global::System.IntPtr pObject);
     public delegate int SwigDelegateOdDbDimStyleTableRecord_50(global::System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateOdDbDimStyleTableRecord_51(global::System.IntPtr pFiler);
-    public delegate global::System.IntPtr SwigDelegateOdDbDimStyleTableRecord_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
-    public delegate global::System.IntPtr SwigDelegateOdDbDimStyleTableRecord_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
+    public delegate global::System.IntPtr SwigDelegateOdDbDimStyleTableRecord_52(int ver, global::System.IntPtr replaceId, out bool exchangeXData);
+    public delegate global::System.IntPtr SwigDelegateOdDbDimStyleTableRecord_53(int format, int ver, global::System.IntPtr replaceId, out bool exchangeXData);
     public delegate void SwigDelegateOdDbDimStyleTableRecord_54(int format, int version, global::System.IntPtr pAuditInfo);
     public delegate global::System.IntPtr SwigDelegateOdDbDimStyleTableRecord_55();
     public delegate global::System.IntPtr SwigDelegateOdDbDimStyleTableRecord_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string fieldName, global::System.IntPtr pField);

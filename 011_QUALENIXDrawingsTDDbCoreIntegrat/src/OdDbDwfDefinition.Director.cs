@@ -129,8 +129,8 @@ public partial class OdDbDwfDefinition : OdDbUnderlayDefinition {
   public delegate void SwigDelegateOdDbDwfDefinition_49(IntPtr pObject);
   public delegate int SwigDelegateOdDbDwfDefinition_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbDwfDefinition_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateOdDbDwfDefinition_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateOdDbDwfDefinition_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbDwfDefinition_52(int ver, IntPtr replaceId, out bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbDwfDefinition_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdDbDwfDefinition_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateOdDbDwfDefinition_55();
   public delegate IntPtr SwigDelegateOdDbDwfDefinition_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);
@@ -530,11 +530,11 @@ public partial class OdDbDwfDefinition : OdDbUnderlayDefinition {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 

@@ -743,7 +743,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
             }
         }
 
-        private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+        private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
             {
             // The version arrives as an int and is cast to DwgVersion. The replacement id is
             // wrapped non-owning.
@@ -751,7 +751,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
             }
         }
 
-        private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+        private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
             {
             // Both the save format and the version arrive as ints and are cast to their enums in
             // that order, format first.
@@ -987,8 +987,8 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
         /// </summary>
         public delegate int SwigDelegateOdDbDynamicBlockProxyNode_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
         public delegate int SwigDelegateOdDbDynamicBlockProxyNode_51(IntPtr pFiler);
-        public delegate IntPtr SwigDelegateOdDbDynamicBlockProxyNode_52(int ver, IntPtr replaceId, bool exchangeXData);
-        public delegate IntPtr SwigDelegateOdDbDynamicBlockProxyNode_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+        public delegate IntPtr SwigDelegateOdDbDynamicBlockProxyNode_52(int ver, IntPtr replaceId, out bool exchangeXData);
+        public delegate IntPtr SwigDelegateOdDbDynamicBlockProxyNode_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
         public delegate void SwigDelegateOdDbDynamicBlockProxyNode_54(int format, int version, IntPtr pAuditInfo);
         public delegate IntPtr SwigDelegateOdDbDynamicBlockProxyNode_55();
         public delegate IntPtr SwigDelegateOdDbDynamicBlockProxyNode_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

@@ -595,11 +595,11 @@ public class OdDbDynamicBlockPurgePreventer : OdDbBlockRepresentationData {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
@@ -783,8 +783,8 @@ public class OdDbDynamicBlockPurgePreventer : OdDbBlockRepresentationData {
   public delegate void SwigDelegateOdDbDynamicBlockPurgePreventer_49(IntPtr pObject);
   public delegate int SwigDelegateOdDbDynamicBlockPurgePreventer_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbDynamicBlockPurgePreventer_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateOdDbDynamicBlockPurgePreventer_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateOdDbDynamicBlockPurgePreventer_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbDynamicBlockPurgePreventer_52(int ver, IntPtr replaceId, out bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbDynamicBlockPurgePreventer_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdDbDynamicBlockPurgePreventer_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateOdDbDynamicBlockPurgePreventer_55();
   public delegate IntPtr SwigDelegateOdDbDynamicBlockPurgePreventer_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

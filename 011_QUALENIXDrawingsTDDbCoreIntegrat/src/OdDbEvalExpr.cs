@@ -750,11 +750,11 @@ public OdDbEvalGraph getGraph(OdDb_OpenMode openMode) {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal( typeof(OdDbFiler), pFiler, false ));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
@@ -921,8 +921,8 @@ public OdDbEvalGraph getGraph(OdDb_OpenMode openMode) {
   public delegate IntPtr SwigDelegateOdDbEvalExpr_5();
   public delegate int SwigDelegateOdDbEvalExpr_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbEvalExpr_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateOdDbEvalExpr_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateOdDbEvalExpr_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbEvalExpr_52(int ver, IntPtr replaceId, out bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbEvalExpr_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdDbEvalExpr_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateOdDbEvalExpr_55();
   public delegate IntPtr SwigDelegateOdDbEvalExpr_56([MarshalAs(UnmanagedType.LPWStr)]string fieldName, IntPtr pField);

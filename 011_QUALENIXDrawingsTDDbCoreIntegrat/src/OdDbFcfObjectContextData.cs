@@ -233,8 +233,8 @@ public class OdDbFcfObjectContextData : OdDbAnnotScaleObjectContextData {
   public delegate void SwigDelegateOdDbFcfObjectContextData_49(IntPtr pObject);
   public delegate int SwigDelegateOdDbFcfObjectContextData_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbFcfObjectContextData_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateOdDbFcfObjectContextData_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateOdDbFcfObjectContextData_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbFcfObjectContextData_52(int ver, IntPtr replaceId, out bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbFcfObjectContextData_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdDbFcfObjectContextData_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateOdDbFcfObjectContextData_55();
   public delegate IntPtr SwigDelegateOdDbFcfObjectContextData_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);
@@ -729,11 +729,11 @@ public class OdDbFcfObjectContextData : OdDbAnnotScaleObjectContextData {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
     // format and ver arrive as plain ints and are cast to the enum types unchecked. replaceId is
     // wrapped without ownership.
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;

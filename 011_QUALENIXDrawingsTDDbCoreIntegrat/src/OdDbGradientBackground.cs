@@ -669,13 +669,13 @@ public class OdDbGradientBackground : OdDbBackground {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
     // The version int is cast to DwgVersion unchecked, and the replacement id is wrapped without
     // ownership. The returned object reaches native code as its raw pointer.
     return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
@@ -842,8 +842,8 @@ public class OdDbGradientBackground : OdDbBackground {
   public delegate IntPtr SwigDelegateOdDbGradientBackground_5();
   public delegate int SwigDelegateOdDbGradientBackground_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbGradientBackground_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateOdDbGradientBackground_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateOdDbGradientBackground_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbGradientBackground_52(int ver, IntPtr replaceId, out bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbGradientBackground_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdDbGradientBackground_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateOdDbGradientBackground_55();
   public delegate IntPtr SwigDelegateOdDbGradientBackground_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

@@ -700,11 +700,11 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
             return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal( typeof( OdDbFiler ), pFiler, false) as OdDbFiler);
         }
         
-        private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, bool exchangeXData) {
+        private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, out bool exchangeXData) {
             return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
         }
         
-        private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, System.IntPtr replaceId, bool exchangeXData) {
+        private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, System.IntPtr replaceId, out bool exchangeXData) {
             return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
         }
         
@@ -886,8 +886,8 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
         public delegate void SwigDelegateOdDbGroundPlaneBackground_49(System.IntPtr pObject);
         public delegate int SwigDelegateOdDbGroundPlaneBackground_50(System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
         public delegate int SwigDelegateOdDbGroundPlaneBackground_51(System.IntPtr pFiler);
-        public delegate System.IntPtr SwigDelegateOdDbGroundPlaneBackground_52(int ver, System.IntPtr replaceId, bool exchangeXData);
-        public delegate System.IntPtr SwigDelegateOdDbGroundPlaneBackground_53(int format, int ver, System.IntPtr replaceId, bool exchangeXData);
+        public delegate System.IntPtr SwigDelegateOdDbGroundPlaneBackground_52(int ver, System.IntPtr replaceId, out bool exchangeXData);
+        public delegate System.IntPtr SwigDelegateOdDbGroundPlaneBackground_53(int format, int ver, System.IntPtr replaceId, out bool exchangeXData);
         public delegate void SwigDelegateOdDbGroundPlaneBackground_54(int format, int version, System.IntPtr pAuditInfo);
         public delegate System.IntPtr SwigDelegateOdDbGroundPlaneBackground_55();
         /// <summary>

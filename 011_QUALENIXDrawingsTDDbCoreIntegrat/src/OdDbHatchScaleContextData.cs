@@ -664,11 +664,11 @@ public class OdDbHatchScaleContextData : OdDbAnnotScaleObjectContextData {
     return (int)getObjectSaveVersion(((TD_DbCoreIntegrated.OdDbFiler)Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(TD_DbCoreIntegrated.OdDbFiler), pFiler, false)));
   }
 
-  private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, bool exchangeXData) {
+  private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, out bool exchangeXData) {
     return TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
-  private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, System.IntPtr replaceId, bool exchangeXData) {
+  private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, System.IntPtr replaceId, out bool exchangeXData) {
     return TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
@@ -787,8 +787,8 @@ public class OdDbHatchScaleContextData : OdDbAnnotScaleObjectContextData {
   public delegate void SwigDelegateOdDbHatchScaleContextData_49(System.IntPtr pObject);
   public delegate int SwigDelegateOdDbHatchScaleContextData_50(System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbHatchScaleContextData_51(System.IntPtr pFiler);
-  public delegate System.IntPtr SwigDelegateOdDbHatchScaleContextData_52(int ver, System.IntPtr replaceId, bool exchangeXData);
-  public delegate System.IntPtr SwigDelegateOdDbHatchScaleContextData_53(int format, int ver, System.IntPtr replaceId, bool exchangeXData);
+  public delegate System.IntPtr SwigDelegateOdDbHatchScaleContextData_52(int ver, System.IntPtr replaceId, out bool exchangeXData);
+  public delegate System.IntPtr SwigDelegateOdDbHatchScaleContextData_53(int format, int ver, System.IntPtr replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdDbHatchScaleContextData_54(int format, int version, System.IntPtr pAuditInfo);
   public delegate System.IntPtr SwigDelegateOdDbHatchScaleContextData_55();
   public delegate System.IntPtr SwigDelegateOdDbHatchScaleContextData_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, System.IntPtr pField);

@@ -645,12 +645,12 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
       return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false));
     }
 
-    private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, bool exchangeXData) {
+    private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, out bool exchangeXData) {
       // The DwgVersion crosses as int and is cast back without validation.
       return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
     }
 
-    private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, System.IntPtr replaceId, bool exchangeXData) {
+    private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, System.IntPtr replaceId, out bool exchangeXData) {
       // format and ver both arrive as int and are cast to their enums.
       return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
     }
@@ -868,8 +868,8 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public delegate void SwigDelegateOdDbHatchViewContextData_49(System.IntPtr pObject);
     public delegate int SwigDelegateOdDbHatchViewContextData_50(System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateOdDbHatchViewContextData_51(System.IntPtr pFiler);
-    public delegate System.IntPtr SwigDelegateOdDbHatchViewContextData_52(int ver, System.IntPtr replaceId, bool exchangeXData);
-    public delegate System.IntPtr SwigDelegateOdDbHatchViewContextData_53(int format, int ver, System.IntPtr replaceId, bool exchangeXData);
+    public delegate System.IntPtr SwigDelegateOdDbHatchViewContextData_52(int ver, System.IntPtr replaceId, out bool exchangeXData);
+    public delegate System.IntPtr SwigDelegateOdDbHatchViewContextData_53(int format, int ver, System.IntPtr replaceId, out bool exchangeXData);
     public delegate void SwigDelegateOdDbHatchViewContextData_54(int format, int version, System.IntPtr pAuditInfo);
     public delegate System.IntPtr SwigDelegateOdDbHatchViewContextData_55();
     /// <summary>

@@ -694,11 +694,11 @@ public class OdDbIBLBackground : OdDbBackground {
   /// exchangeXData is passed to the override as an out argument. The version integer is cast
   /// straight to DwgVersion.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
     // format and ver are cast straight to OdDb_SaveType and DwgVersion, with no range check.
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
@@ -855,8 +855,8 @@ public class OdDbIBLBackground : OdDbBackground {
   public delegate void SwigDelegateOdDbIBLBackground_49(IntPtr pObject);
   public delegate int SwigDelegateOdDbIBLBackground_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbIBLBackground_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateOdDbIBLBackground_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateOdDbIBLBackground_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbIBLBackground_52(int ver, IntPtr replaceId, out bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbIBLBackground_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdDbIBLBackground_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateOdDbIBLBackground_55();
   public delegate IntPtr SwigDelegateOdDbIBLBackground_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

@@ -641,11 +641,11 @@ private int SwigDirectorMethodgetObjectSaveVersion__SWIG_1(IntPtr pFiler) {
   return (int)getObjectSaveVersion((OdDbFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false));
 }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
@@ -739,8 +739,8 @@ private int SwigDirectorMethodgetObjectSaveVersion__SWIG_1(IntPtr pFiler) {
   public delegate void SwigDelegateOdDbImageBackground_49(IntPtr pObject);
   public delegate int SwigDelegateOdDbImageBackground_50(IntPtr pFiler, out MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbImageBackground_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateOdDbImageBackground_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateOdDbImageBackground_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbImageBackground_52(int ver, IntPtr replaceId, out bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbImageBackground_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdDbImageBackground_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateOdDbImageBackground_55();
   public delegate IntPtr SwigDelegateOdDbImageBackground_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

@@ -606,11 +606,11 @@ public class OdDbLayerFilter : OdDbFilter {
   /// The override declares exchangeXData as out; swigMethodTypes52 uses a by-ref bool so the
   /// reflection lookup matches that signature.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
@@ -723,8 +723,8 @@ public class OdDbLayerFilter : OdDbFilter {
   /// </summary>
   public delegate int SwigDelegateOdDbLayerFilter_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbLayerFilter_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateOdDbLayerFilter_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateOdDbLayerFilter_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbLayerFilter_52(int ver, IntPtr replaceId, out bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbLayerFilter_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdDbLayerFilter_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateOdDbLayerFilter_55();
   public delegate IntPtr SwigDelegateOdDbLayerFilter_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

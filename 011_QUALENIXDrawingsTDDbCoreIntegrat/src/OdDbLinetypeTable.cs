@@ -811,11 +811,11 @@ public static OdDbLinetypeTable createObject() {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
@@ -1077,9 +1077,9 @@ public static OdDbLinetypeTable createObject() {
 
   public delegate int SwigDelegateOdDbLinetypeTable_51(IntPtr pFiler);
 
-  public delegate IntPtr SwigDelegateOdDbLinetypeTable_52(int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbLinetypeTable_52(int ver, IntPtr replaceId, out bool exchangeXData);
 
-  public delegate IntPtr SwigDelegateOdDbLinetypeTable_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbLinetypeTable_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
 
   public delegate void SwigDelegateOdDbLinetypeTable_54(int format, int version, IntPtr pAuditInfo);
 

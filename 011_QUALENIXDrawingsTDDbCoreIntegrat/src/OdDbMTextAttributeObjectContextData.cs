@@ -727,11 +727,11 @@ public class OdDbMTextAttributeObjectContextData : OdDbTextObjectContextData {
   /// The int version is cast to DwgVersion unchecked. The returned object is passed back as a raw
   /// pointer, zero when the override returns null.
   /// </summary>
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
@@ -924,8 +924,8 @@ public class OdDbMTextAttributeObjectContextData : OdDbTextObjectContextData {
   /// </summary>
   public delegate int SwigDelegateOdDbMTextAttributeObjectContextData_50(IntPtr pFiler, out global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbMTextAttributeObjectContextData_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateOdDbMTextAttributeObjectContextData_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateOdDbMTextAttributeObjectContextData_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbMTextAttributeObjectContextData_52(int ver, IntPtr replaceId, out bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbMTextAttributeObjectContextData_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdDbMTextAttributeObjectContextData_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateOdDbMTextAttributeObjectContextData_55();
   public delegate IntPtr SwigDelegateOdDbMTextAttributeObjectContextData_56([global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.LPWStr)]string fieldName, IntPtr pField);

@@ -301,8 +301,8 @@ public class OdDbMotionPath : OdDbObject {
   public delegate void SwigDelegateOdDbMotionPath_49(IntPtr pObject);
   public delegate int SwigDelegateOdDbMotionPath_50(IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbMotionPath_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateOdDbMotionPath_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateOdDbMotionPath_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbMotionPath_52(int ver, IntPtr replaceId, out bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbMotionPath_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdDbMotionPath_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateOdDbMotionPath_55();
   public delegate IntPtr SwigDelegateOdDbMotionPath_56([MarshalAs(UnmanagedType.LPWStr)]string fieldName, IntPtr pField);
@@ -853,7 +853,7 @@ public class OdDbMotionPath : OdDbObject {
   /// <summary>
   /// Both int arguments are cast to the version enum before the override is called.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
@@ -861,7 +861,7 @@ public class OdDbMotionPath : OdDbObject {
   /// Four-argument overload. The save format arrives as an int and is cast to OdDb_SaveType.
   /// </summary>
   private static Type[] swigMethodTypes53 = new Type[] { typeof(OdDb_SaveType), typeof(global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion), typeof(OdDbObjectId), typeof(global::System.Boolean).MakeByRefType() };
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 

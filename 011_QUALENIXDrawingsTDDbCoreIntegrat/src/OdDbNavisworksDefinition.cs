@@ -271,8 +271,8 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public delegate void SwigDelegateOdDbNavisworksDefinition_49(IntPtr pObject);
     public delegate int SwigDelegateOdDbNavisworksDefinition_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateOdDbNavisworksDefinition_51(IntPtr pFiler);
-    public delegate IntPtr SwigDelegateOdDbNavisworksDefinition_52(int ver, IntPtr replaceId, bool exchangeXData);
-    public delegate IntPtr SwigDelegateOdDbNavisworksDefinition_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+    public delegate IntPtr SwigDelegateOdDbNavisworksDefinition_52(int ver, IntPtr replaceId, out bool exchangeXData);
+    public delegate IntPtr SwigDelegateOdDbNavisworksDefinition_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
     public delegate void SwigDelegateOdDbNavisworksDefinition_54(int format, int version, IntPtr pAuditInfo);
     public delegate IntPtr SwigDelegateOdDbNavisworksDefinition_55();
     public delegate IntPtr SwigDelegateOdDbNavisworksDefinition_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);
@@ -732,11 +732,11 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
       return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false));
     }
 
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
       return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
     }
 
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
       return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
     }
 

@@ -605,11 +605,11 @@ public class OdDbPdfDefinition : OdDbUnderlayDefinition {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false));
   }
 
-  private RXOBJECT SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, RXOBJECT replaceId, bool exchangeXData) {
+  private RXOBJECT SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, RXOBJECT replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
-  private RXOBJECT SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, RXOBJECT replaceId, bool exchangeXData) {
+  private RXOBJECT SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, RXOBJECT replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
@@ -780,8 +780,8 @@ public class OdDbPdfDefinition : OdDbUnderlayDefinition {
   public delegate RXOBJECT SwigDelegateOdDbPdfDefinition_5();
   public delegate int SwigDelegateOdDbPdfDefinition_50(RXOBJECT pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbPdfDefinition_51(RXOBJECT pFiler);
-  public delegate RXOBJECT SwigDelegateOdDbPdfDefinition_52(int ver, RXOBJECT replaceId, bool exchangeXData);
-  public delegate RXOBJECT SwigDelegateOdDbPdfDefinition_53(int format, int ver, RXOBJECT replaceId, bool exchangeXData);
+  public delegate RXOBJECT SwigDelegateOdDbPdfDefinition_52(int ver, RXOBJECT replaceId, out bool exchangeXData);
+  public delegate RXOBJECT SwigDelegateOdDbPdfDefinition_53(int format, int ver, RXOBJECT replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdDbPdfDefinition_54(int format, int version, RXOBJECT pAuditInfo);
   public delegate RXOBJECT SwigDelegateOdDbPdfDefinition_55();
   public delegate RXOBJECT SwigDelegateOdDbPdfDefinition_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, RXOBJECT pField);

@@ -140,8 +140,8 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public delegate void SwigDelegateOdDbProxyObject_49(global::System.IntPtr pObject);
     public delegate int SwigDelegateOdDbProxyObject_50(global::System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateOdDbProxyObject_51(global::System.IntPtr pFiler);
-    public delegate global::System.IntPtr SwigDelegateOdDbProxyObject_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
-    public delegate global::System.IntPtr SwigDelegateOdDbProxyObject_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
+    public delegate global::System.IntPtr SwigDelegateOdDbProxyObject_52(int ver, global::System.IntPtr replaceId, out bool exchangeXData);
+    public delegate global::System.IntPtr SwigDelegateOdDbProxyObject_53(int format, int ver, global::System.IntPtr replaceId, out bool exchangeXData);
     public delegate void SwigDelegateOdDbProxyObject_54(int format, int version, global::System.IntPtr pAuditInfo);
     public delegate global::System.IntPtr SwigDelegateOdDbProxyObject_55();
     public delegate global::System.IntPtr SwigDelegateOdDbProxyObject_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, global::System.IntPtr pField);
@@ -705,11 +705,11 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false));
   }
 
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 

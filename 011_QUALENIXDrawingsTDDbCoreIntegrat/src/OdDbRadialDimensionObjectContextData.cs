@@ -676,11 +676,11 @@ public class OdDbRadialDimensionObjectContextData : OdDbDimensionObjectContextDa
     return (int)getObjectSaveVersion(((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false)));
   }
 
-  private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, bool exchangeXData) {
+  private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
-  private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, System.IntPtr replaceId, bool exchangeXData) {
+  private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, System.IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
@@ -1032,8 +1032,8 @@ public class OdDbRadialDimensionObjectContextData : OdDbDimensionObjectContextDa
   /// </summary>
   public delegate int SwigDelegateOdDbRadialDimensionObjectContextData_50(System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbRadialDimensionObjectContextData_51(System.IntPtr pFiler);
-  public delegate System.IntPtr SwigDelegateOdDbRadialDimensionObjectContextData_52(int ver, System.IntPtr replaceId, bool exchangeXData);
-  public delegate System.IntPtr SwigDelegateOdDbRadialDimensionObjectContextData_53(int format, int ver, System.IntPtr replaceId, bool exchangeXData);
+  public delegate System.IntPtr SwigDelegateOdDbRadialDimensionObjectContextData_52(int ver, System.IntPtr replaceId, out bool exchangeXData);
+  public delegate System.IntPtr SwigDelegateOdDbRadialDimensionObjectContextData_53(int format, int ver, System.IntPtr replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdDbRadialDimensionObjectContextData_54(int format, int version, System.IntPtr pAuditInfo);
   public delegate System.IntPtr SwigDelegateOdDbRadialDimensionObjectContextData_55();
   public delegate System.IntPtr SwigDelegateOdDbRadialDimensionObjectContextData_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, System.IntPtr pField);

@@ -603,11 +603,11 @@ public class OdDbRegAppTable : OdDbSymbolTable {
     return (int)getObjectSaveVersion(((OdDbFiler) Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false)));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
@@ -739,8 +739,8 @@ public class OdDbRegAppTable : OdDbSymbolTable {
   public delegate IntPtr SwigDelegateOdDbRegAppTable_5();
   public delegate int SwigDelegateOdDbRegAppTable_50(IntPtr pFiler, out MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbRegAppTable_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateOdDbRegAppTable_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateOdDbRegAppTable_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbRegAppTable_52(int ver, IntPtr replaceId, out bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbRegAppTable_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdDbRegAppTable_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateOdDbRegAppTable_55();
   public delegate IntPtr SwigDelegateOdDbRegAppTable_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

@@ -253,8 +253,8 @@ public class OdDbRegAppTableRecord : OdDbSymbolTableRecord
   public delegate void SwigDelegateOdDbRegAppTableRecord_49(IntPtr pObject);
   public delegate int SwigDelegateOdDbRegAppTableRecord_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbRegAppTableRecord_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateOdDbRegAppTableRecord_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateOdDbRegAppTableRecord_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbRegAppTableRecord_52(int ver, IntPtr replaceId, out bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbRegAppTableRecord_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdDbRegAppTableRecord_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateOdDbRegAppTableRecord_55();
   public delegate IntPtr SwigDelegateOdDbRegAppTableRecord_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);
@@ -751,12 +751,12 @@ public class OdDbRegAppTableRecord : OdDbSymbolTableRecord
     return (int)ret;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
     OdDbObject ret = decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData);
     return OdDbObject.getCPtr(ret).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
     OdDbObject ret = decomposeForSave((OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData);
     return OdDbObject.getCPtr(ret).Handle;
   }

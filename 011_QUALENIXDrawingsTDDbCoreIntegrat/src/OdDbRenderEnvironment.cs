@@ -757,14 +757,14 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     }
 
     /// <summary>
-    /// Same pattern for exchangeXData: the override's out value lands in the local parameter, which
-    /// the delegate passes by value. The returned object goes back to native code as a raw pointer.
+    /// Same pattern for exchangeXData: the override's out value goes back through this parameter, which
+    /// the delegate passes by reference. The returned object goes back to native code as a raw pointer.
     /// </summary>
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
       return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
     }
 
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
       return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
     }
 
@@ -936,8 +936,8 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
   public delegate IntPtr SwigDelegateOdDbRenderEnvironment_5();
   public delegate int SwigDelegateOdDbRenderEnvironment_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbRenderEnvironment_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateOdDbRenderEnvironment_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateOdDbRenderEnvironment_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbRenderEnvironment_52(int ver, IntPtr replaceId, out bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbRenderEnvironment_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdDbRenderEnvironment_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateOdDbRenderEnvironment_55();
   public delegate IntPtr SwigDelegateOdDbRenderEnvironment_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

@@ -726,11 +726,11 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
       return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false));
     }
 
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
       return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
     }
 
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
       return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
     }
 
@@ -897,8 +897,8 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public delegate IntPtr SwigDelegateOdDbRenderGlobal_5();
     public delegate int SwigDelegateOdDbRenderGlobal_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateOdDbRenderGlobal_51(IntPtr pFiler);
-    public delegate IntPtr SwigDelegateOdDbRenderGlobal_52(int ver, IntPtr replaceId, bool exchangeXData);
-    public delegate IntPtr SwigDelegateOdDbRenderGlobal_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+    public delegate IntPtr SwigDelegateOdDbRenderGlobal_52(int ver, IntPtr replaceId, out bool exchangeXData);
+    public delegate IntPtr SwigDelegateOdDbRenderGlobal_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
     public delegate void SwigDelegateOdDbRenderGlobal_54(int format, int version, IntPtr pAuditInfo);
     public delegate IntPtr SwigDelegateOdDbRenderGlobal_55();
     public delegate IntPtr SwigDelegateOdDbRenderGlobal_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

@@ -691,11 +691,11 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
       return (int) getObjectSaveVersion((OdDbFiler) Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false));
     }
 
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
       return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
     }
 
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
       return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
     }
 
@@ -870,10 +870,10 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public delegate int SwigDelegateOdDbSolidBackground_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateOdDbSolidBackground_51(IntPtr pFiler);
     /// <summary>
-    /// exchangeXData is taken by value here as well, while the managed overload declares it out.
+    /// exchangeXData is taken by reference here as well, as the managed overload declares it out.
     /// </summary>
-    public delegate IntPtr SwigDelegateOdDbSolidBackground_52(int ver, IntPtr replaceId, bool exchangeXData);
-    public delegate IntPtr SwigDelegateOdDbSolidBackground_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+    public delegate IntPtr SwigDelegateOdDbSolidBackground_52(int ver, IntPtr replaceId, out bool exchangeXData);
+    public delegate IntPtr SwigDelegateOdDbSolidBackground_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
     public delegate void SwigDelegateOdDbSolidBackground_54(int format, int version, IntPtr pAuditInfo);
     public delegate IntPtr SwigDelegateOdDbSolidBackground_55();
     public delegate IntPtr SwigDelegateOdDbSolidBackground_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

@@ -134,8 +134,8 @@ public class OdDbSpatialIndex : OdDbIndex {
   public delegate void SwigDelegateOdDbSpatialIndex_49(IntPtr pObject);
   public delegate int SwigDelegateOdDbSpatialIndex_50(IntPtr pFiler, out MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbSpatialIndex_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateOdDbSpatialIndex_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateOdDbSpatialIndex_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbSpatialIndex_52(int ver, IntPtr replaceId, out bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbSpatialIndex_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdDbSpatialIndex_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateOdDbSpatialIndex_55();
   public delegate IntPtr SwigDelegateOdDbSpatialIndex_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);
@@ -781,14 +781,14 @@ public class OdDbSpatialIndex : OdDbIndex {
     return (int)result;
   }
 
-  IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
     // The DwgVersion and replacement id are rebuilt from their raw native forms before the managed
     // override runs.
     OdDbObject odDbObject = decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData);
     return OdDbObject.getCPtr(odDbObject).Handle;
   }
 
-  IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
     OdDbObject odDbObject = decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData);
     return OdDbObject.getCPtr(odDbObject).Handle;
   }

@@ -237,14 +237,14 @@ public partial class OdDbSpline : global::QUALENIX.Drawings.TD_DbCoreIntegrated.
   }
 
   /// <summary>
-  /// exchangeXData arrives by value and goes to the override as an out argument, so the override
+  /// exchangeXData arrives by reference and goes to the override as an out argument, so the override
   /// decides its final value.
   /// </summary>
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave(int ver, global::System.IntPtr replaceId, out bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, out bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 

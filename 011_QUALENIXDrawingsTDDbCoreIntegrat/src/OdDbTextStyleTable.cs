@@ -411,8 +411,8 @@ public class OdDbTextStyleTable : OdDbSymbolTable {
   public delegate void SwigDelegateOdDbTextStyleTable_49(global::System.IntPtr pObject);
   public delegate int SwigDelegateOdDbTextStyleTable_50(global::System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbTextStyleTable_51(global::System.IntPtr pFiler);
-  public delegate global::System.IntPtr SwigDelegateOdDbTextStyleTable_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
-  public delegate global::System.IntPtr SwigDelegateOdDbTextStyleTable_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateOdDbTextStyleTable_52(int ver, global::System.IntPtr replaceId, out bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateOdDbTextStyleTable_53(int format, int ver, global::System.IntPtr replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdDbTextStyleTable_54(int format, int version, global::System.IntPtr pAuditInfo);
   public delegate global::System.IntPtr SwigDelegateOdDbTextStyleTable_55();
   public delegate global::System.IntPtr SwigDelegateOdDbTextStyleTable_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, global::System.IntPtr pField);
@@ -910,14 +910,14 @@ public class OdDbTextStyleTable : OdDbSymbolTable {
   }
 
   private nint SwigDirectorMethoddecomposeForSave__SWIG_0(
-    int ver, nint replaceId, bool exchangeXData
+    int ver, nint replaceId, out bool exchangeXData
   )
   {
     return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
   private nint SwigDirectorMethoddecomposeForSave__SWIG_1(
-    int format, int ver, nint replaceId, bool exchangeXData
+    int format, int ver, nint replaceId, out bool exchangeXData
   )
   {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;

@@ -761,7 +761,7 @@ public class OdDbTextStyleTableRecord : OdDbSymbolTableRecord {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
@@ -769,7 +769,7 @@ public class OdDbTextStyleTableRecord : OdDbSymbolTableRecord {
   /// format and ver come in as ints and are cast to the managed enums before the call. The returned
   /// object pointer is zero when the override returns null.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
@@ -870,8 +870,8 @@ public class OdDbTextStyleTableRecord : OdDbSymbolTableRecord {
   /// </summary>
   public delegate int SwigDelegateOdDbTextStyleTableRecord_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbTextStyleTableRecord_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateOdDbTextStyleTableRecord_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateOdDbTextStyleTableRecord_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbTextStyleTableRecord_52(int ver, IntPtr replaceId, out bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbTextStyleTableRecord_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdDbTextStyleTableRecord_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateOdDbTextStyleTableRecord_55();
   public delegate IntPtr SwigDelegateOdDbTextStyleTableRecord_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

@@ -276,8 +276,8 @@ public class OdDbUCSTableRecord : OdDbSymbolTableRecord {
   public delegate void SwigDelegateOdDbUCSTableRecord_49(IntPtr pObject);
   public delegate int SwigDelegateOdDbUCSTableRecord_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbUCSTableRecord_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateOdDbUCSTableRecord_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateOdDbUCSTableRecord_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbUCSTableRecord_52(int ver, IntPtr replaceId, out bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbUCSTableRecord_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdDbUCSTableRecord_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateOdDbUCSTableRecord_55();
   public delegate IntPtr SwigDelegateOdDbUCSTableRecord_56([MarshalAs (UnmanagedType.LPWStr)] string fieldName, IntPtr pField);
@@ -743,13 +743,13 @@ public class OdDbUCSTableRecord : OdDbSymbolTableRecord {
     return (int)getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
     // The version arrives as an int and is cast to DwgVersion. The replacement object returned by
     // the override goes back as a raw handle.
     return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
     // Like the overload above, with the save format added and cast to OdDb_SaveType.
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }

@@ -632,11 +632,11 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     /// The version arrives as an int and is cast to DwgVersion. The override declares exchangeXData
     /// as an out parameter.
     /// </summary>
-    private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int  ver, System.IntPtr  replaceId, bool exchangeXData) {
+    private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int  ver, System.IntPtr  replaceId, out bool exchangeXData) {
       return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
     }
 
-    private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int  format, int  ver, System.IntPtr  replaceId, bool exchangeXData) {
+    private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int  format, int  ver, System.IntPtr  replaceId, out bool exchangeXData) {
       return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
     }
 
@@ -820,8 +820,8 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public delegate void  SwigDelegateOdDbVbaProject_49(System.IntPtr  pObject);
     public delegate int  SwigDelegateOdDbVbaProject_50(System.IntPtr  pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
     public delegate int  SwigDelegateOdDbVbaProject_51(System.IntPtr  pFiler);
-    public delegate System.IntPtr  SwigDelegateOdDbVbaProject_52(int  ver, System.IntPtr  replaceId, bool exchangeXData);
-    public delegate System.IntPtr  SwigDelegateOdDbVbaProject_53(int  format, int  ver, System.IntPtr  replaceId, bool exchangeXData);
+    public delegate System.IntPtr  SwigDelegateOdDbVbaProject_52(int  ver, System.IntPtr  replaceId, out bool exchangeXData);
+    public delegate System.IntPtr  SwigDelegateOdDbVbaProject_53(int  format, int  ver, System.IntPtr  replaceId, out bool exchangeXData);
     public delegate void  SwigDelegateOdDbVbaProject_54(int  format, int  version, System.IntPtr  pAuditInfo);
     public delegate System.IntPtr  SwigDelegateOdDbVbaProject_55();
     public delegate System.IntPtr  SwigDelegateOdDbVbaProject_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, System.IntPtr pField);

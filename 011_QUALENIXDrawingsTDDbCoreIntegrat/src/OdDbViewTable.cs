@@ -203,8 +203,8 @@ public class OdDbViewTable : OdDbAbstractViewTable {
   /// </summary>
   public delegate int SwigDelegateOdDbViewTable_50(global::System.IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbViewTable_51(global::System.IntPtr pFiler);
-  public delegate global::System.IntPtr SwigDelegateOdDbViewTable_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
-  public delegate global::System.IntPtr SwigDelegateOdDbViewTable_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateOdDbViewTable_52(int ver, global::System.IntPtr replaceId, out bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateOdDbViewTable_53(int format, int ver, global::System.IntPtr replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdDbViewTable_54(int format, int version, global::System.IntPtr pAuditInfo);
   public delegate global::System.IntPtr SwigDelegateOdDbViewTable_55();
   public delegate global::System.IntPtr SwigDelegateOdDbViewTable_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, global::System.IntPtr pField);
@@ -469,13 +469,13 @@ public class OdDbViewTable : OdDbAbstractViewTable {
     return (int) getObjectSaveVersion((OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, out bool exchangeXData) {
     // The version arrives as int and is cast to DwgVersion. The replacement object returned by the
     // override goes back as a raw pointer, or zero if it is null.
     return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion) ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, out bool exchangeXData) {
     // The format and version arrive as ints and are cast to OdDb_SaveType and DwgVersion in that
     // order, matching the native argument order.
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType) format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion) ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;

@@ -253,7 +253,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated
 	  /// object's native handle is returned, and ver is cast straight to DwgVersion without a range
 	  /// check.
 	  /// </summary>
-	  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+	  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
 		return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
 	  }
 
@@ -261,7 +261,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated
 	  /// Same as the overload above, with the save format also cast from its raw int value. An int
 	  /// outside the enum's defined members still casts without error.
 	  /// </summary>
-	  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+	  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
 		return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
 	  }
 

@@ -78,8 +78,8 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
 		public delegate void SwigDelegateOdDbXrecord_49(IntPtr pObject);
 		public delegate int SwigDelegateOdDbXrecord_50(IntPtr pFiler, out MaintReleaseVer pMaintVer);
 		public delegate int SwigDelegateOdDbXrecord_51(IntPtr pFiler);
-		public delegate IntPtr SwigDelegateOdDbXrecord_52(int ver, IntPtr replaceId, bool exchangeXData);
-		public delegate IntPtr SwigDelegateOdDbXrecord_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+		public delegate IntPtr SwigDelegateOdDbXrecord_52(int ver, IntPtr replaceId, out bool exchangeXData);
+		public delegate IntPtr SwigDelegateOdDbXrecord_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
 		public delegate void SwigDelegateOdDbXrecord_54(int format, int version, IntPtr pAuditInfo);
 		public delegate IntPtr SwigDelegateOdDbXrecord_55();
 		public delegate IntPtr SwigDelegateOdDbXrecord_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);
@@ -901,11 +901,11 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
 		/// The native int is cast to DwgVersion without a check. The other decomposeForSave
 		/// overload and composeForLoad treat their format and version arguments the same way.
 		/// </summary>
-		private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+		private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
 			return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
 		}
 
-		private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+		private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
 			return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
 		}
 

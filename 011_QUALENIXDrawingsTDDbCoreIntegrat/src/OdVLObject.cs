@@ -648,14 +648,14 @@ public class OdVLObject : OdDbObject {
   }
 
   /// <summary>
-  /// exchangeXData arrives by value and is passed to the override as an out argument. The version
+  /// exchangeXData arrives by reference and is passed to the override as an out argument. The version
   /// int is cast to DwgVersion without a range check.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
@@ -757,8 +757,8 @@ public class OdVLObject : OdDbObject {
   public delegate void SwigDelegateOdVLObject_49(IntPtr pObject);
   public delegate int SwigDelegateOdVLObject_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdVLObject_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateOdVLObject_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateOdVLObject_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdVLObject_52(int ver, IntPtr replaceId, out bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdVLObject_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdVLObject_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateOdVLObject_55();
   public delegate IntPtr SwigDelegateOdVLObject_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

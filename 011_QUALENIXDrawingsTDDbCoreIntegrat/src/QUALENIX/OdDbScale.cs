@@ -681,11 +681,11 @@ public class OdDbScale : OdDbObject {
     return (int)getObjectSaveVersion((OdDbFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
@@ -855,8 +855,8 @@ public class OdDbScale : OdDbObject {
   public delegate void SwigDelegateOdDbScale_49(IntPtr pObject);
   public delegate int SwigDelegateOdDbScale_50(IntPtr pFiler, out MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbScale_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateOdDbScale_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateOdDbScale_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbScale_52(int ver, IntPtr replaceId, out bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbScale_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdDbScale_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateOdDbScale_55();
   public delegate IntPtr SwigDelegateOdDbScale_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);
