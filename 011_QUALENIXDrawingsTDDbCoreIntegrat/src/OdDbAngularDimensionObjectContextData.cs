@@ -772,7 +772,7 @@ public class OdDbAngularDimensionObjectContextData : OdDbDimensionObjectContextD
     setContextToNull();
   }
 
-  private int SwigDirectorMethodgetScale(double arg0) {
+  private int SwigDirectorMethodgetScale(out double arg0) {
     return (int)getScale(out arg0);
   }
 
@@ -953,7 +953,7 @@ public class OdDbAngularDimensionObjectContextData : OdDbDimensionObjectContextD
   public delegate bool SwigDelegateOdDbAngularDimensionObjectContextData_64(IntPtr arg0);
   public delegate void SwigDelegateOdDbAngularDimensionObjectContextData_65(IntPtr arg0);
   public delegate void SwigDelegateOdDbAngularDimensionObjectContextData_66();
-  public delegate int SwigDelegateOdDbAngularDimensionObjectContextData_67(double arg0);
+  public delegate int SwigDelegateOdDbAngularDimensionObjectContextData_67(out double arg0);
   public delegate IntPtr SwigDelegateOdDbAngularDimensionObjectContextData_68();
   public delegate void SwigDelegateOdDbAngularDimensionObjectContextData_69(IntPtr arg0);
   public delegate bool SwigDelegateOdDbAngularDimensionObjectContextData_70(int arg0);

@@ -655,7 +655,7 @@ public class OdDbAnnotScaleObjectContextData : OdDbObjectContextData {
     setContextToNull(); 
   }
 
-  private int SwigDirectorMethodgetScale(double arg0) {    
+  private int SwigDirectorMethodgetScale(out double arg0) {    
     // The OdResult of the managed getScale is returned as its int value.
     return (int)getScale(out arg0);  
   }
@@ -816,7 +816,7 @@ public class OdDbAnnotScaleObjectContextData : OdDbObjectContextData {
   public delegate bool SwigDelegateOdDbAnnotScaleObjectContextData_64(IntPtr arg0);
   public delegate void SwigDelegateOdDbAnnotScaleObjectContextData_65(IntPtr arg0);
   public delegate void SwigDelegateOdDbAnnotScaleObjectContextData_66();
-  public delegate int SwigDelegateOdDbAnnotScaleObjectContextData_67(double arg0);
+  public delegate int SwigDelegateOdDbAnnotScaleObjectContextData_67(out double arg0);
 }
 
 }

@@ -665,7 +665,7 @@ public class OdDbBlkRefObjectContextData : OdDbAnnotScaleObjectContextData {
     setContextToNull();
   }
 
-  private int SwigDirectorMethodgetScale(double arg0) {
+  private int SwigDirectorMethodgetScale(out double arg0) {
     return (int)getScale(out arg0);
   }
 
@@ -856,7 +856,7 @@ public class OdDbBlkRefObjectContextData : OdDbAnnotScaleObjectContextData {
   public delegate bool SwigDelegateOdDbBlkRefObjectContextData_64(IntPtr arg0);
   public delegate void SwigDelegateOdDbBlkRefObjectContextData_65(IntPtr arg0);
   public delegate void SwigDelegateOdDbBlkRefObjectContextData_66();
-  public delegate int SwigDelegateOdDbBlkRefObjectContextData_67(double arg0);
+  public delegate int SwigDelegateOdDbBlkRefObjectContextData_67(out double arg0);
   public delegate IntPtr SwigDelegateOdDbBlkRefObjectContextData_68();
   public delegate  double SwigDelegateOdDbBlkRefObjectContextData_69();
   public delegate IntPtr SwigDelegateOdDbBlkRefObjectContextData_7();

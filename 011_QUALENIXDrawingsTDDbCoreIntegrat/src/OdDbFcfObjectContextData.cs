@@ -248,7 +248,7 @@ public class OdDbFcfObjectContextData : OdDbAnnotScaleObjectContextData {
   public delegate bool SwigDelegateOdDbFcfObjectContextData_64(IntPtr arg0);
   public delegate void SwigDelegateOdDbFcfObjectContextData_65(IntPtr arg0);
   public delegate void SwigDelegateOdDbFcfObjectContextData_66();
-  public delegate int SwigDelegateOdDbFcfObjectContextData_67(double arg0);
+  public delegate int SwigDelegateOdDbFcfObjectContextData_67(out double arg0);
   public delegate IntPtr SwigDelegateOdDbFcfObjectContextData_68();
   public delegate IntPtr SwigDelegateOdDbFcfObjectContextData_69();
   public delegate void SwigDelegateOdDbFcfObjectContextData_70(IntPtr arg0);
@@ -794,7 +794,7 @@ public class OdDbFcfObjectContextData : OdDbAnnotScaleObjectContextData {
     setContextToNull();
   }
 
-  private int SwigDirectorMethodgetScale(double arg0) {
+  private int SwigDirectorMethodgetScale(out double arg0) {
     return (int)getScale(out arg0);
   }
 

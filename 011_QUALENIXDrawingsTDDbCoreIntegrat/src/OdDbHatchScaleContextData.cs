@@ -727,7 +727,7 @@ public class OdDbHatchScaleContextData : OdDbAnnotScaleObjectContextData {
     setContextToNull();
   }
 
-  private int SwigDirectorMethodgetScale(double arg0) {
+  private int SwigDirectorMethodgetScale(out double arg0) {
     return (int)getScale(out arg0);
   }
 
@@ -802,7 +802,7 @@ public class OdDbHatchScaleContextData : OdDbAnnotScaleObjectContextData {
   public delegate bool SwigDelegateOdDbHatchScaleContextData_64(System.IntPtr arg0);
   public delegate void SwigDelegateOdDbHatchScaleContextData_65(System.IntPtr arg0);
   public delegate void SwigDelegateOdDbHatchScaleContextData_66();
-  public delegate int SwigDelegateOdDbHatchScaleContextData_67(double arg0);
+  public delegate int SwigDelegateOdDbHatchScaleContextData_67(out double arg0);
 
   /// <summary>
   /// Each field holds its delegate for the lifetime of this wrapper. A null field means the slot

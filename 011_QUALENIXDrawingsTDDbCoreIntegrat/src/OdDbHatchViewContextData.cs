@@ -715,7 +715,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
       setContextToNull();
     }
 
-    private int SwigDirectorMethodgetScale(double arg0) {
+    private int SwigDirectorMethodgetScale(out double arg0) {
       return (int)getScale(out arg0);
     }
 
@@ -886,6 +886,6 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public delegate bool SwigDelegateOdDbHatchViewContextData_64(System.IntPtr arg0);
     public delegate void SwigDelegateOdDbHatchViewContextData_65(System.IntPtr arg0);
     public delegate void SwigDelegateOdDbHatchViewContextData_66();
-    public delegate int SwigDelegateOdDbHatchViewContextData_67(double arg0);
+    public delegate int SwigDelegateOdDbHatchViewContextData_67(out double arg0);
   }
 } // QUALENIX.Drawings.TD_DbCoreIntegrated

@@ -623,7 +623,7 @@ public class OdDbMLeaderObjectContextData : OdDbAnnotScaleObjectContextData {
     setContextToNull();
   }
 
-  private int SwigDirectorMethodgetScale(double arg0) {
+  private int SwigDirectorMethodgetScale(out double arg0) {
     return (int)getScale(out arg0);
   }
 
@@ -699,7 +699,7 @@ public class OdDbMLeaderObjectContextData : OdDbAnnotScaleObjectContextData {
   public delegate bool SwigDelegateOdDbMLeaderObjectContextData_64(IntPtr arg0);
   public delegate void SwigDelegateOdDbMLeaderObjectContextData_65(IntPtr arg0);
   public delegate void SwigDelegateOdDbMLeaderObjectContextData_66();
-  public delegate int SwigDelegateOdDbMLeaderObjectContextData_67(double arg0);
+  public delegate int SwigDelegateOdDbMLeaderObjectContextData_67(out double arg0);
 
   /// <summary>
   /// Parameter type lists used to detect overrides. Each must match the managed signature of the

@@ -805,7 +805,7 @@ public class OdDbMTextAttributeObjectContextData : OdDbTextObjectContextData {
     setContextToNull();
   }
 
-  private int SwigDirectorMethodgetScale(double arg0) {
+  private int SwigDirectorMethodgetScale(out double arg0) {
     return (int)getScale(out arg0);
   }
 
@@ -939,7 +939,7 @@ public class OdDbMTextAttributeObjectContextData : OdDbTextObjectContextData {
   public delegate bool SwigDelegateOdDbMTextAttributeObjectContextData_64(IntPtr arg0);
   public delegate void SwigDelegateOdDbMTextAttributeObjectContextData_65(IntPtr arg0);
   public delegate void SwigDelegateOdDbMTextAttributeObjectContextData_66();
-  public delegate int SwigDelegateOdDbMTextAttributeObjectContextData_67(double arg0);
+  public delegate int SwigDelegateOdDbMTextAttributeObjectContextData_67(out double arg0);
   public delegate IntPtr SwigDelegateOdDbMTextAttributeObjectContextData_68();
   public delegate int SwigDelegateOdDbMTextAttributeObjectContextData_69();
   public delegate IntPtr SwigDelegateOdDbMTextAttributeObjectContextData_70();

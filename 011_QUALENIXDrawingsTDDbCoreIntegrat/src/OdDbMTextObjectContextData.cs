@@ -895,7 +895,7 @@ if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_Db
     setContextToNull();
   }
 
-  private int SwigDirectorMethodgetScale(double arg0) {
+  private int SwigDirectorMethodgetScale(out double arg0) {
     return (int)getScale(out arg0);
   }
 
@@ -1061,7 +1061,7 @@ if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_Db
   public delegate bool SwigDelegateOdDbMTextObjectContextData_64(IntPtr arg0);
   public delegate void SwigDelegateOdDbMTextObjectContextData_65(IntPtr arg0);
   public delegate void SwigDelegateOdDbMTextObjectContextData_66();
-  public delegate int SwigDelegateOdDbMTextObjectContextData_67(double arg0);
+  public delegate int SwigDelegateOdDbMTextObjectContextData_67(out double arg0);
 }
 
 }

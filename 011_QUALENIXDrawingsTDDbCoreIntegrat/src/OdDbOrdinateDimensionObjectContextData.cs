@@ -806,7 +806,7 @@ if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_Db
     setContextToNull();
   }
 
-  private int SwigDirectorMethodgetScale(double arg0) {
+  private int SwigDirectorMethodgetScale(out double arg0) {
     return (int)getScale(out arg0);
   }
 
@@ -990,7 +990,7 @@ if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_Db
   public delegate bool SwigDelegateOdDbOrdinateDimensionObjectContextData_64(IntPtr arg0);
   public delegate void SwigDelegateOdDbOrdinateDimensionObjectContextData_65(IntPtr arg0);
   public delegate void SwigDelegateOdDbOrdinateDimensionObjectContextData_66();
-  public delegate int SwigDelegateOdDbOrdinateDimensionObjectContextData_67(double arg0);
+  public delegate int SwigDelegateOdDbOrdinateDimensionObjectContextData_67(out double arg0);
   public delegate IntPtr SwigDelegateOdDbOrdinateDimensionObjectContextData_68();
   public delegate void SwigDelegateOdDbOrdinateDimensionObjectContextData_69(IntPtr arg0);
   public delegate bool SwigDelegateOdDbOrdinateDimensionObjectContextData_70(int arg0);

@@ -761,7 +761,7 @@ public class OdDbRadialDimensionLargeObjectContextData : OdDbRadialDimensionObje
     this.setContextToNull();
   }
 
-  private int SwigDirectorMethodgetScale(double arg0) {
+  private int SwigDirectorMethodgetScale(out double arg0) {
     return (int)this.getScale(out arg0);
   }
 
@@ -1046,7 +1046,7 @@ public class OdDbRadialDimensionLargeObjectContextData : OdDbRadialDimensionObje
   public delegate bool SwigDelegateOdDbRadialDimensionLargeObjectContextData_64(IntPtr arg0);
   public delegate void SwigDelegateOdDbRadialDimensionLargeObjectContextData_65(IntPtr arg0);
   public delegate void SwigDelegateOdDbRadialDimensionLargeObjectContextData_66();
-  public delegate int SwigDelegateOdDbRadialDimensionLargeObjectContextData_67(double arg0);
+  public delegate int SwigDelegateOdDbRadialDimensionLargeObjectContextData_67(out double arg0);
   public delegate IntPtr SwigDelegateOdDbRadialDimensionLargeObjectContextData_68();
   public delegate void SwigDelegateOdDbRadialDimensionLargeObjectContextData_69(IntPtr arg0);
   public delegate bool SwigDelegateOdDbRadialDimensionLargeObjectContextData_70(int arg0);

@@ -747,7 +747,7 @@ public class OdDbRadialDimensionObjectContextData : OdDbDimensionObjectContextDa
     setContextToNull();
   }
 
-  private int SwigDirectorMethodgetScale(double arg0) {
+  private int SwigDirectorMethodgetScale(out double arg0) {
     return (int)getScale(out arg0);
   }
 
@@ -1047,7 +1047,7 @@ public class OdDbRadialDimensionObjectContextData : OdDbDimensionObjectContextDa
   public delegate bool SwigDelegateOdDbRadialDimensionObjectContextData_64(System.IntPtr arg0);
   public delegate void SwigDelegateOdDbRadialDimensionObjectContextData_65(System.IntPtr arg0);
   public delegate void SwigDelegateOdDbRadialDimensionObjectContextData_66();
-  public delegate int SwigDelegateOdDbRadialDimensionObjectContextData_67(double arg0);
+  public delegate int SwigDelegateOdDbRadialDimensionObjectContextData_67(out double arg0);
   public delegate System.IntPtr SwigDelegateOdDbRadialDimensionObjectContextData_68();
   public delegate void SwigDelegateOdDbRadialDimensionObjectContextData_69(System.IntPtr arg0);
   public delegate bool SwigDelegateOdDbRadialDimensionObjectContextData_70(int arg0);

@@ -790,7 +790,7 @@ public class OdDbTextObjectContextData : OdDbAnnotScaleObjectContextData {
     setContextToNull();
   }
 
-  private int SwigDirectorMethodgetScale(double arg0) {
+  private int SwigDirectorMethodgetScale(out double arg0) {
     return (int)getScale(out arg0);
   }
 
@@ -993,7 +993,7 @@ public class OdDbTextObjectContextData : OdDbAnnotScaleObjectContextData {
   public delegate bool SwigDelegateOdDbTextObjectContextData_64(IntPtr arg0);
   public delegate void SwigDelegateOdDbTextObjectContextData_65(IntPtr arg0);
   public delegate void SwigDelegateOdDbTextObjectContextData_66();
-  public delegate int SwigDelegateOdDbTextObjectContextData_67(double arg0);
+  public delegate int SwigDelegateOdDbTextObjectContextData_67(out double arg0);
   public delegate IntPtr SwigDelegateOdDbTextObjectContextData_68();
   public delegate int SwigDelegateOdDbTextObjectContextData_69();
   public delegate IntPtr SwigDelegateOdDbTextObjectContextData_70();
