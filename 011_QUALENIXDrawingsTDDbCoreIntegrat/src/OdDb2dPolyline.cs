@@ -578,7 +578,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     /// The plane wrapper does not own the native plane, so the override fills in native memory
     /// directly. Planarity is forwarded as an out argument.
     /// </summary>
-    private int SwigDirectorMethodgetPlane(IntPtr plane, OdDb_Planarity planarity) {
+    private int SwigDirectorMethodgetPlane(IntPtr plane, out OdDb_Planarity planarity) {
       OdResult resultRetVal = getPlane(new QUALENIX.Kernel.TD_RootIntegrated.OdGePlane(plane, false), out planarity);
       return (int)resultRetVal;
     }

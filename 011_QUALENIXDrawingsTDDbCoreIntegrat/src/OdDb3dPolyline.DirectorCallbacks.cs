@@ -511,10 +511,10 @@ public partial class OdDb3dPolyline : OdDbCurve {
   }
 
   /// <summary>
-  /// The plane is wrapped without ownership and filled by the override. planarity is a by-value
-  /// parameter used as the out target.
+  /// The plane is wrapped without ownership and filled by the override. planarity is an out
+  /// parameter passed on as the out target.
   /// </summary>
-  private int SwigDirectorMethodgetPlane(IntPtr plane, OdDb_Planarity planarity) {
+  private int SwigDirectorMethodgetPlane(IntPtr plane, out OdDb_Planarity planarity) {
     return (int)getPlane(new OdGePlane(plane, false), out planarity);
   }
 

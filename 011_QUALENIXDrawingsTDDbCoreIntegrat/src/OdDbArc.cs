@@ -725,7 +725,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated
 		return ourResult;
 	}
 
-	private int SwigDirectorMethodgetPlane(IntPtr gePlane, OdDb_Planarity gePlanarity)
+	private int SwigDirectorMethodgetPlane(IntPtr gePlane, out OdDb_Planarity gePlanarity)
 	{
 		// The plane is borrowed and filled in place by the override.
 		OdResult ourResult =

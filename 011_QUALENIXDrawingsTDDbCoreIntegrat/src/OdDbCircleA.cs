@@ -474,9 +474,9 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated
       return this.isPlanar();
     }
 
-    private int SwigDirectorMethodgetPlane(global::System.IntPtr gePlane, OdDb_Planarity gePlanarity) {
-      // gePlanarity arrives by value and is passed as out, so the planarity the override reports
-      // is not sent back to native code.
+    private int SwigDirectorMethodgetPlane(global::System.IntPtr gePlane, out OdDb_Planarity gePlanarity) {
+      // gePlanarity arrives by reference and is passed as out, so the planarity the override reports
+      // is sent back to native code.
       return (int)this.getPlane(new QUALENIX.Kernel.TD_RootIntegrated.OdGePlane(gePlane, false), out gePlanarity);
     }
 

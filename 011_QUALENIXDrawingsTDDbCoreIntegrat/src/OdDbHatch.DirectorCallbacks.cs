@@ -462,9 +462,9 @@ public partial class OdDbHatch : OdDbEntity {
     return isPlanar();
   }
 
-  private int SwigDirectorMethodgetPlane(IntPtr plane, OdDb_Planarity planarity) {
+  private int SwigDirectorMethodgetPlane(IntPtr plane, out OdDb_Planarity planarity) {
     // The plane is wrapped without ownership, so the override fills the caller's native plane.
-    // planarity is passed as out into a by-value parameter, like pMaintVer.
+    // planarity is passed on as out, like pMaintVer.
     return (int)getPlane(new QUALENIX.Kernel.TD_RootIntegrated.OdGePlane(plane, false), out planarity);
   }
 

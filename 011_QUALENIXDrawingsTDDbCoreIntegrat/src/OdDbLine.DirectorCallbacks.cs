@@ -429,7 +429,7 @@ partial class OdDbLine : OdDbCurve {
     return isPlanar();
   }
 
-  int SwigDirectorMethodgetPlane(nint gePlane, OdDb_Planarity gePlanarity) {
+  int SwigDirectorMethodgetPlane(nint gePlane, out OdDb_Planarity gePlanarity) {
     return (int)getPlane(new OdGePlane(gePlane, false), out gePlanarity);
   }
 

@@ -470,7 +470,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated
       return isPlanar();
     }
 
-    private int SwigDirectorMethodgetPlane(IntPtr gePlane, OdDb_Planarity gePlanarity) {
+    private int SwigDirectorMethodgetPlane(IntPtr gePlane, out OdDb_Planarity gePlanarity) {
       return (int)getPlane(new OdGePlane(gePlane, false), out gePlanarity);
     }
 

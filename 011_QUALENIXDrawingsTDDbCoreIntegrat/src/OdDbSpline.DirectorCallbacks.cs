@@ -464,9 +464,9 @@ public partial class OdDbSpline : global::QUALENIX.Drawings.TD_DbCoreIntegrated.
   }
 
   /// <summary>
-  /// planarity is filled by the override through out and stored only in this method's parameter.
+  /// planarity is filled by the override through out and goes back through this out parameter.
   /// </summary>
-  private int SwigDirectorMethodgetPlane(global::System.IntPtr plane, OdDb_Planarity planarity) {
+  private int SwigDirectorMethodgetPlane(global::System.IntPtr plane, out OdDb_Planarity planarity) {
     return (int)getPlane(new QUALENIX.Kernel.TD_RootIntegrated.OdGePlane(plane, false), out planarity);
   }
 

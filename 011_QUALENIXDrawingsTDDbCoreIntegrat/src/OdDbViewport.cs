@@ -530,7 +530,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     /// The plane wrapper does not own its native plane. Values the override writes to it through
     /// the wrapper land in the caller's plane.
     /// </summary>
-    private int SwigDirectorMethodgetPlane(IntPtr plane, OdDb_Planarity planarity) {
+    private int SwigDirectorMethodgetPlane(IntPtr plane, out OdDb_Planarity planarity) {
       return (int)getPlane(new OdGePlane(plane, false), out planarity);
     }
 

@@ -489,10 +489,10 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated
 	  }
 
 	  /// <summary>
-	  /// The planarity result comes back through the override's out parameter into this local. Only
+	  /// The planarity result comes back through the override's out parameter to the caller. Only
 	  /// the returned status code travels through the method's return value.
 	  /// </summary>
-	  private int SwigDirectorMethodgetPlane(IntPtr gePlane, OdDb_Planarity gePlanarity) {
+	  private int SwigDirectorMethodgetPlane(IntPtr gePlane, out OdDb_Planarity gePlanarity) {
 		return (int)getPlane(new QUALENIX.Kernel.TD_RootIntegrated.OdGePlane(gePlane, false), out gePlanarity);
 	  }
 
