@@ -933,7 +933,7 @@ public class OdDbEvalConnectable : OdDbEvalExpr {
     return hasConnectionNamed(connectionName);
   }
 
-  private bool SwigDirectorMethodgetConnectionType([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string connectionName, OdResBuf_ValueType connectionType) {
+  private bool SwigDirectorMethodgetConnectionType([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string connectionName, out OdResBuf_ValueType connectionType) {
     return getConnectionType(connectionName, out connectionType);
   }
 
@@ -1163,7 +1163,7 @@ public class OdDbEvalConnectable : OdDbEvalExpr {
   /// </summary>
   public delegate void SwigDelegateOdDbEvalConnectable_78(IntPtr connectionNames);
   public delegate bool SwigDelegateOdDbEvalConnectable_79([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string connectionName);
-  public delegate bool SwigDelegateOdDbEvalConnectable_80([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string connectionName, OdResBuf_ValueType connectionType);
+  public delegate bool SwigDelegateOdDbEvalConnectable_80([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string connectionName, out OdResBuf_ValueType connectionType);
   public delegate IntPtr SwigDelegateOdDbEvalConnectable_81([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string connectionName);
   public delegate bool SwigDelegateOdDbEvalConnectable_82([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string connectionName, IntPtr pValue);
   public delegate bool SwigDelegateOdDbEvalConnectable_83([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string thisConnectionName, uint sourceConnectableId, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string sourceConnectionName);
