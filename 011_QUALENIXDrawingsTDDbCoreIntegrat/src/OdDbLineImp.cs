@@ -155,11 +155,11 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
       return isPeriodic();
     }
 
-    private int SwigDirectorMethodgetStartParam(double startParam) {
+    private int SwigDirectorMethodgetStartParam(out double startParam) {
       return (int)getStartParam(out startParam);
     }
 
-    private int SwigDirectorMethodgetEndParam(double endParam) {
+    private int SwigDirectorMethodgetEndParam(out double endParam) {
       return (int)getEndParam(out endParam);
     }
 
@@ -175,19 +175,19 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
       return (int)getPointAtParam(param, new OdGePoint3d(pointOnCurve, false));
     }
 
-    private int SwigDirectorMethodgetParamAtPoint(nint pointOnCurve, double param) {
+    private int SwigDirectorMethodgetParamAtPoint(nint pointOnCurve, out double param) {
       return (int)getParamAtPoint(new OdGePoint3d(pointOnCurve, false), out param);
     }
 
-    private int SwigDirectorMethodgetDistAtParam(double param, double dist) {
+    private int SwigDirectorMethodgetDistAtParam(double param, out double dist) {
       return (int)getDistAtParam(param, out dist);
     }
 
-    private int SwigDirectorMethodgetParamAtDist(double dist, double param) {
+    private int SwigDirectorMethodgetParamAtDist(double dist, out double param) {
       return (int)getParamAtDist(dist, out param);
     }
 
-    private int SwigDirectorMethodgetDistAtPoint(nint pointOnCurve, double dist) {
+    private int SwigDirectorMethodgetDistAtPoint(nint pointOnCurve, out double dist) {
       return getDistAtPoint(new OdGePoint3d(pointOnCurve, false), out dist);
     }
 
@@ -248,7 +248,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
       return extend(extendStart, new OdGePoint3d(toPoint, false));
     }
 
-    private int SwigDirectorMethodgetArea(double area) {
+    private int SwigDirectorMethodgetArea(out double area) {
       return (int)getArea(out area);
     }
 
