@@ -227,7 +227,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
       return getClosestPointTo(new OdGePoint3d(givenPoint, false), new OdGeVector3d(normal, false), new OdGePoint3d(pointOnCurve, false));
     }
 
-    private int SwigDirectorMethodgetSpline(nint spline) {
+    private int SwigDirectorMethodgetSpline(ref nint spline) {
       // The spline wrapper does not own the native object, so replacing it in the override leaves
       // the original native spline in native hands.
       OdDbSpline splineObj = new OdDbSpline(spline, false);
@@ -252,7 +252,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
       return (int)getArea(out area);
     }
 
-    private int SwigDirectorMethodgetOrthoProjectedCurve(nint projPlane, nint pProjCurve) {
+    private int SwigDirectorMethodgetOrthoProjectedCurve(nint projPlane, ref nint pProjCurve) {
       // The incoming curve is wrapped without ownership before being passed by ref, so the
       // override may swap in a different curve.
       OdDbCurve projCurve = new OdDbCurve(pProjCurve, false);
@@ -265,7 +265,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
       }
     }
 
-    private int SwigDirectorMethodgetProjectedCurve(nint projPlane, nint projDirection, nint pProjCurve) {
+    private int SwigDirectorMethodgetProjectedCurve(nint projPlane, nint projDirection, ref nint pProjCurve) {
       OdDbCurve projCurve = new OdDbCurve(pProjCurve, false);
       try {
         return getProjectedCurve(new OdGePlane(projPlane, false), new OdGeVector3d(projDirection, false), ref projCurve);
@@ -299,7 +299,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
       return (int)reverseCurve();
     }
 
-    private int SwigDirectorMethodgetOdGeCurve__SWIG_0(nint pGeCurve, nint tol) {
+    private int SwigDirectorMethodgetOdGeCurve__SWIG_0(ref nint pGeCurve, nint tol) {
       // Like the other out curves, this one starts as a wrapper without ownership (false), and the
       // override replaces it through the out parameter.
       OdGeCurve3d geCurve = new OdGeCurve3d(pGeCurve, false);
@@ -312,7 +312,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
       }
     }
 
-    private int SwigDirectorMethodgetOdGeCurve__SWIG_1(nint pGeCurve) {
+    private int SwigDirectorMethodgetOdGeCurve__SWIG_1(ref nint pGeCurve) {
       OdGeCurve3d geCurve = new OdGeCurve3d(pGeCurve, false);
       try {
         return (int)getOdGeCurve(out geCurve);
