@@ -600,7 +600,7 @@ public class OdDbCurvePath : OdDbNamedPath {
     return (int)subGetClassID(pClsid);
   }
 
-  private int SwigDirectorMethodgetGeometry(IntPtr pCurve) {
+  private int SwigDirectorMethodgetGeometry(ref IntPtr pCurve) {
     QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d pCurve_ = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pCurve, true);try { return (int)getGeometry(out pCurve_); } finally { pCurve = QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d.getCPtr(pCurve_).Handle; }
   }
 
@@ -744,7 +744,7 @@ public class OdDbCurvePath : OdDbNamedPath {
   public delegate IntPtr SwigDelegateOdDbCurvePath_59(IntPtr pClass);
   public delegate void SwigDelegateOdDbCurvePath_6(IntPtr pNode);
   public delegate int SwigDelegateOdDbCurvePath_60(IntPtr pClsid);
-  public delegate int SwigDelegateOdDbCurvePath_61(IntPtr pCurve);
+  public delegate int SwigDelegateOdDbCurvePath_61(ref IntPtr pCurve);
   public delegate IntPtr SwigDelegateOdDbCurvePath_7();
   public delegate uint SwigDelegateOdDbCurvePath_8(IntPtr vd);
   public delegate uint SwigDelegateOdDbCurvePath_9();

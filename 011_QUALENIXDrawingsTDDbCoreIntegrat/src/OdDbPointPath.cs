@@ -680,7 +680,7 @@ public class OdDbPointPath : OdDbNamedPath {
     return (int)subGetClassID(pClsid);
   }
 
-    private int SwigDirectorMethodgetGeometry(global::System.IntPtr pCurve) {
+    private int SwigDirectorMethodgetGeometry(ref global::System.IntPtr pCurve) {
         QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d pCurveVar = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pCurve, true);
         try {
             int jresult = (int)getGeometry(out pCurveVar);
@@ -828,7 +828,7 @@ public class OdDbPointPath : OdDbNamedPath {
     public delegate global::System.IntPtr SwigDelegateOdDbPointPath_58([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName);
     public delegate global::System.IntPtr SwigDelegateOdDbPointPath_59(global::System.IntPtr pClass);
     public delegate int SwigDelegateOdDbPointPath_60(global::System.IntPtr pClsid);
-    public delegate int SwigDelegateOdDbPointPath_61(global::System.IntPtr pCurve);
+    public delegate int SwigDelegateOdDbPointPath_61(ref global::System.IntPtr pCurve);
 }
 
 }

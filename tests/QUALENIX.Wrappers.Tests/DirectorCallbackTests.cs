@@ -101,5 +101,24 @@ namespace QUALENIX.Wrappers.Tests
             Assert.Null(CallBack(Director<MotionPath>(), typeof(OdDbMotionPath), "SwigDirectorMethodgetObjectSaveVersion__SWIG_0", args));
             Assert.Equal((MaintReleaseVer)3, args[1]);
         }
+
+        private class CurvePath : OdDbCurvePath
+        {
+            private CurvePath() : base(IntPtr.Zero, false) { }
+            public override OdResult getGeometry(out OdGeCurve3d pCurve)
+            {
+                pCurve = new OdGeCurve3d(new IntPtr(7), false);
+                return default(OdResult);
+            }
+        }
+
+        [Fact]
+        public void GeometryCallbackHandsTheCurveBackToTheEngine()
+        {
+            object[] args = { IntPtr.Zero };
+
+            Assert.Null(CallBack(Director<CurvePath>(), typeof(OdDbCurvePath), "SwigDirectorMethodgetGeometry", args));
+            Assert.Equal(new IntPtr(7), args[0]);
+        }
     }
 }
