@@ -50,7 +50,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
       public delegate void SwigDelegateOdPwdIterator_2(System.IntPtr pSource);
       public delegate bool SwigDelegateOdPwdIterator_3();
       public delegate void SwigDelegateOdPwdIterator_4();
-      public delegate void SwigDelegateOdPwdIterator_5(System.IntPtr password);
+      public delegate void SwigDelegateOdPwdIterator_5(ref System.IntPtr password);
 
       /// <summary>
       /// The delegates live in fields so they stay reachable for as long as native code may call
@@ -114,7 +114,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
         next();
       }
 
-      private void SwigDirectorMethodget(System.IntPtr password) {
+      private void SwigDirectorMethodget(ref System.IntPtr password) {
         // The native buffer is read as a null-terminated UTF-16 string; a zero pointer gives null.
         string password_str = System.Runtime.InteropServices.Marshal.PtrToStringUni(password);
         string password_str_before_exec = password_str;

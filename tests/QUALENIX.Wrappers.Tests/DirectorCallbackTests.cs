@@ -1,5 +1,6 @@
 using System;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Runtime.Serialization;
 using QUALENIX.Dgn.TG_Db;
 using QUALENIX.Drawings.TD_DbCoreIntegrated;
@@ -119,6 +120,23 @@ namespace QUALENIX.Wrappers.Tests
 
             Assert.Null(CallBack(Director<CurvePath>(), typeof(OdDbCurvePath), "SwigDirectorMethodgetGeometry", args));
             Assert.Equal(new IntPtr(7), args[0]);
+        }
+
+        private class PwdIterator : OdPwdIterator
+        {
+            public override void get(ref string password) { password = "secret"; }
+        }
+
+        [Fact]
+        public void PasswordCallbackHandsThePasswordBackToTheEngine()
+        {
+            IntPtr before = Marshal.StringToCoTaskMemUni("old");
+            object[] args = { before };
+
+            Assert.Null(CallBack(Director<PwdIterator>(), typeof(OdPwdIterator), "SwigDirectorMethodget", args));
+            Assert.Equal("secret", Marshal.PtrToStringUni((IntPtr)args[0]));
+            Marshal.FreeCoTaskMem(before);
+            Marshal.FreeCoTaskMem((IntPtr)args[0]);
         }
     }
 }
