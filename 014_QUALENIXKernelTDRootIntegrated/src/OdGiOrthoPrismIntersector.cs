@@ -298,7 +298,7 @@ public class OdGiOrthoPrismIntersector : OdGiConveyorNode {
   public delegate void SwigDelegateOdGiOrthoPrismIntersector_12(IntPtr points, bool bClipLowerZ, double dLowerZ);
   public delegate void SwigDelegateOdGiOrthoPrismIntersector_13(IntPtr points, bool bClipLowerZ);
   public delegate void SwigDelegateOdGiOrthoPrismIntersector_14(IntPtr points);
-  public delegate void SwigDelegateOdGiOrthoPrismIntersector_15(IntPtr points, bool bClipLowerZ, double dLowerZ, bool bClipUpperZ, double dUpperZ);
+  public delegate void SwigDelegateOdGiOrthoPrismIntersector_15(IntPtr points, out bool bClipLowerZ, out double dLowerZ, out bool bClipUpperZ, out double dUpperZ);
   public delegate void SwigDelegateOdGiOrthoPrismIntersector_16(IntPtr deviations);
   public delegate void SwigDelegateOdGiOrthoPrismIntersector_17(IntPtr pDeviation);
   public delegate void SwigDelegateOdGiOrthoPrismIntersector_18(IntPtr pDrawCtx);
@@ -437,7 +437,7 @@ public class OdGiOrthoPrismIntersector : OdGiConveyorNode {
     set(new OdGePoint2dArray(points, false));
   }
 
-  private void SwigDirectorMethodget(IntPtr points, bool bClipLowerZ, double dLowerZ, bool bClipUpperZ, double dUpperZ) {
+  private void SwigDirectorMethodget(IntPtr points, out bool bClipLowerZ, out double dLowerZ, out bool bClipUpperZ, out double dUpperZ) {
     get(new OdGePoint2dArray(points, false), out bClipLowerZ, out dLowerZ, out bClipUpperZ, out dUpperZ);
   }
 

@@ -379,7 +379,7 @@ TD_RootIntegrated_GlobalsPINVOKE.OdGiRectIntersDetector_set__SWIG_4(swigCPtr, pt
   private void SwigDirectorMethodset__SWIG_9(IntPtr points) {
     set(new OdGePoint2dArray(points, false));
   }
-  private void SwigDirectorMethodget(IntPtr points, bool bClipLowerZ, double dLowerZ, bool bClipUpperZ, double dUpperZ) {
+  private void SwigDirectorMethodget(IntPtr points, out bool bClipLowerZ, out double dLowerZ, out bool bClipUpperZ, out double dUpperZ) {
     get(new OdGePoint2dArray(points, false), out bClipLowerZ, out dLowerZ, out bClipUpperZ, out dUpperZ);
   }
   private void SwigDirectorMethodsetDeviation__SWIG_0(IntPtr deviations) {
@@ -411,7 +411,7 @@ TD_RootIntegrated_GlobalsPINVOKE.OdGiRectIntersDetector_set__SWIG_4(swigCPtr, pt
   public delegate void SwigDelegateOdGiRectIntersDetector_12(IntPtr points, bool bClipLowerZ, double dLowerZ);
   public delegate void SwigDelegateOdGiRectIntersDetector_13(IntPtr points, bool bClipLowerZ);
   public delegate void SwigDelegateOdGiRectIntersDetector_14(IntPtr points);
-  public delegate void SwigDelegateOdGiRectIntersDetector_15(IntPtr points, bool bClipLowerZ, double dLowerZ, bool bClipUpperZ, double dUpperZ);
+  public delegate void SwigDelegateOdGiRectIntersDetector_15(IntPtr points, out bool bClipLowerZ, out double dLowerZ, out bool bClipUpperZ, out double dUpperZ);
   public delegate void SwigDelegateOdGiRectIntersDetector_16(IntPtr deviations);
   public delegate void SwigDelegateOdGiRectIntersDetector_17(IntPtr pDeviation);
   public delegate void SwigDelegateOdGiRectIntersDetector_18(IntPtr pDrawCtx);

@@ -88,5 +88,29 @@ namespace QUALENIX.Kernel.TD_RootIntegrated.Tests
             Exception ex = Record.Exception(() => callback.Invoke(detector, new object[] { new IntPtr(1) }));
             Assert.Null(ex);
         }
+
+        // An override that clips below 1 and above 2.
+        private class Prism : OdGiOrthoPrismIntersector
+        {
+            private Prism() : base(IntPtr.Zero, false) { }
+            public override void get(OdGePoint2dArray points, out bool bClipLowerZ, out double dLowerZ, out bool bClipUpperZ, out double dUpperZ)
+            {
+                bClipLowerZ = bClipUpperZ = true;
+                dLowerZ = 1;
+                dUpperZ = 2;
+            }
+        }
+
+        [Fact]
+        public void ClipCallbackHandsTheZSettingsBackToTheEngine()
+        {
+            Prism prism = (Prism)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(Prism));
+            GC.SuppressFinalize(prism);
+            System.Reflection.MethodInfo callback = typeof(OdGiOrthoPrismIntersector).GetMethod("SwigDirectorMethodget", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            object[] args = { new IntPtr(1), false, 0.0, false, 0.0 };
+
+            callback.Invoke(prism, args);
+            Assert.Equal(new object[] { new IntPtr(1), true, 1.0, true, 2.0 }, args);
+        }
     }
 }
