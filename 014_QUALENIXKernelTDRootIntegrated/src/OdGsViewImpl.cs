@@ -142,7 +142,7 @@ public partial class OdGsViewImpl : OdGsView {
     setViewportBorderProperties(color, width);
   }
 
-  private void SwigDirectorMethodgetViewportBorderProperties(uint color, int width) {
+  private void SwigDirectorMethodgetViewportBorderProperties(out uint color, out int width) {
     getViewportBorderProperties(out color, out width);
   }
 
@@ -464,7 +464,7 @@ public partial class OdGsViewImpl : OdGsView {
     setStereoParameters(magnitude, parallax);
   }
 
-  private void SwigDirectorMethodgetStereoParameters(double magnitude, double parallax) {
+  private void SwigDirectorMethodgetStereoParameters(out double magnitude, out double parallax) {
     getStereoParameters(out magnitude, out parallax);
   }
 
@@ -697,12 +697,12 @@ public partial class OdGsViewImpl : OdGsView {
     return isViewRegenerated();
   }
 
-  private bool SwigDirectorMethodsceneDept__SWIG_0(double zNear, double zFar, int nOverlay) {
+  private bool SwigDirectorMethodsceneDept__SWIG_0(out double zNear, out double zFar, int nOverlay) {
     // The overlay id is cast to OdGsOverlayId unchecked.
     return sceneDept(out zNear, out zFar, (OdGsOverlayId)nOverlay);
   }
 
-  private bool SwigDirectorMethodsceneDept__SWIG_1(double zNear, double zFar) {
+  private bool SwigDirectorMethodsceneDept__SWIG_1(out double zNear, out double zFar) {
     return sceneDept(out zNear, out zFar);
   }
 
