@@ -277,7 +277,7 @@ public class OdTfVariant : QUALENIX.Kernel.TD_RootIntegrated.OdVariant {
     return ret;
   }
 
-  public delegate void SwigDelegateOdTfVariant_0(int newType, int type, IntPtr data);
+  public delegate void SwigDelegateOdTfVariant_0(int newType, out int type, IntPtr data);
 
   /// <summary>
   /// Picks the native entry point by whether a subclass overrides this method. With an override,
@@ -310,9 +310,9 @@ public class OdTfVariant : QUALENIX.Kernel.TD_RootIntegrated.OdVariant {
 
   /// <summary>
   /// Native code calls this method through the director delegate. The out value written by
-  /// setVarType goes into a local parameter and is not passed back to the caller.
+  /// setVarType is passed back to the caller.
   /// </summary>
-  private void SwigDirectorMethodsetVarType(int newType, int type, IntPtr data) {
+  private void SwigDirectorMethodsetVarType(int newType, out int type, IntPtr data) {
     setVarType(newType, out type, data);
   }
 
