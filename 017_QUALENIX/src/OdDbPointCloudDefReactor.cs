@@ -581,9 +581,9 @@ public class OdDbPointCloudDefReactor : TD_DbCoreIntegrated.OdDbObject {
     modifiedGraphics((TD_DbCoreIntegrated.OdDbObject)Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(TD_DbCoreIntegrated.OdDbObject), pObject, false));
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
-    // getObjectSaveVersion takes MaintReleaseVer as out, so a local is passed to the override,
-    // which may change it.
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+    // getObjectSaveVersion takes MaintReleaseVer as out, so the native caller's variable is handed
+    // on to the override, which sets it.
     return (int)(getObjectSaveVersion((TD_DbCoreIntegrated.OdDbFiler)Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(TD_DbCoreIntegrated.OdDbFiler), pFiler, false), out pMaintVer));
   }
 
@@ -591,13 +591,12 @@ public class OdDbPointCloudDefReactor : TD_DbCoreIntegrated.OdDbObject {
     return (int)(getObjectSaveVersion((TD_DbCoreIntegrated.OdDbFiler)Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(TD_DbCoreIntegrated.OdDbFiler), pFiler, false)));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
-    // The native int is cast to DwgVersion. exchangeXData is passed as out to the override as a
-    // local copy of the argument.
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
+    // The native int is cast to DwgVersion. exchangeXData is passed on as out to the override.
     return TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((Kernel.TD_RootIntegrated.DwgVersion)ver, new TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
     // format and ver arrive as ints and are cast to OdDb_SaveType and DwgVersion in that order.
     return TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((TD_DbCoreIntegrated.OdDb_SaveType)format, (Kernel.TD_RootIntegrated.DwgVersion)ver, new TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
@@ -693,10 +692,10 @@ public class OdDbPointCloudDefReactor : TD_DbCoreIntegrated.OdDbObject {
   public delegate void SwigDelegateOdDbPointCloudDefReactor_47(IntPtr pObject);
   public delegate void SwigDelegateOdDbPointCloudDefReactor_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbPointCloudDefReactor_49(IntPtr pObject);
-  public delegate int SwigDelegateOdDbPointCloudDefReactor_50(IntPtr pFiler, Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbPointCloudDefReactor_50(IntPtr pFiler, out Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbPointCloudDefReactor_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateOdDbPointCloudDefReactor_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateOdDbPointCloudDefReactor_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbPointCloudDefReactor_52(int ver, IntPtr replaceId, out bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbPointCloudDefReactor_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdDbPointCloudDefReactor_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateOdDbPointCloudDefReactor_55();
   public delegate IntPtr SwigDelegateOdDbPointCloudDefReactor_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

@@ -379,10 +379,10 @@ public class OdDbPointCloudDef : QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjec
   public delegate void SwigDelegateOdDbPointCloudDef_47(IntPtr pObject);
   public delegate void SwigDelegateOdDbPointCloudDef_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbPointCloudDef_49(IntPtr pObject);
-  public delegate int SwigDelegateOdDbPointCloudDef_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbPointCloudDef_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbPointCloudDef_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateOdDbPointCloudDef_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateOdDbPointCloudDef_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbPointCloudDef_52(int ver, IntPtr replaceId, out bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbPointCloudDef_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdDbPointCloudDef_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateOdDbPointCloudDef_55();
   public delegate IntPtr SwigDelegateOdDbPointCloudDef_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, IntPtr pField);
@@ -839,10 +839,9 @@ public class OdDbPointCloudDef : QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjec
   }
 
   /// <summary>
-  /// pMaintVer is passed as out to the override. Any change it makes stays in this local copy
-  /// and does not reach native code.
+  /// pMaintVer is passed as out to the override. What it sets reaches native code.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler), pFiler, false) as QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler, out pMaintVer);
   }
 
@@ -851,14 +850,13 @@ public class OdDbPointCloudDef : QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjec
   }
 
   /// <summary>
-  /// exchangeXData is passed as out to the override, but changes stay local because the parameter
-  /// is a value copy.
+  /// exchangeXData is passed as out to the override. What it sets reaches native code.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 

@@ -737,10 +737,10 @@ public class OdDbPointCloudDefEx : QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObj
   }
 
   /// <summary>
-  /// pMaintVer arrives by value from the delegate and is passed as out to the override, matching
+  /// pMaintVer arrives by reference from the delegate and is passed as out to the override, matching
   /// the by-ref type in swigMethodTypes50.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler), pFiler, false), out pMaintVer);
   }
 
@@ -752,11 +752,11 @@ public class OdDbPointCloudDefEx : QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObj
   /// The ver and format ints are cast to their enums without a range check, so unknown values pass
   /// through as undefined enum values.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
@@ -850,10 +850,10 @@ public class OdDbPointCloudDefEx : QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObj
   public delegate void SwigDelegateOdDbPointCloudDefEx_47(IntPtr pObject);
   public delegate void SwigDelegateOdDbPointCloudDefEx_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbPointCloudDefEx_49(IntPtr pObject);
-  public delegate int SwigDelegateOdDbPointCloudDefEx_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbPointCloudDefEx_50(IntPtr pFiler, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbPointCloudDefEx_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateOdDbPointCloudDefEx_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateOdDbPointCloudDefEx_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbPointCloudDefEx_52(int ver, IntPtr replaceId, out bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbPointCloudDefEx_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdDbPointCloudDefEx_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateOdDbPointCloudDefEx_55();
   public delegate IntPtr SwigDelegateOdDbPointCloudDefEx_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

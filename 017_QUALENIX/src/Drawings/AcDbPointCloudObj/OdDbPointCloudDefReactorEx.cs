@@ -620,9 +620,9 @@ public class OdDbPointCloudDefReactorEx : OdDbObject {
   }
 
   /// <summary>
-  /// The delegate receives pMaintVer by value. The override gets this local copy of it as out.
+  /// The delegate receives pMaintVer by reference. The override gets it as out.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, out MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion((OdDbFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), pFiler, false), out pMaintVer);
   }
 
@@ -634,11 +634,11 @@ public class OdDbPointCloudDefReactorEx : OdDbObject {
   /// The enum values arrive as ints and are cast directly. exchangeXData is passed as out to match
   /// the managed overload signature.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
@@ -806,10 +806,10 @@ public class OdDbPointCloudDefReactorEx : OdDbObject {
   public delegate void SwigDelegateOdDbPointCloudDefReactorEx_47(IntPtr pObject);
   public delegate void SwigDelegateOdDbPointCloudDefReactorEx_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbPointCloudDefReactorEx_49(IntPtr pObject);
-  public delegate int SwigDelegateOdDbPointCloudDefReactorEx_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbPointCloudDefReactorEx_50(IntPtr pFiler, out MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbPointCloudDefReactorEx_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateOdDbPointCloudDefReactorEx_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateOdDbPointCloudDefReactorEx_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbPointCloudDefReactorEx_52(int ver, IntPtr replaceId, out bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbPointCloudDefReactorEx_53(int format, int ver, IntPtr replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdDbPointCloudDefReactorEx_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateOdDbPointCloudDefReactorEx_55();
   public delegate IntPtr SwigDelegateOdDbPointCloudDefReactorEx_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);
