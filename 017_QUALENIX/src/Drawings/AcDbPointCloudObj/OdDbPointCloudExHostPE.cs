@@ -170,19 +170,19 @@ namespace QUALENIX.Drawings.AcDbPointCloudObj {
             copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
         }
 
-        private int SwigDirectorMethodloadRcs([MarshalAs(UnmanagedType.LPWStr)] string strPath, IntPtr item) {
+        private int SwigDirectorMethodloadRcs([MarshalAs(UnmanagedType.LPWStr)] string strPath, ref IntPtr item) {
             // Wraps the native item without ownership, so the override cannot free an object that
             // native code still holds.
             OdDbPointCloudExItem jitem = new OdDbPointCloudExItem(item, false);
             try {        return (int)loadRcs(strPath, ref jitem);
 } finally {
-          // Reads the pointer back after the override runs, even if it throws. The value goes into
-          // the local parameter only, so native code never sees a replacement item.
+          // Reads the pointer back after the override runs, even if it throws, so native code sees
+          // a replacement item.
           item = OdDbPointCloudExItem.getCPtr(jitem).Handle;
  }
         }
 
-        private int SwigDirectorMethodloadRcp([MarshalAs(UnmanagedType.LPWStr)] string strPath, IntPtr item) {
+        private int SwigDirectorMethodloadRcp([MarshalAs(UnmanagedType.LPWStr)] string strPath, ref IntPtr item) {
             OdDbPointCloudExItem jitem = new OdDbPointCloudExItem(item, false);
             try {        return (int)loadRcp(strPath, ref jitem);
 } finally {
@@ -197,7 +197,7 @@ namespace QUALENIX.Drawings.AcDbPointCloudObj {
         public delegate IntPtr SwigDelegateOdDbPointCloudExHostPE_0(IntPtr protocolClass);
         public delegate IntPtr SwigDelegateOdDbPointCloudExHostPE_1();
         public delegate void SwigDelegateOdDbPointCloudExHostPE_2(IntPtr pSource);
-        public delegate int SwigDelegateOdDbPointCloudExHostPE_3([MarshalAs(UnmanagedType.LPWStr)] string strPath, IntPtr item);
-        public delegate int SwigDelegateOdDbPointCloudExHostPE_4([MarshalAs(UnmanagedType.LPWStr)] string strPath, IntPtr item);
+        public delegate int SwigDelegateOdDbPointCloudExHostPE_3([MarshalAs(UnmanagedType.LPWStr)] string strPath, ref IntPtr item);
+        public delegate int SwigDelegateOdDbPointCloudExHostPE_4([MarshalAs(UnmanagedType.LPWStr)] string strPath, ref IntPtr item);
     }
 }
