@@ -226,10 +226,10 @@ public class OdDg3dSolidBrepBuilderInitialDataPE : OdDgBrepBuilderInitialDataPE 
   }
 
   /// <summary>
-  /// Native code passes the scale by value here, so whatever the override writes to dScale stays in
-  /// this frame; only the bool result reaches the native caller.
+  /// Native code passes the scale by reference here, so whatever the override writes to dScale
+  /// reaches the native caller along with the bool result.
   /// </summary>
-  private bool SwigDirectorMethodgetBrepBuilderInitialData(global::System.IntPtr obj, global::System.IntPtr brepData, double dScale) {
+  private bool SwigDirectorMethodgetBrepBuilderInitialData(global::System.IntPtr obj, global::System.IntPtr brepData, out double dScale) {
     // The element and the building data are borrowed from native code; the wrappers must not own
     // or delete them.
     return getBrepBuilderInitialData(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Dgn.TG_Db.OdDgElement), obj, false) as QUALENIX.Dgn.TG_Db.OdDgElement, new QUALENIX.Kernel.TD_BrepBuilderFiller.BrepBuilderInitialData(brepData, false), out dScale);
@@ -259,7 +259,7 @@ public class OdDg3dSolidBrepBuilderInitialDataPE : OdDgBrepBuilderInitialDataPE 
   public delegate global::System.IntPtr SwigDelegateOdDg3dSolidBrepBuilderInitialDataPE_0(global::System.IntPtr protocolClass);
   public delegate global::System.IntPtr SwigDelegateOdDg3dSolidBrepBuilderInitialDataPE_1();
   public delegate void SwigDelegateOdDg3dSolidBrepBuilderInitialDataPE_2(global::System.IntPtr pSource);
-  public delegate bool SwigDelegateOdDg3dSolidBrepBuilderInitialDataPE_3(global::System.IntPtr obj, global::System.IntPtr brepData, double dScale);
+  public delegate bool SwigDelegateOdDg3dSolidBrepBuilderInitialDataPE_3(global::System.IntPtr obj, global::System.IntPtr brepData, out double dScale);
   public delegate int SwigDelegateOdDg3dSolidBrepBuilderInitialDataPE_4(global::System.IntPtr obj);
   public delegate bool SwigDelegateOdDg3dSolidBrepBuilderInitialDataPE_5(global::System.IntPtr obj, global::System.IntPtr arrData);
 

@@ -29,8 +29,8 @@ public class OdDgCurveElement3dPE : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject
   public delegate System.IntPtr SwigDelegateOdDgCurveElement3dPE_0(System.IntPtr protocolClass);
   public delegate System.IntPtr SwigDelegateOdDgCurveElement3dPE_1();
   public delegate void SwigDelegateOdDgCurveElement3dPE_2(System.IntPtr pSource);
-  public delegate int SwigDelegateOdDgCurveElement3dPE_3(System.IntPtr pCurve, System.IntPtr projPlane, OdDgCurveElement3d pProjCurve);
-  public delegate int SwigDelegateOdDgCurveElement3dPE_4(System.IntPtr pCurve, System.IntPtr projPlane, System.IntPtr projDirection, OdDgCurveElement3d pProjCurve);
+  public delegate int SwigDelegateOdDgCurveElement3dPE_3(System.IntPtr pCurve, System.IntPtr projPlane, out OdDgCurveElement3d pProjCurve);
+  public delegate int SwigDelegateOdDgCurveElement3dPE_4(System.IntPtr pCurve, System.IntPtr projPlane, System.IntPtr projDirection, out OdDgCurveElement3d pProjCurve);
   public delegate int SwigDelegateOdDgCurveElement3dPE_5(System.IntPtr pCurve, double offsetDistance, System.IntPtr offsetCurves);
   public delegate int SwigDelegateOdDgCurveElement3dPE_6(System.IntPtr pCurve, System.IntPtr normal, double offsetDistance, System.IntPtr offsetCurves);
   public delegate int SwigDelegateOdDgCurveElement3dPE_7(System.IntPtr pCurve, System.IntPtr params_, System.IntPtr curveSegments);
@@ -371,13 +371,13 @@ public class OdDgCurveElement3dPE : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject
     copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
   }
 
-  private int SwigDirectorMethodgetOrthoProjectedCurve(System.IntPtr pCurve, System.IntPtr projPlane, OdDgCurveElement3d pProjCurve) {
+  private int SwigDirectorMethodgetOrthoProjectedCurve(System.IntPtr pCurve, System.IntPtr projPlane, out OdDgCurveElement3d pProjCurve) {
     // Curve, plane and vector arguments are wrapped without ownership because native code keeps
     // them alive for the duration of the call.
     return (int)getOrthoProjectedCurve((OdDgCurveElement3d)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof (OdDgCurveElement3d), pCurve, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGePlane(projPlane, false), out pProjCurve);
   }
 
-  private int SwigDirectorMethodgetProjectedCurve(System.IntPtr pCurve, System.IntPtr projPlane, System.IntPtr projDirection, OdDgCurveElement3d pProjCurve) {
+  private int SwigDirectorMethodgetProjectedCurve(System.IntPtr pCurve, System.IntPtr projPlane, System.IntPtr projDirection, out OdDgCurveElement3d pProjCurve) {
     return (int)getProjectedCurve((OdDgCurveElement3d)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof (OdDgCurveElement3d), pCurve, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGePlane(projPlane, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(projDirection, false), out pProjCurve);
   }
 

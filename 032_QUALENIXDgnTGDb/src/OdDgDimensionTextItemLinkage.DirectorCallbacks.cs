@@ -1114,7 +1114,7 @@ public partial class OdDgDimensionTextItemLinkage : OdDgDimensionLinkage {
     setBackground(backgroundStyle, backgroundWeight, backgroundColor, backgroundFillColor, new OdGePoint2d(backgroundBorder, false));
     }
 
-  private void SwigDirectorMethodgetSpacing(double var, OdDgTextExtendedProperties_Spacing flag)
+  private void SwigDirectorMethodgetSpacing(out double var, out OdDgTextExtendedProperties_Spacing flag)
     {
     getSpacing(out var, out flag);
     }
@@ -1124,7 +1124,7 @@ public partial class OdDgDimensionTextItemLinkage : OdDgDimensionLinkage {
     setSpacing(var, (OdDgTextExtendedProperties_Spacing)flag);
     }
 
-  private void SwigDirectorMethodgetOverrideFlags(uint uLowFlag, uint uHiFlag)
+  private void SwigDirectorMethodgetOverrideFlags(out uint uLowFlag, out uint uHiFlag)
     {
     getOverrideFlags(out uLowFlag, out uHiFlag);
     }

@@ -233,9 +233,9 @@ public partial class OdDgDimensionTextItemLinkage : OdDgDimensionLinkage {
   internal new delegate void SwigDelegateOdDgDimensionTextItemLinkage_218(uint dOverlineColorIndex, uint dOverlineLineStyleEntryId, uint dOverlineLineWeight);
   internal new delegate void SwigDelegateOdDgDimensionTextItemLinkage_219(uint dUnderlineColorIndex, uint dUnderlineLineStyleEntryId, uint dUnderlineLineWeight);
   internal new delegate void SwigDelegateOdDgDimensionTextItemLinkage_220(uint backgroundStyle, uint backgroundWeight, uint backgroundColor, uint backgroundFillColor, System.IntPtr backgroundBorder);
-  internal new delegate void SwigDelegateOdDgDimensionTextItemLinkage_221(double var, OdDgTextExtendedProperties_Spacing flag);
+  internal new delegate void SwigDelegateOdDgDimensionTextItemLinkage_221(out double var, out OdDgTextExtendedProperties_Spacing flag);
   internal new delegate void SwigDelegateOdDgDimensionTextItemLinkage_222(double var, int flag);
-  internal new delegate void SwigDelegateOdDgDimensionTextItemLinkage_223(uint uLowFlag, uint uHiFlag);
+  internal new delegate void SwigDelegateOdDgDimensionTextItemLinkage_223(out uint uLowFlag, out uint uHiFlag);
   internal new delegate void SwigDelegateOdDgDimensionTextItemLinkage_224(System.IntPtr pSource);
 
   /// <summary>

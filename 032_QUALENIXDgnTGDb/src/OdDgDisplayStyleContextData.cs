@@ -270,7 +270,7 @@ public class OdDgDisplayStyleContextData : IDisposable {
   /// typeof(uint) would not match the declared signature.
   /// </summary>
   private static Type[] swigMethodTypes2 = new Type[] { typeof(uint).MakeByRefType() };
-  private bool SwigDirectorMethodgetLineStyle(uint uLineStyle) {
+  private bool SwigDirectorMethodgetLineStyle(out uint uLineStyle) {
     return getLineStyle(out uLineStyle);
   }
 
@@ -283,7 +283,7 @@ public class OdDgDisplayStyleContextData : IDisposable {
   /// Same by-ref signature as swigMethodTypes2, here for the out parameter of getLineWeight.
   /// </summary>
   private static Type[] swigMethodTypes4 = new Type[] { typeof(uint).MakeByRefType() };
-  private bool SwigDirectorMethodgetLineWeight(uint uLineWeight) {
+  private bool SwigDirectorMethodgetLineWeight(out uint uLineWeight) {
     return getLineWeight(out uLineWeight);
   }
 
@@ -356,9 +356,9 @@ public class OdDgDisplayStyleContextData : IDisposable {
   /// </summary>
   public delegate bool GetTrueColorDelegate(IntPtr pDb, IntPtr trueColor);
   public delegate void SetColorIndexDelegate(uint uColorIndex);
-  public delegate bool GetLineStyleDelegate(uint uLineStyle);
+  public delegate bool GetLineStyleDelegate(out uint uLineStyle);
   public delegate void SetLineStyleDelegate(uint uLineStyle);
-  public delegate bool GetLineWeightDelegate(uint uLineWeight);
+  public delegate bool GetLineWeightDelegate(out uint uLineWeight);
   public delegate void SetLineWeightDelegate(uint uLineWeight);
   public delegate bool GetTransparencyDelegate(IntPtr dTransparency);
   public delegate void SetTransparencyDelegate(IntPtr dTransparency);

@@ -185,7 +185,7 @@ public class OdDgGeoDataCoordinateSystemCategory : QUALENIX.Kernel.TD_RootIntegr
   public delegate IntPtr SwigDelegateOdDgGeoDataCoordinateSystemCategory_1();
   public delegate void SwigDelegateOdDgGeoDataCoordinateSystemCategory_2(IntPtr pSource);
   public delegate int SwigDelegateOdDgGeoDataCoordinateSystemCategory_3(IntPtr categoryId);
-  public delegate int SwigDelegateOdDgGeoDataCoordinateSystemCategory_4(int num);
+  public delegate int SwigDelegateOdDgGeoDataCoordinateSystemCategory_4(out int num);
   public delegate int SwigDelegateOdDgGeoDataCoordinateSystemCategory_5(int index, IntPtr pCoordSys);
 
   /// <summary>
@@ -229,7 +229,7 @@ public class OdDgGeoDataCoordinateSystemCategory : QUALENIX.Kernel.TD_RootIntegr
     }
   }
 
-  private int SwigDirectorMethodgetNumOfCoordinateSystem(int num) {
+  private int SwigDirectorMethodgetNumOfCoordinateSystem(out int num) {
     return (int)getNumOfCoordinateSystem(out num);
   }
 

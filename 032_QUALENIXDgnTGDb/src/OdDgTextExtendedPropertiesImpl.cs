@@ -1141,7 +1141,7 @@ public class OdDgTextExtendedPropertiesImpl : OdDgTextExtendedProperties, IDispo
   /// Called from the native side when getSpacing is overridden; it forwards to the managed
   /// getSpacing.
   /// </summary>
-  private void SwigDirectorMethodgetSpacing(double var, OdDgTextExtendedProperties_Spacing flag) {
+  private void SwigDirectorMethodgetSpacing(out double var, out OdDgTextExtendedProperties_Spacing flag) {
     getSpacing(out var, out flag);
   }
 
@@ -1468,7 +1468,7 @@ public class OdDgTextExtendedPropertiesImpl : OdDgTextExtendedProperties, IDispo
   /// </summary>
   public delegate int GetLineSpacingTypeDelegate();
   public delegate void SetLineSpacingTypeDelegate(int uType);
-  public delegate void GetSpacingDelegate(double var, OdDgTextExtendedProperties_Spacing flag);
+  public delegate void GetSpacingDelegate(out double var, out OdDgTextExtendedProperties_Spacing flag);
   public delegate void SetSpacingDelegate(double var, int flag);
   public delegate double GetSlantDelegate();
   public delegate void SetSlantDelegate(double var);

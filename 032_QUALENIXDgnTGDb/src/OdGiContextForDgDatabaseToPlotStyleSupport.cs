@@ -1047,7 +1047,7 @@ namespace QUALENIX.Dgn.TG_Db {
 		/// <summary>
 		/// Level and aux data follow the transaction ownership rule described for getTrueColor.
 		/// </summary>
-		private bool SwigDirectorMethodgetWeight__SWIG_0(uint weight, uint resultWeight, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bCheckViewFlag, bool bAllowForLevelOverrides) {
+		private bool SwigDirectorMethodgetWeight__SWIG_0(uint weight, out uint resultWeight, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bCheckViewFlag, bool bAllowForLevelOverrides) {
 			bool __mem0 = true;
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr0 = level;
@@ -1065,7 +1065,7 @@ namespace QUALENIX.Dgn.TG_Db {
 			return getWeight(weight, out resultWeight, (OdDgLevelTableRecord)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, __mem0), (OdGiAuxDataForDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, __mem1), bCheckViewFlag, bAllowForLevelOverrides);
 		}
 
-		private bool SwigDirectorMethodgetWeight__SWIG_1(uint weight, uint resultWeight, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bCheckViewFlag) {
+		private bool SwigDirectorMethodgetWeight__SWIG_1(uint weight, out uint resultWeight, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bCheckViewFlag) {
 			bool __mem0 = true;
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr0 = level;
@@ -1083,7 +1083,7 @@ namespace QUALENIX.Dgn.TG_Db {
 			return getWeight(weight, out resultWeight, (OdDgLevelTableRecord)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, __mem0), (OdGiAuxDataForDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, __mem1), bCheckViewFlag);
 		}
 
-		private bool SwigDirectorMethodgetWeight__SWIG_2(uint weight, uint resultWeight, global::System.IntPtr level, global::System.IntPtr pAuxData) {
+		private bool SwigDirectorMethodgetWeight__SWIG_2(uint weight, out uint resultWeight, global::System.IntPtr level, global::System.IntPtr pAuxData) {
 			bool __mem0 = true;
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr0 = level;
@@ -1105,7 +1105,7 @@ namespace QUALENIX.Dgn.TG_Db {
 		/// Level and aux data follow the same transaction ownership rule as the getTrueColor
 		/// callbacks.
 		/// </summary>
-		private bool SwigDirectorMethodgetStyleEntryId__SWIG_0(uint styleEntryId, uint resultStyleEntryId, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bAllowForLevelOverrides) {
+		private bool SwigDirectorMethodgetStyleEntryId__SWIG_0(uint styleEntryId, out uint resultStyleEntryId, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bAllowForLevelOverrides) {
 			bool __mem0 = true;
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr0 = level;
@@ -1123,7 +1123,7 @@ namespace QUALENIX.Dgn.TG_Db {
 			return getStyleEntryId(styleEntryId, out resultStyleEntryId, (OdDgLevelTableRecord)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), __ptr0, __mem0), (OdGiAuxDataForDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), __ptr2, __mem1), bAllowForLevelOverrides);
 		}
 
-		private bool SwigDirectorMethodgetStyleEntryId__SWIG_1(uint styleEntryId, uint resultStyleEntryId, global::System.IntPtr level, global::System.IntPtr pAuxData) {
+		private bool SwigDirectorMethodgetStyleEntryId__SWIG_1(uint styleEntryId, out uint resultStyleEntryId, global::System.IntPtr level, global::System.IntPtr pAuxData) {
 			bool __mem0 = true;
 			QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction __mem = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 			global::System.IntPtr __ptr0 = level;
@@ -1326,11 +1326,11 @@ namespace QUALENIX.Dgn.TG_Db {
 		public delegate bool SwigDelegateOdGiContextForDgDatabaseToPlotStyleSupport_62(uint colorIndex, global::System.IntPtr trueColor, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bAllowForLevelOverrides, global::System.IntPtr pDb);
 		public delegate bool SwigDelegateOdGiContextForDgDatabaseToPlotStyleSupport_63(uint colorIndex, global::System.IntPtr trueColor, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bAllowForLevelOverrides);
 		public delegate bool SwigDelegateOdGiContextForDgDatabaseToPlotStyleSupport_64(uint colorIndex, global::System.IntPtr trueColor, global::System.IntPtr level, global::System.IntPtr pAuxData);
-		public delegate bool SwigDelegateOdGiContextForDgDatabaseToPlotStyleSupport_65(uint weight, uint resultWeight, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bCheckViewFlag, bool bAllowForLevelOverrides);
-		public delegate bool SwigDelegateOdGiContextForDgDatabaseToPlotStyleSupport_66(uint weight, uint resultWeight, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bCheckViewFlag);
-		public delegate bool SwigDelegateOdGiContextForDgDatabaseToPlotStyleSupport_67(uint weight, uint resultWeight, global::System.IntPtr level, global::System.IntPtr pAuxData);
-		public delegate bool SwigDelegateOdGiContextForDgDatabaseToPlotStyleSupport_68(uint styleEntryId, uint resultStyleEntryId, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bAllowForLevelOverrides);
-		public delegate bool SwigDelegateOdGiContextForDgDatabaseToPlotStyleSupport_69(uint styleEntryId, uint resultStyleEntryId, global::System.IntPtr level, global::System.IntPtr pAuxData);
+		public delegate bool SwigDelegateOdGiContextForDgDatabaseToPlotStyleSupport_65(uint weight, out uint resultWeight, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bCheckViewFlag, bool bAllowForLevelOverrides);
+		public delegate bool SwigDelegateOdGiContextForDgDatabaseToPlotStyleSupport_66(uint weight, out uint resultWeight, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bCheckViewFlag);
+		public delegate bool SwigDelegateOdGiContextForDgDatabaseToPlotStyleSupport_67(uint weight, out uint resultWeight, global::System.IntPtr level, global::System.IntPtr pAuxData);
+		public delegate bool SwigDelegateOdGiContextForDgDatabaseToPlotStyleSupport_68(uint styleEntryId, out uint resultStyleEntryId, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bAllowForLevelOverrides);
+		public delegate bool SwigDelegateOdGiContextForDgDatabaseToPlotStyleSupport_69(uint styleEntryId, out uint resultStyleEntryId, global::System.IntPtr level, global::System.IntPtr pAuxData);
 		public delegate double SwigDelegateOdGiContextForDgDatabaseToPlotStyleSupport_70();
 		public delegate void SwigDelegateOdGiContextForDgDatabaseToPlotStyleSupport_71(double dMultiplier);
 		public delegate bool SwigDelegateOdGiContextForDgDatabaseToPlotStyleSupport_72();

@@ -943,7 +943,7 @@ public class OdGiContextForDgDatabaseToDisplayStyleSupport : OdGiContextForDgDat
   /// level and pAuxData get the same transaction-aware ownership as in getTrueColor. The ownership
   /// flags must be computed before the argument wrappers are created.
   /// </summary>
-  private bool SwigDirectorMethodgetWeight__SWIG_0(uint weight, uint resultWeight, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bCheckViewFlag, bool bAllowForLevelOverrides) {
+  private bool SwigDirectorMethodgetWeight__SWIG_0(uint weight, out uint resultWeight, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bCheckViewFlag, bool bAllowForLevelOverrides) {
     bool level_owned = true;
     {
       QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction memoryTransaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
@@ -966,7 +966,7 @@ public class OdGiContextForDgDatabaseToDisplayStyleSupport : OdGiContextForDgDat
   }
 
   private static Type[] swigMethodTypes66 = new Type[]{ typeof(uint), typeof(uint).MakeByRefType(), typeof(OdDgLevelTableRecord), typeof(OdGiAuxDataForDgDatabase), typeof(bool) };
-  private bool SwigDirectorMethodgetWeight__SWIG_1(uint weight, uint resultWeight, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bCheckViewFlag) {
+  private bool SwigDirectorMethodgetWeight__SWIG_1(uint weight, out uint resultWeight, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bCheckViewFlag) {
     bool level_owned = true;
     {
       QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction memoryTransaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
@@ -989,7 +989,7 @@ public class OdGiContextForDgDatabaseToDisplayStyleSupport : OdGiContextForDgDat
   }
 
   private static Type[] swigMethodTypes67 = new Type[]{ typeof(uint), typeof(uint).MakeByRefType(), typeof(OdDgLevelTableRecord), typeof(OdGiAuxDataForDgDatabase) };
-  private bool SwigDirectorMethodgetWeight__SWIG_2(uint weight, uint resultWeight, global::System.IntPtr level, global::System.IntPtr pAuxData) {
+  private bool SwigDirectorMethodgetWeight__SWIG_2(uint weight, out uint resultWeight, global::System.IntPtr level, global::System.IntPtr pAuxData) {
     bool level_owned = true;
     {
       QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction memoryTransaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
@@ -1015,7 +1015,7 @@ public class OdGiContextForDgDatabaseToDisplayStyleSupport : OdGiContextForDgDat
   /// <summary>
   /// Same ownership handling as the getWeight callbacks.
   /// </summary>
-  private bool SwigDirectorMethodgetStyleEntryId__SWIG_0(uint styleEntryId, uint resultStyleEntryId, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bAllowForLevelOverrides) {
+  private bool SwigDirectorMethodgetStyleEntryId__SWIG_0(uint styleEntryId, out uint resultStyleEntryId, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bAllowForLevelOverrides) {
     bool level_owned = true;
     {
       QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction memoryTransaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
@@ -1038,7 +1038,7 @@ public class OdGiContextForDgDatabaseToDisplayStyleSupport : OdGiContextForDgDat
   }
 
   private static Type[] swigMethodTypes69 = new Type[]{ typeof(uint), typeof(uint).MakeByRefType(), typeof(OdDgLevelTableRecord), typeof(OdGiAuxDataForDgDatabase) };
-  private bool SwigDirectorMethodgetStyleEntryId__SWIG_1(uint styleEntryId, uint resultStyleEntryId, global::System.IntPtr level, global::System.IntPtr pAuxData) {
+  private bool SwigDirectorMethodgetStyleEntryId__SWIG_1(uint styleEntryId, out uint resultStyleEntryId, global::System.IntPtr level, global::System.IntPtr pAuxData) {
     bool level_owned = true;
     {
       QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction memoryTransaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
@@ -1167,11 +1167,11 @@ public class OdGiContextForDgDatabaseToDisplayStyleSupport : OdGiContextForDgDat
   public delegate bool SwigDelegateOdGiContextForDgDatabaseToDisplayStyleSupport_62(uint colorIndex, global::System.IntPtr trueColor, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bAllowForLevelOverrides, global::System.IntPtr pDb);
   public delegate bool SwigDelegateOdGiContextForDgDatabaseToDisplayStyleSupport_63(uint colorIndex, global::System.IntPtr trueColor, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bAllowForLevelOverrides);
   public delegate bool SwigDelegateOdGiContextForDgDatabaseToDisplayStyleSupport_64(uint colorIndex, global::System.IntPtr trueColor, global::System.IntPtr level, global::System.IntPtr pAuxData);
-  public delegate bool SwigDelegateOdGiContextForDgDatabaseToDisplayStyleSupport_65(uint weight, uint resultWeight, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bCheckViewFlag, bool bAllowForLevelOverrides);
-  public delegate bool SwigDelegateOdGiContextForDgDatabaseToDisplayStyleSupport_66(uint weight, uint resultWeight, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bCheckViewFlag);
-  public delegate bool SwigDelegateOdGiContextForDgDatabaseToDisplayStyleSupport_67(uint weight, uint resultWeight, global::System.IntPtr level, global::System.IntPtr pAuxData);
-  public delegate bool SwigDelegateOdGiContextForDgDatabaseToDisplayStyleSupport_68(uint styleEntryId, uint resultStyleEntryId, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bAllowForLevelOverrides);
-  public delegate bool SwigDelegateOdGiContextForDgDatabaseToDisplayStyleSupport_69(uint styleEntryId, uint resultStyleEntryId, global::System.IntPtr level, global::System.IntPtr pAuxData);
+  public delegate bool SwigDelegateOdGiContextForDgDatabaseToDisplayStyleSupport_65(uint weight, out uint resultWeight, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bCheckViewFlag, bool bAllowForLevelOverrides);
+  public delegate bool SwigDelegateOdGiContextForDgDatabaseToDisplayStyleSupport_66(uint weight, out uint resultWeight, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bCheckViewFlag);
+  public delegate bool SwigDelegateOdGiContextForDgDatabaseToDisplayStyleSupport_67(uint weight, out uint resultWeight, global::System.IntPtr level, global::System.IntPtr pAuxData);
+  public delegate bool SwigDelegateOdGiContextForDgDatabaseToDisplayStyleSupport_68(uint styleEntryId, out uint resultStyleEntryId, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bAllowForLevelOverrides);
+  public delegate bool SwigDelegateOdGiContextForDgDatabaseToDisplayStyleSupport_69(uint styleEntryId, out uint resultStyleEntryId, global::System.IntPtr level, global::System.IntPtr pAuxData);
   public delegate double SwigDelegateOdGiContextForDgDatabaseToDisplayStyleSupport_70();
   public delegate void SwigDelegateOdGiContextForDgDatabaseToDisplayStyleSupport_71(double dMultiplier);
   public delegate bool SwigDelegateOdGiContextForDgDatabaseToDisplayStyleSupport_72();

@@ -723,10 +723,10 @@ public class OdGiContextForDgDatabaseToExport : OdGiContextForDgDatabaseToPlotSt
   }
 
   /// <summary>
-  /// The native function receives resultWeight by value here, which differs from the managed
-  /// override's out parameter.
+  /// The native function receives resultWeight by reference here, as the managed override's out
+  /// parameter.
   /// </summary>
-  private bool SwigDirectorMethodgetWeight__SWIG_0(uint weight, uint resultWeight, IntPtr level, IntPtr pAuxData, bool bCheckViewFlag, bool bAllowForLevelOverrides) {
+  private bool SwigDirectorMethodgetWeight__SWIG_0(uint weight, out uint resultWeight, IntPtr level, IntPtr pAuxData, bool bCheckViewFlag, bool bAllowForLevelOverrides) {
     bool levelOwn = true;
     QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction levelTrans = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     if (null != levelTrans) {
@@ -742,7 +742,7 @@ public class OdGiContextForDgDatabaseToExport : OdGiContextForDgDatabaseToPlotSt
     return getWeight(weight, out resultWeight, (OdDgLevelTableRecord)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), level, levelOwn), (OdGiAuxDataForDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), pAuxData, auxDataOwn), bCheckViewFlag, bAllowForLevelOverrides);
   }
 
-  private bool SwigDirectorMethodgetWeight__SWIG_1(uint weight, uint resultWeight, IntPtr level, IntPtr pAuxData, bool bCheckViewFlag) {
+  private bool SwigDirectorMethodgetWeight__SWIG_1(uint weight, out uint resultWeight, IntPtr level, IntPtr pAuxData, bool bCheckViewFlag) {
     bool levelOwn = true;
     QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction levelTrans = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     if (null != levelTrans) {
@@ -758,7 +758,7 @@ public class OdGiContextForDgDatabaseToExport : OdGiContextForDgDatabaseToPlotSt
     return getWeight(weight, out resultWeight, (OdDgLevelTableRecord)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), level, levelOwn), (OdGiAuxDataForDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), pAuxData, auxDataOwn), bCheckViewFlag);
   }
 
-  private bool SwigDirectorMethodgetWeight__SWIG_2(uint weight, uint resultWeight, IntPtr level, IntPtr pAuxData) {
+  private bool SwigDirectorMethodgetWeight__SWIG_2(uint weight, out uint resultWeight, IntPtr level, IntPtr pAuxData) {
     bool levelOwn = true;
     QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction levelTrans = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     if (null != levelTrans) {
@@ -774,7 +774,7 @@ public class OdGiContextForDgDatabaseToExport : OdGiContextForDgDatabaseToPlotSt
     return getWeight(weight, out resultWeight, (OdDgLevelTableRecord)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), level, levelOwn), (OdGiAuxDataForDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), pAuxData, auxDataOwn));
   }
 
-  private bool SwigDirectorMethodgetStyleEntryId__SWIG_0(uint styleEntryId, uint resultStyleEntryId, IntPtr level, IntPtr pAuxData, bool bAllowForLevelOverrides) {
+  private bool SwigDirectorMethodgetStyleEntryId__SWIG_0(uint styleEntryId, out uint resultStyleEntryId, IntPtr level, IntPtr pAuxData, bool bAllowForLevelOverrides) {
     bool levelOwn = true;
     QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction levelTrans = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     if (null != levelTrans) {
@@ -790,7 +790,7 @@ public class OdGiContextForDgDatabaseToExport : OdGiContextForDgDatabaseToPlotSt
     return getStyleEntryId(styleEntryId, out resultStyleEntryId, (OdDgLevelTableRecord)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgLevelTableRecord), level, levelOwn), (OdGiAuxDataForDgDatabase)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiAuxDataForDgDatabase), pAuxData, auxDataOwn), bAllowForLevelOverrides);
   }
 
-  private bool SwigDirectorMethodgetStyleEntryId__SWIG_1(uint styleEntryId, uint resultStyleEntryId, IntPtr level, IntPtr pAuxData) {
+  private bool SwigDirectorMethodgetStyleEntryId__SWIG_1(uint styleEntryId, out uint resultStyleEntryId, IntPtr level, IntPtr pAuxData) {
     bool levelOwn = true;
     QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction levelTrans = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     if (null != levelTrans) {
@@ -900,13 +900,13 @@ public class OdGiContextForDgDatabaseToExport : OdGiContextForDgDatabaseToPlotSt
   public delegate bool SwigDelegateOdGiContextForDgDatabaseToExport_63(uint colorIndex, IntPtr trueColor, IntPtr level, IntPtr pAuxData, bool bAllowForLevelOverrides);
   public delegate bool SwigDelegateOdGiContextForDgDatabaseToExport_64(uint colorIndex, IntPtr trueColor, IntPtr level, IntPtr pAuxData);
   /// <summary>
-  /// resultWeight is declared by value in the delegate. The managed getWeight takes it as out.
+  /// resultWeight is declared as out in the delegate, as the managed getWeight takes it.
   /// </summary>
-  public delegate bool SwigDelegateOdGiContextForDgDatabaseToExport_65(uint weight, uint resultWeight, IntPtr level, IntPtr pAuxData, bool bCheckViewFlag, bool bAllowForLevelOverrides);
-  public delegate bool SwigDelegateOdGiContextForDgDatabaseToExport_66(uint weight, uint resultWeight, IntPtr level, IntPtr pAuxData, bool bCheckViewFlag);
-  public delegate bool SwigDelegateOdGiContextForDgDatabaseToExport_67(uint weight, uint resultWeight, IntPtr level, IntPtr pAuxData);
-  public delegate bool SwigDelegateOdGiContextForDgDatabaseToExport_68(uint styleEntryId, uint resultStyleEntryId, IntPtr level, IntPtr pAuxData, bool bAllowForLevelOverrides);
-  public delegate bool SwigDelegateOdGiContextForDgDatabaseToExport_69(uint styleEntryId, uint resultStyleEntryId, IntPtr level, IntPtr pAuxData);
+  public delegate bool SwigDelegateOdGiContextForDgDatabaseToExport_65(uint weight, out uint resultWeight, IntPtr level, IntPtr pAuxData, bool bCheckViewFlag, bool bAllowForLevelOverrides);
+  public delegate bool SwigDelegateOdGiContextForDgDatabaseToExport_66(uint weight, out uint resultWeight, IntPtr level, IntPtr pAuxData, bool bCheckViewFlag);
+  public delegate bool SwigDelegateOdGiContextForDgDatabaseToExport_67(uint weight, out uint resultWeight, IntPtr level, IntPtr pAuxData);
+  public delegate bool SwigDelegateOdGiContextForDgDatabaseToExport_68(uint styleEntryId, out uint resultStyleEntryId, IntPtr level, IntPtr pAuxData, bool bAllowForLevelOverrides);
+  public delegate bool SwigDelegateOdGiContextForDgDatabaseToExport_69(uint styleEntryId, out uint resultStyleEntryId, IntPtr level, IntPtr pAuxData);
   public delegate double SwigDelegateOdGiContextForDgDatabaseToExport_70();
   public delegate void SwigDelegateOdGiContextForDgDatabaseToExport_71(double dMultiplier);
   public delegate bool SwigDelegateOdGiContextForDgDatabaseToExport_72();
