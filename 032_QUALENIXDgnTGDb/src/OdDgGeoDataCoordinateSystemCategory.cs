@@ -184,7 +184,7 @@ public class OdDgGeoDataCoordinateSystemCategory : QUALENIX.Kernel.TD_RootIntegr
   public delegate IntPtr SwigDelegateOdDgGeoDataCoordinateSystemCategory_0(IntPtr protocolClass);
   public delegate IntPtr SwigDelegateOdDgGeoDataCoordinateSystemCategory_1();
   public delegate void SwigDelegateOdDgGeoDataCoordinateSystemCategory_2(IntPtr pSource);
-  public delegate int SwigDelegateOdDgGeoDataCoordinateSystemCategory_3(IntPtr categoryId);
+  public delegate int SwigDelegateOdDgGeoDataCoordinateSystemCategory_3(ref IntPtr categoryId);
   public delegate int SwigDelegateOdDgGeoDataCoordinateSystemCategory_4(out int num);
   public delegate int SwigDelegateOdDgGeoDataCoordinateSystemCategory_5(int index, IntPtr pCoordSys);
 
@@ -215,7 +215,7 @@ public class OdDgGeoDataCoordinateSystemCategory : QUALENIX.Kernel.TD_RootIntegr
     copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), pSource, false));
   }
 
-  private int SwigDirectorMethodgetId(IntPtr categoryId) {
+  private int SwigDirectorMethodgetId(ref IntPtr categoryId) {
     // The native buffer is copied into a managed string. A replacement buffer is allocated only
     // when the override actually changed the value.
     string swig_categoryId = System.Runtime.InteropServices.Marshal.PtrToStringUni(categoryId);

@@ -487,7 +487,7 @@ public class OdDgGeoDataPE : OdRxObject {
     return OdDgGeoDataCoordinateConverter.getCPtr(createGeoDataCoordinateConvertor((OdDgGeoDataInfo)(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgGeoDataInfo),pGeoData,false)))).Handle;
   }
 
-  private int SwigDirectorMethodgetWktRepresentation(IntPtr pGeoData, IntPtr strWkt) {
+  private int SwigDirectorMethodgetWktRepresentation(IntPtr pGeoData, ref IntPtr strWkt) {
     // The incoming native string is read as Unicode. A zero pointer reads as null.
     string strWktRef = System.Runtime.InteropServices.Marshal.PtrToStringUni(strWkt);
     try {
@@ -549,7 +549,7 @@ public class OdDgGeoDataPE : OdRxObject {
   /// The WKT string crosses as a raw pointer, not a marshalled string, so the director method can
   /// compare it and replace it.
   /// </summary>
-  public delegate int SwigDelegateOdDgGeoDataPE_16(IntPtr pGeoData, IntPtr strWkt);
+  public delegate int SwigDelegateOdDgGeoDataPE_16(IntPtr pGeoData, ref IntPtr strWkt);
   public delegate void SwigDelegateOdDgGeoDataPE_2(IntPtr pSource);
   /// <summary>
   /// Strings arrive as null-terminated UTF-16 (LPWStr). Native objects arrive as raw pointers and

@@ -382,12 +382,12 @@ public class OdDgSetVariableAsPropertyXAttribute : OdDgXAttribute {
   /// The string arguments are raw pointers rather than marshalled strings, so the callback can read
   /// them and compare them by hand.
   /// </summary>
-  public delegate bool SwigDelegateOdDgSetVariableAsPropertyXAttribute_16(uint uIndex, IntPtr strVariable, IntPtr strProperty);
-  public delegate void SwigDelegateOdDgSetVariableAsPropertyXAttribute_17(IntPtr strVariable, IntPtr strProperty);
+  public delegate bool SwigDelegateOdDgSetVariableAsPropertyXAttribute_16(uint uIndex, ref IntPtr strVariable, ref IntPtr strProperty);
+  public delegate void SwigDelegateOdDgSetVariableAsPropertyXAttribute_17(ref IntPtr strVariable, ref IntPtr strProperty);
   [return: MarshalAs(UnmanagedType.LPWStr)]
-  public delegate string SwigDelegateOdDgSetVariableAsPropertyXAttribute_18(IntPtr strProperty);
+  public delegate string SwigDelegateOdDgSetVariableAsPropertyXAttribute_18(ref IntPtr strProperty);
   public delegate void SwigDelegateOdDgSetVariableAsPropertyXAttribute_19(uint uIndex);
-  public delegate void SwigDelegateOdDgSetVariableAsPropertyXAttribute_20(IntPtr strProperty);
+  public delegate void SwigDelegateOdDgSetVariableAsPropertyXAttribute_20(ref IntPtr strProperty);
 
   private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {
     System.Reflection.MethodInfo methodInfo = this.GetType().GetMethod(methodName, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, methodTypes, null);
@@ -478,7 +478,7 @@ public class OdDgSetVariableAsPropertyXAttribute : OdDgXAttribute {
     return getVariablePropertyPairCount();
   }
 
-  private bool SwigDirectorMethodgetVariablePropertyPair(uint uIndex, IntPtr strVariable, IntPtr strProperty) {
+  private bool SwigDirectorMethodgetVariablePropertyPair(uint uIndex, ref IntPtr strVariable, ref IntPtr strProperty) {
     // Native strings are read as UTF-16. The original values are saved so only strings the
     // override actually changed are marshalled back.
     string strVariable_str = Marshal.PtrToStringUni(strVariable);
@@ -494,7 +494,7 @@ public class OdDgSetVariableAsPropertyXAttribute : OdDgXAttribute {
       }
   }
 
-  private void SwigDirectorMethodsetVariableToProperty(IntPtr strVariable, IntPtr strProperty) {
+  private void SwigDirectorMethodsetVariableToProperty(ref IntPtr strVariable, ref IntPtr strProperty) {
     // Same change detection as the getVariablePropertyPair callback, applied to both strings.
     string strVariable_str = Marshal.PtrToStringUni(strVariable);
     string __originalvalue_strVariable = strVariable_str;
@@ -509,7 +509,7 @@ public class OdDgSetVariableAsPropertyXAttribute : OdDgXAttribute {
   }
 
   [return: MarshalAs(UnmanagedType.LPWStr)]
-  private string SwigDirectorMethodgetVariableName(IntPtr strProperty) {
+  private string SwigDirectorMethodgetVariableName(ref IntPtr strProperty) {
     // The property name is read as UTF-16. It is compared after the call, so only a changed value
     // is copied again.
     string strProperty_str = Marshal.PtrToStringUni(strProperty);
@@ -525,7 +525,7 @@ public class OdDgSetVariableAsPropertyXAttribute : OdDgXAttribute {
     deleteVariablePropertyPair(uIndex);
   }
 
-  private void SwigDirectorMethoddeleteVariablePropertyPair__SWIG_1(IntPtr strProperty) {
+  private void SwigDirectorMethoddeleteVariablePropertyPair__SWIG_1(ref IntPtr strProperty) {
     // Same change detection for the single property string.
     string strProperty_str = Marshal.PtrToStringUni(strProperty);
     string __originalvalue_strProperty = strProperty_str;
