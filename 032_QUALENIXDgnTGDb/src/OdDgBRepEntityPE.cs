@@ -130,13 +130,13 @@ namespace QUALENIX.Dgn.TG_Db {
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
   public delegate double SwigDelegateOdDgBRepEntityPE_10(global::System.IntPtr p3d, double dScale);
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-  public delegate bool SwigDelegateOdDgBRepEntityPE_11(global::System.IntPtr p3d, global::System.IntPtr mx, global::System.IntPtr pView, global::System.IntPtr binData, global::System.IntPtr pWd);
+  public delegate bool SwigDelegateOdDgBRepEntityPE_11(global::System.IntPtr p3d, global::System.IntPtr mx, ref global::System.IntPtr pView, ref global::System.IntPtr binData, global::System.IntPtr pWd);
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-  public delegate bool SwigDelegateOdDgBRepEntityPE_12(global::System.IntPtr p3d, global::System.IntPtr mx, global::System.IntPtr pView, global::System.IntPtr binData);
+  public delegate bool SwigDelegateOdDgBRepEntityPE_12(global::System.IntPtr p3d, global::System.IntPtr mx, ref global::System.IntPtr pView, ref global::System.IntPtr binData);
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
   public delegate int SwigDelegateOdDgBRepEntityPE_13(global::System.IntPtr pCell, global::System.IntPtr extBrep);
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-  public delegate int SwigDelegateOdDgBRepEntityPE_14(global::System.IntPtr pElement, global::System.IntPtr model);
+  public delegate int SwigDelegateOdDgBRepEntityPE_14(global::System.IntPtr pElement, ref global::System.IntPtr model);
 
   private SwigDelegateOdDgBRepEntityPE_0 swigDelegate0;
 
@@ -305,10 +305,10 @@ namespace QUALENIX.Dgn.TG_Db {
   }
 
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-  private bool SwigDirectorMethodisBrepCacheSynchronized__SWIG_0(global::System.IntPtr p3d, global::System.IntPtr mx, global::System.IntPtr pView, global::System.IntPtr binData, global::System.IntPtr pWd) {
+  private bool SwigDirectorMethodisBrepCacheSynchronized__SWIG_0(global::System.IntPtr p3d, global::System.IntPtr mx, ref global::System.IntPtr pView, ref global::System.IntPtr binData, global::System.IntPtr pWd) {
     // These wrappers never own the native objects, because the native caller still holds them. The
-    // finally block copies their handles back into the parameters. Those parameters are by-value
-    // IntPtr copies, so the native caller does not see the write.
+    // finally block copies their handles back into the ref parameters, so the native caller sees
+    // the write.
     OdDgView pViewTmp = new OdDgView(pView, false);
     OdStreamBuf binDataTmp = new OdStreamBuf(binData, false);
     try {
@@ -320,7 +320,7 @@ namespace QUALENIX.Dgn.TG_Db {
   }
 
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-  private bool SwigDirectorMethodisBrepCacheSynchronized__SWIG_1(global::System.IntPtr p3d, global::System.IntPtr mx, global::System.IntPtr pView, global::System.IntPtr binData) {
+  private bool SwigDirectorMethodisBrepCacheSynchronized__SWIG_1(global::System.IntPtr p3d, global::System.IntPtr mx, ref global::System.IntPtr pView, ref global::System.IntPtr binData) {
     OdDgView pViewTmp = new OdDgView(pView, false);
     OdStreamBuf binDataTmp = new OdStreamBuf(binData, false);
     try {
@@ -339,9 +339,9 @@ namespace QUALENIX.Dgn.TG_Db {
   }
 
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-  private int SwigDirectorMethodgetBrep(global::System.IntPtr pElement, global::System.IntPtr model) {
-    // The wrapper does not own the native model. The handle copied back in finally changes only
-    // the local parameter.
+  private int SwigDirectorMethodgetBrep(global::System.IntPtr pElement, ref global::System.IntPtr model) {
+    // The wrapper does not own the native model. The handle copied back in finally reaches the
+    // native caller.
     OdDgModelerGeometry modelTmp = new OdDgModelerGeometry(model, false);
     try {
       return (int)getBrep((OdDgElement)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgElement), pElement, false), ref modelTmp);

@@ -37,7 +37,7 @@ public class OdDgCurveElement3dPE : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject
   public delegate int SwigDelegateOdDgCurveElement3dPE_8(System.IntPtr pCurve, System.IntPtr points, System.IntPtr curveSegments);
   public delegate int SwigDelegateOdDgCurveElement3dPE_9(System.IntPtr pCurve, double param);
   public delegate int SwigDelegateOdDgCurveElement3dPE_10(System.IntPtr pCurve, bool extendStart, System.IntPtr toPoint);
-  public delegate int SwigDelegateOdDgCurveElement3dPE_11(System.IntPtr pCurve, System.IntPtr spline);
+  public delegate int SwigDelegateOdDgCurveElement3dPE_11(System.IntPtr pCurve, ref System.IntPtr spline);
   public delegate int SwigDelegateOdDgCurveElement3dPE_12(System.IntPtr pCurve, System.IntPtr givenPoint, System.IntPtr pointOnCurve, bool extend);
   public delegate int SwigDelegateOdDgCurveElement3dPE_13(System.IntPtr pCurve, System.IntPtr givenPoint, System.IntPtr pointOnCurve);
   public delegate int SwigDelegateOdDgCurveElement3dPE_14(System.IntPtr pCurve, System.IntPtr givenPoint, System.IntPtr normal, System.IntPtr pointOnCurve, bool extend);
@@ -407,7 +407,7 @@ public class OdDgCurveElement3dPE : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject
     return (int)extend((OdDgCurveElement3d)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof (OdDgCurveElement3d), pCurve, false), extendStart, new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(toPoint, false));
   }
 
-  private int SwigDirectorMethodgetSpline(System.IntPtr pCurve, System.IntPtr spline) {
+  private int SwigDirectorMethodgetSpline(System.IntPtr pCurve, ref System.IntPtr spline) {
     // Wraps the native spline without ownership so the override can replace it through ref.
     OdDgBSplineCurve3d splineLocal = new OdDgBSplineCurve3d(spline, false);
     try {

@@ -317,8 +317,8 @@ public class OdDgDwgReferenceAttachmentPE : QUALENIX.Kernel.TD_RootIntegrated.Od
   public delegate void SwigDelegateOdDgDwgReferenceAttachmentPE_10(IntPtr dwgDatabase, IntPtr extents);
   public delegate double SwigDelegateOdDgDwgReferenceAttachmentPE_11(IntPtr pDatabase, IntPtr dwgDatabase, double dDefaultUnitScale);
   public delegate double SwigDelegateOdDgDwgReferenceAttachmentPE_12(IntPtr pDatabase, IntPtr dwgDatabase);
-  public delegate void SwigDelegateOdDgDwgReferenceAttachmentPE_13(IntPtr pDwgDb, IntPtr pDgLevelTable);
-  public delegate void SwigDelegateOdDgDwgReferenceAttachmentPE_14(IntPtr pDwgDb, IntPtr pDgLevelTable, IntPtr idLevelMask);
+  public delegate void SwigDelegateOdDgDwgReferenceAttachmentPE_13(ref IntPtr pDwgDb, ref IntPtr pDgLevelTable);
+  public delegate void SwigDelegateOdDgDwgReferenceAttachmentPE_14(ref IntPtr pDwgDb, IntPtr pDgLevelTable, IntPtr idLevelMask);
 
   /// <summary>
   /// Delegates left null are passed as null, and for those methods native code keeps its own
@@ -505,10 +505,10 @@ public class OdDgDwgReferenceAttachmentPE : QUALENIX.Kernel.TD_RootIntegrated.Od
   /// <summary>
   /// Native calls this for an override that takes both arguments by ref. Each is wrapped without
   /// ownership, and after the override runs the possibly replaced handles are read back from the
-  /// temporaries. Those read-backs land in the IntPtr parameters, which are passed by value, so
-  /// nothing written here reaches the native caller.
+  /// temporaries. Those read-backs land in the IntPtr parameters, which are passed by reference, so
+  /// they reach the native caller.
   /// </summary>
-  private void SwigDirectorMethodcreateLevelTableForDwgDatabase(IntPtr pDwgDb, IntPtr pDgLevelTable) {
+  private void SwigDirectorMethodcreateLevelTableForDwgDatabase(ref IntPtr pDwgDb, ref IntPtr pDgLevelTable) {
     QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pDwgDb_cs_temp = new QUALENIX.Kernel.TD_RootIntegrated.OdRxObject(pDwgDb, false);
     OdDgLevelTable pDgLevelTable_cs_temp = new OdDgLevelTable(pDgLevelTable, false);
     try {
@@ -526,7 +526,7 @@ public class OdDgDwgReferenceAttachmentPE : QUALENIX.Kernel.TD_RootIntegrated.Od
   /// as the drawing database in the worldDraw callbacks, and the mask id is wrapped without
   /// ownership.
   /// </summary>
-  private void SwigDirectorMethodupdateLayerTableByLevelTable(IntPtr pDwgDb, IntPtr pDgLevelTable, IntPtr idLevelMask) {
+  private void SwigDirectorMethodupdateLayerTableByLevelTable(ref IntPtr pDwgDb, IntPtr pDgLevelTable, IntPtr idLevelMask) {
     QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pDwgDb_cs_temp = new QUALENIX.Kernel.TD_RootIntegrated.OdRxObject(pDwgDb, false);
             bool swigMemOwnpDgLevelTable = true;
      var memory_transaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();

@@ -186,7 +186,7 @@ public class OdDgGeoDataCoordinateSystemCategory : QUALENIX.Kernel.TD_RootIntegr
   public delegate void SwigDelegateOdDgGeoDataCoordinateSystemCategory_2(IntPtr pSource);
   public delegate int SwigDelegateOdDgGeoDataCoordinateSystemCategory_3(ref IntPtr categoryId);
   public delegate int SwigDelegateOdDgGeoDataCoordinateSystemCategory_4(out int num);
-  public delegate int SwigDelegateOdDgGeoDataCoordinateSystemCategory_5(int index, IntPtr pCoordSys);
+  public delegate int SwigDelegateOdDgGeoDataCoordinateSystemCategory_5(int index, ref IntPtr pCoordSys);
 
   /// <summary>
   /// The delegates are kept in instance fields because native code holds only raw function
@@ -233,7 +233,7 @@ public class OdDgGeoDataCoordinateSystemCategory : QUALENIX.Kernel.TD_RootIntegr
     return (int)getNumOfCoordinateSystem(out num);
   }
 
-  private int SwigDirectorMethodgetCoordinateSystemAt(int index, IntPtr pCoordSys) {
+  private int SwigDirectorMethodgetCoordinateSystemAt(int index, ref IntPtr pCoordSys) {
     // The non-owning wrapper lets the override see or replace the native object without the
     // managed side ever freeing it.
     OdDgGeoDataCoordinateSystem swig_pCoordSys = new OdDgGeoDataCoordinateSystem(pCoordSys, false);

@@ -411,7 +411,7 @@ public class OdDgGeoDataPE : OdRxObject {
     copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject),pSource,false));
   }
 
-  private int SwigDirectorMethodgetGeoDataByName([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string strName, IntPtr pCoordSystem, IntPtr datum, IntPtr ellipsoid) {
+  private int SwigDirectorMethodgetGeoDataByName([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string strName, ref IntPtr pCoordSystem, IntPtr datum, IntPtr ellipsoid) {
     // The incoming coordinate system is wrapped without ownership, so disposing it in managed code
     // never deletes the native caller's object.
     OdDgGeoDataCoordinateSystem pCoordSystemRef = new OdDgGeoDataCoordinateSystem(pCoordSystem, false);
@@ -555,7 +555,7 @@ public class OdDgGeoDataPE : OdRxObject {
   /// Strings arrive as null-terminated UTF-16 (LPWStr). Native objects arrive as raw pointers and
   /// are wrapped without ownership in the director methods.
   /// </summary>
-  public delegate int SwigDelegateOdDgGeoDataPE_3([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string strName, IntPtr pCoordSystem, IntPtr datum, IntPtr ellipsoid);
+  public delegate int SwigDelegateOdDgGeoDataPE_3([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string strName, ref IntPtr pCoordSystem, IntPtr datum, IntPtr ellipsoid);
   public delegate int SwigDelegateOdDgGeoDataPE_4([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string strDatumName, IntPtr datum, IntPtr ellipsoid);
   public delegate int SwigDelegateOdDgGeoDataPE_5([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string strDatumName, IntPtr ellipsoid);
   public delegate int SwigDelegateOdDgGeoDataPE_6(IntPtr geoPt, IntPtr allCoordSys);

@@ -112,9 +112,9 @@ public class OdDgLinkNodeElementPE : QUALENIX.Kernel.TD_RootIntegrated.OdRxObjec
   public delegate nint IsACallback();
   public delegate void CopyFromCallback(nint pSource);
   public delegate uint GetLinkNodeCountCallback(nint obj);
-  public delegate int GetLinkNodeCallback(nint obj, uint uLinkNodeIndex, nint pLinkNode);
+  public delegate int GetLinkNodeCallback(nint obj, uint uLinkNodeIndex, ref nint pLinkNode);
   public delegate int SetLinkNodeCallback(nint obj, uint uLinkNodeIndex, nint pLinkNode);
-  public delegate int AddLinkNodeCallback(nint obj, nint pLinkNode);
+  public delegate int AddLinkNodeCallback(nint obj, ref nint pLinkNode);
   public delegate int DeleteLinkNodeCallback(nint obj, uint uLinkNodeIndex);
 
 
@@ -192,7 +192,7 @@ public class OdDgLinkNodeElementPE : QUALENIX.Kernel.TD_RootIntegrated.OdRxObjec
   /// The override works on a wrapper that does not own the native node, so disposing it never
   /// deletes native memory.
   /// </summary>
-  private int SwigDirectorMethodgetLinkNode(nint obj, uint uLinkNodeIndex, nint pLinkNode) {
+  private int SwigDirectorMethodgetLinkNode(nint obj, uint uLinkNodeIndex, ref nint pLinkNode) {
     OdDgLinkNode pLinkNode_local = new OdDgLinkNode(pLinkNode, false);
     try { return (int)getLinkNode(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgElement), obj, false) as OdDgElement, uLinkNodeIndex, ref pLinkNode_local);
 }finally{pLinkNode = OdDgLinkNode.getCPtr(pLinkNode_local).Handle;}}
@@ -214,7 +214,7 @@ pLinkNode_flag_local = false;}
   /// <summary>
   /// The incoming node is wrapped without ownership; native code keeps responsibility for it.
   /// </summary>
-  private int SwigDirectorMethodaddLinkNode(nint obj, nint pLinkNode) {
+  private int SwigDirectorMethodaddLinkNode(nint obj, ref nint pLinkNode) {
     OdDgLinkNode pLinkNode_local = new OdDgLinkNode(pLinkNode, false);
     try { return (int)addLinkNode(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDgElement), obj, false) as OdDgElement, ref pLinkNode_local);
 }finally{pLinkNode = OdDgLinkNode.getCPtr(pLinkNode_local).Handle;}}
