@@ -78,12 +78,16 @@ namespace VideoOS.RemoteClient.Plugin.HIDSupport.Tests
         {
             internal List<(int Pan, int PanRange, int Tilt, int TiltRange)> Moves { get; } = new List<(int, int, int, int)>();
 
+            /// <summary>Run after each move is noted, while the client still handles it.</summary>
+            internal Action Moved { get; set; }
+
             public override void PanTilt(int pan, int panRange, bool panAbsolute, int tilt, int tiltRange, bool tiltAbsolute, Guid cameraId, bool fromKeyboard, bool fromJoystick)
             {
                 lock (Moves)
                 {
                     Moves.Add((pan, panRange, tilt, tiltRange));
                 }
+                Moved?.Invoke();
             }
         }
     }

@@ -45,6 +45,37 @@ namespace VideoOS.RemoteClient.Plugin.HIDSupport.Tests
         }
 
         [Fact]
+        public async Task StickTiltedWhileAPanIsHandledTiltsTheCameraToo()
+        {
+            var plugin = new StickPlugin(Guid.NewGuid());
+            var definition = new StickPlugin.Definition(plugin);
+            EnvironmentManager.Instance.AllPluginDefinitions.Add(definition);
+            using var scope = HidSupportFixture.Scope(new LocalSettingManager());
+            var manager = scope.Resolve<IHidDeviceManager>();
+            try
+            {
+                Assert.False((await manager.InitAsync()).IsError);
+                // the stick is tilted while its pan is handled, and nothing follows
+                HidSupportFixture.PanTilt.Moved = () =>
+                {
+                    HidSupportFixture.PanTilt.Moved = null;
+                    plugin.TiltAxis.Value = 1;
+                };
+
+                plugin.PanAxis.Value = 1;
+
+                lock (HidSupportFixture.PanTilt.Moves)
+                    Assert.Contains((10000, 10000, 10000, 10000), HidSupportFixture.PanTilt.Moves);
+            }
+            finally
+            {
+                HidSupportFixture.PanTilt.Moved = null;
+                manager.Close();
+                EnvironmentManager.Instance.AllPluginDefinitions.Remove(definition);
+            }
+        }
+
+        [Fact]
         public void ButtonParametersAreConvertedToTheTypesOfItsAction()
         {
             var actionsManager = new ActionsManagerProxy();

@@ -24,9 +24,9 @@ namespace VideoOS.RemoteClient.Plugin.HIDSupport.Input.Handlers
         private readonly IHidDeviceButtonInputHandler _buttonInputHandler;
 
         /// <summary>
-        /// Set under the lock when a dispatch is queued and cleared on the UI thread after
-        /// handling, so any burst of device events between two dispatches costs only one
-        /// BeginInvoke.
+        /// Set under the lock when a dispatch is queued and cleared under it on the UI thread when
+        /// the pending changes are taken, so any burst of device events between two dispatches
+        /// costs only one BeginInvoke.
         /// </summary>
         private bool _beginInvokeScheduled;
 
@@ -146,12 +146,12 @@ namespace VideoOS.RemoteClient.Plugin.HIDSupport.Input.Handlers
                     _hidAxisInputsWithPendingChanges = new HashSet<IHidDeviceAxisInput>();
                     _hidSliderInputsWithPendingChanges = new HashSet<IHidDeviceSliderInput>();
                     _hidButtonInputsPendingChanges = new Dictionary<IHidDeviceButtonInput, List<HidButtonValueData>>();
+                    // Cleared together with the swap, so events that arrive while handling is
+                    // running schedule the next dispatch.
+                    _beginInvokeScheduled = false;
                 }
 
                 HandleInputChanges(changedAxisInputs, changedSliderInputs, changedButtonInputs);
-                // Cleared only after handling, so events that arrive while handling is running are
-                // picked up by the next scheduled dispatch.
-                _beginInvokeScheduled = false;
             });
         }
 
