@@ -76,6 +76,30 @@ namespace VideoOS.RemoteClient.Plugin.HIDSupport.Tests
         }
 
         [Fact]
+        public async Task UnpluggedStickIsDisconnected()
+        {
+            var plugin = new StickPlugin(Guid.NewGuid());
+            var definition = new StickPlugin.Definition(plugin);
+            EnvironmentManager.Instance.AllPluginDefinitions.Add(definition);
+            using var scope = HidSupportFixture.Scope(new LocalSettingManager());
+            var manager = scope.Resolve<IHidDeviceManager>();
+            try
+            {
+                Assert.False((await manager.InitAsync()).IsError);
+
+                plugin.Unplug();
+
+                Assert.DoesNotContain(manager.JoystickDevices, d => d.Id == plugin.StickId);
+                Assert.True(plugin.Disconnected);
+            }
+            finally
+            {
+                manager.Close();
+                EnvironmentManager.Instance.AllPluginDefinitions.Remove(definition);
+            }
+        }
+
+        [Fact]
         public void ButtonParametersAreConvertedToTheTypesOfItsAction()
         {
             var actionsManager = new ActionsManagerProxy();

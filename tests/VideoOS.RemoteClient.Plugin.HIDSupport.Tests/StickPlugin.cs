@@ -23,32 +23,42 @@ namespace VideoOS.RemoteClient.Plugin.HIDSupport.Tests
 
         internal HidAxisInput TiltAxis { get; } = new HidAxisInput(Guid.NewGuid(), "Y", HidAxisInput.ActionTilt, false, false);
 
+        internal bool Disconnected { get; private set; }
+
         public override Guid Id { get; } = Guid.NewGuid();
 
         public override string Name => "Stick";
 
         public override void Init() => InstanceDiscovered(StickId);
 
+        internal void Unplug() => InstanceUndiscovered(StickId);
+
         public override void Close()
         {
         }
 
-        public override HidInstance GenerateHidInstance(Guid id) => new StickInstance(id, new List<HidInput> { PanAxis, TiltAxis });
+        public override HidInstance GenerateHidInstance(Guid id) => new StickInstance(id, new List<HidInput> { PanAxis, TiltAxis }, () => Disconnected = true);
 
         private class StickInstance : HidInstance
         {
             private readonly List<HidInput> _inputs;
+            private readonly Action _disconnected;
 
-            public StickInstance(Guid id, List<HidInput> inputs) : base(id)
+            public StickInstance(Guid id, List<HidInput> inputs, Action disconnected) : base(id)
             {
                 Name = "Stick";
                 _inputs = inputs;
+                _disconnected = disconnected;
             }
 
             public override Task<ConnectResult> ConnectAsync(string userDefinedName, IEnumerable<HidConfigurationProperty> configurationProperties, CancellationToken cancellationToken) =>
                 Task.FromResult(new ConnectResult(_inputs));
 
-            public override Task DisconnectAsync(CancellationToken cancellationToken) => Task.CompletedTask;
+            public override Task DisconnectAsync(CancellationToken cancellationToken)
+            {
+                _disconnected();
+                return Task.CompletedTask;
+            }
         }
 
         /// <summary>The plug-in definition that brings the HID plug-in into the client.</summary>

@@ -143,6 +143,7 @@ internal class HidDeviceCollection : IHidDeviceCollection
         var device = JoystickDevices.Cast<HidDevice>().FirstOrDefault(d => d.Id == id);
         if (device != null)
         {
+            device.Instance.DisconnectAsync(CancellationToken.None);
             Remove(device);
         }
     }
