@@ -56,14 +56,12 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
 				
 				foreach (var port in ports)
 				{
-					// The first entry of the port that holds it is checked; closed and TIME_WAIT
-					// entries listed before it are passed over.
+					// The first entry of the port that holds it is checked. Closed and TIME_WAIT
+					// sockets do not hold the port, so they are passed over, and a port with no
+					// other entry counts as free.
 					var tcpConnectionInfo = currentTcpConnections.FirstOrDefault(x => x.Port == port.Port &&
 						x.State != TcpConnectionState.MIB_TCP_STATE_CLOSED && x.State != TcpConnectionState.MIB_TCP_STATE_TIME_WAIT);
-					// Closed and TIME_WAIT sockets do not hold the port, so it counts as free.
-					if (tcpConnectionInfo == null ||
-						tcpConnectionInfo.State == TcpConnectionState.MIB_TCP_STATE_CLOSED ||
-						tcpConnectionInfo.State == TcpConnectionState.MIB_TCP_STATE_TIME_WAIT)
+					if (tcpConnectionInfo == null)
 					{
 						port.Available = true;
 						continue;
