@@ -5,7 +5,7 @@ using VideoOS.Diagnostics.Tools.Core.SystemData.ElementCollections;
 namespace VideoOS.Diagnostics.Tools.Core.Tests
 {
     /// <summary>
-    /// Diagnostic test that warns when the machine reports more than one NUMA node.
+    /// Diagnostic test that warns when the machine reports more than one processor group.
     /// </summary>
     public class CPUGroupsTest : TestBase
     {
@@ -58,16 +58,16 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
         {
             try
             {
-                int numaNodes = LogicalProcessorInformation.NumaNodes;
+                int cpuGroups = LogicalProcessorInformation.CpuGroups;
 
                 // Converting an int never gives an empty string, so this check always holds.
-                if ( (!string.IsNullOrEmpty(numaNodes.ToString())))
+                if ( (!string.IsNullOrEmpty(cpuGroups.ToString())))
                 {
-                    // A single node or none passes; two or more nodes gives a Warning with the
+                    // A single group or none passes; two or more groups gives a Warning with the
                     // count.
-                    if (numaNodes > 1)
+                    if (cpuGroups > 1)
                     {
-                        AdditionalInformation = $"CPU groups: {numaNodes}";
+                        AdditionalInformation = $"CPU groups: {cpuGroups}";
                         SetStatus(TestStatus.Warning);
                     }
                     else
