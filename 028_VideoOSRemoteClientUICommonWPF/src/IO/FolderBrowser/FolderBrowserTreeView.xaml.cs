@@ -531,6 +531,13 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.IO.FolderBrowser
                             // substring starts at index 22 and yields "@x". Spaces around "=" are
                             // kept.
                             displayName = line.Substring(localizedKey.Length + 1, line.Length - localizedKey.Length - 1);
+                            if (displayName.StartsWith("@"))
+                            {
+                                // An indirect reference ("@file,-id") names the resource holding the
+                                // localized name; if it can't be loaded, the folder keeps its own name.
+                                var buffer = new System.Text.StringBuilder(260);
+                                displayName = NativeMethods.SHLoadIndirectString(displayName, buffer, buffer.Capacity, IntPtr.Zero) == 0 ? buffer.ToString() : directoryInfo.Name;
+                            }
                             break;
                         }
                     }

@@ -5,7 +5,7 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.IO.FolderBrowser
 {
     /// <summary>
     /// Resolves a mapped drive letter to its remote network name through the Windows networking
-    /// API, which fills the buffer and updates length.
+    /// API, which fills the buffer and updates length, and loads the text an indirect string refers to.
     /// </summary>
     class NativeMethods
     {
@@ -23,5 +23,18 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.IO.FolderBrowser
         [MarshalAs(UnmanagedType.LPTStr)] string localName,
         [MarshalAs(UnmanagedType.LPTStr)] StringBuilder remoteName,
         ref int length);
+
+        /// <summary>
+        /// Loads the text an indirect string such as "@%SystemRoot%\system32\shell32.dll,-21798" refers to.
+        /// </summary>
+        /// <param name="source">The indirect string.</param>
+        /// <param name="outBuf">Receives the text.</param>
+        /// <param name="outBufSize">The size of outBuf in characters.</param>
+        /// <param name="reserved">Unused, IntPtr.Zero.</param>
+        /// <returns>
+        /// 0 (S_OK) on success, else an HRESULT error.
+        /// </returns>
+        [DllImport("shlwapi.dll", CharSet = CharSet.Unicode, ThrowOnUnmappableChar = true)]
+        public static extern int SHLoadIndirectString(string source, StringBuilder outBuf, int outBufSize, System.IntPtr reserved);
     }
 }
