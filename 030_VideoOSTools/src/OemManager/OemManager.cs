@@ -303,6 +303,7 @@ namespace VideoOS.Tools.OemManager
         {
             MemoryStream stream = new MemoryStream();
             img.Save(stream, format);
+            stream.Seek(0, System.IO.SeekOrigin.Begin);
             BitmapImage bitmapi = new BitmapImage();
             bitmapi.BeginInit();
             // Default caching leaves the stream open for the bitmap to read from later, so it is
