@@ -113,16 +113,16 @@ namespace VideoOS.RemoteClient.UI.Common.WPF.VideoPlayer.Control.UI.ShapesOverla
 		/// </summary>
 		private void UpdateShapesCanvas()
 		{
-			//If current offset and size are handled gracefully, skip updating it again. 
-			//Otherwise update to what's factually visible.
-			_lastImageViewport = ImageInfo.ImageViewport;
-
 			// With any empty part the canvas keeps its previous position and size instead of
 			// collapsing to zero.
 			if (ImageInfo == ImageInfo.Empty || ImageInfo.ImageViewport == Int32Rect.Empty || ImageInfo.OriginalImageSize == System.Drawing.Size.Empty)
 			{
 				return;
 			}
+
+			//If current offset and size are handled gracefully, skip updating it again. 
+			//Otherwise update to what's factually visible.
+			_lastImageViewport = ImageInfo.ImageViewport;
 
 			SetLeft(_shapesCanvas, _lastImageViewport.X);
 			SetTop(_shapesCanvas, _lastImageViewport.Y);
