@@ -889,6 +889,9 @@ namespace VideoOS.Diagnostics.Tool.MVVM.ViewModels
             {
                 foreach (var fileInfo in logItem.Files)
                 {
+                    // Each copy is changed from its own lines; a missing one starts empty.
+                    logItem.IniFileLines = fileInfo.Exists ? File.ReadAllLines(fileInfo.FullName).ToList() : new List<string>();
+
                     // A missing file is only created when logging is being switched on. The whole
                     // logging block is appended as one multi-line entry.
                     if (!fileInfo.Exists && logItem.IsCheckedValueForUpdate)
@@ -911,9 +914,8 @@ namespace VideoOS.Diagnostics.Tool.MVVM.ViewModels
                         {
                             if (logItem.IniType == IniFileType.DeviceIni)
                             {
-                                // Contains compares whole list entries, so the block inserted
-                                // earlier matches. Sections read line by line from disk do not,
-                                // and can be inserted twice.
+                                // Contains compares whole list entries: sections read line by
+                                // line from disk do not match, and can be inserted twice.
                                 if (!logItem.IniFileLines.Contains(_devicesIniValue))
                                     logItem.IniFileLines.Insert(0, _devicesIniValue);
                             }
@@ -946,8 +948,7 @@ namespace VideoOS.Diagnostics.Tool.MVVM.ViewModels
                     {
                         IOManager.Instance.CreateDirectory(fileInfo.DirectoryName);
                     }
-                    // CreateText overwrites the file, and the same IniFileLines are written to
-                    // every file in Files.
+                    // CreateText overwrites the file with this copy's lines.
                     using (StreamWriter sw = fileInfo.CreateText())
                     {
                         if (logItem.IniFileLines.Count > 0)
