@@ -69,6 +69,28 @@ namespace VideoOS.Diagnostics.Tools.Core.Tests
         }
 
         [Fact]
+        public void FolderCopyTakesTheFilesAtTheTopOfTheSourceToo()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            string source = Path.Combine(folder, "source");
+            Directory.CreateDirectory(Path.Combine(source, "sub"));
+            foreach (string name in new[] { "top.log", Path.Combine("sub", "inner.log") })
+                File.WriteAllText(Path.Combine(source, name), name);
+            string target = Path.Combine(folder, "target");
+            try
+            {
+                IOManager.Instance.CopyFolderStructureAndFiles(source, target, new List<string>(), false, false, System.DateTime.Today, System.DateTime.Today);
+
+                Assert.Equal(new[] { Path.Combine("sub", "inner.log"), "top.log" },
+                    Directory.GetFiles(target, "*", SearchOption.AllDirectories).Select(f => f.Substring(target.Length + 1)).OrderBy(n => n));
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
         public void CommandLineCollectionZipsTheFilesOfTheIncludeList()
         {
             string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());

@@ -151,11 +151,31 @@ namespace VideoOS.Diagnostics.Tools.Core.Managers
         public void CopyFolderStructureAndFiles(string sourcePath, string destinationPath, List<string> extensions, bool? includeExtensions, bool includeExecutables, DateTime start, DateTime end)
         {
             Logger.Logger.LogInfo("Copying Folder structure and files: Source: {0} Destination {1}, Start time: {2} End Time {3}", sourcePath, destinationPath, start.ToShortDateString(), end.ToShortDateString());
-            // Only subdirectories are copied, at every level. Files sitting directly in sourcePath
-            // are never passed to CopyFiles.
             if (VerifyDirectoryExists(sourcePath, false))
             {
                 CreateDirectory(destinationPath);
+                string[] files = Directory.GetFiles(sourcePath);
+
+                // The end date is raised to now whenever it lies in the past, so the caller's
+                // end date only matters when it is in the future.
+                if (end < DateTime.Now)
+                {
+                    end = DateTime.Now;
+                }
+                //This should exclude all sqlite databases from the folder structure and files.
+                includeExtensions = false;
+                if (extensions == null)
+                {
+                    extensions = new List<string>();
+                }
+
+                // These are added to the caller's list object on every folder. The list
+                // grows with duplicate entries and keeps them after the call returns. Contains
+                // checks are unaffected by the duplicates.
+                extensions.Add(".sqlite3");
+                extensions.Add(".sqlite");
+
+                CopyFiles(destinationPath, files, extensions, (bool)includeExtensions, includeExecutables, start, end);
                 string[] dirs = Directory.GetDirectories(sourcePath);
                 foreach (string subDirectoryPath in dirs)
                 {
@@ -173,28 +193,6 @@ namespace VideoOS.Diagnostics.Tools.Core.Managers
                     string dir = Path.GetFileName(subDirectoryPath);
                     var newDestinationPath = Path.Combine(destinationPath, dir);
                     CreateDirectory(newDestinationPath);
-                    string[] files = Directory.GetFiles(subDirectoryPath);
-
-                    // The end date is raised to now whenever it lies in the past, so the caller's
-                    // end date only matters when it is in the future.
-                    if (end < DateTime.Now)
-                    {
-                        end = DateTime.Now;
-                    }
-                    //This should exclude all sqlite databases from the folder structure and files.
-                    includeExtensions = false;
-                    if (extensions == null)
-                    {
-                        extensions = new List<string>();
-                    }
-
-                    // These are added to the caller's list object on every subdirectory. The list
-                    // grows with duplicate entries and keeps them after the call returns. Contains
-                    // checks are unaffected by the duplicates.
-                    extensions.Add(".sqlite3");
-                    extensions.Add(".sqlite");
-
-                    CopyFiles(newDestinationPath, files, extensions, (bool)includeExtensions, includeExecutables, start, end);
                     CopyFolderStructureAndFiles(Path.Combine(sourcePath, dir), newDestinationPath, extensions, includeExtensions, includeExecutables, start, end);
                 }
             }
