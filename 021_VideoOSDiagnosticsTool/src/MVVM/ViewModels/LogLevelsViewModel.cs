@@ -896,9 +896,6 @@ namespace VideoOS.Diagnostics.Tool.MVVM.ViewModels
                     // logging block is appended as one multi-line entry.
                     if (!fileInfo.Exists && logItem.IsCheckedValueForUpdate)
                     {
-                        if (logItem.IniFileLines == null)
-                            logItem.IniFileLines = new List<string>();
-
                         if (logItem.IniType == IniFileType.DeviceIni)
                         {
                             logItem.IniFileLines.Add(_devicesIniValue);
